@@ -1,0 +1,319 @@
+using System;
+using System.Linq;
+using System.Collections.Generic;
+using System.Diagnostics;
+using UnityEngine;
+
+namespace DraraRel
+{
+	public partial class BundleLoader : MonoBehaviour
+	{
+		public List<GameAssetSetHandle> BundleHandles
+		{
+			get
+			{
+				return this.m_bundleHandles;
+			}
+		}
+
+		public bool BundlesOpening
+		{
+			get
+			{
+				// True from AcquireBundles until every handle has finished, including while the
+				// acquire is still queued.
+				return !this.BundlesOpened && this.m_bundlesOpened;
+			}
+		}
+
+		public bool OpenedOrOpening
+		{
+			get
+			{
+				return this.BundlesOpened || this.m_bundlesOpened;
+			}
+		}
+
+		public bool BackgroundLoading
+		{
+			get
+			{
+				return this.OpenedOrOpening && this.m_backgroundLoad;
+			}
+		}
+
+		public bool BundlesOpened
+		{
+			get
+			{
+				return this.m_bundlesOpened && this.BundlesAreOpened();
+			}
+		}
+
+		public bool BundlesLoaded
+		{
+			get
+			{
+				return this.m_bundlesLoaded;
+			}
+		}
+
+		public float BundleLoadPercentage
+		{
+			get
+			{
+				if (this.BundlesLoaded)
+				{
+					return 1f;
+				}
+				if (this.BackgroundLoading)
+				{
+					return this.GetBackgroundLoadProgress();
+				}
+				if (this.m_name != null)
+				{
+					return 1f;
+				}
+				return 0f;
+			}
+		}
+
+		public bool HasBundles
+		{
+			get
+			{
+				return this.m_bundles != null && this.m_bundles.Count > 0;
+			}
+		}
+
+		public bool BundlesAreOpened()
+		{
+			foreach (GameAssetSetHandle gameAssetSetHandle in this.m_bundleHandles)
+			{
+				GameAssetBundle gameAssetBundle = gameAssetSetHandle.Get<GameAssetBundle>(0);
+				if (!gameAssetBundle.FinishedLoading)
+				{
+					return false;
+				}
+				if (gameAssetBundle.AssetBundle != null)
+				{
+					for (int i = 0; i < this.m_bundlesToSkipBackgroundLoadOn.Count; i++)
+					{
+						// Entries are matched against the lowercased bundle name, so they must be
+						// lowercase; a match keeps the loader reported as not opened even though
+						// that bundle finished.
+						if (gameAssetBundle.nName.ToString().ToLower().Contains(this.m_bundlesToSkipBackgroundLoadOn[i]))
+						{
+							return false;
+						}
+					}
+				}
+			}
+			return true;
+		}
+
+		private void Awake()
+		{
+			GlobalDataManager.AddVariableSetFlagCheck_S(new GlobalDataManager.DdVariableSetFlag(this.SimulateFlagSet));
+			Facility.s_inst.s_loadMgr.m_bundleLoaders.Add(this);
+		}
+
+		private bool SimulateFlagSet()
+		{
+			return this.BundlesOpened;
+		}
+
+		public void AcquireBundles()
+		{
+			if (this.BundlesOpened || this.m_bundlesOpened)
+			{
+				UnityEngine.Debug.Log("Bundles already open: " + this.m_name, this);
+				return;
+			}
+			// Set before any deferral so a second call while the acquire is queued returns early.
+			this.m_bundlesOpened = true;
+			if (!this.HasBundles)
+			{
+				// With no bundles this counts as loaded at once, so Update never raises
+				// OnBundlesOpened for it.
+				this.m_bundlesLoaded = true;
+				return;
+			}
+			GameDataManager instance = GameDataManager.GetInstance();
+			// Acquisition waits until the game data manager has loaded its assets.
+			if (instance != null && !instance.HasLoadedAssets)
+			{
+				instance.QueueOperation(delegate()
+				{
+					this.DoAcquire();
+				});
+				return;
+			}
+			this.DoAcquire();
+		}
+
+		public float GetBackgroundLoadProgress()
+		{
+			float num = 0f;
+			float num2 = 0f;
+			foreach (GameAssetSetHandle gameAssetSetHandle in this.m_bundleHandles)
+			{
+				GameAssetBundle gameAssetBundle = gameAssetSetHandle.Get<GameAssetBundle>(0);
+				if (!gameAssetBundle.FinishedLoading)
+				{
+					float num3 = 0f;
+					if (!gameAssetBundle.Initializing && gameAssetBundle.AllocationRequest != null)
+					{
+						// Each bundle reports the further along of its allocation and create
+						// request.
+						num3 = Mathf.Max(num3, gameAssetBundle.AllocationRequest.GetProgress());
+					}
+					AssetBundleCreateRequest assetBundleCreateRequest = gameAssetBundle.CreateRequest;
+					if (assetBundleCreateRequest != null)
+					{
+						num3 = Mathf.Max(num3, assetBundleCreateRequest.progress);
+					}
+					num += num3;
+					num2 += 1f;
+				}
+			}
+			// Only unfinished bundles are averaged, e.g. two at 0.2 and 0.6 give 0.4; none left
+			// gives 1.
+			if (num2 <= 0f)
+			{
+				return 1f;
+			}
+			return num / num2;
+		}
+
+		public void ReleaseBundles()
+		{
+			// Repeated or unmatched releases are no-ops.
+			if (!this.m_bundlesOpened)
+			{
+				return;
+			}
+			this.m_bundlesOpened = false;
+			this.m_bundlesLoaded = false;
+			foreach (GameAssetSetHandle gameAssetSetHandle in this.m_bundleHandles)
+			{
+				gameAssetSetHandle.Release();
+			}
+			this.m_bundleHandles.Clear();
+			this.m_variantsHandle.Release();
+			if (this.m_episodeShaders != null)
+			{
+				this.m_episodeShaders.ClearShaderVariants();
+			}
+			GC.Collect();
+		}
+
+		public void StartShutdown()
+		{
+			this.m_bundleCloseRequest = true;
+		}
+
+		private void DoCloseBundles()
+		{
+			this.ReleaseBundles();
+		}
+
+		public void StartBackgroundLoad()
+		{
+			// Only has effect between acquiring and all bundles finishing.
+			if (this.BundlesOpening)
+			{
+				UnityEngine.Debug.Log("Starting background load of: " + this.m_name, this);
+				this.LoadOpenBundles(true);
+			}
+		}
+
+		private void Update()
+		{
+			// A close request wins over the completion check for that frame.
+			if (this.m_bundleCloseRequest)
+			{
+				this.DoCloseBundles();
+				this.m_bundleCloseRequest = false;
+			}
+			else if (!this.m_bundlesLoaded && this.m_bundlesOpened && this.BundlesAreOpened())
+			{
+				// Set before notifying so listeners are raised only once per open.
+				this.m_bundlesLoaded = true;
+				if (this.OnBundlesOpened != null)
+				{
+					this.OnBundlesOpened();
+				}
+				if (InstrumentConfig.logBundleLoadTimes)
+				{
+					UnityEngine.Debug.Log(string.Concat(new string[]
+					{
+						"Loaded: ",
+						this.m_name,
+						" (",
+						Time.realtimeSinceStartup.ToString(),
+						")"
+					}), this);
+				}
+			}
+		}
+
+		public void LogState()
+		{
+			UnityEngine.Debug.Log("State for " + base.name);
+			foreach (GameAssetSetHandle gameAssetSetHandle in this.m_bundleHandles)
+			{
+				gameAssetSetHandle.Get<GameAssetBundle>(0);
+			}
+		}
+
+		public BundleLoader() : base()
+        {
+        }
+
+
+        public BundleLoader.EBundleType m_type;
+
+
+        public List<string> m_bundles;
+
+
+        public List<string> m_bundlesToSkipBackgroundLoadOn;
+
+
+        public List<GameAssetSetHandle> m_bundleHandles;
+
+		public GameAssetHandle m_variantsHandle;
+
+
+		public ShaderVariantCollection m_episodeShaders;
+
+
+		public BundleLoader.BundlesOpenedDelegate OnBundlesOpened;
+
+		public bool m_bundlesOpened;
+
+		public bool m_bundlesLoaded;
+
+		public bool m_backgroundLoad;
+
+		[NonSerialized]
+		public string m_name;
+
+		public int m_seasonNumber;
+
+		public int m_episodeNumber;
+
+		public bool m_bundleCloseRequest;
+
+		public static float WARN_THRESH_MS;
+
+		public enum EBundleType
+		{
+			Environment,
+			Lighting
+		}
+
+		public delegate void BundlesOpenedDelegate();
+	}
+}

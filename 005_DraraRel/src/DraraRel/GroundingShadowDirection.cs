@@ -1,0 +1,13 @@
+namespace DraraRel
+{
+	public enum GroundingShadowDirection
+	{
+		/// <summary>
+		/// ShotFrameUp is 0, so it is the default.
+		/// </summary>
+		ShotFrameUp,
+		ShotFrameForward,
+		WorldUp
+	}
+
+}

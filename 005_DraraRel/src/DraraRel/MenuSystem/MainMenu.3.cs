@@ -1,0 +1,536 @@
+using System;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime.Attributes;
+using InControl;
+using DraraRel.Adverts;
+using DraraRel.Audio;
+using DraraRel.Characters.Players;
+using DraraRel.Cruxial;
+using DraraRel.Core.Extensions;
+using DraraRel.DataTracking;
+using DraraRel.EventSystem;
+using DraraRel.InteractableSystem;
+using DraraRel.LevelManagement;
+using DraraRel.Localisation;
+using DraraRel.LockedContent;
+using DraraRel.Models;
+using DraraRel.Multiplayer;
+using DraraRel.Networking;
+using DraraRel.Options;
+using DraraRel.PlatformAdaptation;
+using DraraRel.PlayerManagement;
+using DraraRel.SaveManagement;
+using DraraRel.SaveManagement.Menu;
+using DraraRel.Sentry;
+using DraraRel.Settings;
+using DraraRel.WeatherSystem;
+using DraraRel.WorldGeneration;
+using TMPro;
+using UnityEngine;
+using UnityEngine.EventSystems;
+using UnityEngine.UI;
+using IO = DraraRel.IO;
+
+namespace DraraRel.MenuSystem
+{
+	public partial class MainMenu : Menu<MainMenu>
+	{
+		public unsafe XboxLiveUserInfo m_xboxLiveUserInfo
+		{
+			get
+			{
+				// Read the raw reference stored at this field's native offset. A zero pointer
+				// means no object is assigned and maps to null; any other value is wrapped through
+				// the object pool.
+				IntPtr num = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(MainMenu.NativeFieldInfoPtr_m_xboxLiveUserInfo);
+				IntPtr intPtr = *(IntPtr*)num;
+				XboxLiveUserInfo xboxLiveUserInfo;
+				if (intPtr == IntPtr.Zero)
+				{
+					xboxLiveUserInfo = null;
+				}
+				else
+				{
+					// The pool returns the managed wrapper for this native pointer, so repeated
+					// reads of the same object are expected to give the same wrapper.
+					xboxLiveUserInfo = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<XboxLiveUserInfo>(intPtr);
+				}
+				return xboxLiveUserInfo;
+			}
+			set
+			{
+				IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				// Reference fields are written through the GC write barrier, not with a plain
+				// pointer store, so the native collector sees the new reference. A null value is
+				// stored as a zero pointer.
+				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(MainMenu.NativeFieldInfoPtr_m_xboxLiveUserInfo), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+			}
+		}
+
+		public unsafe UnityEngine.CanvasGroup m_saveImageCanvasGroup
+		{
+			get
+			{
+				IntPtr num = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(MainMenu.NativeFieldInfoPtr_m_saveImageCanvasGroup);
+				IntPtr intPtr = *(IntPtr*)num;
+				UnityEngine.CanvasGroup canvasGroup;
+				if (intPtr == IntPtr.Zero)
+				{
+					canvasGroup = null;
+				}
+				else
+				{
+					canvasGroup = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<UnityEngine.CanvasGroup>(intPtr);
+				}
+				return canvasGroup;
+			}
+			set
+			{
+				IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(MainMenu.NativeFieldInfoPtr_m_saveImageCanvasGroup), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+			}
+		}
+
+		public unsafe PopUpMenuMessage m_highDefDlcCheckPopup
+		{
+			get
+			{
+				IntPtr num = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(MainMenu.NativeFieldInfoPtr_m_highDefDlcCheckPopup);
+				IntPtr intPtr = *(IntPtr*)num;
+				PopUpMenuMessage popUpMenuMessage;
+				if (intPtr == IntPtr.Zero)
+				{
+					popUpMenuMessage = null;
+				}
+				else
+				{
+					popUpMenuMessage = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<PopUpMenuMessage>(intPtr);
+				}
+				return popUpMenuMessage;
+			}
+			set
+			{
+				IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(MainMenu.NativeFieldInfoPtr_m_highDefDlcCheckPopup), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+			}
+		}
+
+		public unsafe PopUpMenuMessage m_langDlcCheckPopup
+		{
+			get
+			{
+				IntPtr num = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(MainMenu.NativeFieldInfoPtr_m_langDlcCheckPopup);
+				IntPtr intPtr = *(IntPtr*)num;
+				PopUpMenuMessage popUpMenuMessage;
+				if (intPtr == IntPtr.Zero)
+				{
+					popUpMenuMessage = null;
+				}
+				else
+				{
+					popUpMenuMessage = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<PopUpMenuMessage>(intPtr);
+				}
+				return popUpMenuMessage;
+			}
+			set
+			{
+				IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(MainMenu.NativeFieldInfoPtr_m_langDlcCheckPopup), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+			}
+		}
+
+		public unsafe bool m_initialisedButtons
+		{
+			get
+			{
+				// Value-type fields such as bool, float and Vector3 are read and written directly
+				// at the field offset. They hold no object references, so no write barrier is
+				// needed.
+				return *(bool*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(MainMenu.NativeFieldInfoPtr_m_initialisedButtons));
+			}
+			set
+			{
+				*(bool*)((IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(MainMenu.NativeFieldInfoPtr_m_initialisedButtons)) = value;
+			}
+		}
+
+		/// <summary>
+		/// Holds the menu's localised error message. A null here means no error is currently
+		/// assigned.
+		/// </summary>
+		public unsafe LocalisedMessage m_error
+		{
+			get
+			{
+				IntPtr num = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(MainMenu.NativeFieldInfoPtr_m_error);
+				IntPtr intPtr = *(IntPtr*)num;
+				LocalisedMessage localisedMessage;
+				if (intPtr == IntPtr.Zero)
+				{
+					localisedMessage = null;
+				}
+				else
+				{
+					localisedMessage = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<LocalisedMessage>(intPtr);
+				}
+				return localisedMessage;
+			}
+			set
+			{
+				IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(MainMenu.NativeFieldInfoPtr_m_error), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+			}
+		}
+
+		/// <summary>
+		/// This is a static native field with only a getter, so managed code can read the
+		/// first-visit flag but never set it from here.
+		/// </summary>
+		public unsafe static bool m_firstTimeInMenu
+		{
+			get
+			{
+				bool flag;
+				// The static value is copied into a stack local, because static fields have no
+				// instance base address to offset from.
+				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(MainMenu.NativeFieldInfoPtr_m_firstTimeInMenu, &flag);
+				return flag;
+			}
+		}
+
+		public unsafe bool m_showEnableNarrationPopup
+		{
+			get
+			{
+				return *(bool*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(MainMenu.NativeFieldInfoPtr_m_showEnableNarrationPopup));
+			}
+			set
+			{
+				*(bool*)((IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(MainMenu.NativeFieldInfoPtr_m_showEnableNarrationPopup)) = value;
+			}
+		}
+
+		public unsafe float m_overTimer
+		{
+			get
+			{
+				return *(float*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(MainMenu.NativeFieldInfoPtr_m_overTimer));
+			}
+			set
+			{
+				*(float*)((IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(MainMenu.NativeFieldInfoPtr_m_overTimer)) = value;
+			}
+		}
+
+		public unsafe bool m_showDebugJoin
+		{
+			get
+			{
+				return *(bool*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(MainMenu.NativeFieldInfoPtr_m_showDebugJoin));
+			}
+			set
+			{
+				*(bool*)((IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(MainMenu.NativeFieldInfoPtr_m_showDebugJoin)) = value;
+			}
+		}
+
+		public unsafe bool m_showOnlySavePopUp
+		{
+			get
+			{
+				return *(bool*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(MainMenu.NativeFieldInfoPtr_m_showOnlySavePopUp));
+			}
+			set
+			{
+				*(bool*)((IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(MainMenu.NativeFieldInfoPtr_m_showOnlySavePopUp)) = value;
+			}
+		}
+
+		/// <summary>
+		/// Flag showing whether saves have finished loading. The wait routine can poll it.
+		/// </summary>
+		public unsafe bool savesLoaded
+		{
+			get
+			{
+				return *(bool*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(MainMenu.NativeFieldInfoPtr_savesLoaded));
+			}
+			set
+			{
+				*(bool*)((IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(MainMenu.NativeFieldInfoPtr_savesLoaded)) = value;
+			}
+		}
+
+		/// <summary>
+		/// FadingIn and FadingOut are separate flags, so nothing here stops both being true at
+		/// once. Callers keep them consistent.
+		/// </summary>
+		public unsafe bool FadingIn
+		{
+			get
+			{
+				return *(bool*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(MainMenu.NativeFieldInfoPtr_FadingIn));
+			}
+			set
+			{
+				*(bool*)((IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(MainMenu.NativeFieldInfoPtr_FadingIn)) = value;
+			}
+		}
+
+		public unsafe bool FadingOut
+		{
+			get
+			{
+				return *(bool*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(MainMenu.NativeFieldInfoPtr_FadingOut));
+			}
+			set
+			{
+				*(bool*)((IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(MainMenu.NativeFieldInfoPtr_FadingOut)) = value;
+			}
+		}
+
+		/// <summary>
+		/// This holds a reusable end-of-frame wait object. A null here means nothing is assigned,
+		/// not a zero-length wait.
+		/// </summary>
+		public unsafe global::UnityEngine.WaitForEndOfFrame m_waitForFrame
+		{
+			get
+			{
+				IntPtr num = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(MainMenu.NativeFieldInfoPtr_m_waitForFrame);
+				IntPtr intPtr = *(IntPtr*)num;
+				global::UnityEngine.WaitForEndOfFrame waitForEndOfFrame;
+				if (intPtr == IntPtr.Zero)
+				{
+					waitForEndOfFrame = null;
+				}
+				else
+				{
+					waitForEndOfFrame = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::UnityEngine.WaitForEndOfFrame>(intPtr);
+				}
+				return waitForEndOfFrame;
+			}
+			set
+			{
+				IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(MainMenu.NativeFieldInfoPtr_m_waitForFrame), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+			}
+		}
+
+		public unsafe global::UnityEngine.Vector3 m_initPosition
+		{
+			get
+			{
+				// The Vector3 is copied out by value. Changing the returned struct does not alter
+				// the stored position; assign the property to write it back.
+				return *(global::UnityEngine.Vector3*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(MainMenu.NativeFieldInfoPtr_m_initPosition));
+			}
+			set
+			{
+				*(global::UnityEngine.Vector3*)((IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(MainMenu.NativeFieldInfoPtr_m_initPosition)) = value;
+			}
+		}
+
+		public unsafe global::UnityEngine.Vector3 m_endPosition
+		{
+			get
+			{
+				return *(global::UnityEngine.Vector3*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(MainMenu.NativeFieldInfoPtr_m_endPosition));
+			}
+			set
+			{
+				*(global::UnityEngine.Vector3*)((IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(MainMenu.NativeFieldInfoPtr_m_endPosition)) = value;
+			}
+		}
+
+		/// <summary>
+		/// Holds the captured preferred slot used by the save-matching predicate. The native
+		/// predicate reads preferredSlot from this instance, so set it before passing the predicate
+		/// on.
+		/// </summary>
+		[ObfuscatedName("DraraRel.MenuSystem.MainMenu/<>c__DisplayClass47_0")]
+		public sealed class __c__DisplayClass47_0 : Il2CppSystem.Object
+		{
+			public unsafe int preferredSlot
+			{
+				get
+				{
+					return *(int*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(MainMenu.__c__DisplayClass47_0.NativeFieldInfoPtr_preferredSlot));
+				}
+				set
+				{
+					*(int*)((IntPtr)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(MainMenu.__c__DisplayClass47_0.NativeFieldInfoPtr_preferredSlot)) = value;
+				}
+			}
+
+			/// <summary>
+			/// Allocates a fresh native object of this nested class, then runs its native
+			/// constructor on it. The constructor only runs after the allocation succeeds.
+			/// </summary>
+			[CallerCount(0)]
+			public unsafe __c__DisplayClass47_0()
+				: this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<MainMenu.__c__DisplayClass47_0>.NativeClassPtr))
+			{
+				IntPtr intPtr;
+				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MainMenu.__c__DisplayClass47_0.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+				// A native exception is rethrown here, so a failed constructor never leaves a
+				// half-built wrapper in use.
+				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			}
+
+			[CallerCount(0)]
+			public unsafe bool _SavesEnumerated_b__0(IO.SaveInterface.SaveInfo x)
+			{
+				global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr* ptr = stackalloc IntPtr[1];
+				*ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(x);
+				IntPtr intPtr;
+				IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MainMenu.__c__DisplayClass47_0.NativeMethodInfoPtr__SavesEnumerated_b__0_Internal_Boolean_SaveInfo_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+				// Any native exception must be raised before the result is read. When the call
+				// throws, the returned pointer is not a valid boxed bool.
+				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				// The native method returns its bool boxed, so it is unboxed and dereferenced to
+				// get the value.
+				return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr2);
+			}
+
+			/// <summary>
+			/// Order matters here. The nested class pointer must be resolved from its parent and
+			/// initialised first, because the field and method lookups below depend on it.
+			/// </summary>
+			static __c__DisplayClass47_0()
+			{
+				global::Il2CppInterop.Runtime.Il2CppClassPointerStore<MainMenu.__c__DisplayClass47_0>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<MainMenu>.NativeClassPtr, "<>c__DisplayClass47_0");
+				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<MainMenu.__c__DisplayClass47_0>.NativeClassPtr);
+				MainMenu.__c__DisplayClass47_0.NativeFieldInfoPtr_preferredSlot = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<MainMenu.__c__DisplayClass47_0>.NativeClassPtr, "preferredSlot");
+				MainMenu.__c__DisplayClass47_0.NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<MainMenu.__c__DisplayClass47_0>.NativeClassPtr, 100682460);
+				MainMenu.__c__DisplayClass47_0.NativeMethodInfoPtr__SavesEnumerated_b__0_Internal_Boolean_SaveInfo_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<MainMenu.__c__DisplayClass47_0>.NativeClassPtr, 100682461);
+			}
+
+			/// <summary>
+			/// Wraps an existing native object without running its constructor. Used when a pointer
+			/// already comes back from native code.
+			/// </summary>
+			public __c__DisplayClass47_0(IntPtr pointer)
+				: base(pointer)
+			{
+			}
+
+			private static readonly IntPtr NativeFieldInfoPtr_preferredSlot;
+
+			private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr__SavesEnumerated_b__0_Internal_Boolean_SaveInfo_0;
+		}
+
+		[ObfuscatedName("DraraRel.MenuSystem.MainMenu/<WaitToSaves>d__62")]
+		public sealed partial class _WaitToSaves_d__62 : Il2CppSystem.Object
+		{
+			/// <summary>
+			/// Forwards disposal to the native iterator. Native exceptions are rethrown after the
+			/// call.
+			/// </summary>
+			[CallerCount(0)]
+			public unsafe void System_IDisposable_Dispose()
+			{
+				global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr intPtr;
+				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MainMenu._WaitToSaves_d__62.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			}
+
+			[CallerCount(0)]
+			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 197502, XrefRangeEnd = 197506, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+			public unsafe bool MoveNext()
+			{
+				global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr intPtr;
+				IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MainMenu._WaitToSaves_d__62.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				// The boolean comes back boxed from the native call, so it is unboxed after the
+				// exception check, never before.
+				return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr2);
+			}
+
+			public unsafe Il2CppSystem.Object System_Collections_Generic_IEnumerator_System_Object__Current
+			{
+				[CallerCount(2)]
+				[CachedScanResults(RefRangeStart = 2842, RefRangeEnd = 2844, XrefRangeStart = 2842, XrefRangeEnd = 2844, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+				get
+				{
+					global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+					IntPtr intPtr;
+					IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MainMenu._WaitToSaves_d__62.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+					global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+					IntPtr intPtr3 = intPtr2;
+					Il2CppSystem.Object @object;
+					if (intPtr2 == IntPtr.Zero)
+					{
+						@object = null;
+					}
+					else
+					{
+						@object = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr3);
+					}
+					return @object;
+				}
+			}
+
+			[CallerCount(0)]
+			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 197506, XrefRangeEnd = 197512, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+			public unsafe void System_Collections_IEnumerator_Reset()
+			{
+				global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr intPtr;
+				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MainMenu._WaitToSaves_d__62.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			}
+
+			public unsafe Il2CppSystem.Object System_Collections_IEnumerator_Current
+			{
+				[CallerCount(2)]
+				[CachedScanResults(RefRangeStart = 2842, RefRangeEnd = 2844, XrefRangeStart = 2842, XrefRangeEnd = 2844, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+				get
+				{
+					global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+					IntPtr intPtr;
+					IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MainMenu._WaitToSaves_d__62.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+					global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+					IntPtr intPtr3 = intPtr2;
+					Il2CppSystem.Object @object;
+					if (intPtr2 == IntPtr.Zero)
+					{
+						@object = null;
+					}
+					else
+					{
+						@object = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr3);
+					}
+					return @object;
+				}
+			}
+
+			/// <summary>
+			/// These handles are resolved once per class and reused for every call. They must be
+			/// set before any member of this iterator is used.
+			/// </summary>
+			private static readonly IntPtr NativeFieldInfoPtr___1__state;
+
+			private static readonly IntPtr NativeFieldInfoPtr___2__current;
+
+			private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+			private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+		}
+	}
+}

@@ -1,0 +1,13 @@
+using UnityEngine;
+
+namespace DraraRel;
+
+/// <summary>
+/// Holds no timing logic itself; each derived state supplies StartState and StopState.
+/// </summary>
+public abstract class StateTimedBehaviour : MonoBehaviour
+{
+    public abstract void StartState();
+
+    public abstract void StopState();
+}

@@ -1,0 +1,11 @@
+using Articy.DraraRel;
+using UnityEngine;
+
+namespace DraraRel;
+
+/// <summary>
+/// Adds no members, so a StoryChunkBase reference exposes only MonoBehaviour's API.
+/// </summary>
+public class StoryChunkBase : MonoBehaviour
+{
+}

@@ -1,0 +1,20 @@
+public enum PlayeStyleBadges
+{
+	/// <summary>
+	/// Values run 0 to 13 in declared order; inserting a member renumbers later badges.
+	/// </summary>
+	DecisionMaker,
+	Overrider,
+	Peacekeeper,
+	QuickThinker,
+	FastReflexes,
+	DayDreamer,
+	Explorer,
+	Analyst,
+	LoneWolf,
+	OpenMinded,
+	Decisive,
+	AllRounder,
+	SoulMates,
+	Nemeses
+}
