@@ -41,7 +41,7 @@ public class Effect : Il2CppSystem.Object
 			IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// A null argument array is passed because the getter takes no parameters; any native
 			// exception comes back through ptr, not as a managed throw.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_VisibleInWindow_Public_get_Boolean_0, val, (void**)null, ref ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_VisibleInWindow_Public_get_Boolean_0, val, (void**)null, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			// The runtime returns the bool boxed, so it must be unboxed before dereferencing;
 			// reading intPtr directly would read the box header.
@@ -57,7 +57,7 @@ public class Effect : Il2CppSystem.Object
 		// The native constructor runs after the object is allocated by the chained constructor, so
 		// field defaults set natively are in place before this returns.
 		IntPtr ptr = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ptr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 

@@ -25,7 +25,7 @@ public class Property : Il2CppSystem.Object
 	{
 		// Errors thrown by the native constructor surface here as managed exceptions.
 		IntPtr ptr = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ptr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 

@@ -57,7 +57,7 @@ public class AkTriggerEnter : AkTriggerBase
 		// One slot for the single Collider argument. A null collider goes as a zero pointer.
 		var __args = stackalloc IntPtr[1];
 		*(IntPtr*)__args = IL2CPP.Il2CppObjectBaseToPtr(in_other);
-		IL2CPP.il2cpp_runtime_invoke(AkTriggerEnter.NativeMethodInfoPtr_OnTriggerEnter_Private_Void_Collider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(AkTriggerEnter.NativeMethodInfoPtr_OnTriggerEnter_Private_Void_Collider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -66,7 +66,7 @@ public class AkTriggerEnter : AkTriggerBase
 	public unsafe AkTriggerEnter() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AkTriggerEnter>.NativeClassPtr))
 	{
 		IntPtr exc = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(AkTriggerEnter.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(AkTriggerEnter.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

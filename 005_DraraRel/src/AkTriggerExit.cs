@@ -55,7 +55,7 @@ public class AkTriggerExit : AkTriggerBase
 		// from this array.
 		var __args = stackalloc IntPtr[1];
 		*(IntPtr*)__args = IL2CPP.Il2CppObjectBaseToPtr(in_other);
-		IL2CPP.il2cpp_runtime_invoke(AkTriggerExit.NativeMethodInfoPtr_OnTriggerExit_Private_Void_Collider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(AkTriggerExit.NativeMethodInfoPtr_OnTriggerExit_Private_Void_Collider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -64,7 +64,7 @@ public class AkTriggerExit : AkTriggerBase
 	public unsafe AkTriggerExit() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AkTriggerExit>.NativeClassPtr))
 	{
 		IntPtr exc = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(AkTriggerExit.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(AkTriggerExit.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -22,7 +22,7 @@ public class AkWaapiClient : Il2CppSystem.Object
         ___args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
         // A null handler is passed as a zero pointer. The native add accessor decides what happens
         // with it. Any managed exception raised natively is rethrown on the next line.
-        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_Disconnected_Public_add_Void_DisconnectedHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)___args, ref ___retval_native_out);
+        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_Disconnected_Public_add_Void_DisconnectedHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)___args, out ___retval_native_out);
         Il2CppException.RaiseExceptionIfNecessary(___retval_native_out);
     }
 
@@ -37,7 +37,7 @@ public class AkWaapiClient : Il2CppSystem.Object
         ___args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
         // The handler must be a wrapper around the same native delegate that was added. A
         // different wrapper for an equal delegate depends on the native remove logic.
-        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_Disconnected_Public_rem_Void_DisconnectedHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)___args, ref ___retval_native_out);
+        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_Disconnected_Public_rem_Void_DisconnectedHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)___args, out ___retval_native_out);
         Il2CppException.RaiseExceptionIfNecessary(___retval_native_out);
     }
 
@@ -48,7 +48,7 @@ public class AkWaapiClient : Il2CppSystem.Object
         var ___retval_native_out = IntPtr.Zero;
         // The native method takes no parameters, so a null argument array is valid here.
         var ___args = (IntPtr*)null;
-        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Wamp_Disconnected_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)___args, ref ___retval_native_out);
+        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Wamp_Disconnected_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)___args, out ___retval_native_out);
         Il2CppException.RaiseExceptionIfNecessary(___retval_native_out);
     }
 
@@ -58,7 +58,7 @@ public class AkWaapiClient : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
         var ___retval_native_out = IntPtr.Zero;
         var ___args = (IntPtr*)null;
-        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsConnected_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)___args, ref ___retval_native_out);
+        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsConnected_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)___args, out ___retval_native_out);
         Il2CppException.RaiseExceptionIfNecessary(___retval_native_out);
         // runtime_invoke returns a value-type result boxed, so the bool is read from the unboxed
         // payload. If the native call threw, the previous line has already raised an exception and
@@ -72,7 +72,7 @@ public class AkWaapiClient : Il2CppSystem.Object
         IntPtr ___retval_native_out = IntPtr.Zero;
         var ___args = (IntPtr*)null;
         // The return value is ignored because a constructor yields nothing.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)___args, ref ___retval_native_out);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)___args, out ___retval_native_out);
         Il2CppException.RaiseExceptionIfNecessary(___retval_native_out);
     }
 
@@ -180,7 +180,7 @@ public class AkWaapiClient : Il2CppSystem.Object
             // MoveNext runs on a value type, so the native method receives a pointer to the
             // unboxed struct data rather than the box. Any state it changes lands in the boxed
             // copy this wrapper holds, not in some other copy of the struct.
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)___args, ref ___retval_native_out);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)___args, out ___retval_native_out);
             Il2CppException.RaiseExceptionIfNecessary(___retval_native_out);
         }
 
@@ -195,7 +195,7 @@ public class AkWaapiClient : Il2CppSystem.Object
             // The stateMachine argument goes through Il2CppObjectBaseToPtr, which passes zero for
             // a null argument instead of throwing. The receiver is unboxed the same way MoveNext
             // unboxes it.
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)___args, ref ___retval_native_out);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)___args, out ___retval_native_out);
             Il2CppException.RaiseExceptionIfNecessary(___retval_native_out);
         }
         static _Connect_d__4()
@@ -351,7 +351,7 @@ public class AkWaapiClient : Il2CppSystem.Object
             var ___args = (IntPtr*)null;
             // This is the same unboxing as in the other state machines: the native code needs the
             // struct's data address so its state changes persist in this box.
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)___args, ref ___retval_native_out);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)___args, out ___retval_native_out);
             Il2CppException.RaiseExceptionIfNecessary(___retval_native_out);
         }
 
@@ -363,7 +363,7 @@ public class AkWaapiClient : Il2CppSystem.Object
             var ___retval_native_out = IntPtr.Zero;
             var ___args = stackalloc IntPtr[1];
             ___args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)stateMachine);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)___args, ref ___retval_native_out);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)___args, out ___retval_native_out);
             Il2CppException.RaiseExceptionIfNecessary(___retval_native_out);
         }
         static _Close_d__6()
@@ -488,7 +488,7 @@ public class AkWaapiClient : Il2CppSystem.Object
             var ___args = (IntPtr*)null;
             // The receiver is unboxed because the struct's instance method expects a pointer to
             // its fields, not to the object header.
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)___args, ref ___retval_native_out);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)___args, out ___retval_native_out);
             Il2CppException.RaiseExceptionIfNecessary(___retval_native_out);
         }
 
@@ -500,7 +500,7 @@ public class AkWaapiClient : Il2CppSystem.Object
             var ___retval_native_out = IntPtr.Zero;
             var ___args = stackalloc IntPtr[1];
             ___args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)stateMachine);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)___args, ref ___retval_native_out);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)___args, out ___retval_native_out);
             Il2CppException.RaiseExceptionIfNecessary(___retval_native_out);
         }
         static _Call_d__8()
@@ -686,7 +686,7 @@ public class AkWaapiClient : Il2CppSystem.Object
             var ___retval_native_out = IntPtr.Zero;
             var ___args = (IntPtr*)null;
             // The struct data pointer, not the box pointer, is passed as the receiver.
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)___args, ref ___retval_native_out);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)___args, out ___retval_native_out);
             Il2CppException.RaiseExceptionIfNecessary(___retval_native_out);
         }
 
@@ -698,7 +698,7 @@ public class AkWaapiClient : Il2CppSystem.Object
             var ___retval_native_out = IntPtr.Zero;
             var ___args = stackalloc IntPtr[1];
             ___args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)stateMachine);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)___args, ref ___retval_native_out);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)___args, out ___retval_native_out);
             Il2CppException.RaiseExceptionIfNecessary(___retval_native_out);
         }
         static _Subscribe_d__9()
@@ -887,7 +887,7 @@ public class AkWaapiClient : Il2CppSystem.Object
             var ___retval_native_out = IntPtr.Zero;
             var ___args = (IntPtr*)null;
             // The receiver is unboxed so that native state updates stay inside this box.
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)___args, ref ___retval_native_out);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)___args, out ___retval_native_out);
             Il2CppException.RaiseExceptionIfNecessary(___retval_native_out);
         }
 
@@ -899,7 +899,7 @@ public class AkWaapiClient : Il2CppSystem.Object
             var ___retval_native_out = IntPtr.Zero;
             var ___args = stackalloc IntPtr[1];
             ___args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)stateMachine);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)___args, ref ___retval_native_out);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)___args, out ___retval_native_out);
             Il2CppException.RaiseExceptionIfNecessary(___retval_native_out);
         }
         static _Unsubscribe_d__10()

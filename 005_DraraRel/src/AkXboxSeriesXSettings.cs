@@ -32,7 +32,7 @@ public class AkXboxSeriesXSettings : AkWwiseInitializationSettings.PlatformSetti
 		// The native object is allocated by the chained constructor first, then the native
 		// constructor runs on it; a failure in native code is rethrown below.
 		nint result = default(nint);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref result);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out result);
 		Il2CppException.RaiseExceptionIfNecessary(result);
 	}
 
@@ -44,7 +44,7 @@ public class AkXboxSeriesXSettings : AkWwiseInitializationSettings.PlatformSetti
 		nint result = default(nint);
 		// The method is looked up on the object's own native class before the call, so an override
 		// further down the native hierarchy is the one that runs.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetUserSettings_Protected_Virtual_AkCommonUserSettings_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref result);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetUserSettings_Protected_Virtual_AkCommonUserSettings_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out result);
 		// Any exception thrown in native code comes back in result and is rethrown here as a
 		// managed exception before the return value is used.
 		Il2CppException.RaiseExceptionIfNecessary(result);
@@ -60,7 +60,7 @@ public class AkXboxSeriesXSettings : AkWwiseInitializationSettings.PlatformSetti
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint result = default(nint);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetAdvancedSettings_Protected_Virtual_AkCommonAdvancedSettings_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref result);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetAdvancedSettings_Protected_Virtual_AkCommonAdvancedSettings_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out result);
 		Il2CppException.RaiseExceptionIfNecessary(result);
 		IntPtr intPtr2 = intPtr;
 		return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<AkCommonAdvancedSettings>(intPtr2);
@@ -72,7 +72,7 @@ public class AkXboxSeriesXSettings : AkWwiseInitializationSettings.PlatformSetti
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint result = default(nint);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetCommsSettings_Protected_Virtual_AkCommonCommSettings_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref result);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetCommsSettings_Protected_Virtual_AkCommonCommSettings_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out result);
 		Il2CppException.RaiseExceptionIfNecessary(result);
 		IntPtr intPtr2 = intPtr;
 		return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<AkCommonCommSettings>(intPtr2);
@@ -192,7 +192,7 @@ public class AkXboxSeriesXSettings : AkWwiseInitializationSettings.PlatformSetti
 			// target settings object, which may be null and is then passed as a zero pointer.
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(settings);
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CopyTo_Public_Virtual_Void_AkPlatformInitSettings_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref result);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CopyTo_Public_Virtual_Void_AkPlatformInitSettings_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out result);
 			Il2CppException.RaiseExceptionIfNecessary(result);
 		}
 
@@ -206,7 +206,7 @@ public class AkXboxSeriesXSettings : AkWwiseInitializationSettings.PlatformSetti
 			nint result = default(nint);
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(settings);
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CopyTo_Public_Virtual_Void_AkUnityPlatformSpecificSettings_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref result);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CopyTo_Public_Virtual_Void_AkUnityPlatformSpecificSettings_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out result);
 			Il2CppException.RaiseExceptionIfNecessary(result);
 		}
 
@@ -215,7 +215,7 @@ public class AkXboxSeriesXSettings : AkWwiseInitializationSettings.PlatformSetti
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PlatformAdvancedSettings>.NativeClassPtr))
 		{
 			nint result = default(nint);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref result);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out result);
 			Il2CppException.RaiseExceptionIfNecessary(result);
 		}
 

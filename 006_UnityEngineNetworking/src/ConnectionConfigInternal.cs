@@ -20,7 +20,7 @@ public class ConnectionConfigInternal : Il2CppSystem.Object
         *intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)config);
         // The argument block holds one pointer per parameter, so a one-slot stack buffer is enough
         // for the single config argument.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_ConnectionConfig_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_ConnectionConfig_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out exc);
         // Any exception raised inside the native constructor surfaces here as a managed exception
         // instead of being lost.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -36,7 +36,7 @@ public class ConnectionConfigInternal : Il2CppSystem.Object
         IntPtr exc = default;
         // Finalize is resolved through the object's virtual table, so an override in a native
         // subclass runs instead of the base method.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -47,7 +47,7 @@ public class ConnectionConfigInternal : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
         IntPtr exc = default;
         // Unlike Finalize, Dispose calls the resolved method directly without a virtual lookup.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -57,7 +57,7 @@ public class ConnectionConfigInternal : Il2CppSystem.Object
     {
         IntPtr exc = default;
         // The method is static, so no instance pointer is passed and there are no arguments.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InternalCreate_Private_Static_IntPtr_0, IntPtr.Zero, (void**)null, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InternalCreate_Private_Static_IntPtr_0, IntPtr.Zero, (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The native method returns a boxed IntPtr, so the result is unboxed before reading; a
         // pointer-sized value is copied out, and the box itself is not kept.
@@ -72,7 +72,7 @@ public class ConnectionConfigInternal : Il2CppSystem.Object
         IntPtr exc = default;
         IntPtr* intPtr = stackalloc IntPtr[1];
         *intPtr = IL2CPP.ManagedStringToIl2Cpp(value);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetSSLCertFilePath_Public_Int32_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref exc);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetSSLCertFilePath_Public_Int32_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The native result is a boxed int and is returned unchanged; its meaning is defined by
         // the native method.
@@ -87,7 +87,7 @@ public class ConnectionConfigInternal : Il2CppSystem.Object
         IntPtr exc = default;
         IntPtr* intPtr = stackalloc IntPtr[1];
         *intPtr = IL2CPP.ManagedStringToIl2Cpp(value);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetSSLPrivateKeyFilePath_Public_Int32_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref exc);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetSSLPrivateKeyFilePath_Public_Int32_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
     }
@@ -100,7 +100,7 @@ public class ConnectionConfigInternal : Il2CppSystem.Object
         IntPtr exc = default;
         IntPtr* intPtr = stackalloc IntPtr[1];
         *intPtr = IL2CPP.ManagedStringToIl2Cpp(value);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetSSLCAFilePath_Public_Int32_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref exc);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetSSLCAFilePath_Public_Int32_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
     }
@@ -113,7 +113,7 @@ public class ConnectionConfigInternal : Il2CppSystem.Object
         IntPtr exc = default;
         IntPtr* intPtr = stackalloc IntPtr[1];
         *intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)values);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MakeChannelsSharedOrder_Private_Boolean_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref exc);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MakeChannelsSharedOrder_Private_Boolean_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The boxed native bool is unboxed and returned as reported by the native method.
         return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);

@@ -102,7 +102,7 @@ public class RandomPos : MonoBehaviour
 		IntPtr ex = IntPtr.Zero;
 		// Start takes no arguments, so a null argument array is passed; any native exception comes
 		// back through ex.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref ex);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ex);
 		// Turns a native exception reported in ex into a managed throw; without it failures would
 		// be silently ignored.
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
@@ -115,7 +115,7 @@ public class RandomPos : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* args = null;
 		IntPtr ex = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref ex);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ex);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
@@ -128,7 +128,7 @@ public class RandomPos : MonoBehaviour
 		IntPtr ex = IntPtr.Zero;
 		// The native method returns the coroutine enumerator object; the wrapper only forwards the
 		// call and does not start the coroutine.
-		nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_update_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref ex);
+		nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_update_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ex);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
 		nint obj2 = obj;
 		global::Il2CppSystem.Collections.IEnumerator result;
@@ -152,7 +152,7 @@ public class RandomPos : MonoBehaviour
 	{
 		IntPtr* args = null;
 		IntPtr ex = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref ex);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ex);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
@@ -291,7 +291,7 @@ public class RandomPos : MonoBehaviour
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* args = null;
 			IntPtr ex = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref ex);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ex);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
 
@@ -302,7 +302,7 @@ public class RandomPos : MonoBehaviour
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* args = null;
 			IntPtr ex = IntPtr.Zero;
-			nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref ex);
+			nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ex);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
 			// The native call returns the bool boxed as an object, so it is unboxed and read in
 			// place; a null return would make this dereference fail.
@@ -318,7 +318,7 @@ public class RandomPos : MonoBehaviour
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr* args = null;
 				IntPtr ex = IntPtr.Zero;
-				nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref ex);
+				nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ex);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
 				nint obj2 = obj;
 				object result;
@@ -342,7 +342,7 @@ public class RandomPos : MonoBehaviour
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* args = null;
 			IntPtr ex = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref ex);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ex);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
 
@@ -355,7 +355,7 @@ public class RandomPos : MonoBehaviour
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr* args = null;
 				IntPtr ex = IntPtr.Zero;
-				nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref ex);
+				nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ex);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
 				nint obj2 = obj;
 				object result;

@@ -81,7 +81,7 @@ namespace ExitGames.Client.Photon
 			IntPtr exc = default(IntPtr);
 			// The native parameterless constructor is invoked on the freshly allocated object, so
 			// any field defaults it sets apply.
-			IL2CPP.il2cpp_runtime_invoke(UnknownType.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(UnknownType.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 

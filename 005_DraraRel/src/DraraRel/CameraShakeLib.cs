@@ -52,7 +52,7 @@ public class CameraShakeLib : ScriptableObject
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* ptr = null;
 			// The getter takes no arguments, so a null argument array is passed.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Profiles_Public_get_List_1_CameraShakeProfile_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Profiles_Public_get_List_1_CameraShakeProfile_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			// A native exception comes back through the out pointer and is rethrown here as a
 			// managed exception before the result is used.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -77,7 +77,7 @@ public class CameraShakeLib : ScriptableObject
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*(IntPtr*)ptr = IL2CPP.ManagedStringToIl2Cpp(id);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetShakeProfile_Public_CameraShakeProfile_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetShakeProfile_Public_CameraShakeProfile_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr intPtr3 = intPtr2;
 		CameraShakeProfile result;
@@ -98,7 +98,7 @@ public class CameraShakeLib : ScriptableObject
 	{
 		IntPtr intPtr = default(IntPtr);
 		void** intPtr2 = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

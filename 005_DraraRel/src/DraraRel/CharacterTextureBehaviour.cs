@@ -364,7 +364,7 @@ namespace DraraRel
             // The method takes no parameters, so a null argument array is passed.
             IntPtr* args = null;
             IntPtr exception = IntPtr.Zero;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsValid_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsValid_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             // A native exception is caught into this pointer and rethrown as a managed exception.
             // If that happens, the result is never unboxed.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -379,7 +379,7 @@ namespace DraraRel
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* args = null;
             IntPtr exception = IntPtr.Zero;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsSingle_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsSingle_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
@@ -390,7 +390,7 @@ namespace DraraRel
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* args = null;
             IntPtr exception = IntPtr.Zero;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsSequence_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsSequence_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
@@ -401,7 +401,7 @@ namespace DraraRel
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* args = null;
             IntPtr exception = IntPtr.Zero;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WantsToSetNormal_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WantsToSetNormal_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
@@ -413,7 +413,7 @@ namespace DraraRel
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* args = null;
             IntPtr exception = IntPtr.Zero;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetNormal_Public_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetNormal_Public_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The Vector3 result also arrives boxed and is copied out by value.
             return *(Vector3*)IL2CPP.il2cpp_object_unbox(result);
@@ -425,7 +425,7 @@ namespace DraraRel
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* args = null;
             IntPtr exception = IntPtr.Zero;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HasFixedLength_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HasFixedLength_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
@@ -436,7 +436,7 @@ namespace DraraRel
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* args = null;
             IntPtr exception = IntPtr.Zero;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFixedLength_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFixedLength_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The float result is unboxed in the same way as the other value returns.
             return *(float*)IL2CPP.il2cpp_object_unbox(result);
@@ -453,7 +453,7 @@ namespace DraraRel
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(timelineClip);
             IntPtr exception = IntPtr.Zero;
             // The void result is ignored, and only the exception slot is checked.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetTimelineClip_Public_Void_TimelineClip_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetTimelineClip_Public_Void_TimelineClip_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -463,7 +463,7 @@ namespace DraraRel
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* args = null;
             IntPtr exception = IntPtr.Zero;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetStartTime_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetStartTime_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(float*)IL2CPP.il2cpp_object_unbox(result);
         }
@@ -474,7 +474,7 @@ namespace DraraRel
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* args = null;
             IntPtr exception = IntPtr.Zero;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetEndTime_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetEndTime_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(float*)IL2CPP.il2cpp_object_unbox(result);
         }
@@ -486,7 +486,7 @@ namespace DraraRel
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* args = null;
             IntPtr exception = IntPtr.Zero;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetName_Public_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetName_Public_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // A string result is a reference, not a boxed value, so it is converted directly. A
             // null native string is handled by the conversion helper.
@@ -580,7 +580,7 @@ namespace DraraRel
         {
             IntPtr* args = null;
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

@@ -50,7 +50,7 @@ public class CharacterTextureClip : global::UnityEngine.Playables.PlayableAsset
 			IntPtr exception = IntPtr.Zero;
 			void* intPtr = null;
 			// A null argument array is passed because the getter takes no parameters.
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_clipCaps_Public_Virtual_Final_New_get_ClipCaps_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, ref exception);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_clipCaps_Public_Virtual_Final_New_get_ClipCaps_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native result comes back boxed, so it is unboxed and read as the enum value.
 			return *(global::UnityEngine.Timeline.ClipCaps*)IL2CPP.il2cpp_object_unbox(val);
@@ -64,7 +64,7 @@ public class CharacterTextureClip : global::UnityEngine.Playables.PlayableAsset
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr exception = IntPtr.Zero;
 		void* intPtr = null;
-		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetTemplate_Public_CharacterTextureBehaviour_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, ref exception);
+		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetTemplate_Public_CharacterTextureBehaviour_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		IntPtr val4 = val;
 		// A null native reference maps to a managed null rather than a proxy wrapping zero.
@@ -86,7 +86,7 @@ public class CharacterTextureClip : global::UnityEngine.Playables.PlayableAsset
 		// One-slot argument array on the stack holds the native pointer of the single parameter.
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)timelineClip);
-		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetTimelineClip_Public_Void_TimelineClip_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref exception);
+		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetTimelineClip_Public_Void_TimelineClip_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out exception);
 		// A native exception is rethrown here as a managed one after the call returns.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
@@ -97,7 +97,7 @@ public class CharacterTextureClip : global::UnityEngine.Playables.PlayableAsset
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr exception = IntPtr.Zero;
 		void* intPtr = null;
-		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HasFixedLength_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, ref exception);
+		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HasFixedLength_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The boxed native boolean is unboxed and read directly, so the return type must stay bool
 		// to match it.
@@ -111,7 +111,7 @@ public class CharacterTextureClip : global::UnityEngine.Playables.PlayableAsset
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr exception = IntPtr.Zero;
 		void* intPtr = null;
-		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFixedLength_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, ref exception);
+		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFixedLength_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// Reads the unboxed native single; changing the return type would misread the boxed value.
 		return *(float*)IL2CPP.il2cpp_object_unbox(val);
@@ -124,7 +124,7 @@ public class CharacterTextureClip : global::UnityEngine.Playables.PlayableAsset
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr exception = IntPtr.Zero;
 		void* intPtr = null;
-		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetName_Public_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, ref exception);
+		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetName_Public_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The native string is converted to a managed copy, so later native changes do not show
 		// through it.
@@ -138,7 +138,7 @@ public class CharacterTextureClip : global::UnityEngine.Playables.PlayableAsset
 	{
 		IntPtr exception = IntPtr.Zero;
 		void* intPtr = null;
-		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, ref exception);
+		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

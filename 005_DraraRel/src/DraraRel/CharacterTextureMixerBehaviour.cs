@@ -141,7 +141,7 @@ public class CharacterTextureMixerBehaviour : PlayableBehaviour
 		// exception.
 		IntPtr exception = IntPtr.Zero;
 		void* intPtr = null;
-		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, ref exception);
+		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

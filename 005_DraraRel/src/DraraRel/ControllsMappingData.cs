@@ -17,7 +17,7 @@ namespace DraraRel
 		{
 			IntPtr exception = IntPtr.Zero;
 			// Static native method, so the instance pointer is zero and no arguments are passed.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllsMappingData.NativeMethodInfoPtr_CreateDefault_Public_Static_ControllsMappingData_0, IntPtr.Zero, (void**)null, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllsMappingData.NativeMethodInfoPtr_CreateDefault_Public_Static_ControllsMappingData_0, IntPtr.Zero, (void**)null, out exception);
 			// Native exceptions are captured through the out pointer and rethrown here as managed
 			// exceptions, so every native call below checks right after invoking.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -32,7 +32,7 @@ namespace DraraRel
 			// made.
 			IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = IntPtr.Zero;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllsMappingData.NativeMethodInfoPtr_Clone_Public_ControllsMappingData_0, self, (void**)null, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllsMappingData.NativeMethodInfoPtr_Clone_Public_ControllsMappingData_0, self, (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<ControllsMappingData>(result);
 		}
@@ -47,7 +47,7 @@ namespace DraraRel
 			IntPtr exception = IntPtr.Zero;
 			// This overload calls the method handle directly with no virtual lookup, unlike
 			// Equals(object).
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllsMappingData.NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_ControllsMappingData_0, self, (void**)arguments, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllsMappingData.NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_ControllsMappingData_0, self, (void**)arguments, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native call returns a boxed bool; it is unboxed and read directly, so a null
 			// result here would fault.
@@ -63,7 +63,7 @@ namespace DraraRel
 			// Equals runs instead of always this class's version.
 			IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(self, ControllsMappingData.NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0);
 			IntPtr exception = IntPtr.Zero;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, self, (void**)arguments, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, self, (void**)arguments, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(result).ToPointer();
 		}
@@ -75,7 +75,7 @@ namespace DraraRel
 			// decides equality.
 			IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(self, ControllsMappingData.NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0);
 			IntPtr exception = IntPtr.Zero;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, self, (void**)null, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, self, (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(int*)IL2CPP.il2cpp_object_unbox(result).ToPointer();
 		}
@@ -88,7 +88,7 @@ namespace DraraRel
 			arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(left);
 			arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(right);
 			IntPtr exception = IntPtr.Zero;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllsMappingData.NativeMethodInfoPtr_op_Equality_Public_Static_Boolean_ControllsMappingData_ControllsMappingData_0, IntPtr.Zero, (void**)arguments, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllsMappingData.NativeMethodInfoPtr_op_Equality_Public_Static_Boolean_ControllsMappingData_ControllsMappingData_0, IntPtr.Zero, (void**)arguments, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(result).ToPointer();
 		}
@@ -99,7 +99,7 @@ namespace DraraRel
 			arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(left);
 			arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(right);
 			IntPtr exception = IntPtr.Zero;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllsMappingData.NativeMethodInfoPtr_op_Inequality_Public_Static_Boolean_ControllsMappingData_ControllsMappingData_0, IntPtr.Zero, (void**)arguments, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllsMappingData.NativeMethodInfoPtr_op_Inequality_Public_Static_Boolean_ControllsMappingData_ControllsMappingData_0, IntPtr.Zero, (void**)arguments, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(result).ToPointer();
 		}
@@ -111,7 +111,7 @@ namespace DraraRel
 		public unsafe ControllsMappingData() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ControllsMappingData>.NativeClassPtr))
 		{
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(ControllsMappingData.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(ControllsMappingData.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -273,7 +273,7 @@ namespace DraraRel
 				{
 					IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exception = IntPtr.Zero;
-					IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllsMappingData.Binding.NativeMethodInfoPtr_get_GamepadButtonName_Public_get_String_0, self, (void**)null, ref exception);
+					IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllsMappingData.Binding.NativeMethodInfoPtr_get_GamepadButtonName_Public_get_String_0, self, (void**)null, out exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
 					// The native getter returns a native string, which is converted to a managed
 					// string on each read.
@@ -285,7 +285,7 @@ namespace DraraRel
 			{
 				IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = IntPtr.Zero;
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllsMappingData.Binding.NativeMethodInfoPtr_Clone_Public_Binding_0, self, (void**)null, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllsMappingData.Binding.NativeMethodInfoPtr_Clone_Public_Binding_0, self, (void**)null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<ControllsMappingData.Binding>(result);
 			}
@@ -296,7 +296,7 @@ namespace DraraRel
 				IntPtr* arguments = stackalloc IntPtr[1];
 				arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(other);
 				IntPtr exception = IntPtr.Zero;
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllsMappingData.Binding.NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_Binding_0, self, (void**)arguments, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllsMappingData.Binding.NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_Binding_0, self, (void**)arguments, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(bool*)IL2CPP.il2cpp_object_unbox(result).ToPointer();
 			}
@@ -308,7 +308,7 @@ namespace DraraRel
 				arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(obj);
 				IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(self, ControllsMappingData.Binding.NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0);
 				IntPtr exception = IntPtr.Zero;
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, self, (void**)arguments, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, self, (void**)arguments, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(bool*)IL2CPP.il2cpp_object_unbox(result).ToPointer();
 			}
@@ -318,7 +318,7 @@ namespace DraraRel
 				IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(self, ControllsMappingData.Binding.NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0);
 				IntPtr exception = IntPtr.Zero;
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, self, (void**)null, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, self, (void**)null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(int*)IL2CPP.il2cpp_object_unbox(result).ToPointer();
 			}
@@ -329,7 +329,7 @@ namespace DraraRel
 				arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(left);
 				arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(right);
 				IntPtr exception = IntPtr.Zero;
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllsMappingData.Binding.NativeMethodInfoPtr_op_Equality_Public_Static_Boolean_Binding_Binding_0, IntPtr.Zero, (void**)arguments, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllsMappingData.Binding.NativeMethodInfoPtr_op_Equality_Public_Static_Boolean_Binding_Binding_0, IntPtr.Zero, (void**)arguments, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(bool*)IL2CPP.il2cpp_object_unbox(result).ToPointer();
 			}
@@ -340,7 +340,7 @@ namespace DraraRel
 				arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(left);
 				arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(right);
 				IntPtr exception = IntPtr.Zero;
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllsMappingData.Binding.NativeMethodInfoPtr_op_Inequality_Public_Static_Boolean_Binding_Binding_0, IntPtr.Zero, (void**)arguments, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(ControllsMappingData.Binding.NativeMethodInfoPtr_op_Inequality_Public_Static_Boolean_Binding_Binding_0, IntPtr.Zero, (void**)arguments, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(bool*)IL2CPP.il2cpp_object_unbox(result).ToPointer();
 			}
@@ -444,7 +444,7 @@ namespace DraraRel
 			public unsafe Binding() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ControllsMappingData.Binding>.NativeClassPtr))
 			{
 				IntPtr intPtr = IntPtr.Zero;
-				IL2CPP.il2cpp_runtime_invoke(ControllsMappingData.Binding.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+				IL2CPP.il2cpp_runtime_invoke(ControllsMappingData.Binding.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 

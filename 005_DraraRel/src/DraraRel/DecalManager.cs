@@ -210,7 +210,7 @@ namespace DraraRel
             IntPtr intPtr = IntPtr.Zero;
             // The instance argument is zero because the target is static, and null arguments match
             // a method that takes no parameters.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearAll_Public_Static_Void_0, IntPtr.Zero, null, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearAll_Public_Static_Void_0, IntPtr.Zero, null, out intPtr);
             // Turns a native exception into a managed throw, so failures inside the game code
             // surface to the caller here.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -219,7 +219,7 @@ namespace DraraRel
         public static unsafe void RefreshShaders()
         {
             IntPtr intPtr = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshShaders_Public_Static_Void_0, IntPtr.Zero, null, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshShaders_Public_Static_Void_0, IntPtr.Zero, null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
         
@@ -234,7 +234,7 @@ namespace DraraRel
             // A null decal is passed through as a zero pointer; how it is handled is up to the
             // native method.
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(decal);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddDecalObject_Public_Static_Void_DecalObject_0, IntPtr.Zero, (void**)args, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddDecalObject_Public_Static_Void_DecalObject_0, IntPtr.Zero, (void**)args, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
         
@@ -245,14 +245,14 @@ namespace DraraRel
         public static unsafe void RefreshDecalObjects()
         {
             IntPtr intPtr = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshDecalObjects_Private_Static_Void_0, IntPtr.Zero, null, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshDecalObjects_Private_Static_Void_0, IntPtr.Zero, null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
         
         public static unsafe void RefreshCullingSpheres()
         {
             IntPtr intPtr = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshCullingSpheres_Public_Static_Void_0, IntPtr.Zero, null, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshCullingSpheres_Public_Static_Void_0, IntPtr.Zero, null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
         
@@ -261,7 +261,7 @@ namespace DraraRel
             IntPtr intPtr = IntPtr.Zero;
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(decal);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveDecalObject_Public_Static_Void_DecalObject_0, IntPtr.Zero, (void**)args, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveDecalObject_Public_Static_Void_DecalObject_0, IntPtr.Zero, (void**)args, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
         
@@ -270,7 +270,7 @@ namespace DraraRel
             IntPtr intPtr = IntPtr.Zero;
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(decal);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateDecalData_Public_Static_Void_DecalObject_0, IntPtr.Zero, (void**)args, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateDecalData_Public_Static_Void_DecalObject_0, IntPtr.Zero, (void**)args, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
         
@@ -284,7 +284,7 @@ namespace DraraRel
             IntPtr* array = stackalloc IntPtr[2];
             array[0] = IL2CPP.Il2CppObjectBaseToPtr(decal);
             array[1] = IL2CPP.Il2CppObjectBaseToPtr(material);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetupShotFramePropertyBlock_Public_Static_Void_DecalObject_Material_0, IntPtr.Zero, (void**)array, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetupShotFramePropertyBlock_Public_Static_Void_DecalObject_Material_0, IntPtr.Zero, (void**)array, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -297,7 +297,7 @@ namespace DraraRel
             IntPtr intPtr = IntPtr.Zero;
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(decal);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAppropriateMesh_Public_Static_Mesh_DecalObject_0, IntPtr.Zero, (void**)args, ref intPtr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAppropriateMesh_Public_Static_Mesh_DecalObject_0, IntPtr.Zero, (void**)args, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Mesh>(result);
         }
@@ -307,7 +307,7 @@ namespace DraraRel
             IntPtr intPtr = IntPtr.Zero;
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(decal);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAppropriateMaterial_Public_Static_Material_DecalObject_0, IntPtr.Zero, (void**)args, ref intPtr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAppropriateMaterial_Public_Static_Material_DecalObject_0, IntPtr.Zero, (void**)args, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Material>(result);
         }
@@ -322,7 +322,7 @@ namespace DraraRel
             IntPtr* array = stackalloc IntPtr[2];
             array[0] = IL2CPP.Il2CppObjectBaseToPtr(material);
             array[1] = IL2CPP.Il2CppObjectBaseToPtr(decal);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyAdditionalMaterialKeywords_Private_Static_Void_Material_DecalObject_0, IntPtr.Zero, (void**)array, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyAdditionalMaterialKeywords_Private_Static_Void_Material_DecalObject_0, IntPtr.Zero, (void**)array, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -335,7 +335,7 @@ namespace DraraRel
             IntPtr intPtr = IntPtr.Zero;
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(obj);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DestroyDecalData_Public_Static_Void_Object_0, IntPtr.Zero, (void**)args, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DestroyDecalData_Public_Static_Void_Object_0, IntPtr.Zero, (void**)args, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -347,21 +347,21 @@ namespace DraraRel
         public static unsafe void LightingManagerInitialised()
         {
             IntPtr intPtr = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LightingManagerInitialised_Public_Static_Void_0, IntPtr.Zero, null, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LightingManagerInitialised_Public_Static_Void_0, IntPtr.Zero, null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
         public static unsafe void LightingManagerShutdown()
         {
             IntPtr intPtr = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LightingManagerShutdown_Public_Static_Void_0, IntPtr.Zero, null, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LightingManagerShutdown_Public_Static_Void_0, IntPtr.Zero, null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
         public static unsafe void ProbesUpdated()
         {
             IntPtr intPtr = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProbesUpdated_Public_Static_Void_0, IntPtr.Zero, null, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProbesUpdated_Public_Static_Void_0, IntPtr.Zero, null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -374,7 +374,7 @@ namespace DraraRel
             IntPtr intPtr = IntPtr.Zero;
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(decal);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CalculateLightProbeData_Private_Static_Void_DecalObject_0, IntPtr.Zero, (void**)args, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CalculateLightProbeData_Private_Static_Void_DecalObject_0, IntPtr.Zero, (void**)args, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -385,7 +385,7 @@ namespace DraraRel
         public static unsafe Mesh GetCubeMesh()
         {
             IntPtr intPtr = IntPtr.Zero;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCubeMesh_Private_Static_Mesh_0, IntPtr.Zero, null, ref intPtr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCubeMesh_Private_Static_Mesh_0, IntPtr.Zero, null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Mesh>(result);
         }
@@ -399,7 +399,7 @@ namespace DraraRel
             IntPtr intPtr = IntPtr.Zero;
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(decal);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateNewCameraMesh_Private_Static_Void_DecalObject_0, IntPtr.Zero, (void**)args, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateNewCameraMesh_Private_Static_Void_DecalObject_0, IntPtr.Zero, (void**)args, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
     }

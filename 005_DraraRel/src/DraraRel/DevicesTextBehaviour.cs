@@ -29,7 +29,7 @@ public class DevicesTextBehaviour : PlayableBehaviour
 			IntPtr obj = default(IntPtr);
 			// The obj out-argument receives any native exception that the call raised, and stays
 			// zero on success.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TextController_Public_get_DevidesTextController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TextController_Public_get_DevidesTextController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
 			// Native exceptions do not propagate on their own. This rethrows one as a managed
 			// exception, so a failing getter never returns a garbage result.
 			Il2CppException.RaiseExceptionIfNecessary(obj);
@@ -50,7 +50,7 @@ public class DevicesTextBehaviour : PlayableBehaviour
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
 			IntPtr obj = default(IntPtr);
 			// The argument array is passed as void** in the layout il2cpp_runtime_invoke expects.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_TextController_Public_set_Void_DevidesTextController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref obj);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_TextController_Public_set_Void_DevidesTextController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out obj);
 			// This surfaces any exception thrown by the native setter.
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 		}
@@ -64,7 +64,7 @@ public class DevicesTextBehaviour : PlayableBehaviour
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr obj = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TextToDisplay_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TextToDisplay_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 			// The native string returned by the call is copied into a new managed string, so later
 			// native changes do not reach the returned value.
@@ -79,7 +79,7 @@ public class DevicesTextBehaviour : PlayableBehaviour
 			IntPtr* intPtr = stackalloc IntPtr[1];
 			*intPtr = IL2CPP.ManagedStringToIl2Cpp(value);
 			IntPtr obj = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_TextToDisplay_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref obj);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_TextToDisplay_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 		}
 	}
@@ -92,7 +92,7 @@ public class DevicesTextBehaviour : PlayableBehaviour
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr obj = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SenderTextToDisplay_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SenderTextToDisplay_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 			string result = IL2CPP.Il2CppStringToManaged(intPtr);
 			return result;
@@ -105,7 +105,7 @@ public class DevicesTextBehaviour : PlayableBehaviour
 			IntPtr* intPtr = stackalloc IntPtr[1];
 			*intPtr = IL2CPP.ManagedStringToIl2Cpp(value);
 			IntPtr obj = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SenderTextToDisplay_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref obj);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SenderTextToDisplay_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 		}
 	}
@@ -118,7 +118,7 @@ public class DevicesTextBehaviour : PlayableBehaviour
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr obj = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TextID_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TextID_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 			string result = IL2CPP.Il2CppStringToManaged(intPtr);
 			return result;
@@ -131,7 +131,7 @@ public class DevicesTextBehaviour : PlayableBehaviour
 			IntPtr* intPtr = stackalloc IntPtr[1];
 			*intPtr = IL2CPP.ManagedStringToIl2Cpp(value);
 			IntPtr obj = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_TextID_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref obj);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_TextID_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 		}
 	}
@@ -146,7 +146,7 @@ public class DevicesTextBehaviour : PlayableBehaviour
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr obj = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AnimationTime_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AnimationTime_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 			// il2cpp_runtime_invoke returns value-type results boxed, so the float is read through
 			// the unboxed data pointer, not from the returned pointer itself.
@@ -162,7 +162,7 @@ public class DevicesTextBehaviour : PlayableBehaviour
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr obj = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Duration_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Duration_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 			// The boxed double is unboxed the same way. Reading the returned pointer directly
 			// would give the box header instead of the value.
@@ -178,7 +178,7 @@ public class DevicesTextBehaviour : PlayableBehaviour
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr obj = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AnimationType_Public_get_TextAnimationType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AnimationType_Public_get_TextAnimationType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 			// The enum comes back boxed and is read at the managed enum's size. That size has to
 			// match the native enum's underlying type.
@@ -194,7 +194,7 @@ public class DevicesTextBehaviour : PlayableBehaviour
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr obj = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SuppressNarration_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SuppressNarration_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 			// The boxed bool is unboxed and read as one byte.
 			bool result = *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -209,7 +209,7 @@ public class DevicesTextBehaviour : PlayableBehaviour
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr obj = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SuppressEnglishSubtitles_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SuppressEnglishSubtitles_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 			// This unboxes the bool result, the same as SuppressNarration.
 			bool result = *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -228,7 +228,7 @@ public class DevicesTextBehaviour : PlayableBehaviour
 	{
 		IntPtr intPtr = default(IntPtr);
 		// There are no arguments, so a null argument array is passed.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

@@ -206,7 +206,7 @@ public class Dtls : Il2CppSystem.Object
 		// as the object pointer itself, not as a pointer to it.
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnDataUnencrypted_Public_add_Void_Action_2_Il2CppStructArray_1_Byte_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnDataUnencrypted_Public_add_Void_Action_2_Il2CppStructArray_1_Byte_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		// A native exception comes back through exc and is rethrown here as a managed exception.
 		// On success exc stays zero.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -221,7 +221,7 @@ public class Dtls : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnDataUnencrypted_Public_rem_Void_Action_2_Il2CppStructArray_1_Byte_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnDataUnencrypted_Public_rem_Void_Action_2_Il2CppStructArray_1_Byte_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -234,7 +234,7 @@ public class Dtls : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnHandshakeComplete_Public_add_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnHandshakeComplete_Public_add_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -247,7 +247,7 @@ public class Dtls : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnHandshakeComplete_Public_rem_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnHandshakeComplete_Public_rem_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -259,7 +259,7 @@ public class Dtls : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		// The method takes no parameters, so a null argument array is passed.
 		void** args = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoHandshake_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoHandshake_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -271,7 +271,7 @@ public class Dtls : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		void** args = null;
 		// The bool result comes back boxed in a native object.
-		IntPtr nativeObject = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadFromSslBio_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+		IntPtr nativeObject = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadFromSslBio_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// Unboxing gives a pointer to the bool payload inside the box, read here.
 		return *(bool*)(ulong)IL2CPP.il2cpp_object_unbox(nativeObject);
@@ -284,7 +284,7 @@ public class Dtls : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void** args = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -75,7 +75,7 @@ public class EndEpisodeEvent : TelemetryEvents
             IntPtr exception = IntPtr.Zero;
             // Runs the native constructor on the freshly allocated object; without it the native
             // fields stay at their zero defaults.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out exception);
             // A native exception comes back in this out pointer and is rethrown here as a managed
             // exception.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -99,7 +99,7 @@ public class EndEpisodeEvent : TelemetryEvents
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)x);
             IntPtr exception = IntPtr.Zero;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor_b__0_Internal_Boolean_PlayerStart_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___ctor_b__0_Internal_Boolean_PlayerStart_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native call returns a boxed bool; it is unboxed and read as a single bool.
             return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(result);

@@ -88,7 +88,7 @@ public class EnterFragmentEvent : TelemetryEvents
         IntPtr exception = IntPtr.Zero;
         // Runs the native constructor on the allocated object; skipping it leaves every field at
         // its zero default.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out exception);
         // A native exception from the constructor is rethrown here as a managed exception.
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }

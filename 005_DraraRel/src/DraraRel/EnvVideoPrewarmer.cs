@@ -130,7 +130,7 @@ public class EnvVideoPrewarmer : MonoBehaviour
         IntPtr ex = default(IntPtr);
         // Calls the native Awake with no arguments; any native exception is returned through ex
         // rather than thrown across the boundary.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out ex);
         // Turns a non-zero ex into a managed exception, so native failures surface to the caller
         // instead of being silently dropped.
         Il2CppException.RaiseExceptionIfNecessary(ex);
@@ -142,7 +142,7 @@ public class EnvVideoPrewarmer : MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
         IntPtr ex = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -152,7 +152,7 @@ public class EnvVideoPrewarmer : MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
         IntPtr ex = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -163,7 +163,7 @@ public class EnvVideoPrewarmer : MonoBehaviour
         IntPtr ex = default(IntPtr);
         // MarkAsStarted has the same call shape as the lifecycle methods; its effect on the pause
         // and started flags lives in native code.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MarkAsStarted_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MarkAsStarted_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -173,7 +173,7 @@ public class EnvVideoPrewarmer : MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
         IntPtr ex = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -185,7 +185,7 @@ public class EnvVideoPrewarmer : MonoBehaviour
         IntPtr ex = default(IntPtr);
         // Runs the native constructor on the object just allocated, so native field initializers
         // apply only after allocation succeeded.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 

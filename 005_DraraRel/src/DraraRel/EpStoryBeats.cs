@@ -56,7 +56,7 @@ namespace DraraRel
 			IntPtr exc = IntPtr.Zero;
 			// Any exception thrown on the native side comes back through exc, and the next line
 			// rethrows it as a managed exception.
-			IL2CPP.il2cpp_runtime_invoke(EpStoryBeats.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(EpStoryBeats.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -69,7 +69,7 @@ namespace DraraRel
 			// passed as a zero pointer, and the native copy constructor decides what that means.
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(other);
-			IL2CPP.il2cpp_runtime_invoke(EpStoryBeats.NativeMethodInfoPtr__ctor_Public_Void_EpStoryBeats_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(EpStoryBeats.NativeMethodInfoPtr__ctor_Public_Void_EpStoryBeats_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -81,7 +81,7 @@ namespace DraraRel
 			// native object.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(EpStoryBeats.NativeMethodInfoPtr_GenerateHashList_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(EpStoryBeats.NativeMethodInfoPtr_GenerateHashList_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -93,7 +93,7 @@ namespace DraraRel
 			IntPtr exc = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(msg);
-			IL2CPP.il2cpp_runtime_invoke(EpStoryBeats.NativeMethodInfoPtr_WriteTo_Public_Void_NetMessage_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(EpStoryBeats.NativeMethodInfoPtr_WriteTo_Public_Void_NetMessage_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -105,7 +105,7 @@ namespace DraraRel
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(msg);
 			// Static method, so the instance pointer is zero.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(EpStoryBeats.NativeMethodInfoPtr_Deserialise_Public_Static_EpStoryBeats_NetMessage_0, IntPtr.Zero, (void**)ptr, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(EpStoryBeats.NativeMethodInfoPtr_Deserialise_Public_Static_EpStoryBeats_NetMessage_0, IntPtr.Zero, (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// A zero result means the native method returned null. Otherwise the pooled wrapper
 			// for that pointer is returned.
@@ -120,7 +120,7 @@ namespace DraraRel
 			IntPtr exc = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(msg);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(EpStoryBeats.NativeMethodInfoPtr_ReadFrom_Public_Boolean_NetMessage_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(EpStoryBeats.NativeMethodInfoPtr_ReadFrom_Public_Boolean_NetMessage_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native bool comes back boxed, and this reads it by unboxing. The result is
 			// assumed to be a non-null boxed bool.
@@ -134,7 +134,7 @@ namespace DraraRel
 			IntPtr exc = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(other);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(EpStoryBeats.NativeMethodInfoPtr_SameEpisodeAs_Public_Boolean_EpStoryBeats_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(EpStoryBeats.NativeMethodInfoPtr_SameEpisodeAs_Public_Boolean_EpStoryBeats_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -147,7 +147,7 @@ namespace DraraRel
 			IntPtr exc = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(beat);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(EpStoryBeats.NativeMethodInfoPtr_Contains_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(EpStoryBeats.NativeMethodInfoPtr_Contains_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -162,7 +162,7 @@ namespace DraraRel
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(other);
 			// The native Integrate decides what is merged from other and what its bool result
 			// means. This wrapper only passes other's pointer across.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(EpStoryBeats.NativeMethodInfoPtr_Integrate_Public_Boolean_EpStoryBeats_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(EpStoryBeats.NativeMethodInfoPtr_Integrate_Public_Boolean_EpStoryBeats_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -173,7 +173,7 @@ namespace DraraRel
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(EpStoryBeats.NativeMethodInfoPtr_Log_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(EpStoryBeats.NativeMethodInfoPtr_Log_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -183,7 +183,7 @@ namespace DraraRel
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = IntPtr.Zero;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(EpStoryBeats.NativeMethodInfoPtr_Validate_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(EpStoryBeats.NativeMethodInfoPtr_Validate_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}

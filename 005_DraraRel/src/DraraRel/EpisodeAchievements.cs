@@ -149,7 +149,7 @@ public class EpisodeAchievements : ScriptableObject
 		{
 			IntPtr exception = IntPtr.Zero;
 			// Runs the native constructor on the freshly allocated object, passing no arguments.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Ctor, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Ctor, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			// An exception thrown natively is rethrown here as a managed exception.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
@@ -246,7 +246,7 @@ public class EpisodeAchievements : ScriptableObject
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<EpisodeAchievements>.NativeClassPtr))
 	{
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Ctor, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Ctor, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

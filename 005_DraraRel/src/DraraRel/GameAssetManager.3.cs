@@ -20,7 +20,7 @@ namespace DraraRel
             IntPtr* args = null;
             // Any managed exception thrown natively is stored in the out pointer instead of
             // unwinding through native frames.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateRequests_Private_Void_0, self, (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateRequests_Private_Void_0, self, (void**)args, out exception);
             // This rethrows a native exception as a managed one, so the call never appears to
             // succeed after the native side has failed.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -37,7 +37,7 @@ namespace DraraRel
             IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
             IntPtr* args = null;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HasOpenEnvironmentBundles_Public_Boolean_0, self, (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HasOpenEnvironmentBundles_Public_Boolean_0, self, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The runtime hands back a boxed bool, so the result is unboxed and its first byte is
             // read as the return value.
@@ -51,7 +51,7 @@ namespace DraraRel
             IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
             IntPtr* args = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProcessSceneAsyncOpCommands_Private_Void_0, self, (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProcessSceneAsyncOpCommands_Private_Void_0, self, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -67,7 +67,7 @@ namespace DraraRel
                 IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = IntPtr.Zero;
                 IntPtr* args = null;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BackgroundLoadingActive_Public_get_Boolean_0, self, (void**)args, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BackgroundLoadingActive_Public_get_Boolean_0, self, (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(result);
             }
@@ -79,7 +79,7 @@ namespace DraraRel
             IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
             IntPtr* args = null;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UseLowIO_Public_Boolean_0, self, (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UseLowIO_Public_Boolean_0, self, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
@@ -94,7 +94,7 @@ namespace DraraRel
             IntPtr* args = stackalloc IntPtr[1];
             *args = IL2CPP.ManagedStringToIl2Cpp(path);
             // A static method is invoked with a zero receiver, so this method needs no instance.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FixAssetBundlePathFormatting_Public_Static_String_String_0, IntPtr.Zero, (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FixAssetBundlePathFormatting_Public_Static_String_String_0, IntPtr.Zero, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The returned runtime string is copied back into a managed string.
             return IL2CPP.Il2CppStringToManaged(result);
@@ -108,7 +108,7 @@ namespace DraraRel
             IntPtr exception = IntPtr.Zero;
             IntPtr* args = stackalloc IntPtr[1];
             *args = IL2CPP.ManagedStringToIl2Cpp(mainBundlePath);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetQualityCollectionBundlePathFromBundlePath_Private_String_String_0, self, (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetQualityCollectionBundlePathFromBundlePath_Private_String_String_0, self, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return IL2CPP.Il2CppStringToManaged(result);
         }
@@ -120,7 +120,7 @@ namespace DraraRel
             IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
             IntPtr* args = null;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AllBundlesIndexed_Private_Boolean_0, self, (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AllBundlesIndexed_Private_Boolean_0, self, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
@@ -132,7 +132,7 @@ namespace DraraRel
             IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
             IntPtr* args = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProcessBackgroundLoading_Private_Void_0, self, (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProcessBackgroundLoading_Private_Void_0, self, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -143,7 +143,7 @@ namespace DraraRel
             IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
             IntPtr* args = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProcessGameAssetSetLoadRequests_Private_Void_0, self, (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProcessGameAssetSetLoadRequests_Private_Void_0, self, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -154,7 +154,7 @@ namespace DraraRel
             IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
             IntPtr* args = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProcessAssetLoadRequests_Private_Void_0, self, (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProcessAssetLoadRequests_Private_Void_0, self, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -165,7 +165,7 @@ namespace DraraRel
             IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
             IntPtr* args = null;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GoodTimeToUnloadBundles_Private_Boolean_0, self, (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GoodTimeToUnloadBundles_Private_Boolean_0, self, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
@@ -178,7 +178,7 @@ namespace DraraRel
             IntPtr exception = IntPtr.Zero;
             IntPtr* args = stackalloc IntPtr[1];
             *args = IL2CPP.Il2CppObjectBaseToPtr(gameAssetManagementData);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginUnloadGameAssetSet_Private_UnloadingGameAssetManagementData_GameAssetSetManagementData_0, self, (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginUnloadGameAssetSet_Private_UnloadingGameAssetManagementData_GameAssetSetManagementData_0, self, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // A zero pointer from the runtime maps to null; any other pointer is wrapped through
             // the object pool rather than by constructing a new proxy directly.
@@ -193,7 +193,7 @@ namespace DraraRel
             IntPtr exception = IntPtr.Zero;
             IntPtr* args = stackalloc IntPtr[1];
             *args = IL2CPP.Il2CppObjectBaseToPtr(unloadingGameAssetManagementData);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateStreamStateOnly_Private_Void_UnloadingGameAssetManagementData_0, self, (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateStreamStateOnly_Private_Void_UnloadingGameAssetManagementData_0, self, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -204,7 +204,7 @@ namespace DraraRel
             IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
             IntPtr* args = null;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HasOngoingSceneLoads_Private_Boolean_0, self, (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HasOngoingSceneLoads_Private_Boolean_0, self, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
@@ -216,7 +216,7 @@ namespace DraraRel
             IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
             IntPtr* args = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckIfInitialized_Private_Void_0, self, (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckIfInitialized_Private_Void_0, self, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -228,7 +228,7 @@ namespace DraraRel
             IntPtr exception = IntPtr.Zero;
             IntPtr* args = stackalloc IntPtr[1];
             *args = IL2CPP.Il2CppObjectBaseToPtr(style);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DraraRel_CustomLogger_ILoggable_DebugGUI_Private_Virtual_Final_New_Void_GUIStyle_0, self, (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DraraRel_CustomLogger_ILoggable_DebugGUI_Private_Virtual_Final_New_Void_GUIStyle_0, self, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -240,7 +240,7 @@ namespace DraraRel
             IntPtr* args = stackalloc IntPtr[1];
             *args = IL2CPP.ManagedStringToIl2Cpp(path);
             // Static invoke with a zero receiver, like the other path formatter.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FixPathForAssetInBundleFormatting_Private_Static_String_String_0, IntPtr.Zero, (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FixPathForAssetInBundleFormatting_Private_Static_String_String_0, IntPtr.Zero, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return IL2CPP.Il2CppStringToManaged(result);
         }
@@ -254,7 +254,7 @@ namespace DraraRel
             IntPtr* args = null;
             // The native constructor runs only after the wrapper is bound to the new object; if it
             // throws, the allocated object is left partly built.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }

@@ -46,7 +46,7 @@ public class GameChoicesLocalisationDatabase : LocalisationDatabase
 		{
 			IntPtr val = default(IntPtr);
 			// A static native method, so IntPtr.Zero is passed as the instance.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Instance_Public_Static_get_GameChoicesLocalisationDatabase_0, IntPtr.Zero, null, ref val);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Instance_Public_Static_get_GameChoicesLocalisationDatabase_0, IntPtr.Zero, null, out val);
 			// Any native exception captured in val is rethrown here as a managed exception.
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			IntPtr? obj;
@@ -66,7 +66,7 @@ public class GameChoicesLocalisationDatabase : LocalisationDatabase
 	public unsafe static void Init()
 	{
 		IntPtr val = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Init_Public_Static_Void_0, IntPtr.Zero, null, ref val);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Init_Public_Static_Void_0, IntPtr.Zero, null, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 
@@ -75,7 +75,7 @@ public class GameChoicesLocalisationDatabase : LocalisationDatabase
 	public unsafe static void OnInGameLanguageChange()
 	{
 		IntPtr val = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnInGameLanguageChange_Private_Static_Void_0, IntPtr.Zero, null, ref val);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnInGameLanguageChange_Private_Static_Void_0, IntPtr.Zero, null, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 
@@ -88,7 +88,7 @@ public class GameChoicesLocalisationDatabase : LocalisationDatabase
 		IntPtr val = default(IntPtr);
 		// Resolves the override on the object's actual native class before invoking, so a native
 		// subclass's LoadDictionaries runs rather than this class's own body.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_LoadDictionaries_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref val);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_LoadDictionaries_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 
@@ -100,7 +100,7 @@ public class GameChoicesLocalisationDatabase : LocalisationDatabase
 		// Native invoke takes an array of argument pointers, here a single slot on the stack.
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(_entryId);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetStringWithId_Public_Static_String_String_0, IntPtr.Zero, (void**)ptr, ref val);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetStringWithId_Public_Static_String_String_0, IntPtr.Zero, (void**)ptr, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 		return IL2CPP.Il2CppStringToManaged(intPtr);
 	}
@@ -113,7 +113,7 @@ public class GameChoicesLocalisationDatabase : LocalisationDatabase
 		// One-slot argument array holding the converted file name.
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(fileName);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLocTextAsset_Private_Static_TextAsset_String_0, IntPtr.Zero, (void**)ptr, ref val);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLocTextAsset_Private_Static_TextAsset_String_0, IntPtr.Zero, (void**)ptr, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 		IntPtr? obj;
 		if (!(intPtr == IntPtr.Zero))
@@ -131,7 +131,7 @@ public class GameChoicesLocalisationDatabase : LocalisationDatabase
 	{
 		IntPtr val = default(IntPtr);
 		// Runs the native constructor on the object just allocated by the chained constructor.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref val);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 

@@ -25,7 +25,7 @@ public static class GameObjectExtensions
 		IntPtr intPtr = default(IntPtr);
 		// Static method, so the instance pointer is IntPtr.Zero; any native exception is returned
 		// through intPtr, not thrown.
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(GameObjectExtensions.NativeMethodInfoPtr_GetDirectChildWithName_Public_Static_GameObject_GameObject_String_0, IntPtr.Zero, (void**)args, ref intPtr);
+		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(GameObjectExtensions.NativeMethodInfoPtr_GetDirectChildWithName_Public_Static_GameObject_GameObject_String_0, IntPtr.Zero, (void**)args, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// A zero result means no matching child and maps to null; anything else is wrapped through
 		// the object pool.

@@ -106,7 +106,7 @@ public class GdkPendingInvite(nint pointer) : Il2CppSystem.Object(pointer)
 	private unsafe nint InvokeNative(nint methodInfo, void** arguments)
 	{
 		nint exception = 0;
-		nint result = IL2CPP.il2cpp_runtime_invoke(methodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, ref exception);
+		nint result = IL2CPP.il2cpp_runtime_invoke(methodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return result;
 	}

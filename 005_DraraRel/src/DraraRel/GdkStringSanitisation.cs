@@ -93,7 +93,7 @@ namespace DraraRel
 				IntPtr exception = IntPtr.Zero;
 				// Invokes the native static getter with no instance and no arguments. This runs
 				// whatever logic the getter holds, unlike reading m_instance directly.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GdkStringSanitisation.NativeMethodInfoPtr_get_Instance_Public_Static_get_GdkStringSanitisation_0, IntPtr.Zero, (void**)ptr, ref exception);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GdkStringSanitisation.NativeMethodInfoPtr_get_Instance_Public_Static_get_GdkStringSanitisation_0, IntPtr.Zero, (void**)ptr, out exception);
 				// Any native exception is rethrown here, before the returned pointer is used.
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				bool flag = intPtr == IntPtr.Zero;
@@ -119,7 +119,7 @@ namespace DraraRel
 			IntPtr exception = IntPtr.Zero;
 			// Dispatch goes through the object's virtual method table, so a native subclass
 			// override runs, not just the base method.
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), GdkStringSanitisation.NativeMethodInfoPtr_Update_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), GdkStringSanitisation.NativeMethodInfoPtr_Update_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -136,7 +136,7 @@ namespace DraraRel
 			IntPtr exception = IntPtr.Zero;
 			// The same virtual dispatch as Update, so an override of SanitiseString in a native
 			// subclass is the one that runs.
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), GdkStringSanitisation.NativeMethodInfoPtr_SanitiseString_Public_Virtual_Void_String_Action_2_Boolean_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), GdkStringSanitisation.NativeMethodInfoPtr_SanitiseString_Public_Virtual_Void_String_Action_2_Boolean_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -149,7 +149,7 @@ namespace DraraRel
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(text);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(onComplete);
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), GdkStringSanitisation.NativeMethodInfoPtr_CheckString_Public_Virtual_Void_String_Action_2_Boolean_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), GdkStringSanitisation.NativeMethodInfoPtr_CheckString_Public_Virtual_Void_String_Action_2_Boolean_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -164,7 +164,7 @@ namespace DraraRel
 			// A static native method, so IntPtr.Zero is passed as the instance and no this check
 			// is made. The callback receives the raw XblVerifyStringResult, not the
 			// bool-and-string pair that CheckString uses.
-			IL2CPP.il2cpp_runtime_invoke(GdkStringSanitisation.NativeMethodInfoPtr_PlatformCheckString_Private_Static_Void_String_Action_1_XblVerifyStringResult_0, IntPtr.Zero, (void**)ptr, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(GdkStringSanitisation.NativeMethodInfoPtr_PlatformCheckString_Private_Static_Void_String_Action_1_XblVerifyStringResult_0, IntPtr.Zero, (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -174,7 +174,7 @@ namespace DraraRel
 		{
 			IntPtr* ptr = null;
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(GdkStringSanitisation.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(GdkStringSanitisation.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -301,7 +301,7 @@ namespace DraraRel
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr* ptr = null;
 					IntPtr exception = IntPtr.Zero;
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GdkStringSanitisation.StringSanitisation.NativeMethodInfoPtr_get_IsDone_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GdkStringSanitisation.StringSanitisation.NativeMethodInfoPtr_get_IsDone_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
 					// The native getter returns the bool boxed, so it is unboxed to read the
 					// value. When an exception is raised, the line above throws first and the
@@ -334,7 +334,7 @@ namespace DraraRel
 				*ptr = IL2CPP.ManagedStringToIl2Cpp(text);
 				ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(onComplete);
 				IntPtr exception = IntPtr.Zero;
-				IL2CPP.il2cpp_runtime_invoke(GdkStringSanitisation.StringSanitisation.NativeMethodInfoPtr__ctor_Public_Void_String_Action_2_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(GdkStringSanitisation.StringSanitisation.NativeMethodInfoPtr__ctor_Public_Void_String_Action_2_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -345,7 +345,7 @@ namespace DraraRel
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr* ptr = null;
 				IntPtr exception = IntPtr.Zero;
-				IL2CPP.il2cpp_runtime_invoke(GdkStringSanitisation.StringSanitisation.NativeMethodInfoPtr_Update_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(GdkStringSanitisation.StringSanitisation.NativeMethodInfoPtr_Update_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -355,7 +355,7 @@ namespace DraraRel
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr* ptr = null;
 				IntPtr exception = IntPtr.Zero;
-				IL2CPP.il2cpp_runtime_invoke(GdkStringSanitisation.StringSanitisation.NativeMethodInfoPtr_Fail_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(GdkStringSanitisation.StringSanitisation.NativeMethodInfoPtr_Fail_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -369,7 +369,7 @@ namespace DraraRel
 				IntPtr* ptr = stackalloc IntPtr[1];
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(result);
 				IntPtr exception = IntPtr.Zero;
-				IL2CPP.il2cpp_runtime_invoke(GdkStringSanitisation.StringSanitisation.NativeMethodInfoPtr_OnStringVerified_Private_Void_XblVerifyStringResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(GdkStringSanitisation.StringSanitisation.NativeMethodInfoPtr_OnStringVerified_Private_Void_XblVerifyStringResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -454,7 +454,7 @@ namespace DraraRel
 			{
 				IntPtr* ptr = null;
 				IntPtr exception = IntPtr.Zero;
-				IL2CPP.il2cpp_runtime_invoke(GdkStringSanitisation.CheckStringClosure.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(GdkStringSanitisation.CheckStringClosure.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -466,7 +466,7 @@ namespace DraraRel
 				IntPtr* ptr = stackalloc IntPtr[1];
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(stringResult);
 				IntPtr exception = IntPtr.Zero;
-				IL2CPP.il2cpp_runtime_invoke(GdkStringSanitisation.CheckStringClosure.NativeMethodInfoPtr_OnStringVerified_Internal_Void_XblVerifyStringResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(GdkStringSanitisation.CheckStringClosure.NativeMethodInfoPtr_OnStringVerified_Internal_Void_XblVerifyStringResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -527,7 +527,7 @@ namespace DraraRel
 			{
 				IntPtr* ptr = null;
 				IntPtr exception = IntPtr.Zero;
-				IL2CPP.il2cpp_runtime_invoke(GdkStringSanitisation.PlatformCheckStringClosure.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(GdkStringSanitisation.PlatformCheckStringClosure.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -628,7 +628,7 @@ namespace DraraRel
 			{
 				IntPtr* ptr = null;
 				IntPtr exception = IntPtr.Zero;
-				IL2CPP.il2cpp_runtime_invoke(GdkStringSanitisation.PlatformCheckStringResultClosure.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(GdkStringSanitisation.PlatformCheckStringResultClosure.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -639,7 +639,7 @@ namespace DraraRel
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr* ptr = null;
 				IntPtr exception = IntPtr.Zero;
-				IL2CPP.il2cpp_runtime_invoke(GdkStringSanitisation.PlatformCheckStringResultClosure.NativeMethodInfoPtr_InvokeCallback_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(GdkStringSanitisation.PlatformCheckStringResultClosure.NativeMethodInfoPtr_InvokeCallback_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 

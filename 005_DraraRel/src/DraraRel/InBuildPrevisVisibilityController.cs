@@ -29,7 +29,7 @@ public abstract class InBuildPrevisVisibilityController : Il2CppSystem.Object
 		{
 			IntPtr intPtr = default(IntPtr);
 			// No arguments and no instance, so both pointers are null and zero.
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(InBuildPrevisVisibilityController.NativeMethodInfoPtr_get_PrevisVisible_Public_Static_get_Boolean_0, IntPtr.Zero, (void**)null, ref intPtr);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(InBuildPrevisVisibilityController.NativeMethodInfoPtr_get_PrevisVisible_Public_Static_get_Boolean_0, IntPtr.Zero, (void**)null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The runtime returns the bool boxed; it is unboxed and read in place, so a zero ptr
 			// would fault here.
@@ -48,7 +48,7 @@ public abstract class InBuildPrevisVisibilityController : Il2CppSystem.Object
 	public static unsafe void Init()
 	{
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(InBuildPrevisVisibilityController.NativeMethodInfoPtr_Init_Private_Static_Void_0, IntPtr.Zero, (void**)null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(InBuildPrevisVisibilityController.NativeMethodInfoPtr_Init_Private_Static_Void_0, IntPtr.Zero, (void**)null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -58,7 +58,7 @@ public abstract class InBuildPrevisVisibilityController : Il2CppSystem.Object
 	public static unsafe bool ShouldBeVisible()
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(InBuildPrevisVisibilityController.NativeMethodInfoPtr_ShouldBeVisible_Private_Static_Boolean_0, IntPtr.Zero, (void**)null, ref intPtr);
+		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(InBuildPrevisVisibilityController.NativeMethodInfoPtr_ShouldBeVisible_Private_Static_Boolean_0, IntPtr.Zero, (void**)null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(ptr).ToPointer();
 	}

@@ -27,7 +27,7 @@ public class LocalDebugController : BaseDebugController
 		nint num = default(nint);
 		// The native constructor takes no arguments, so a null argument array is passed.
 		nint* intPtr = (nint*)0;
-		IL2CPP.il2cpp_runtime_invoke(LocalDebugController.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+		IL2CPP.il2cpp_runtime_invoke(LocalDebugController.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 

@@ -18,7 +18,7 @@ public abstract class Locale : Il2CppSystem.Object
         };
         // Static method, so the instance argument is IntPtr.Zero; the return value is unused
         // because the method is void.
-        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ChangeLanguage_Public_Static_Void_String_0, IntPtr.Zero, ptr, ref exc);
+        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ChangeLanguage_Public_Static_Void_String_0, IntPtr.Zero, ptr, out exc);
         // Rethrows any exception raised in native code as a managed exception, so a failed call
         // never returns silently.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -33,7 +33,7 @@ public abstract class Locale : Il2CppSystem.Object
         {
             (void*)IL2CPP.ManagedStringToIl2Cpp(language)
         };
-        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetGameLanguage_Public_Static_Void_String_0, IntPtr.Zero, ptr, ref exc);
+        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetGameLanguage_Public_Static_Void_String_0, IntPtr.Zero, ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -68,7 +68,7 @@ public abstract class Locale : Il2CppSystem.Object
         {
             IntPtr exc = default(IntPtr);
             // Takes no arguments, so null is passed for the argument array.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_Public_Static_Il2CppStringArray_0, IntPtr.Zero, null, ref exc);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_Public_Static_Il2CppStringArray_0, IntPtr.Zero, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             IntPtr intPtr = ptr;
             // A null native result maps to null; otherwise the object pool wraps the pointer,

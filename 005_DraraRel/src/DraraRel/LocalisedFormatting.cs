@@ -104,7 +104,7 @@ public abstract class LocalisedFormatting : Il2CppSystem.Object
 	public unsafe static Il2CppSystem.Globalization.CultureInfo GetCultureInfo()
 	{
 		IntPtr exc = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCultureInfo_Private_Static_CultureInfo_0, IntPtr.Zero, null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCultureInfo_Private_Static_CultureInfo_0, IntPtr.Zero, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// A zero result becomes null instead of a wrapped object, so callers must handle a missing
 		// culture.
@@ -116,7 +116,7 @@ public abstract class LocalisedFormatting : Il2CppSystem.Object
 	public unsafe static InGameLanguages GetLanguage()
 	{
 		IntPtr exc = default(IntPtr);
-		IntPtr source = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLanguage_Private_Static_InGameLanguages_0, IntPtr.Zero, null, ref exc);
+		IntPtr source = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLanguage_Private_Static_InGameLanguages_0, IntPtr.Zero, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// GetLanguage returns a value type, so the runtime hands back a boxed object; unboxing
 		// gives a pointer to the raw enum value, which is read directly. A null result here would
@@ -135,7 +135,7 @@ public abstract class LocalisedFormatting : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		// Static methods are invoked with a zero instance pointer. Any exception thrown natively
 		// is returned through exc instead of unwinding across the boundary.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FormatQuote_Public_Static_String_String_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FormatQuote_Public_Static_String_String_0, IntPtr.Zero, (void**)ptr, out exc);
 		// This check must come before the result is used, because after a native exception the
 		// returned pointer has no meaning.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -147,7 +147,7 @@ public abstract class LocalisedFormatting : Il2CppSystem.Object
 	public unsafe static string GetQuoteStart()
 	{
 		IntPtr exc = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetQuoteStart_Public_Static_String_0, IntPtr.Zero, null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetQuoteStart_Public_Static_String_0, IntPtr.Zero, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return IL2CPP.Il2CppStringToManaged(intPtr);
 	}
@@ -157,7 +157,7 @@ public abstract class LocalisedFormatting : Il2CppSystem.Object
 	public unsafe static string GetQuoteEnd()
 	{
 		IntPtr exc = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetQuoteEnd_Public_Static_String_0, IntPtr.Zero, null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetQuoteEnd_Public_Static_String_0, IntPtr.Zero, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return IL2CPP.Il2CppStringToManaged(intPtr);
 	}
@@ -171,7 +171,7 @@ public abstract class LocalisedFormatting : Il2CppSystem.Object
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(input);
 		IntPtr exc = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToUppercase_Public_Static_String_String_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToUppercase_Public_Static_String_String_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return IL2CPP.Il2CppStringToManaged(intPtr);
 	}

@@ -78,7 +78,7 @@ public class MainGameStats : LinearState
 			// RaiseExceptionIfNecessary turns it into a managed throw, so nothing after it runs
 			// when the native call failed.
 			IntPtr exc = IntPtr.Zero;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Pointer, null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Pointer, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -87,7 +87,7 @@ public class MainGameStats : LinearState
 		public unsafe void _ProcessBufferedMessage_b__35_0()
 		{
 			IntPtr exc = IntPtr.Zero;
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ProcessBufferedMessage_b__35_0_Internal_Void_0, Pointer, null, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ProcessBufferedMessage_b__35_0_Internal_Void_0, Pointer, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -241,7 +241,7 @@ public class MainGameStats : LinearState
 		public unsafe void System_IDisposable_Dispose()
 		{
 			IntPtr exc = IntPtr.Zero;
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, Pointer, null, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, Pointer, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -250,7 +250,7 @@ public class MainGameStats : LinearState
 		public unsafe bool MoveNext()
 		{
 			IntPtr exc = IntPtr.Zero;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, Pointer, null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, Pointer, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native result comes back boxed. Unboxing and reading it as bool only works while
 			// the native method returns a bool, so this read type must track the native signature.
@@ -268,7 +268,7 @@ public class MainGameStats : LinearState
 			get
 			{
 				IntPtr exc = IntPtr.Zero;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, Pointer, null, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, Pointer, null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
 			}
@@ -279,7 +279,7 @@ public class MainGameStats : LinearState
 		public unsafe void System_Collections_IEnumerator_Reset()
 		{
 			IntPtr exc = IntPtr.Zero;
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, Pointer, null, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, Pointer, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -290,7 +290,7 @@ public class MainGameStats : LinearState
 			get
 			{
 				IntPtr exc = IntPtr.Zero;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, Pointer, null, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, Pointer, null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
 			}
@@ -656,7 +656,7 @@ public class MainGameStats : LinearState
 		get
 		{
 			IntPtr exc = IntPtr.Zero;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OnlineTeamAndPlayStyleBadge_Public_get_OnlineTeamAndPlayStyleBadges_0, Pointer, null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OnlineTeamAndPlayStyleBadge_Public_get_OnlineTeamAndPlayStyleBadges_0, Pointer, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<DraraRel.MenuSystem.OnlineTeamAndPlayStyleBadges>(intPtr);
 		}
@@ -671,7 +671,7 @@ public class MainGameStats : LinearState
 		get
 		{
 			IntPtr exc = IntPtr.Zero;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BadgeDataAvailable_Public_get_Boolean_0, Pointer, null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BadgeDataAvailable_Public_get_Boolean_0, Pointer, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -685,7 +685,7 @@ public class MainGameStats : LinearState
 		// il2cpp_object_get_virtual_method resolves the slot against the native object's actual
 		// class. An override in a native subclass therefore runs, not necessarily the body
 		// declared on MainGameStats.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Pointer, NativeMethodInfoPtr_Awake_Public_Virtual_Void_0), Pointer, null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Pointer, NativeMethodInfoPtr_Awake_Public_Virtual_Void_0), Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -694,7 +694,7 @@ public class MainGameStats : LinearState
 	public override unsafe void Start()
 	{
 		IntPtr exc = IntPtr.Zero;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Pointer, NativeMethodInfoPtr_Start_Public_Virtual_Void_0), Pointer, null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Pointer, NativeMethodInfoPtr_Start_Public_Virtual_Void_0), Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -702,7 +702,7 @@ public class MainGameStats : LinearState
 	public override unsafe bool FixedDurationState()
 	{
 		IntPtr exc = IntPtr.Zero;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Pointer, NativeMethodInfoPtr_FixedDurationState_Public_Virtual_Boolean_0), Pointer, null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Pointer, NativeMethodInfoPtr_FixedDurationState_Public_Virtual_Boolean_0), Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -711,7 +711,7 @@ public class MainGameStats : LinearState
 	public override unsafe bool IsPauseable()
 	{
 		IntPtr exc = IntPtr.Zero;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Pointer, NativeMethodInfoPtr_IsPauseable_Public_Virtual_Boolean_0), Pointer, null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Pointer, NativeMethodInfoPtr_IsPauseable_Public_Virtual_Boolean_0), Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -721,7 +721,7 @@ public class MainGameStats : LinearState
 	public override unsafe int GetTimeStampedStateChange()
 	{
 		IntPtr exc = IntPtr.Zero;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Pointer, NativeMethodInfoPtr_GetTimeStampedStateChange_Public_Virtual_Int32_0), Pointer, null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Pointer, NativeMethodInfoPtr_GetTimeStampedStateChange_Public_Virtual_Int32_0), Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The boxed result is read as a 32-bit int, matching the native return type.
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -731,7 +731,7 @@ public class MainGameStats : LinearState
 	public override unsafe bool SupportsTimeStampedStateChange()
 	{
 		IntPtr exc = IntPtr.Zero;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Pointer, NativeMethodInfoPtr_SupportsTimeStampedStateChange_Protected_Virtual_Boolean_0), Pointer, null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Pointer, NativeMethodInfoPtr_SupportsTimeStampedStateChange_Protected_Virtual_Boolean_0), Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -740,7 +740,7 @@ public class MainGameStats : LinearState
 	public override unsafe float GetPausableTime()
 	{
 		IntPtr exc = IntPtr.Zero;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Pointer, NativeMethodInfoPtr_GetPausableTime_Public_Virtual_Single_0), Pointer, null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Pointer, NativeMethodInfoPtr_GetPausableTime_Public_Virtual_Single_0), Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The boxed result is read as a float, matching the native return type.
 		return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -750,7 +750,7 @@ public class MainGameStats : LinearState
 	public override unsafe bool IsComplete()
 	{
 		IntPtr exc = IntPtr.Zero;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Pointer, NativeMethodInfoPtr_IsComplete_Public_Virtual_Boolean_0), Pointer, null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Pointer, NativeMethodInfoPtr_IsComplete_Public_Virtual_Boolean_0), Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -760,7 +760,7 @@ public class MainGameStats : LinearState
 	public override unsafe void StartState()
 	{
 		IntPtr exc = IntPtr.Zero;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Pointer, NativeMethodInfoPtr_StartState_Public_Virtual_Void_0), Pointer, null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Pointer, NativeMethodInfoPtr_StartState_Public_Virtual_Void_0), Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -771,7 +771,7 @@ public class MainGameStats : LinearState
 		IntPtr exc = IntPtr.Zero;
 		// Non-virtual: the method handle is invoked directly with no dispatch lookup, so a
 		// subclass cannot change what runs here.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UseTeamFlow_Private_Boolean_0, Pointer, null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UseTeamFlow_Private_Boolean_0, Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -785,7 +785,7 @@ public class MainGameStats : LinearState
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(menu);
 		IntPtr exc = IntPtr.Zero;
-		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Void_IGameStatsMenu_0, Pointer, (void**)ptr, ref exc);
+		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Void_IGameStatsMenu_0, Pointer, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -794,7 +794,7 @@ public class MainGameStats : LinearState
 	public override unsafe void StopState()
 	{
 		IntPtr exc = IntPtr.Zero;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Pointer, NativeMethodInfoPtr_StopState_Public_Virtual_Void_0), Pointer, null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Pointer, NativeMethodInfoPtr_StopState_Public_Virtual_Void_0), Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -803,7 +803,7 @@ public class MainGameStats : LinearState
 	public override unsafe void Preload()
 	{
 		IntPtr exc = IntPtr.Zero;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Pointer, NativeMethodInfoPtr_Preload_Public_Virtual_Void_0), Pointer, null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Pointer, NativeMethodInfoPtr_Preload_Public_Virtual_Void_0), Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -811,7 +811,7 @@ public class MainGameStats : LinearState
 	public unsafe void Completed()
 	{
 		IntPtr exc = IntPtr.Zero;
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Completed_Private_Void_0, Pointer, null, ref exc);
+		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Completed_Private_Void_0, Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -820,7 +820,7 @@ public class MainGameStats : LinearState
 	public override unsafe void StopPreload()
 	{
 		IntPtr exc = IntPtr.Zero;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Pointer, NativeMethodInfoPtr_StopPreload_Public_Virtual_Void_0), Pointer, null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Pointer, NativeMethodInfoPtr_StopPreload_Public_Virtual_Void_0), Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -833,7 +833,7 @@ public class MainGameStats : LinearState
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(msg);
 		IntPtr exc = IntPtr.Zero;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Pointer, NativeMethodInfoPtr_ProcessBufferedMessage_Public_Virtual_Boolean_BufferedMessage_0), Pointer, (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Pointer, NativeMethodInfoPtr_ProcessBufferedMessage_Public_Virtual_Boolean_BufferedMessage_0), Pointer, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -845,7 +845,7 @@ public class MainGameStats : LinearState
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(serialised);
 		IntPtr exc = IntPtr.Zero;
-		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SendBadgeData_Public_Void_Il2CppStructArray_1_Byte_0, Pointer, (void**)ptr, ref exc);
+		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SendBadgeData_Public_Void_Il2CppStructArray_1_Byte_0, Pointer, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -856,7 +856,7 @@ public class MainGameStats : LinearState
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(_playerProfile);
 		IntPtr exc = IntPtr.Zero;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AwardBadge_Public_Boolean_String_0, Pointer, (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AwardBadge_Public_Boolean_String_0, Pointer, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -866,7 +866,7 @@ public class MainGameStats : LinearState
 	public unsafe bool DoTelemetry()
 	{
 		IntPtr exc = IntPtr.Zero;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoTelemetry_Public_Boolean_0, Pointer, null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoTelemetry_Public_Boolean_0, Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -883,7 +883,7 @@ public class MainGameStats : LinearState
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(scenePath);
 		IntPtr exc = IntPtr.Zero;
-		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DraraRel_IContentScene_SetScenePath_Private_Virtual_Final_New_Void_String_0, Pointer, (void**)ptr, ref exc);
+		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DraraRel_IContentScene_SetScenePath_Private_Virtual_Final_New_Void_String_0, Pointer, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -891,7 +891,7 @@ public class MainGameStats : LinearState
 	public unsafe virtual string DraraRel_IContentScene_GetSceneName()
 	{
 		IntPtr exc = IntPtr.Zero;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DraraRel_IContentScene_GetSceneName_Private_Virtual_Final_New_String_0, Pointer, null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DraraRel_IContentScene_GetSceneName_Private_Virtual_Final_New_String_0, Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The returned native string pointer is converted to a new managed string.
 		return IL2CPP.Il2CppStringToManaged(intPtr);
@@ -904,7 +904,7 @@ public class MainGameStats : LinearState
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(sceneHelper);
 		IntPtr exc = IntPtr.Zero;
-		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DraraRel_IContentScene_SetSceneHelper_Private_Virtual_Final_New_Void_SceneLoadHelper_0, Pointer, (void**)ptr, ref exc);
+		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DraraRel_IContentScene_SetSceneHelper_Private_Virtual_Final_New_Void_SceneLoadHelper_0, Pointer, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -913,7 +913,7 @@ public class MainGameStats : LinearState
 	public unsafe virtual SceneLoadHelper DraraRel_IContentScene_GetSceneHelper()
 	{
 		IntPtr exc = IntPtr.Zero;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DraraRel_IContentScene_GetSceneHelper_Private_Virtual_Final_New_SceneLoadHelper_0, Pointer, null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DraraRel_IContentScene_GetSceneHelper_Private_Virtual_Final_New_SceneLoadHelper_0, Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// A zero result maps to null rather than to a wrapper.
 		return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<SceneLoadHelper>(intPtr);
@@ -924,7 +924,7 @@ public class MainGameStats : LinearState
 	public unsafe virtual string DraraRel_IContentScene_GetFullScenePath()
 	{
 		IntPtr exc = IntPtr.Zero;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DraraRel_IContentScene_GetFullScenePath_Private_Virtual_Final_New_String_0, Pointer, null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DraraRel_IContentScene_GetFullScenePath_Private_Virtual_Final_New_String_0, Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return IL2CPP.Il2CppStringToManaged(intPtr);
 	}
@@ -933,7 +933,7 @@ public class MainGameStats : LinearState
 	public unsafe virtual bool DraraRel_IContentScene_StateStarted()
 	{
 		IntPtr exc = IntPtr.Zero;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DraraRel_IContentScene_StateStarted_Private_Virtual_Final_New_Boolean_0, Pointer, null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DraraRel_IContentScene_StateStarted_Private_Virtual_Final_New_Boolean_0, Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -945,7 +945,7 @@ public class MainGameStats : LinearState
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(parent);
 		IntPtr exc = IntPtr.Zero;
-		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Sanitise_Public_Virtual_Final_New_Void_ISceneSanitiser_0, Pointer, (void**)ptr, ref exc);
+		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Sanitise_Public_Virtual_Final_New_Void_ISceneSanitiser_0, Pointer, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -959,7 +959,7 @@ public class MainGameStats : LinearState
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MainGameStats>.NativeClassPtr))
 	{
 		IntPtr exc = IntPtr.Zero;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Pointer, null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

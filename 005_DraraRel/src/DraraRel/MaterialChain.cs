@@ -274,7 +274,7 @@ public class MaterialChain : Il2CppSystem.Object
 		// rather than to the boxed object. Unboxing gives that pointer. A null pair throws here
 		// before the call is made.
 		ptr[4] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(sceneNameAndType));
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Material_Material_Il2CppReferenceArray_1_Texture2D_Il2CppReferenceArray_1_Renderer_KeyValuePair_2_String_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Material_Material_Il2CppReferenceArray_1_Texture2D_Il2CppReferenceArray_1_Renderer_KeyValuePair_2_String_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -288,7 +288,7 @@ public class MaterialChain : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(sceneNameAndType));
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddSceneReferences_Public_Void_KeyValuePair_2_String_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddSceneReferences_Public_Void_KeyValuePair_2_String_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -300,7 +300,7 @@ public class MaterialChain : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		// The method takes no parameters, so a null argument array is passed.
 		void** args = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveDeletedRenderers_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveDeletedRenderers_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -311,7 +311,7 @@ public class MaterialChain : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void** args = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Release_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Release_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -323,7 +323,7 @@ public class MaterialChain : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(renderer);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HasRenderer_Public_Boolean_Renderer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HasRenderer_Public_Boolean_Renderer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native bool comes back boxed. Unboxing gives a pointer to its single byte, and
 		// nonzero means true.
@@ -338,7 +338,7 @@ public class MaterialChain : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(other);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IEquatable_DraraRel_MaterialChain__Equals_Private_Virtual_Final_New_Boolean_MaterialChain_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IEquatable_DraraRel_MaterialChain__Equals_Private_Virtual_Final_New_Boolean_MaterialChain_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(byte*)(void*)IL2CPP.il2cpp_object_unbox(intPtr) != 0;
 	}
@@ -353,7 +353,7 @@ public class MaterialChain : Il2CppSystem.Object
 		// Static methods are invoked with a zero instance pointer. Null operands become zero
 		// pointers instead of throwing, so even a comparison with null goes through the native
 		// operator.
-		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Equality_Public_Static_Boolean_MaterialChain_MaterialChain_0, IntPtr.Zero, ptr, ref exc);
+		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Equality_Public_Static_Boolean_MaterialChain_MaterialChain_0, IntPtr.Zero, ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(byte*)(void*)IL2CPP.il2cpp_object_unbox(val) != 0;
 	}
@@ -367,7 +367,7 @@ public class MaterialChain : Il2CppSystem.Object
 		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(mc2);
 		// Inequality is a separate native call and is not derived from ==, so both operators must
 		// stay bound to their own method pointers.
-		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Inequality_Public_Static_Boolean_MaterialChain_MaterialChain_0, IntPtr.Zero, ptr, ref exc);
+		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Inequality_Public_Static_Boolean_MaterialChain_MaterialChain_0, IntPtr.Zero, ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(byte*)(void*)IL2CPP.il2cpp_object_unbox(val) != 0;
 	}

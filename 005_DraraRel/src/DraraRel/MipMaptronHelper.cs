@@ -34,7 +34,7 @@ public abstract class MipMaptronHelper : Il2CppSystem.Object
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(A);
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(B);
 		// Static method, so the instance pointer is zero.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MergeJSONData_Public_Static_JSONTextureData_JSONTextureData_JSONTextureData_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MergeJSONData_Public_Static_JSONTextureData_JSONTextureData_JSONTextureData_0, IntPtr.Zero, (void**)ptr, out exc);
 		// Turns a native exception reported through exc into a managed throw before the result is
 		// read.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -50,7 +50,7 @@ public abstract class MipMaptronHelper : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(material);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetBiggestTexture_Public_Static_Vector2Int_Material_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetBiggestTexture_Public_Static_Vector2Int_Material_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// A value-type return comes back boxed; unboxing gives a pointer to the raw Vector2Int,
 		// which is copied out here. There is no null check, so a zero result would be

@@ -136,7 +136,7 @@ namespace DraraRel
             *value = ((_baseOption != null) ? _baseOption.Pointer : IntPtr.Zero);
             // The out pointer receives any exception thrown natively; the next line turns it into
             // a managed throw, so a failed construction never returns silently.
-            IL2CPP.il2cpp_runtime_invoke(OptionTracker.NativeMethodInfoPtr__ctor_Public_Void_BaseOption_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(OptionTracker.NativeMethodInfoPtr__ctor_Public_Void_BaseOption_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -241,7 +241,7 @@ namespace DraraRel
         public unsafe DockingHistory() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DockingHistory>.NativeClassPtr))
         {
             IntPtr intPtr = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(DockingHistory.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(DockingHistory.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -317,7 +317,7 @@ namespace DraraRel
         public unsafe QTEPlayerData() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<QTEPlayerData>.NativeClassPtr))
         {
             IntPtr intPtr = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(QTEPlayerData.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(QTEPlayerData.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 

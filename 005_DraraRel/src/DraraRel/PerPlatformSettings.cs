@@ -56,7 +56,7 @@ public class PerPlatformSettings : SettingsScriptableObject<PerPlatformSettings>
 			IntPtr exc = IntPtr.Zero;
 			// The method takes no arguments, so the argument array is null. Any native exception
 			// lands in exc instead of unwinding through managed frames.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Apply_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Apply_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 			// Turns a non-zero exc into a managed exception. Without it, native failures would
 			// pass silently.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -70,7 +70,7 @@ public class PerPlatformSettings : SettingsScriptableObject<PerPlatformSettings>
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PerPlatformInfo>.NativeClassPtr))
 		{
 			IntPtr exc = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -248,7 +248,7 @@ public class PerPlatformSettings : SettingsScriptableObject<PerPlatformSettings>
 		get
 		{
 			IntPtr exc = IntPtr.Zero;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Current_Public_Static_get_PlatformEnum_0, IntPtr.Zero, (void**)null, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Current_Public_Static_get_PlatformEnum_0, IntPtr.Zero, (void**)null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// invoke returns the enum boxed, so it is unboxed before the value is read.
 			return *(DraraRel.Platforms.PlatformEnum*)(nint)IL2CPP.il2cpp_object_unbox(result);
@@ -295,7 +295,7 @@ public class PerPlatformSettings : SettingsScriptableObject<PerPlatformSettings>
 	public static unsafe void Init()
 	{
 		IntPtr exc = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Init_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Init_Public_Static_Void_0, IntPtr.Zero, (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -305,7 +305,7 @@ public class PerPlatformSettings : SettingsScriptableObject<PerPlatformSettings>
 	public unsafe void InitPlatform()
 	{
 		IntPtr exc = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitPlatform_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitPlatform_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -315,21 +315,21 @@ public class PerPlatformSettings : SettingsScriptableObject<PerPlatformSettings>
 	public static unsafe void Apply()
 	{
 		IntPtr exc = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Apply_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Apply_Public_Static_Void_0, IntPtr.Zero, (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	public unsafe void Internal_Apply()
 	{
 		IntPtr exc = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Internal_Apply_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Internal_Apply_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	public unsafe void AddDefaultPlatforms()
 	{
 		IntPtr exc = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddDefaultPlatforms_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddDefaultPlatforms_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -337,7 +337,7 @@ public class PerPlatformSettings : SettingsScriptableObject<PerPlatformSettings>
 	{
 		IntPtr exc = IntPtr.Zero;
 		// The enum comes back boxed, as in Current.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetWinPlatform_Public_PlatformEnum_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetWinPlatform_Public_PlatformEnum_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(DraraRel.Platforms.PlatformEnum*)(nint)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -349,7 +349,7 @@ public class PerPlatformSettings : SettingsScriptableObject<PerPlatformSettings>
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PerPlatformSettings>.NativeClassPtr))
 	{
 		IntPtr exc = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

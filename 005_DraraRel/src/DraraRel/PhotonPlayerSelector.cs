@@ -67,7 +67,7 @@ public class PhotonPlayerSelector : MonoBehaviourPunCallbacks
 	public unsafe void Start()
 	{
 		IntPtr value = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref value);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out value);
 		// Any exception raised inside the native call is rethrown here as a managed exception.
 		Il2CppException.RaiseExceptionIfNecessary(value);
 	}
@@ -80,7 +80,7 @@ public class PhotonPlayerSelector : MonoBehaviourPunCallbacks
 		IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)state);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SelectPlayer_Public_Void_BaseState_0, thisPtr, ptr, ref value);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SelectPlayer_Public_Void_BaseState_0, thisPtr, ptr, out value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 	}
 
@@ -89,7 +89,7 @@ public class PhotonPlayerSelector : MonoBehaviourPunCallbacks
 	public unsafe void Clear()
 	{
 		IntPtr value = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref value);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 	}
 
@@ -98,7 +98,7 @@ public class PhotonPlayerSelector : MonoBehaviourPunCallbacks
 	public unsafe bool IsMasterClient()
 	{
 		IntPtr value = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsMasterClient_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref value);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsMasterClient_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 		// The native boolean return arrives boxed, so it is unboxed and read directly; reading it
 		// before the exception check would touch an invalid result when the call threw.
@@ -113,7 +113,7 @@ public class PhotonPlayerSelector : MonoBehaviourPunCallbacks
 		void** ptr = stackalloc void*[2];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)stream);
 		*(IntPtr*)(ptr + 1) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)info));
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Photon_Pun_IPunObservable_OnPhotonSerializeView_Private_Virtual_Final_New_Void_PhotonStream_PhotonMessageInfo_0, thisPtr, ptr, ref value);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Photon_Pun_IPunObservable_OnPhotonSerializeView_Private_Virtual_Final_New_Void_PhotonStream_PhotonMessageInfo_0, thisPtr, ptr, out value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 	}
 
@@ -123,7 +123,7 @@ public class PhotonPlayerSelector : MonoBehaviourPunCallbacks
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PhotonPlayerSelector>.NativeClassPtr))
 	{
 		IntPtr value = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref value);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 	}
 

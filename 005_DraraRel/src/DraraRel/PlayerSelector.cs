@@ -159,7 +159,7 @@ namespace DraraRel
                 IntPtr intPtr = default(IntPtr);
                 // The native getter takes no arguments, so a null argument array is passed.
                 IntPtr* intPtr2 = null;
-                IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(PlayerSelector.NativeMethodInfoPtr_get_SelectedPlayer_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr2, ref intPtr);
+                IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(PlayerSelector.NativeMethodInfoPtr_get_SelectedPlayer_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr2, out intPtr);
                 // A native exception comes back in the out pointer and must be raised before the
                 // result is used. On failure the return value is not valid to unbox.
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -195,7 +195,7 @@ namespace DraraRel
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
                 IntPtr intPtr = default(IntPtr);
                 IntPtr* intPtr2 = null;
-                IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(PlayerSelector.NativeMethodInfoPtr_get_SelectablePlayers_Public_get_List_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr2, ref intPtr);
+                IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(PlayerSelector.NativeMethodInfoPtr_get_SelectablePlayers_Public_get_List_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr2, out intPtr);
                 // Any native exception is raised before the returned pointer is inspected.
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 IntPtr intPtr4 = intPtr3;
@@ -271,7 +271,7 @@ namespace DraraRel
             IntPtr intPtr = default(IntPtr);
             IntPtr* intPtr2 = null;
             // The native constructor takes no arguments.
-            IL2CPP.il2cpp_runtime_invoke(PlayerSelector.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr2, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(PlayerSelector.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -287,7 +287,7 @@ namespace DraraRel
             IntPtr* intPtr2 = null;
             // Parameterless native call. The boxed int result is unboxed only after any native
             // exception has been raised.
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(PlayerSelector.NativeMethodInfoPtr_SelectPlayer_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr2, ref intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(PlayerSelector.NativeMethodInfoPtr_SelectPlayer_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
         }
@@ -303,7 +303,7 @@ namespace DraraRel
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
             IntPtr intPtr = default(IntPtr);
             IntPtr* intPtr2 = null;
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(PlayerSelector.NativeMethodInfoPtr_CustomTwoPlayerSelection_Private_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr2, ref intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(PlayerSelector.NativeMethodInfoPtr_CustomTwoPlayerSelection_Private_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
         }
@@ -319,7 +319,7 @@ namespace DraraRel
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
             IntPtr intPtr = default(IntPtr);
             IntPtr* intPtr2 = null;
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(PlayerSelector.NativeMethodInfoPtr_SelectLeastSelectedPlayer_Private_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr2, ref intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(PlayerSelector.NativeMethodInfoPtr_SelectLeastSelectedPlayer_Private_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
         }
@@ -335,7 +335,7 @@ namespace DraraRel
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
             IntPtr intPtr = default(IntPtr);
             IntPtr* intPtr2 = null;
-            IL2CPP.il2cpp_runtime_invoke(PlayerSelector.NativeMethodInfoPtr_GatherSelectablePlayers_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr2, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(PlayerSelector.NativeMethodInfoPtr_GatherSelectablePlayers_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -350,7 +350,7 @@ namespace DraraRel
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
             IntPtr intPtr = default(IntPtr);
             IntPtr* intPtr2 = null;
-            IL2CPP.il2cpp_runtime_invoke(PlayerSelector.NativeMethodInfoPtr_Clear_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr2, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(PlayerSelector.NativeMethodInfoPtr_Clear_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 

@@ -1016,7 +1016,7 @@ namespace DraraRel
 				IntPtr intPtr = IntPtr.Zero;
 				// Native exceptions are not thrown across the call; they come back through the
 				// last argument and are raised as managed exceptions on the next line.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerSettingsPreferences.NativeMethodInfoPtr_get_OnlineAccessibility_Public_get_OnlineAccessibilitySettings_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerSettingsPreferences.NativeMethodInfoPtr_get_OnlineAccessibility_Public_get_OnlineAccessibilitySettings_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				IntPtr intPtr3 = intPtr2;
 				// A zero result pointer becomes null, as with the field accessors.
@@ -1034,7 +1034,7 @@ namespace DraraRel
 			// pointers.
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(settings);
-			IL2CPP.il2cpp_runtime_invoke(PlayerSettingsPreferences.NativeMethodInfoPtr_SetAccessibilityOverride_Public_Void_OnlineAccessibilitySettings_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(PlayerSettingsPreferences.NativeMethodInfoPtr_SetAccessibilityOverride_Public_Void_OnlineAccessibilitySettings_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			// Must follow every invoke; leaving it out would silently ignore a failure in the
 			// native method.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -1046,7 +1046,7 @@ namespace DraraRel
 		{
 			IntPtr intPtr = IntPtr.Zero;
 			// No arguments, so the argument array is null.
-			IL2CPP.il2cpp_runtime_invoke(PlayerSettingsPreferences.NativeMethodInfoPtr_ClearAccessibilityOverride_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(PlayerSettingsPreferences.NativeMethodInfoPtr_ClearAccessibilityOverride_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -1054,7 +1054,7 @@ namespace DraraRel
 		public unsafe bool HasAccessibilityOverride()
 		{
 			IntPtr intPtr = IntPtr.Zero;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerSettingsPreferences.NativeMethodInfoPtr_HasAccessibilityOverride_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerSettingsPreferences.NativeMethodInfoPtr_HasAccessibilityOverride_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// Value-type results come back boxed; the bool is read from inside the box.
 			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -1067,7 +1067,7 @@ namespace DraraRel
 			get
 			{
 				IntPtr intPtr = IntPtr.Zero;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerSettingsPreferences.NativeMethodInfoPtr_get_NarrationLanguageBlackListed_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerSettingsPreferences.NativeMethodInfoPtr_get_NarrationLanguageBlackListed_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// Unboxed the same way as HasAccessibilityOverride's result.
 				return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -1085,7 +1085,7 @@ namespace DraraRel
 			IntPtr intPtr = IntPtr.Zero;
 			// Without this call the new object would keep the runtime's zeroed memory and none of
 			// the native constructor's setup.
-			IL2CPP.il2cpp_runtime_invoke(PlayerSettingsPreferences.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(PlayerSettingsPreferences.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -1100,7 +1100,7 @@ namespace DraraRel
 			get
 			{
 				IntPtr intPtr = IntPtr.Zero;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerSettingsPreferences.NativeMethodInfoPtr_get_DisplayMode_Public_get_FullScreenMode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerSettingsPreferences.NativeMethodInfoPtr_get_DisplayMode_Public_get_FullScreenMode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// The enum comes back boxed and is read at its native size.
 				return *(UnityEngine.FullScreenMode*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -1114,7 +1114,7 @@ namespace DraraRel
 			get
 			{
 				IntPtr intPtr = IntPtr.Zero;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerSettingsPreferences.NativeMethodInfoPtr_get_Resolution_Public_get_INResolution_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerSettingsPreferences.NativeMethodInfoPtr_get_Resolution_Public_get_INResolution_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// The unboxed struct is copied out, so the result is independent of the stored
 				// field.
@@ -1129,7 +1129,7 @@ namespace DraraRel
 			get
 			{
 				IntPtr intPtr = IntPtr.Zero;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerSettingsPreferences.NativeMethodInfoPtr_get_Brightness_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerSettingsPreferences.NativeMethodInfoPtr_get_Brightness_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return *(float*)IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
@@ -1142,7 +1142,7 @@ namespace DraraRel
 			get
 			{
 				IntPtr intPtr = IntPtr.Zero;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerSettingsPreferences.NativeMethodInfoPtr_get_Contrast_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerSettingsPreferences.NativeMethodInfoPtr_get_Contrast_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return *(float*)IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
@@ -1155,7 +1155,7 @@ namespace DraraRel
 			get
 			{
 				IntPtr intPtr = IntPtr.Zero;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerSettingsPreferences.NativeMethodInfoPtr_get_PaperWhiteNits_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerSettingsPreferences.NativeMethodInfoPtr_get_PaperWhiteNits_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return *(float*)IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
@@ -1168,7 +1168,7 @@ namespace DraraRel
 			get
 			{
 				IntPtr intPtr = IntPtr.Zero;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerSettingsPreferences.NativeMethodInfoPtr_get_UseBloomFastMode_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerSettingsPreferences.NativeMethodInfoPtr_get_UseBloomFastMode_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
@@ -1181,7 +1181,7 @@ namespace DraraRel
 			get
 			{
 				IntPtr intPtr = IntPtr.Zero;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerSettingsPreferences.NativeMethodInfoPtr_get_ShadowCascades_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerSettingsPreferences.NativeMethodInfoPtr_get_ShadowCascades_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
@@ -1194,7 +1194,7 @@ namespace DraraRel
 			get
 			{
 				IntPtr intPtr = IntPtr.Zero;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerSettingsPreferences.NativeMethodInfoPtr_get_MotionBlurSampleCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerSettingsPreferences.NativeMethodInfoPtr_get_MotionBlurSampleCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
@@ -1207,7 +1207,7 @@ namespace DraraRel
 			get
 			{
 				IntPtr intPtr = IntPtr.Zero;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerSettingsPreferences.NativeMethodInfoPtr_get_ScreenSpaceReflectionPreset_Public_get_ScreenSpaceReflectionPreset_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerSettingsPreferences.NativeMethodInfoPtr_get_ScreenSpaceReflectionPreset_Public_get_ScreenSpaceReflectionPreset_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return *(UnityEngine.Rendering.PostProcessing.ScreenSpaceReflectionPreset*)IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
@@ -1220,7 +1220,7 @@ namespace DraraRel
 			get
 			{
 				IntPtr intPtr = IntPtr.Zero;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerSettingsPreferences.NativeMethodInfoPtr_get_DepthOfFieldKernelSize_Public_get_INKernelSize_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerSettingsPreferences.NativeMethodInfoPtr_get_DepthOfFieldKernelSize_Public_get_INKernelSize_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return *(INKernelSize*)IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
@@ -1233,7 +1233,7 @@ namespace DraraRel
 			get
 			{
 				IntPtr intPtr = IntPtr.Zero;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerSettingsPreferences.NativeMethodInfoPtr_get_HighResolutionAssets_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerSettingsPreferences.NativeMethodInfoPtr_get_HighResolutionAssets_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
@@ -1249,7 +1249,7 @@ namespace DraraRel
 			get
 			{
 				IntPtr intPtr = IntPtr.Zero;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerSettingsPreferences.NativeMethodInfoPtr_get_IsConsolePlatform_Private_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerSettingsPreferences.NativeMethodInfoPtr_get_IsConsolePlatform_Private_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
@@ -1264,7 +1264,7 @@ namespace DraraRel
 		public unsafe void RefreshConsoleGraphicsValues()
 		{
 			IntPtr intPtr = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(PlayerSettingsPreferences.NativeMethodInfoPtr_RefreshConsoleGraphicsValues_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(PlayerSettingsPreferences.NativeMethodInfoPtr_RefreshConsoleGraphicsValues_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 

@@ -26,7 +26,7 @@ namespace DraraRel
 			// The method is resolved on the live native object, so a native subclass override runs
 			// instead of this class's own body. The argument list is null because the native
 			// method takes no parameters.
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, ProtoQte.NativeMethodInfoPtr_StartState_Public_Virtual_Void_0), base.Pointer, (void**)null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, ProtoQte.NativeMethodInfoPtr_StartState_Public_Virtual_Void_0), base.Pointer, (void**)null, out exc);
 			// A native exception comes back through exc, not as a throw. This check turns it into
 			// a managed exception and must stay directly after the invoke.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -36,7 +36,7 @@ namespace DraraRel
 		public unsafe override bool IsComplete()
 		{
 			IntPtr exc = IntPtr.Zero;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, ProtoQte.NativeMethodInfoPtr_IsComplete_Public_Virtual_Boolean_0), base.Pointer, (void**)null, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, ProtoQte.NativeMethodInfoPtr_IsComplete_Public_Virtual_Boolean_0), base.Pointer, (void**)null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The runtime hands value-type results back boxed, so the bool is read through the
 			// unboxed pointer. This read is only reached when the check above did not throw.
@@ -47,7 +47,7 @@ namespace DraraRel
 		public unsafe override void Preload()
 		{
 			IntPtr exc = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, ProtoQte.NativeMethodInfoPtr_Preload_Public_Virtual_Void_0), base.Pointer, (void**)null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, ProtoQte.NativeMethodInfoPtr_Preload_Public_Virtual_Void_0), base.Pointer, (void**)null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -55,7 +55,7 @@ namespace DraraRel
 		public unsafe override void StopPreload()
 		{
 			IntPtr exc = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, ProtoQte.NativeMethodInfoPtr_StopPreload_Public_Virtual_Void_0), base.Pointer, (void**)null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, ProtoQte.NativeMethodInfoPtr_StopPreload_Public_Virtual_Void_0), base.Pointer, (void**)null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -69,7 +69,7 @@ namespace DraraRel
 			IntPtr* args = stackalloc IntPtr[1];
 			*args = IL2CPP.Il2CppObjectBaseToPtr(style);
 			// The returned pointer is ignored because the native method returns nothing.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, ProtoQte.NativeMethodInfoPtr_DebugGUI_Public_Virtual_Void_GUIStyle_0), base.Pointer, (void**)args, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, ProtoQte.NativeMethodInfoPtr_DebugGUI_Public_Virtual_Void_GUIStyle_0), base.Pointer, (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -77,7 +77,7 @@ namespace DraraRel
 		public unsafe override bool IsSinglePlayer()
 		{
 			IntPtr exc = IntPtr.Zero;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, ProtoQte.NativeMethodInfoPtr_IsSinglePlayer_Public_Virtual_Boolean_0), base.Pointer, (void**)null, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, ProtoQte.NativeMethodInfoPtr_IsSinglePlayer_Public_Virtual_Boolean_0), base.Pointer, (void**)null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -88,7 +88,7 @@ namespace DraraRel
 			IntPtr exc = IntPtr.Zero;
 			// The player index is read from the boxed native int. The shown code applies no range
 			// check to it.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, ProtoQte.NativeMethodInfoPtr_GetSinglePlayerIndex_Public_Virtual_Int32_0), base.Pointer, (void**)null, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, ProtoQte.NativeMethodInfoPtr_GetSinglePlayerIndex_Public_Virtual_Int32_0), base.Pointer, (void**)null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -99,7 +99,7 @@ namespace DraraRel
 			IntPtr exc = IntPtr.Zero;
 			// The proportion is passed through as the native float. The shown code neither clamps
 			// nor scales it.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, ProtoQte.NativeMethodInfoPtr_GetQteFillProportion_Public_Virtual_Single_0), base.Pointer, (void**)null, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, ProtoQte.NativeMethodInfoPtr_GetQteFillProportion_Public_Virtual_Single_0), base.Pointer, (void**)null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(float*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -109,7 +109,7 @@ namespace DraraRel
 		{
 			IntPtr exc = IntPtr.Zero;
 			// The native float is returned unchanged.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, ProtoQte.NativeMethodInfoPtr_GetPausableTime_Public_Virtual_Single_0), base.Pointer, (void**)null, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, ProtoQte.NativeMethodInfoPtr_GetPausableTime_Public_Virtual_Single_0), base.Pointer, (void**)null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(float*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -118,7 +118,7 @@ namespace DraraRel
 		public unsafe override bool NeedsOnGuiCall()
 		{
 			IntPtr exc = IntPtr.Zero;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, ProtoQte.NativeMethodInfoPtr_NeedsOnGuiCall_Public_Virtual_Boolean_0), base.Pointer, (void**)null, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, ProtoQte.NativeMethodInfoPtr_NeedsOnGuiCall_Public_Virtual_Boolean_0), base.Pointer, (void**)null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -127,7 +127,7 @@ namespace DraraRel
 		public unsafe override bool MashActive()
 		{
 			IntPtr exc = IntPtr.Zero;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, ProtoQte.NativeMethodInfoPtr_MashActive_Public_Virtual_Boolean_0), base.Pointer, (void**)null, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, ProtoQte.NativeMethodInfoPtr_MashActive_Public_Virtual_Boolean_0), base.Pointer, (void**)null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -138,7 +138,7 @@ namespace DraraRel
 			IntPtr exc = IntPtr.Zero;
 			// The native enum value comes back boxed and is reinterpreted as EQteType. This holds
 			// only while both sides use the same underlying integer size.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, ProtoQte.NativeMethodInfoPtr_GetQteType_Public_Virtual_EQteType_0), base.Pointer, (void**)null, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, ProtoQte.NativeMethodInfoPtr_GetQteType_Public_Virtual_EQteType_0), base.Pointer, (void**)null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(QuickTimeLogic.EQteType*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -149,7 +149,7 @@ namespace DraraRel
 		{
 			IntPtr exc = IntPtr.Zero;
 			// Uses the same boxed-enum read as GetQteType, this time for EQteDirection.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, ProtoQte.NativeMethodInfoPtr_GetDirection_Public_Virtual_EQteDirection_0), base.Pointer, (void**)null, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, ProtoQte.NativeMethodInfoPtr_GetDirection_Public_Virtual_EQteDirection_0), base.Pointer, (void**)null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(QuickTimeLogic.EQteDirection*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -159,7 +159,7 @@ namespace DraraRel
 		public unsafe override QteSequenceSettings GetSequenceInfo()
 		{
 			IntPtr exc = IntPtr.Zero;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, ProtoQte.NativeMethodInfoPtr_GetSequenceInfo_Public_Virtual_QteSequenceSettings_0), base.Pointer, (void**)null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, ProtoQte.NativeMethodInfoPtr_GetSequenceInfo_Public_Virtual_QteSequenceSettings_0), base.Pointer, (void**)null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			QteSequenceSettings result;
 			// A zero pointer becomes null, so a missing sequence reaches callers as null and never
@@ -180,7 +180,7 @@ namespace DraraRel
 		public unsafe override int GetSequenceIndex()
 		{
 			IntPtr exc = IntPtr.Zero;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, ProtoQte.NativeMethodInfoPtr_GetSequenceIndex_Public_Virtual_Int32_0), base.Pointer, (void**)null, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, ProtoQte.NativeMethodInfoPtr_GetSequenceIndex_Public_Virtual_Int32_0), base.Pointer, (void**)null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -192,7 +192,7 @@ namespace DraraRel
 			// Allocating the object above does not run its native constructor. This call runs it,
 			// and without it the native fields keep their allocation defaults.
 			IntPtr exc = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(ProtoQte.NativeMethodInfoPtr__ctor_Public_Void_0, base.Pointer, (void**)null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(ProtoQte.NativeMethodInfoPtr__ctor_Public_Void_0, base.Pointer, (void**)null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 

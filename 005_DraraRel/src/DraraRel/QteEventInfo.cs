@@ -31,7 +31,7 @@ public class QteEventInfo : Il2CppSystem.Object
         IntPtr exception = IntPtr.Zero;
         // Runs the native parameterless constructor on the freshly allocated object. Without this
         // call the native fields keep their allocation defaults.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         // Any exception thrown on the native side comes back through the out parameter and is
         // rethrown here as a managed exception.
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -44,7 +44,7 @@ public class QteEventInfo : Il2CppSystem.Object
         IntPtr exception = IntPtr.Zero;
         // Clearing is done by the native method, so whatever it resets stays consistent with
         // native code that reads this object.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

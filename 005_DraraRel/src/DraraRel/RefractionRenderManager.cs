@@ -288,7 +288,7 @@ public abstract class RefractionRenderManager : Il2CppSystem.Object
 			System.IntPtr exc = default(System.IntPtr);
 			// The method is static, so the instance pointer is zero and there are no arguments.
 			// Any native exception is reported through exc and rethrown on the next line.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Public_Static_Void_0, System.IntPtr.Zero, null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Public_Static_Void_0, System.IntPtr.Zero, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -300,7 +300,7 @@ public abstract class RefractionRenderManager : Il2CppSystem.Object
 		unsafe
 		{
 			System.IntPtr exc = default(System.IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Private_Static_Void_0, System.IntPtr.Zero, null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Private_Static_Void_0, System.IntPtr.Zero, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -318,7 +318,7 @@ public abstract class RefractionRenderManager : Il2CppSystem.Object
 			System.IntPtr exc = default(System.IntPtr);
 			// Adding a requestor changes which buffers are wanted. The native side decides how
 			// duplicates are handled.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddRefractionRequestor_Public_Static_Void_RefractionRequestor_0, System.IntPtr.Zero, (void**)ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddRefractionRequestor_Public_Static_Void_RefractionRequestor_0, System.IntPtr.Zero, (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -334,7 +334,7 @@ public abstract class RefractionRenderManager : Il2CppSystem.Object
 			System.IntPtr exc = default(System.IntPtr);
 			// Removal is done by the same native reference that was passed to
 			// AddRefractionRequestor.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveRefractionRequestor_Public_Static_Void_RefractionRequestor_0, System.IntPtr.Zero, (void**)ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveRefractionRequestor_Public_Static_Void_RefractionRequestor_0, System.IntPtr.Zero, (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -348,7 +348,7 @@ public abstract class RefractionRenderManager : Il2CppSystem.Object
 			System.IntPtr* ptr = stackalloc System.IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(overrideTexture);
 			System.IntPtr exc = default(System.IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetGUIBackgroundTextureOverride_Public_Static_Void_Texture_0, System.IntPtr.Zero, (void**)ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetGUIBackgroundTextureOverride_Public_Static_Void_Texture_0, System.IntPtr.Zero, (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -362,7 +362,7 @@ public abstract class RefractionRenderManager : Il2CppSystem.Object
 			System.IntPtr* ptr = stackalloc System.IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(camera);
 			System.IntPtr exc = default(System.IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateCameraRenderBuffers_Public_Static_Void_Camera_0, System.IntPtr.Zero, (void**)ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateCameraRenderBuffers_Public_Static_Void_Camera_0, System.IntPtr.Zero, (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -376,7 +376,7 @@ public abstract class RefractionRenderManager : Il2CppSystem.Object
 			System.IntPtr* ptr = stackalloc System.IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(cam);
 			System.IntPtr exc = default(System.IntPtr);
-			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsGuiBackgroundCamera_Private_Static_Boolean_Camera_0, System.IntPtr.Zero, (void**)ptr, ref exc);
+			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsGuiBackgroundCamera_Private_Static_Boolean_Camera_0, System.IntPtr.Zero, (void**)ptr, out exc);
 			// The exception check must come before unboxing. If the call failed, the returned
 			// pointer does not refer to a boxed bool.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -395,7 +395,7 @@ public abstract class RefractionRenderManager : Il2CppSystem.Object
 			System.IntPtr* ptr = stackalloc System.IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(camera);
 			System.IntPtr exc = default(System.IntPtr);
-			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckIfCameraShouldBeSkipped_Private_Static_Boolean_Camera_0, System.IntPtr.Zero, (void**)ptr, ref exc);
+			System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckIfCameraShouldBeSkipped_Private_Static_Boolean_Camera_0, System.IntPtr.Zero, (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -408,7 +408,7 @@ public abstract class RefractionRenderManager : Il2CppSystem.Object
 		unsafe
 		{
 			System.IntPtr exc = default(System.IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CleanupCommandBufferData_Public_Static_Void_0, System.IntPtr.Zero, null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CleanupCommandBufferData_Public_Static_Void_0, System.IntPtr.Zero, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}

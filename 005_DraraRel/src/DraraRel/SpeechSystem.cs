@@ -17,7 +17,7 @@ public class SpeechSystem : Il2CppSystem.Object
 		IntPtr num = default(IntPtr);
 		// The allocation above only reserves the native object, so its constructor must run here
 		// before use.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
 		// A non-zero num holds a native exception from the constructor; this throws it on the
 		// managed side.
 		Il2CppException.RaiseExceptionIfNecessary(num);

@@ -159,7 +159,7 @@ public class SubtitleLine : MonoBehaviour
         // Every wrapped method takes no parameters, so a null argument array is passed. A native
         // exception is only reported through the out pointer, and the next line rethrows it as a
         // managed exception.
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(methodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(methodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return result;
     }

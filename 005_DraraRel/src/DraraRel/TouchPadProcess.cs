@@ -108,7 +108,7 @@ public class TouchPadProcess : ControllerStateProcess
 		// The native runtime writes any exception into this slot instead of throwing across the
 		// boundary; it must start as zero.
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(TouchPadProcess.NativeMethodInfoPtr_OverrideAvailable_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(TouchPadProcess.NativeMethodInfoPtr_OverrideAvailable_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// The boolean result comes back boxed, so it is unboxed and read as a single byte.
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
@@ -124,7 +124,7 @@ public class TouchPadProcess : ControllerStateProcess
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(controller);
 		IntPtr intPtr = default(IntPtr);
-		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(TouchPadProcess.NativeMethodInfoPtr__ctor_Public_Void_LocalController_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref intPtr);
+		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(TouchPadProcess.NativeMethodInfoPtr__ctor_Public_Void_LocalController_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -132,7 +132,7 @@ public class TouchPadProcess : ControllerStateProcess
 	public unsafe void Start()
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(TouchPadProcess.NativeMethodInfoPtr_Start_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
+		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(TouchPadProcess.NativeMethodInfoPtr_Start_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -143,7 +143,7 @@ public class TouchPadProcess : ControllerStateProcess
 		IntPtr intPtr = default(IntPtr);
 		// Resolved through il2cpp_object_get_virtual_method so that a native subclass's override
 		// of Update runs instead of this class's own body.
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, TouchPadProcess.NativeMethodInfoPtr_Update_Public_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
+		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, TouchPadProcess.NativeMethodInfoPtr_Update_Public_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -154,7 +154,7 @@ public class TouchPadProcess : ControllerStateProcess
 		IntPtr intPtr = default(IntPtr);
 		// Uses the NotNull conversion because the result is unboxed straight away, and a missing
 		// instance must fail before the invoke.
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(TouchPadProcess.NativeMethodInfoPtr_HandleNativeTouch_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(TouchPadProcess.NativeMethodInfoPtr_HandleNativeTouch_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
 	}
@@ -164,7 +164,7 @@ public class TouchPadProcess : ControllerStateProcess
 	public unsafe void HandleButtonPresses()
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(TouchPadProcess.NativeMethodInfoPtr_HandleButtonPresses_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
+		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(TouchPadProcess.NativeMethodInfoPtr_HandleButtonPresses_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -174,7 +174,7 @@ public class TouchPadProcess : ControllerStateProcess
 	{
 		IntPtr intPtr = default(IntPtr);
 		// Static method, so the instance argument is IntPtr.Zero.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TouchPadProcess.NativeMethodInfoPtr_InGameAndNotInMenu_Private_Static_Boolean_0, IntPtr.Zero, null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TouchPadProcess.NativeMethodInfoPtr_InGameAndNotInMenu_Private_Static_Boolean_0, IntPtr.Zero, null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -187,7 +187,7 @@ public class TouchPadProcess : ControllerStateProcess
 		IntPtr intPtr = default(IntPtr);
 		// Like Update, dispatched virtually on the native object, so the most derived SetParams
 		// receives the message.
-		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, TouchPadProcess.NativeMethodInfoPtr_SetParams_Public_Virtual_Void_NetMessage_0), ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref intPtr);
+		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, TouchPadProcess.NativeMethodInfoPtr_SetParams_Public_Virtual_Void_NetMessage_0), ((Il2CppObjectBase)this).Pointer, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

@@ -66,7 +66,7 @@ public class WaitStateLocalProcess : ControllerStateProcess
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(controller);
 		IntPtr intPtr = default(IntPtr);
-		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(WaitStateLocalProcess.NativeMethodInfoPtr__ctor_Public_Void_LocalController_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref intPtr);
+		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(WaitStateLocalProcess.NativeMethodInfoPtr__ctor_Public_Void_LocalController_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -77,7 +77,7 @@ public class WaitStateLocalProcess : ControllerStateProcess
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(message);
 		IntPtr intPtr = default(IntPtr);
 		// Dispatched virtually so that a native override of SetParams receives the message.
-		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, WaitStateLocalProcess.NativeMethodInfoPtr_SetParams_Public_Virtual_Void_NetMessage_0), ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref intPtr);
+		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, WaitStateLocalProcess.NativeMethodInfoPtr_SetParams_Public_Virtual_Void_NetMessage_0), ((Il2CppObjectBase)this).Pointer, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -87,7 +87,7 @@ public class WaitStateLocalProcess : ControllerStateProcess
 	{
 		IntPtr intPtr = default(IntPtr);
 		// Virtual dispatch, as in SetParams, so the most derived native Update runs.
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, WaitStateLocalProcess.NativeMethodInfoPtr_Update_Public_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
+		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, WaitStateLocalProcess.NativeMethodInfoPtr_Update_Public_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

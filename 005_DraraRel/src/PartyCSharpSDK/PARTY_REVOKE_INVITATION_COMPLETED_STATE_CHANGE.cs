@@ -58,7 +58,7 @@ public class PARTY_REVOKE_INVITATION_COMPLETED_STATE_CHANGE : PARTY_STATE_CHANGE
 			nint exc = default(nint);
 			// The getter takes no parameters, so a null argument array is passed.
 			nint* ptr = null;
-			nint num = IL2CPP.il2cpp_runtime_invoke(PARTY_REVOKE_INVITATION_COMPLETED_STATE_CHANGE.NativeMethodInfoPtr_get_result_Public_get_PARTY_STATE_CHANGE_RESULT_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			nint num = IL2CPP.il2cpp_runtime_invoke(PARTY_REVOKE_INVITATION_COMPLETED_STATE_CHANGE.NativeMethodInfoPtr_get_result_Public_get_PARTY_STATE_CHANGE_RESULT_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			// Must run before the return value is used, because num carries no valid result when
 			// the native call raised an exception.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -76,7 +76,7 @@ public class PARTY_REVOKE_INVITATION_COMPLETED_STATE_CHANGE : PARTY_STATE_CHANGE
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
 			nint* ptr = null;
-			nint num = IL2CPP.il2cpp_runtime_invoke(PARTY_REVOKE_INVITATION_COMPLETED_STATE_CHANGE.NativeMethodInfoPtr_get_errorDetail_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			nint num = IL2CPP.il2cpp_runtime_invoke(PARTY_REVOKE_INVITATION_COMPLETED_STATE_CHANGE.NativeMethodInfoPtr_get_errorDetail_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(uint*)(nint)IL2CPP.il2cpp_object_unbox(num);
 		}
@@ -91,7 +91,7 @@ public class PARTY_REVOKE_INVITATION_COMPLETED_STATE_CHANGE : PARTY_STATE_CHANGE
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
 			nint* ptr = null;
-			nint num = IL2CPP.il2cpp_runtime_invoke(PARTY_REVOKE_INVITATION_COMPLETED_STATE_CHANGE.NativeMethodInfoPtr_get_network_Public_get_PARTY_NETWORK_HANDLE_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			nint num = IL2CPP.il2cpp_runtime_invoke(PARTY_REVOKE_INVITATION_COMPLETED_STATE_CHANGE.NativeMethodInfoPtr_get_network_Public_get_PARTY_NETWORK_HANDLE_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			nint value = num;
 			// A zero pointer maps to null; otherwise the pool supplies the managed wrapper for
@@ -109,7 +109,7 @@ public class PARTY_REVOKE_INVITATION_COMPLETED_STATE_CHANGE : PARTY_STATE_CHANGE
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
 			nint* ptr = null;
-			nint num = IL2CPP.il2cpp_runtime_invoke(PARTY_REVOKE_INVITATION_COMPLETED_STATE_CHANGE.NativeMethodInfoPtr_get_localUser_Public_get_PARTY_LOCAL_USER_HANDLE_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			nint num = IL2CPP.il2cpp_runtime_invoke(PARTY_REVOKE_INVITATION_COMPLETED_STATE_CHANGE.NativeMethodInfoPtr_get_localUser_Public_get_PARTY_LOCAL_USER_HANDLE_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			nint value = num;
 			return (num == 0) ? null : Il2CppObjectPool.Get<PARTY_LOCAL_USER_HANDLE>(value);
@@ -125,7 +125,7 @@ public class PARTY_REVOKE_INVITATION_COMPLETED_STATE_CHANGE : PARTY_STATE_CHANGE
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
 			nint* ptr = null;
-			nint num = IL2CPP.il2cpp_runtime_invoke(PARTY_REVOKE_INVITATION_COMPLETED_STATE_CHANGE.NativeMethodInfoPtr_get_invitation_Public_get_PARTY_INVITATION_HANDLE_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			nint num = IL2CPP.il2cpp_runtime_invoke(PARTY_REVOKE_INVITATION_COMPLETED_STATE_CHANGE.NativeMethodInfoPtr_get_invitation_Public_get_PARTY_INVITATION_HANDLE_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			nint value = num;
 			return (num == 0) ? null : Il2CppObjectPool.Get<PARTY_INVITATION_HANDLE>(value);
@@ -145,7 +145,7 @@ public class PARTY_REVOKE_INVITATION_COMPLETED_STATE_CHANGE : PARTY_STATE_CHANGE
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
 			nint* ptr = null;
-			nint num = IL2CPP.il2cpp_runtime_invoke(PARTY_REVOKE_INVITATION_COMPLETED_STATE_CHANGE.NativeMethodInfoPtr_get_asyncIdentifier_Public_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			nint num = IL2CPP.il2cpp_runtime_invoke(PARTY_REVOKE_INVITATION_COMPLETED_STATE_CHANGE.NativeMethodInfoPtr_get_asyncIdentifier_Public_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			nint value = num;
 			return (num == 0) ? null : Il2CppObjectPool.Get<Object>(value);

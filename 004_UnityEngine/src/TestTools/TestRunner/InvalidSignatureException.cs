@@ -31,7 +31,7 @@ public class InvalidSignatureException : ResultStateException
 		*ptr2 = IL2CPP.ManagedStringToIl2Cpp(message);
 		// The chained this(...) call has already allocated the object. This call runs the native
 		// constructor on it, with the message converted to an IL2CPP string.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
@@ -45,7 +45,7 @@ public class InvalidSignatureException : ResultStateException
 			IntPtr ptr = default(IntPtr);
 			// The method is resolved on the object's own class, so a native override is the one
 			// invoked.
-			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ResultState_Public_Virtual_get_ResultState_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ResultState_Public_Virtual_get_ResultState_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			IntPtr intPtr = ptr2;
 			object obj;

@@ -35,7 +35,7 @@ public class UnexpectedLogMessageException : ResultStateException
 		IntPtr* ptr2 = stackalloc IntPtr[1];
 		*ptr2 = IL2CPP.Il2CppObjectBaseToPtr(log);
 		// ptr receives any native exception, which the next line rethrows as managed.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_LogMatch_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_LogMatch_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
@@ -48,7 +48,7 @@ public class UnexpectedLogMessageException : ResultStateException
 		*ptr2 = IL2CPP.Il2CppObjectBaseToPtr(log);
 		// The method is static, so the instance pointer is zero. A null log also arrives as a zero
 		// argument.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BuildMessage_Private_Static_String_LogMatch_0, (nint)0, (void**)ptr2, ref ptr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BuildMessage_Private_Static_String_LogMatch_0, (nint)0, (void**)ptr2, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 		return IL2CPP.Il2CppStringToManaged(intPtr);
 	}
@@ -63,7 +63,7 @@ public class UnexpectedLogMessageException : ResultStateException
 			IntPtr ptr = default(IntPtr);
 			// The method is looked up on the object's actual class, so a native override runs. A
 			// zero result becomes null, not a wrapper.
-			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ResultState_Public_Virtual_get_ResultState_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ResultState_Public_Virtual_get_ResultState_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			IntPtr intPtr = ptr2;
 			object obj;
@@ -88,7 +88,7 @@ public class UnexpectedLogMessageException : ResultStateException
 			IntPtr ptr = default(IntPtr);
 			// This uses the same virtual lookup as ResultState. The native string is converted
 			// only after any native exception has been rethrown.
-			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_StackTrace_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_StackTrace_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			return IL2CPP.Il2CppStringToManaged(ptr2);
 		}

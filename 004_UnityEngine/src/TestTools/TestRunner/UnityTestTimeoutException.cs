@@ -33,7 +33,7 @@ public class UnityTestTimeoutException : ResultStateException
 			IntPtr ptr = default(IntPtr);
 			// The method is resolved on the object's own class, so a native override runs. Any
 			// native exception is rethrown before the result is used.
-			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ResultState_Public_Virtual_get_ResultState_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ResultState_Public_Virtual_get_ResultState_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			IntPtr intPtr = ptr2;
 			object obj;
@@ -60,7 +60,7 @@ public class UnityTestTimeoutException : ResultStateException
 			IntPtr ptr = default(IntPtr);
 			// This uses the same virtual lookup. The native string is copied into a managed string
 			// after the exception check.
-			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_StackTrace_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_StackTrace_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			return IL2CPP.Il2CppStringToManaged(ptr2);
 		}

@@ -25,7 +25,7 @@ public abstract class SaveHelper : Il2CppSystem.Object
         *ptr = IL2CPP.ManagedStringToIl2Cpp(filePath);
         // Static method, so the instance argument is IntPtr.Zero; the single path argument is
         // passed as a one-slot pointer array.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SaveHelper.NativeMethodInfoPtr_LoadBinaryFromPath_Public_Static_SaveGame_String_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SaveHelper.NativeMethodInfoPtr_LoadBinaryFromPath_Public_Static_SaveGame_String_0, IntPtr.Zero, (void**)ptr, out intPtr);
         // Rethrows any native exception as a managed one before the return pointer is read.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         IntPtr intPtr3 = intPtr2;

@@ -41,7 +41,7 @@ public class StatsWriter : Il2CppSystem.Object
         IntPtr intPtr = default(IntPtr);
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(stats);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(StatsWriter.NativeMethodInfoPtr__ctor_Public_Void_AutomatronStats_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(StatsWriter.NativeMethodInfoPtr__ctor_Public_Void_AutomatronStats_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -56,7 +56,7 @@ public class StatsWriter : Il2CppSystem.Object
         *ptr = IL2CPP.ManagedStringToIl2Cpp(path);
         // LoadFile is private in the game; this wrapper exposes it publicly but invokes it
         // non-virtually by its resolved method pointer.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(StatsWriter.NativeMethodInfoPtr_LoadFile_Private_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(StatsWriter.NativeMethodInfoPtr_LoadFile_Private_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // Converts the returned native string to a managed one; a zero pointer comes back as null.
         return IL2CPP.Il2CppStringToManaged(intPtr2);
@@ -70,7 +70,7 @@ public class StatsWriter : Il2CppSystem.Object
         IntPtr intPtr = default(IntPtr);
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.ManagedStringToIl2Cpp(path);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(StatsWriter.NativeMethodInfoPtr_Create_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(StatsWriter.NativeMethodInfoPtr_Create_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -82,7 +82,7 @@ public class StatsWriter : Il2CppSystem.Object
         IntPtr intPtr = default(IntPtr);
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(state);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(StatsWriter.NativeMethodInfoPtr_WriteState_Private_Void_StateStats_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(StatsWriter.NativeMethodInfoPtr_WriteState_Private_Void_StateStats_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -95,7 +95,7 @@ public class StatsWriter : Il2CppSystem.Object
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.ManagedStringToIl2Cpp(text);
         // The text is copied into a new native string on each call before being handed to Add.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(StatsWriter.NativeMethodInfoPtr_Add_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(StatsWriter.NativeMethodInfoPtr_Add_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -108,7 +108,7 @@ public class StatsWriter : Il2CppSystem.Object
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.ManagedStringToIl2Cpp(path);
         // SaveFile receives a fresh native copy of the path; the managed string is not retained.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(StatsWriter.NativeMethodInfoPtr_SaveFile_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(StatsWriter.NativeMethodInfoPtr_SaveFile_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 

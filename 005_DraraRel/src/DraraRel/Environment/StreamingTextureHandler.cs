@@ -60,7 +60,7 @@ public sealed class StreamingTextureHandler : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			// The getter takes no parameters, so the argument array is null. The result comes back
 			// boxed and must be unboxed before it is read.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(StreamingTextureHandler.NativeMethodInfoPtr_get_BundleHash_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(StreamingTextureHandler.NativeMethodInfoPtr_get_BundleHash_Public_get_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out intPtr);
 			// This must run before the unbox. When the native call throws, the return pointer does
 			// not hold a boxed value.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -201,7 +201,7 @@ public sealed class StreamingTextureHandler : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr intPtr = default(IntPtr);
 		// The native call returns nothing; the return pointer is not read.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(StreamingTextureHandler.NativeMethodInfoPtr_ClearData_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(StreamingTextureHandler.NativeMethodInfoPtr_ClearData_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -211,7 +211,7 @@ public sealed class StreamingTextureHandler : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(StreamingTextureHandler.NativeMethodInfoPtr_StreamingOngoing_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(StreamingTextureHandler.NativeMethodInfoPtr_StreamingOngoing_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// A native bool is one byte, so it is read as sbyte, and any nonzero value counts as true.
 		return *(sbyte*)IL2CPP.il2cpp_object_unbox(intPtr2) != 0;
@@ -223,7 +223,7 @@ public sealed class StreamingTextureHandler : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(StreamingTextureHandler.NativeMethodInfoPtr_ClearMipMaps_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(StreamingTextureHandler.NativeMethodInfoPtr_ClearMipMaps_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -235,7 +235,7 @@ public sealed class StreamingTextureHandler : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr intPtr = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(StreamingTextureHandler.NativeMethodInfoPtr_get_Count_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(StreamingTextureHandler.NativeMethodInfoPtr_get_Count_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The int result is boxed by the runtime and copied out here.
 			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -255,7 +255,7 @@ public sealed class StreamingTextureHandler : Il2CppSystem.Object
 		// itself, because the parameter is a reference type.
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(obj);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(StreamingTextureHandler.NativeMethodInfoPtr_Add_Public_Void_TextureStreamInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(StreamingTextureHandler.NativeMethodInfoPtr_Add_Public_Void_TextureStreamInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -268,7 +268,7 @@ public sealed class StreamingTextureHandler : Il2CppSystem.Object
 		Il2CppObjectBase obj = streamer;
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(obj);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(StreamingTextureHandler.NativeMethodInfoPtr_Register_Public_Void_TextureStreamInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(StreamingTextureHandler.NativeMethodInfoPtr_Register_Public_Void_TextureStreamInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -281,7 +281,7 @@ public sealed class StreamingTextureHandler : Il2CppSystem.Object
 		Il2CppObjectBase obj = streamer;
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(obj);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(StreamingTextureHandler.NativeMethodInfoPtr_Unregister_Public_Void_TextureStreamInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(StreamingTextureHandler.NativeMethodInfoPtr_Unregister_Public_Void_TextureStreamInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -291,7 +291,7 @@ public sealed class StreamingTextureHandler : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(StreamingTextureHandler.NativeMethodInfoPtr_Refresh_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(StreamingTextureHandler.NativeMethodInfoPtr_Refresh_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// The float result is boxed by the runtime and copied out of the box.
 		return *(float*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -305,7 +305,7 @@ public sealed class StreamingTextureHandler : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(StreamingTextureHandler.NativeMethodInfoPtr_Update_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(StreamingTextureHandler.NativeMethodInfoPtr_Update_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(sbyte*)IL2CPP.il2cpp_object_unbox(intPtr2) != 0;
 	}
@@ -316,7 +316,7 @@ public sealed class StreamingTextureHandler : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(StreamingTextureHandler.NativeMethodInfoPtr_TryClose_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(StreamingTextureHandler.NativeMethodInfoPtr_TryClose_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(sbyte*)IL2CPP.il2cpp_object_unbox(intPtr2) != 0;
 	}
@@ -330,7 +330,7 @@ public sealed class StreamingTextureHandler : Il2CppSystem.Object
 		Il2CppObjectBase obj = style;
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(obj);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(StreamingTextureHandler.NativeMethodInfoPtr_DebugGUI_Public_Void_GUIStyle_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(StreamingTextureHandler.NativeMethodInfoPtr_DebugGUI_Public_Void_GUIStyle_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

@@ -27,7 +27,7 @@ namespace DraraRel.IO
 			// string first, then the byte array.
 			ptr[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(path);
 			ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(buffer);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IOResult.NativeMethodInfoPtr_Add_Public_Void_String_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr2);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IOResult.NativeMethodInfoPtr_Add_Public_Void_String_Il2CppStructArray_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr2);
 			// A native exception is returned through the out pointer and rethrown here as a
 			// managed exception.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
@@ -39,7 +39,7 @@ namespace DraraRel.IO
 		{
 			IntPtr intPtr = default(IntPtr);
 			void** ptr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IOResult.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IOResult.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -52,7 +52,7 @@ namespace DraraRel.IO
 				IntPtr intPtr = default(IntPtr);
 				void** ptr = null;
 				// Static getter, so no instance pointer is passed.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IOResult.NativeMethodInfoPtr_get_UnknownError_Public_Static_get_IOResult_0, IntPtr.Zero, ptr, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IOResult.NativeMethodInfoPtr_get_UnknownError_Public_Static_get_IOResult_0, IntPtr.Zero, ptr, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				IntPtr intPtr3 = intPtr2;
 				IOResult result;

@@ -53,7 +53,7 @@ namespace DraraRel.IO
 				nint ptr = 0;
 				// There are no arguments, so a null argument array is passed. A native exception
 				// is reported through ptr rather than thrown across the boundary.
-				IL2CPP.il2cpp_runtime_invoke(SaveInterface.__c__DisplayClass93_0.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, (void**)null, ref ptr);
+				IL2CPP.il2cpp_runtime_invoke(SaveInterface.__c__DisplayClass93_0.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, (void**)null, out ptr);
 				// Rethrows any exception from the native constructor as a managed exception.
 				// Without this, a failed constructor would go unnoticed and leave a half-built
 				// object.
@@ -70,7 +70,7 @@ namespace DraraRel.IO
 				nint ptr = 0;
 				// Runs the deferred step on the native side with this object as the target. It
 				// sees whatever callback was stored in the callback field beforehand.
-				IL2CPP.il2cpp_runtime_invoke(SaveInterface.__c__DisplayClass93_0.NativeMethodInfoPtr__StartDeleteSlot_b__0_Internal_Void_0, this.Pointer, (void**)null, ref ptr);
+				IL2CPP.il2cpp_runtime_invoke(SaveInterface.__c__DisplayClass93_0.NativeMethodInfoPtr__StartDeleteSlot_b__0_Internal_Void_0, this.Pointer, (void**)null, out ptr);
 				Il2CppException.RaiseExceptionIfNecessary(ptr);
 			}
 
@@ -80,7 +80,7 @@ namespace DraraRel.IO
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint ptr = 0;
-				IL2CPP.il2cpp_runtime_invoke(SaveInterface.__c__DisplayClass93_0.NativeMethodInfoPtr__StartDeleteSlot_b__1_Internal_Void_0, this.Pointer, (void**)null, ref ptr);
+				IL2CPP.il2cpp_runtime_invoke(SaveInterface.__c__DisplayClass93_0.NativeMethodInfoPtr__StartDeleteSlot_b__1_Internal_Void_0, this.Pointer, (void**)null, out ptr);
 				Il2CppException.RaiseExceptionIfNecessary(ptr);
 			}
 
@@ -155,7 +155,7 @@ namespace DraraRel.IO
 			public unsafe __c__DisplayClass113_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SaveInterface.__c__DisplayClass113_0>.NativeClassPtr))
 			{
 				nint ptr = 0;
-				IL2CPP.il2cpp_runtime_invoke(SaveInterface.__c__DisplayClass113_0.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, (void**)null, ref ptr);
+				IL2CPP.il2cpp_runtime_invoke(SaveInterface.__c__DisplayClass113_0.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, (void**)null, out ptr);
 				Il2CppException.RaiseExceptionIfNecessary(ptr);
 			}
 
@@ -164,7 +164,7 @@ namespace DraraRel.IO
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint ptr = 0;
-				IL2CPP.il2cpp_runtime_invoke(SaveInterface.__c__DisplayClass113_0.NativeMethodInfoPtr__HandleRequest_b__0_Internal_Void_0, this.Pointer, (void**)null, ref ptr);
+				IL2CPP.il2cpp_runtime_invoke(SaveInterface.__c__DisplayClass113_0.NativeMethodInfoPtr__HandleRequest_b__0_Internal_Void_0, this.Pointer, (void**)null, out ptr);
 				Il2CppException.RaiseExceptionIfNecessary(ptr);
 			}
 
@@ -249,7 +249,7 @@ namespace DraraRel.IO
 			public unsafe __c__DisplayClass113_1() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SaveInterface.__c__DisplayClass113_1>.NativeClassPtr))
 			{
 				nint ptr = 0;
-				IL2CPP.il2cpp_runtime_invoke(SaveInterface.__c__DisplayClass113_1.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, (void**)null, ref ptr);
+				IL2CPP.il2cpp_runtime_invoke(SaveInterface.__c__DisplayClass113_1.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, (void**)null, out ptr);
 				Il2CppException.RaiseExceptionIfNecessary(ptr);
 			}
 
@@ -258,7 +258,7 @@ namespace DraraRel.IO
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint ptr = 0;
-				IL2CPP.il2cpp_runtime_invoke(SaveInterface.__c__DisplayClass113_1.NativeMethodInfoPtr__HandleRequest_b__1_Internal_Void_0, this.Pointer, (void**)null, ref ptr);
+				IL2CPP.il2cpp_runtime_invoke(SaveInterface.__c__DisplayClass113_1.NativeMethodInfoPtr__HandleRequest_b__1_Internal_Void_0, this.Pointer, (void**)null, out ptr);
 				Il2CppException.RaiseExceptionIfNecessary(ptr);
 			}
 
@@ -336,7 +336,7 @@ namespace DraraRel.IO
 			public unsafe __c__DisplayClass113_2() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SaveInterface.__c__DisplayClass113_2>.NativeClassPtr))
 			{
 				nint ptr = 0;
-				IL2CPP.il2cpp_runtime_invoke(SaveInterface.__c__DisplayClass113_2.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, (void**)null, ref ptr);
+				IL2CPP.il2cpp_runtime_invoke(SaveInterface.__c__DisplayClass113_2.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, (void**)null, out ptr);
 				Il2CppException.RaiseExceptionIfNecessary(ptr);
 			}
 
@@ -346,7 +346,7 @@ namespace DraraRel.IO
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint ptr = 0;
-				IL2CPP.il2cpp_runtime_invoke(SaveInterface.__c__DisplayClass113_2.NativeMethodInfoPtr__HandleRequest_b__2_Internal_Void_0, this.Pointer, (void**)null, ref ptr);
+				IL2CPP.il2cpp_runtime_invoke(SaveInterface.__c__DisplayClass113_2.NativeMethodInfoPtr__HandleRequest_b__2_Internal_Void_0, this.Pointer, (void**)null, out ptr);
 				Il2CppException.RaiseExceptionIfNecessary(ptr);
 			}
 

@@ -225,7 +225,7 @@ public partial class SaveInterface : Il2CppSystem.Object
 		// Any managed-side exception is reported through exc instead of being thrown across the
 		// native boundary. The next line rethrows it, so that check must stay directly after the
 		// invoke.
-		nint val = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterUser_Public_SaveUserInfo_UserInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+		nint val = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterUser_Public_SaveUserInfo_UserInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		nint num = val;
 		// A zero result maps to null. A non-zero result is looked up in the object pool so the
@@ -246,7 +246,7 @@ public partial class SaveInterface : Il2CppSystem.Object
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
 			void** parms = null;
-			nint val = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Users_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parms, ref exc);
+			nint val = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Users_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parms, out exc);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native call returns a boxed int, so the value is read from the unboxed payload.
 			// This assumes the result is never zero; a null return here would be dereferenced.
@@ -266,7 +266,7 @@ public partial class SaveInterface : Il2CppSystem.Object
 		nint exc = default(nint);
 		nint* intPtr = stackalloc nint[1];
 		*intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(userInfo);
-		nint val = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnregisterUser_Public_Boolean_UserInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+		nint val = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnregisterUser_Public_Boolean_UserInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(val);
 	}
@@ -281,7 +281,7 @@ public partial class SaveInterface : Il2CppSystem.Object
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default(nint);
 		void** parms = null;
-		nint val = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetDefaultUser_Public_SaveUserInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parms, ref exc);
+		nint val = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetDefaultUser_Public_SaveUserInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parms, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		nint num = val;
 		return (num != 0) ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<SaveUserInfo>(num) : null;
@@ -298,7 +298,7 @@ public partial class SaveInterface : Il2CppSystem.Object
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default(nint);
 		void** parms = null;
-		nint val = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Internal_HasPrimaryUser_Private_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parms, ref exc);
+		nint val = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Internal_HasPrimaryUser_Private_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parms, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(val);
 	}
@@ -313,7 +313,7 @@ public partial class SaveInterface : Il2CppSystem.Object
 	{
 		nint exc = default(nint);
 		void** parms = null;
-		nint val = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HasPrimaryUser_Public_Static_Boolean_0, 0, parms, ref exc);
+		nint val = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HasPrimaryUser_Public_Static_Boolean_0, 0, parms, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(val);
 	}
@@ -330,7 +330,7 @@ public partial class SaveInterface : Il2CppSystem.Object
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
 			void** parms = null;
-			nint val = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UnlockedStoryBeats_Public_get_StoryBeatInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parms, ref exc);
+			nint val = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UnlockedStoryBeats_Public_get_StoryBeatInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parms, out exc);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 			nint num = val;
 			return (num != 0) ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<StoryBeatInfo>(num) : null;
@@ -349,7 +349,7 @@ public partial class SaveInterface : Il2CppSystem.Object
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
 			void** parms = null;
-			nint val = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Initialised_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parms, ref exc);
+			nint val = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Initialised_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parms, out exc);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(val);
 		}
@@ -367,7 +367,7 @@ public partial class SaveInterface : Il2CppSystem.Object
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
 			void** parms = null;
-			nint val = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Mode_Public_get_ESaveMode_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parms, ref exc);
+			nint val = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Mode_Public_get_ESaveMode_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parms, out exc);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(ESaveMode*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(val);
 		}
@@ -386,7 +386,7 @@ public partial class SaveInterface : Il2CppSystem.Object
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
 			void** parms = null;
-			nint val = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PrimaryUserInitialised_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parms, ref exc);
+			nint val = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PrimaryUserInitialised_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parms, out exc);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(val);
 		}
@@ -406,7 +406,7 @@ public partial class SaveInterface : Il2CppSystem.Object
 			// setting up.
 			nint exc = default(nint);
 			void** parms = null;
-			nint val = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Instance_Public_Static_get_SaveInterface_0, 0, parms, ref exc);
+			nint val = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Instance_Public_Static_get_SaveInterface_0, 0, parms, out exc);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 			nint num = val;
 			return (num != 0) ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<SaveInterface>(num) : null;
@@ -423,7 +423,7 @@ public partial class SaveInterface : Il2CppSystem.Object
 	{
 		nint exc = default(nint);
 		void** parms = null;
-		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BlockingInitialise_Public_Static_Void_0, 0, parms, ref exc);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BlockingInitialise_Public_Static_Void_0, 0, parms, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -440,7 +440,7 @@ public partial class SaveInterface : Il2CppSystem.Object
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
 			void** parms = null;
-			nint val = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SaveSlot_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parms, ref exc);
+			nint val = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SaveSlot_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parms, out exc);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(val);
 		}
@@ -456,7 +456,7 @@ public partial class SaveInterface : Il2CppSystem.Object
 	{
 		nint exc = default(nint);
 		void** parms = null;
-		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Terminate_Public_Static_Void_0, 0, parms, ref exc);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Terminate_Public_Static_Void_0, 0, parms, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -471,7 +471,7 @@ public partial class SaveInterface : Il2CppSystem.Object
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default(nint);
 		void** parms = null;
-		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Internal_Terminate_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parms, ref exc);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Internal_Terminate_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parms, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -485,7 +485,7 @@ public partial class SaveInterface : Il2CppSystem.Object
 	{
 		nint exc = default(nint);
 		void** parms = null;
-		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SaveCorruptToast_Public_Static_Void_0, 0, parms, ref exc);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SaveCorruptToast_Public_Static_Void_0, 0, parms, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -498,7 +498,7 @@ public partial class SaveInterface : Il2CppSystem.Object
 	{
 		nint exc = default(nint);
 		void** parms = null;
-		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NoSaveDataToast_Public_Static_Void_0, 0, parms, ref exc);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NoSaveDataToast_Public_Static_Void_0, 0, parms, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -511,7 +511,7 @@ public partial class SaveInterface : Il2CppSystem.Object
 	{
 		nint exc = default(nint);
 		void** parms = null;
-		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SaveErrorToast_Public_Static_Void_0, 0, parms, ref exc);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SaveErrorToast_Public_Static_Void_0, 0, parms, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -525,7 +525,7 @@ public partial class SaveInterface : Il2CppSystem.Object
 	{
 		nint exc = default(nint);
 		void** parms = null;
-		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SaveDirtyProfiles_Public_Static_Void_0, 0, parms, ref exc);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SaveDirtyProfiles_Public_Static_Void_0, 0, parms, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 }

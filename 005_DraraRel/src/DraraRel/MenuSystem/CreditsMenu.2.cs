@@ -25,7 +25,7 @@ public partial class CreditsMenu : Menu<CreditsMenu>
 		// parameter; a slot count that differs from the native signature misaligns the call.
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(obj);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SafeDestroy_Private_Void_Component_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SafeDestroy_Private_Void_Component_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
 		// The exception slot stays zero when the native call returns normally; a non-zero value
 		// becomes a managed exception here, so this must directly follow the invoke.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -42,7 +42,7 @@ public partial class CreditsMenu : Menu<CreditsMenu>
 		// Uses the conversion that allows null, so a null bgImage reaches the native method
 		// unchecked.
 		ptrToParsArray[0] = IL2CPP.Il2CppObjectBaseToPtr(bgImage);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddBackgroundImage_Private_Void_BackgroundImage_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrToParsArray, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddBackgroundImage_Private_Void_BackgroundImage_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrToParsArray, out intPtr);
 		// Raises any native exception recorded by the call as a managed one.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -55,7 +55,7 @@ public partial class CreditsMenu : Menu<CreditsMenu>
 		IntPtr intPtr = default(IntPtr);
 		// A parameterless native method takes a null argument array rather than an empty one.
 		IntPtr* ptrToParsArray = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitiateBackgrounds_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrToParsArray, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitiateBackgrounds_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrToParsArray, out intPtr);
 		// Same exception hand-off as the other calls: zero means the call returned normally.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -68,7 +68,7 @@ public partial class CreditsMenu : Menu<CreditsMenu>
 		IntPtr intPtr = default(IntPtr);
 		// No arguments, so the argument array stays null.
 		IntPtr* ptrToParsArray = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateBackgrounds_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrToParsArray, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateBackgrounds_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrToParsArray, out intPtr);
 		// Surfaces any native exception thrown during the background update.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -84,7 +84,7 @@ public partial class CreditsMenu : Menu<CreditsMenu>
 		// The method is resolved against the object's runtime class first, so an override in a
 		// further-derived native class runs; invoking the base method pointer directly would
 		// always run CreditsMenu's own body.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_NarrateMenuEnter_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrToParsArray, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_NarrateMenuEnter_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrToParsArray, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -97,7 +97,7 @@ public partial class CreditsMenu : Menu<CreditsMenu>
 		IntPtr* ptrToParsArray = null;
 		// Runs the native parameterless constructor on the object allocated above; no arguments
 		// are passed.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrToParsArray, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptrToParsArray, out intPtr);
 		// A failure in the native constructor surfaces here, after allocation has already
 		// happened.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);

@@ -107,7 +107,7 @@ public class InstallContentPopUpInit : ElementsInit
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InstallContentPopUpInit>.NativeClassPtr))
     {
         IntPtr val = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref val);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out val);
         // Rethrows any exception the native constructor raised as a managed one.
         Il2CppException.RaiseExceptionIfNecessary(val);
     }

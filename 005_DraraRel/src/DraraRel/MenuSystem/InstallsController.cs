@@ -151,7 +151,7 @@ public class InstallsController : SettingsController
         IntPtr ptr = default(IntPtr);
         // Resolves the virtual slot on the actual native object, so a native subclass override
         // runs instead of this class's own body.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_RefreshElements_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_RefreshElements_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
         // A native exception comes back through ptr and is rethrown as a managed exception;
         // without this check a failure in native code would pass silently.
         Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -162,7 +162,7 @@ public class InstallsController : SettingsController
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ptr = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_RestoreSettings_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_RestoreSettings_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -171,7 +171,7 @@ public class InstallsController : SettingsController
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ptr = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ApplySettings_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ApplySettings_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -180,7 +180,7 @@ public class InstallsController : SettingsController
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ptr = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ResetToPlayerPrefsSettings_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ResetToPlayerPrefsSettings_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -193,7 +193,7 @@ public class InstallsController : SettingsController
         // Constructs the managed wrapper over a fresh native object first, then runs the native
         // constructor on it; if the native constructor throws, the exception is rethrown here and
         // the wrapper is left holding an object that was never initialized.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 

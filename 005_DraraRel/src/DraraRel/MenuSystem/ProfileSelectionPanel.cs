@@ -138,7 +138,7 @@ public class ProfileSelectionPanel : InteractableMenuElement
             IntPtr ptr = default(IntPtr);
             // The native getter takes no arguments, so a null argument array is passed.
             void* intPtr = null;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ScrollingInputIsUp_Private_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, ref ptr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ScrollingInputIsUp_Private_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, out ptr);
             // Any exception raised on the native side is rethrown here as a managed exception. The
             // slot stays zero when the call completed normally.
             Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -160,7 +160,7 @@ public class ProfileSelectionPanel : InteractableMenuElement
             void* intPtr = null;
             // Same order as ScrollingInputIsUp: check for a native exception first, then unbox the
             // returned bool.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ScrollingInputIsDown_Private_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, ref ptr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ScrollingInputIsDown_Private_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
@@ -177,7 +177,7 @@ public class ProfileSelectionPanel : InteractableMenuElement
         // object's actual class with il2cpp_object_get_virtual_method. Invoking the stored method
         // handle directly would always run this class's body and skip an override in a native
         // subclass.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_OnEnable_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, ref ptr);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_OnEnable_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -190,7 +190,7 @@ public class ProfileSelectionPanel : InteractableMenuElement
         void* intPtr = null;
         // Resolved through the object's actual class for the same reason as OnEnable, so a native
         // override of Update is the one that runs.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_Update_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, ref ptr);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_Update_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -201,7 +201,7 @@ public class ProfileSelectionPanel : InteractableMenuElement
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
         IntPtr ptr = default(IntPtr);
         void* intPtr = null;
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Scroll_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, ref ptr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Scroll_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
         IntPtr ptr2 = intPtr2;
         // A zero pointer from the native side becomes null. Otherwise the result is wrapped as
@@ -222,7 +222,7 @@ public class ProfileSelectionPanel : InteractableMenuElement
         // passed on as a zero pointer rather than rejected here.
         void** ptr2 = stackalloc void*[1];
         *ptr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)parent);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetParent_Public_Void_LobbyPlayerPanel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr2, ref ptr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetParent_Public_Void_LobbyPlayerPanel_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr2, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -238,7 +238,7 @@ public class ProfileSelectionPanel : InteractableMenuElement
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
             IntPtr ptr = default(IntPtr);
             void* intPtr = null;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InputDisabled_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, ref ptr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InputDisabled_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
@@ -255,7 +255,7 @@ public class ProfileSelectionPanel : InteractableMenuElement
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
         IntPtr ptr = default(IntPtr);
         void* intPtr = null;
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryStartPopUp_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, ref ptr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryStartPopUp_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
         return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(intPtr2);
     }
@@ -267,7 +267,7 @@ public class ProfileSelectionPanel : InteractableMenuElement
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
         IntPtr ptr = default(IntPtr);
         void* intPtr = null;
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryEndPopUp_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, ref ptr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryEndPopUp_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
         return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(intPtr2);
     }
@@ -284,7 +284,7 @@ public class ProfileSelectionPanel : InteractableMenuElement
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
             IntPtr ptr = default(IntPtr);
             void* intPtr = null;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ShowingNewProfilePopUp_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, ref ptr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ShowingNewProfilePopUp_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
@@ -297,7 +297,7 @@ public class ProfileSelectionPanel : InteractableMenuElement
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
         IntPtr ptr = default(IntPtr);
         void* intPtr = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateProfilesState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, ref ptr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateProfilesState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -308,7 +308,7 @@ public class ProfileSelectionPanel : InteractableMenuElement
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
         IntPtr ptr = default(IntPtr);
         void* intPtr = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ScrollDown_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, ref ptr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ScrollDown_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -319,7 +319,7 @@ public class ProfileSelectionPanel : InteractableMenuElement
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
         IntPtr ptr = default(IntPtr);
         void* intPtr = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ScrollUp_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, ref ptr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ScrollUp_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -330,7 +330,7 @@ public class ProfileSelectionPanel : InteractableMenuElement
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
         IntPtr ptr = default(IntPtr);
         void* intPtr = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadProfiles_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, ref ptr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadProfiles_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -345,7 +345,7 @@ public class ProfileSelectionPanel : InteractableMenuElement
         // zero pointer.
         void** ptr2 = stackalloc void*[1];
         *ptr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)profile);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetProfileName_Private_String_Profile_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr2, ref ptr);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetProfileName_Private_String_Profile_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr2, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
         // The native string pointer that comes back is turned into a managed string.
         return IL2CPP.Il2CppStringToManaged(intPtr);
@@ -358,7 +358,7 @@ public class ProfileSelectionPanel : InteractableMenuElement
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
         IntPtr ptr = default(IntPtr);
         void* intPtr = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetProfileText_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, ref ptr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetProfileText_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -375,7 +375,7 @@ public class ProfileSelectionPanel : InteractableMenuElement
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
             IntPtr ptr = default(IntPtr);
             void* intPtr = null;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UserId_Private_get_UInt64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, ref ptr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UserId_Private_get_UInt64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             // Unboxed only after the exception check, for the same reason as the bool getters.
             return *(ulong*)(nint)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -389,7 +389,7 @@ public class ProfileSelectionPanel : InteractableMenuElement
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
         IntPtr ptr = default(IntPtr);
         void* intPtr = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NewProfilePressed_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, ref ptr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NewProfilePressed_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -400,7 +400,7 @@ public class ProfileSelectionPanel : InteractableMenuElement
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
         IntPtr ptr = default(IntPtr);
         void* intPtr = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProfileSelected_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, ref ptr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProfileSelected_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -411,7 +411,7 @@ public class ProfileSelectionPanel : InteractableMenuElement
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
         IntPtr ptr = default(IntPtr);
         void* intPtr = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemovePopUp_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, ref ptr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemovePopUp_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -422,7 +422,7 @@ public class ProfileSelectionPanel : InteractableMenuElement
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
         IntPtr ptr = default(IntPtr);
         void* intPtr = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetPanel_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, ref ptr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetPanel_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -433,7 +433,7 @@ public class ProfileSelectionPanel : InteractableMenuElement
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
         IntPtr ptr = default(IntPtr);
         void* intPtr = null;
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WaitForPanelToClose_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, ref ptr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WaitForPanelToClose_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
         IntPtr ptr2 = intPtr2;
         // Same conversion as Scroll: zero becomes null, anything else becomes an
@@ -448,7 +448,7 @@ public class ProfileSelectionPanel : InteractableMenuElement
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
         IntPtr ptr = default(IntPtr);
         void* intPtr = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProfilePressed_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, ref ptr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProfilePressed_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -461,7 +461,7 @@ public class ProfileSelectionPanel : InteractableMenuElement
         void* intPtr = null;
         // Resolved through the object's actual class like OnEnable and Update, so a native
         // override of OnDisable runs instead of this class's body.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_OnDisable_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, ref ptr);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_OnDisable_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -478,7 +478,7 @@ public class ProfileSelectionPanel : InteractableMenuElement
         void* intPtr = null;
         // Runs the native constructor on the object allocated in the chained call. A failure there
         // is rethrown below, after the managed wrapper already exists.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, ref ptr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -882,7 +882,7 @@ public class ProfileSelectionPanel : InteractableMenuElement
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
             IntPtr ptr = default(IntPtr);
             void* intPtr = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, ref ptr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 
@@ -895,7 +895,7 @@ public class ProfileSelectionPanel : InteractableMenuElement
             void* intPtr = null;
             // The native MoveNext result arrives boxed and is unboxed only after the exception
             // check. False means the native enumerator has no further item.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, ref ptr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
@@ -911,7 +911,7 @@ public class ProfileSelectionPanel : InteractableMenuElement
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
                 IntPtr ptr = default(IntPtr);
                 void* intPtr = null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, ref ptr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, out ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
                 IntPtr ptr2 = intPtr2;
                 return (ptr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(ptr2);
@@ -925,7 +925,7 @@ public class ProfileSelectionPanel : InteractableMenuElement
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
             IntPtr ptr = default(IntPtr);
             void* intPtr = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, ref ptr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 
@@ -938,7 +938,7 @@ public class ProfileSelectionPanel : InteractableMenuElement
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
                 IntPtr ptr = default(IntPtr);
                 void* intPtr = null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, ref ptr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, out ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
                 IntPtr ptr2 = intPtr2;
                 return (ptr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(ptr2);
@@ -1057,7 +1057,7 @@ public class ProfileSelectionPanel : InteractableMenuElement
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
             IntPtr ptr = default(IntPtr);
             void* intPtr = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, ref ptr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 
@@ -1070,7 +1070,7 @@ public class ProfileSelectionPanel : InteractableMenuElement
             void* intPtr = null;
             // Unboxed only after the exception check. False means the native enumerator has
             // finished.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, ref ptr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
@@ -1084,7 +1084,7 @@ public class ProfileSelectionPanel : InteractableMenuElement
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
                 IntPtr ptr = default(IntPtr);
                 void* intPtr = null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, ref ptr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, out ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
                 IntPtr ptr2 = intPtr2;
                 return (ptr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(ptr2);
@@ -1098,7 +1098,7 @@ public class ProfileSelectionPanel : InteractableMenuElement
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
             IntPtr ptr = default(IntPtr);
             void* intPtr = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, ref ptr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 
@@ -1111,7 +1111,7 @@ public class ProfileSelectionPanel : InteractableMenuElement
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
                 IntPtr ptr = default(IntPtr);
                 void* intPtr = null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, ref ptr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, out ptr);
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
                 IntPtr ptr2 = intPtr2;
                 return (ptr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(ptr2);

@@ -24,7 +24,7 @@ public class StoryTreeMenu : Menu<StoryTreeMenu>
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<StoryTreeMenu>.NativeClassPtr))
 	{
 		IntPtr exception = default(IntPtr);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

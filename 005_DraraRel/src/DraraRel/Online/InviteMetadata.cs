@@ -42,7 +42,7 @@ public class InviteMetadata : Il2CppSystem.Object
 		// This throws early when the wrapper holds no native object.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToInviteString_Public_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToInviteString_Public_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		// A native exception is rethrown here as a managed one before the result is touched.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return IL2CPP.Il2CppStringToManaged(num);
@@ -57,7 +57,7 @@ public class InviteMetadata : Il2CppSystem.Object
 		*intPtr = IL2CPP.ManagedStringToIl2Cpp(invite);
 		// The method is static, so no instance is passed; the one-slot argument array holds the
 		// native copy of the invite text.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FromInviteString_Public_Static_InviteMetadata_String_0, IntPtr.Zero, (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FromInviteString_Public_Static_InviteMetadata_String_0, IntPtr.Zero, (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// A zero native result comes back as null, so callers must check for it before use.
 		return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<InviteMetadata>(intPtr2);
@@ -68,7 +68,7 @@ public class InviteMetadata : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsValid_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsValid_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native call returns the boolean boxed, so it is unboxed before reading.
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);

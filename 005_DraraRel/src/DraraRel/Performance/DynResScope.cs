@@ -24,7 +24,7 @@ namespace DraraRel.Performance
 		{
 			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = IntPtr.Zero;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(DynResScope.NativeMethodInfoPtr_IsValid_Public_Boolean_0, obj, (void**)null, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(DynResScope.NativeMethodInfoPtr_IsValid_Public_Boolean_0, obj, (void**)null, out exception);
 			// Checked before unboxing, so a native throw surfaces as a managed exception before
 			// the boxed result is read.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -36,7 +36,7 @@ namespace DraraRel.Performance
 		{
 			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(DynResScope.NativeMethodInfoPtr__ctor_Public_Void_0, obj, (void**)null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(DynResScope.NativeMethodInfoPtr__ctor_Public_Void_0, obj, (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

@@ -231,7 +231,7 @@ namespace DraraRel.Performance
 				nint ex = 0;
 				// For static methods the instance argument is 0. A native exception comes back in
 				// ex instead of unwinding through this frame.
-				nint num = IL2CPP.il2cpp_runtime_invoke(DynamicResolutionManager.NativeMethodInfoPtr_get_Instance_Public_Static_get_DynamicResolutionManager_0, 0, null, ref ex);
+				nint num = IL2CPP.il2cpp_runtime_invoke(DynamicResolutionManager.NativeMethodInfoPtr_get_Instance_Public_Static_get_DynamicResolutionManager_0, 0, null, out ex);
 				// This must run right after the invoke and before the result is used, so that a
 				// native exception surfaces as a managed one.
 				Il2CppException.RaiseExceptionIfNecessary(ex);
@@ -256,7 +256,7 @@ namespace DraraRel.Performance
 				nint* args = stackalloc nint[1];
 				*args = IL2CPP.Il2CppObjectBaseToPtr(value);
 				nint ex = 0;
-				IL2CPP.il2cpp_runtime_invoke(DynamicResolutionManager.NativeMethodInfoPtr_set_Instance_Private_Static_set_Void_DynamicResolutionManager_0, 0, (void**)args, ref ex);
+				IL2CPP.il2cpp_runtime_invoke(DynamicResolutionManager.NativeMethodInfoPtr_set_Instance_Private_Static_set_Void_DynamicResolutionManager_0, 0, (void**)args, out ex);
 				Il2CppException.RaiseExceptionIfNecessary(ex);
 			}
 		}
@@ -273,7 +273,7 @@ namespace DraraRel.Performance
 			// call is set up.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint ex = 0;
-			IL2CPP.il2cpp_runtime_invoke(DynamicResolutionManager.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+			IL2CPP.il2cpp_runtime_invoke(DynamicResolutionManager.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 219640, XrefRangeEnd = 219651, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -282,7 +282,7 @@ namespace DraraRel.Performance
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint ex = 0;
-			IL2CPP.il2cpp_runtime_invoke(DynamicResolutionManager.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+			IL2CPP.il2cpp_runtime_invoke(DynamicResolutionManager.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
 		/// <summary>
@@ -295,7 +295,7 @@ namespace DraraRel.Performance
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint ex = 0;
-			IL2CPP.il2cpp_runtime_invoke(DynamicResolutionManager.NativeMethodInfoPtr_OnDestroy_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+			IL2CPP.il2cpp_runtime_invoke(DynamicResolutionManager.NativeMethodInfoPtr_OnDestroy_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
 		/// <summary>
@@ -308,7 +308,7 @@ namespace DraraRel.Performance
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint ex = 0;
-			IL2CPP.il2cpp_runtime_invoke(DynamicResolutionManager.NativeMethodInfoPtr_UpdatePlatform_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+			IL2CPP.il2cpp_runtime_invoke(DynamicResolutionManager.NativeMethodInfoPtr_UpdatePlatform_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
 		/// <summary>
@@ -322,7 +322,7 @@ namespace DraraRel.Performance
 			nint* args = stackalloc nint[1];
 			*args = IL2CPP.Il2CppObjectBaseToPtr(scope);
 			nint ex = 0;
-			IL2CPP.il2cpp_runtime_invoke(DynamicResolutionManager.NativeMethodInfoPtr_Register_Public_Static_Void_DynResScope_0, 0, (void**)args, ref ex);
+			IL2CPP.il2cpp_runtime_invoke(DynamicResolutionManager.NativeMethodInfoPtr_Register_Public_Static_Void_DynResScope_0, 0, (void**)args, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
 
@@ -338,7 +338,7 @@ namespace DraraRel.Performance
 			nint* args = stackalloc nint[1];
 			*args = IL2CPP.Il2CppObjectBaseToPtr(scope);
 			nint ex = 0;
-			IL2CPP.il2cpp_runtime_invoke(DynamicResolutionManager.NativeMethodInfoPtr_Internal_Register_Private_Void_DynResScope_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref ex);
+			IL2CPP.il2cpp_runtime_invoke(DynamicResolutionManager.NativeMethodInfoPtr_Internal_Register_Private_Void_DynResScope_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
 		/// <summary>
@@ -352,7 +352,7 @@ namespace DraraRel.Performance
 			nint* args = stackalloc nint[1];
 			*args = IL2CPP.Il2CppObjectBaseToPtr(scope);
 			nint ex = 0;
-			IL2CPP.il2cpp_runtime_invoke(DynamicResolutionManager.NativeMethodInfoPtr_Unregister_Public_Static_Void_DynResScope_0, 0, (void**)args, ref ex);
+			IL2CPP.il2cpp_runtime_invoke(DynamicResolutionManager.NativeMethodInfoPtr_Unregister_Public_Static_Void_DynResScope_0, 0, (void**)args, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 219740, XrefRangeEnd = 219746, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -363,7 +363,7 @@ namespace DraraRel.Performance
 			nint* args = stackalloc nint[1];
 			*args = IL2CPP.Il2CppObjectBaseToPtr(scope);
 			nint ex = 0;
-			IL2CPP.il2cpp_runtime_invoke(DynamicResolutionManager.NativeMethodInfoPtr_Internal_Unregister_Private_Void_DynResScope_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref ex);
+			IL2CPP.il2cpp_runtime_invoke(DynamicResolutionManager.NativeMethodInfoPtr_Internal_Unregister_Private_Void_DynResScope_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
 		/// <summary>
@@ -375,7 +375,7 @@ namespace DraraRel.Performance
 		public unsafe static void Clear()
 		{
 			nint ex = 0;
-			IL2CPP.il2cpp_runtime_invoke(DynamicResolutionManager.NativeMethodInfoPtr_Clear_Public_Static_Void_0, 0, null, ref ex);
+			IL2CPP.il2cpp_runtime_invoke(DynamicResolutionManager.NativeMethodInfoPtr_Clear_Public_Static_Void_0, 0, null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
 		/// <summary>
@@ -389,7 +389,7 @@ namespace DraraRel.Performance
 			*args = IL2CPP.Il2CppObjectBaseToPtr(scope);
 			nint ex = 0;
 			// The native boolean result is returned as a boxed object pointer.
-			nint num = IL2CPP.il2cpp_runtime_invoke(DynamicResolutionManager.NativeMethodInfoPtr_MatchesPlatform_Private_Boolean_DynResScope_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref ex);
+			nint num = IL2CPP.il2cpp_runtime_invoke(DynamicResolutionManager.NativeMethodInfoPtr_MatchesPlatform_Private_Boolean_DynResScope_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			// The value is unboxed only after the exception check, because when an exception was
 			// raised num carries no usable box.
@@ -403,7 +403,7 @@ namespace DraraRel.Performance
 		public unsafe static void Refresh()
 		{
 			nint ex = 0;
-			IL2CPP.il2cpp_runtime_invoke(DynamicResolutionManager.NativeMethodInfoPtr_Refresh_Public_Static_Void_0, 0, null, ref ex);
+			IL2CPP.il2cpp_runtime_invoke(DynamicResolutionManager.NativeMethodInfoPtr_Refresh_Public_Static_Void_0, 0, null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
 		[CachedScanResults(RefRangeStart = 219793, RefRangeEnd = 219800, XrefRangeStart = 219783, XrefRangeEnd = 219793, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -412,7 +412,7 @@ namespace DraraRel.Performance
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint ex = 0;
-			IL2CPP.il2cpp_runtime_invoke(DynamicResolutionManager.NativeMethodInfoPtr_RefreshScope_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+			IL2CPP.il2cpp_runtime_invoke(DynamicResolutionManager.NativeMethodInfoPtr_RefreshScope_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
 		/// <summary>
@@ -425,7 +425,7 @@ namespace DraraRel.Performance
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint ex = 0;
-			IL2CPP.il2cpp_runtime_invoke(DynamicResolutionManager.NativeMethodInfoPtr_LateUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+			IL2CPP.il2cpp_runtime_invoke(DynamicResolutionManager.NativeMethodInfoPtr_LateUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
 		/// <summary>
@@ -439,7 +439,7 @@ namespace DraraRel.Performance
 			nint* args = stackalloc nint[1];
 			*args = IL2CPP.Il2CppObjectBaseToPtr(style);
 			nint ex = 0;
-			IL2CPP.il2cpp_runtime_invoke(DynamicResolutionManager.NativeMethodInfoPtr_DebugGUI_Public_Virtual_Final_New_Void_GUIStyle_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref ex);
+			IL2CPP.il2cpp_runtime_invoke(DynamicResolutionManager.NativeMethodInfoPtr_DebugGUI_Public_Virtual_Final_New_Void_GUIStyle_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
 		/// <summary>
@@ -451,7 +451,7 @@ namespace DraraRel.Performance
 		public unsafe DynamicResolutionManager() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DynamicResolutionManager>.NativeClassPtr))
 		{
 			nint ex = 0;
-			IL2CPP.il2cpp_runtime_invoke(DynamicResolutionManager.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+			IL2CPP.il2cpp_runtime_invoke(DynamicResolutionManager.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
 

@@ -161,7 +161,7 @@ public abstract class ChunkContents : Il2CppSystem.Object
     {
     	IntPtr intPtr = default(IntPtr);
     	// Static method, so the instance pointer is zero and there are no arguments.
-    	IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ChunkContents.NativeMethodInfoPtr_GetCombinedVariableChunkContents_Public_Static_List_1_KeyValuePair_2_UInt16_HashSet_1_DLCElementIdentifier_0, IntPtr.Zero, (void**)null, ref intPtr);
+    	IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ChunkContents.NativeMethodInfoPtr_GetCombinedVariableChunkContents_Public_Static_List_1_KeyValuePair_2_UInt16_HashSet_1_DLCElementIdentifier_0, IntPtr.Zero, (void**)null, out intPtr);
     	// A native exception is rethrown before the result pointer is used.
     	Il2CppException.RaiseExceptionIfNecessary(intPtr);
     	IntPtr ptr = intPtr2;
@@ -184,7 +184,7 @@ public abstract class ChunkContents : Il2CppSystem.Object
     {
     	IntPtr intPtr = default(IntPtr);
     	// Static call with no instance or arguments; the list contents come from native code.
-    	IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ChunkContents.NativeMethodInfoPtr_GetDefinedLanguages_Public_Static_List_1_String_0, IntPtr.Zero, (void**)null, ref intPtr);
+    	IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ChunkContents.NativeMethodInfoPtr_GetDefinedLanguages_Public_Static_List_1_String_0, IntPtr.Zero, (void**)null, out intPtr);
     	Il2CppException.RaiseExceptionIfNecessary(intPtr);
     	IntPtr ptr = intPtr2;
     	List<string> result;

@@ -26,7 +26,7 @@ namespace DraraRel.Platforms
             // The slot is resolved on the object's own class so the concrete platform
             // implementation runs, not the abstract interface method.
             IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IPlatformOnlineSession.NativeMethodInfoPtr_StartingGame_Public_Abstract_Virtual_New_Void_0);
-            IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
             // A managed exception thrown natively is only captured into the out pointer; this
             // rethrows it on the managed side, so calls never fail silently.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -38,7 +38,7 @@ namespace DraraRel.Platforms
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
             IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IPlatformOnlineSession.NativeMethodInfoPtr_LeavingGame_Public_Abstract_Virtual_New_Void_0);
-            IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -48,7 +48,7 @@ namespace DraraRel.Platforms
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
             IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IPlatformOnlineSession.NativeMethodInfoPtr_ShutdownOnline_Public_Abstract_Virtual_New_Void_0);
-            IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -64,7 +64,7 @@ namespace DraraRel.Platforms
             // than rejected.
             ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(inviteCallback);
             IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IPlatformOnlineSession.NativeMethodInfoPtr_RegisterInviteCallback_Public_Abstract_Virtual_New_Void_Action_1_InviteDecision_0);
-            IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -74,7 +74,7 @@ namespace DraraRel.Platforms
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
             IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IPlatformOnlineSession.NativeMethodInfoPtr_ClearInviteCallback_Public_Abstract_Virtual_New_Void_0);
-            IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -84,7 +84,7 @@ namespace DraraRel.Platforms
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
             IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IPlatformOnlineSession.NativeMethodInfoPtr_InviteInProgress_Public_Abstract_Virtual_New_Boolean_0);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native call returns a boxed bool; it is unboxed and read directly, so the result
             // must be a non-null boxed bool.
@@ -100,7 +100,7 @@ namespace DraraRel.Platforms
             // A null metadata object is passed on as a null pointer.
             ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(metaData);
             IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IPlatformOnlineSession.NativeMethodInfoPtr_SetInviteMetaData_Public_Abstract_Virtual_New_Void_InviteMetadata_0);
-            IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -115,7 +115,7 @@ namespace DraraRel.Platforms
             ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(friend);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(onComplete);
             IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IPlatformOnlineSession.NativeMethodInfoPtr_InviteFriend_Public_Abstract_Virtual_New_Void_FriendInfo_Action_1_InviteResult_0);
-            IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

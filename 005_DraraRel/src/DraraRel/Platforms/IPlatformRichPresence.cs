@@ -21,7 +21,7 @@ namespace DraraRel.Platforms
             // Virtual lookup on the instance, so the platform-specific override is the one
             // invoked.
             IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IPlatformRichPresence.NativeMethodInfoPtr_SetOnMenu_Public_Abstract_Virtual_New_Void_0);
-            IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
             // Rethrows any native exception captured by the invoke.
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }

@@ -26,7 +26,7 @@ namespace DraraRel.Platforms
             // implementation, not from this wrapper.
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(onComplete);
             IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IPlatformStringSanitiser.NativeMethodInfoPtr_CheckString_Public_Abstract_Virtual_New_Void_String_Action_2_Boolean_String_0);
-            IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
             // Only an exception thrown synchronously by the native call surfaces here; failures
             // reported later come only through the callback.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -42,7 +42,7 @@ namespace DraraRel.Platforms
             ptr[0] = IL2CPP.ManagedStringToIl2Cpp(text);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(onComplete);
             IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IPlatformStringSanitiser.NativeMethodInfoPtr_SanitiseString_Public_Abstract_Virtual_New_Void_String_Action_2_Boolean_String_0);
-            IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

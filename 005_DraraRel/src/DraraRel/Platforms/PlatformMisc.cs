@@ -19,7 +19,7 @@ public class PlatformMisc : PlatformSystemAccess<IPlatformMisc>
 		IntPtr intPtr = default(IntPtr);
 		// Allocation alone does not run the native constructor; it is invoked here on the fresh
 		// object, and any native exception is rethrown as a managed one on the next line.
-		IL2CPP.il2cpp_runtime_invoke(PlatformMisc.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(PlatformMisc.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

@@ -21,7 +21,7 @@ public class VariableChunk : Il2CppSystem.Object
 			// Called first so a wrapper with no native object fails before the invoke.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VariableChunk.NativeMethodInfoPtr_get_ChunkIdToDlcElementIdentifiers_Public_get_Dictionary_2_UInt16_HashSet_1_DLCElementIdentifier_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(VariableChunk.NativeMethodInfoPtr_get_ChunkIdToDlcElementIdentifiers_Public_get_Dictionary_2_UInt16_HashSet_1_DLCElementIdentifier_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr ptr = intPtr2;
 			Dictionary<ushort, HashSet<DLCManager.DLCElementIdentifier>> result;
@@ -48,7 +48,7 @@ public class VariableChunk : Il2CppSystem.Object
 			IntPtr intPtr = default(IntPtr);
 			// The single argument is passed as a pointer to the pointer value, as the runtime
 			// invoke expects an argument array.
-			IL2CPP.il2cpp_runtime_invoke(VariableChunk.NativeMethodInfoPtr_set_ChunkIdToDlcElementIdentifiers_Public_set_Void_Dictionary_2_UInt16_HashSet_1_DLCElementIdentifier_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&value2), ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(VariableChunk.NativeMethodInfoPtr_set_ChunkIdToDlcElementIdentifiers_Public_set_Void_Dictionary_2_UInt16_HashSet_1_DLCElementIdentifier_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&value2), out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 	}
@@ -59,7 +59,7 @@ public class VariableChunk : Il2CppSystem.Object
 		IntPtr intPtr = default(IntPtr);
 		// Runs the native constructor on the object allocated in the chained call; without it the
 		// backing field keeps its native default.
-		IL2CPP.il2cpp_runtime_invoke(VariableChunk.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(VariableChunk.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

@@ -29,7 +29,7 @@ public class ComponentActivitySet : Il2CppSystem.Object
 		void* intPtr2 = default(IntPtr).ToPointer();
 		// No arguments are passed, so the argument array is a null pointer; a native exception
 		// comes back through intPtr rather than being thrown here.
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Apply_Public_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr2, ref intPtr);
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Apply_Public_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// The native call returns a boxed bool, so the result must be unboxed before reading it.
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);

@@ -89,7 +89,7 @@ namespace DraraRel.Twitch
             // The native add accessor combines the handler into the event's backing field. The
             // ChannelMessageReceived property further down reads and writes that same field
             // directly.
-            IL2CPP.il2cpp_runtime_invoke(TwitchIrcClient.NativeMethodInfoPtr_add_ChannelMessageReceived_Public_add_Void_Action_1_TwitchMessage_0, this.Pointer, (void**)VAR_0, ref VAR_2);
+            IL2CPP.il2cpp_runtime_invoke(TwitchIrcClient.NativeMethodInfoPtr_add_ChannelMessageReceived_Public_add_Void_Action_1_TwitchMessage_0, this.Pointer, (void**)VAR_0, out VAR_2);
             // Throws a managed exception when the native add accessor failed. The handler is then
             // not subscribed.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(VAR_2);
@@ -106,7 +106,7 @@ namespace DraraRel.Twitch
             IntPtr VAR_2 = IntPtr.Zero;
             // The native remove accessor takes the handler out of the same backing field that
             // add_ChannelMessageReceived writes to.
-            IL2CPP.il2cpp_runtime_invoke(TwitchIrcClient.NativeMethodInfoPtr_remove_ChannelMessageReceived_Public_rem_Void_Action_1_TwitchMessage_0, this.Pointer, (void**)VAR_0, ref VAR_2);
+            IL2CPP.il2cpp_runtime_invoke(TwitchIrcClient.NativeMethodInfoPtr_remove_ChannelMessageReceived_Public_rem_Void_Action_1_TwitchMessage_0, this.Pointer, (void**)VAR_0, out VAR_2);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(VAR_2);
         }
         
@@ -121,7 +121,7 @@ namespace DraraRel.Twitch
             IntPtr VAR_2 = IntPtr.Zero;
             // Native add accessor for private messages. Its handlers share the backing field
             // exposed by the PrivateMessageReceived property.
-            IL2CPP.il2cpp_runtime_invoke(TwitchIrcClient.NativeMethodInfoPtr_add_PrivateMessageReceived_Public_add_Void_Action_1_TwitchMessage_0, this.Pointer, (void**)VAR_0, ref VAR_2);
+            IL2CPP.il2cpp_runtime_invoke(TwitchIrcClient.NativeMethodInfoPtr_add_PrivateMessageReceived_Public_add_Void_Action_1_TwitchMessage_0, this.Pointer, (void**)VAR_0, out VAR_2);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(VAR_2);
         }
         
@@ -134,7 +134,7 @@ namespace DraraRel.Twitch
             *VAR_0 = IL2CPP.Il2CppObjectBaseToPtr(value);
             
             IntPtr VAR_2 = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(TwitchIrcClient.NativeMethodInfoPtr_remove_PrivateMessageReceived_Public_rem_Void_Action_1_TwitchMessage_0, this.Pointer, (void**)VAR_0, ref VAR_2);
+            IL2CPP.il2cpp_runtime_invoke(TwitchIrcClient.NativeMethodInfoPtr_remove_PrivateMessageReceived_Public_rem_Void_Action_1_TwitchMessage_0, this.Pointer, (void**)VAR_0, out VAR_2);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(VAR_2);
         }
         
@@ -149,7 +149,7 @@ namespace DraraRel.Twitch
             IntPtr VAR_2 = IntPtr.Zero;
             // Native add accessor for notices. Its handlers share the backing field exposed by the
             // NoticeReceived property.
-            IL2CPP.il2cpp_runtime_invoke(TwitchIrcClient.NativeMethodInfoPtr_add_NoticeReceived_Public_add_Void_Action_1_TwitchNotice_0, this.Pointer, (void**)VAR_0, ref VAR_2);
+            IL2CPP.il2cpp_runtime_invoke(TwitchIrcClient.NativeMethodInfoPtr_add_NoticeReceived_Public_add_Void_Action_1_TwitchNotice_0, this.Pointer, (void**)VAR_0, out VAR_2);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(VAR_2);
         }
         
@@ -162,7 +162,7 @@ namespace DraraRel.Twitch
             *VAR_0 = IL2CPP.Il2CppObjectBaseToPtr(value);
             
             IntPtr VAR_2 = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(TwitchIrcClient.NativeMethodInfoPtr_remove_NoticeReceived_Public_rem_Void_Action_1_TwitchNotice_0, this.Pointer, (void**)VAR_0, ref VAR_2);
+            IL2CPP.il2cpp_runtime_invoke(TwitchIrcClient.NativeMethodInfoPtr_remove_NoticeReceived_Public_rem_Void_Action_1_TwitchNotice_0, this.Pointer, (void**)VAR_0, out VAR_2);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(VAR_2);
         }
         
@@ -185,7 +185,7 @@ namespace DraraRel.Twitch
             // il2cpp_object_new, and only now does the native constructor run on it. The argument
             // slots must stay in the order channel, username, pass, connect callback, disconnect
             // callback, to match the String, String, String, Action<bool>, Action signature.
-            IL2CPP.il2cpp_runtime_invoke(TwitchIrcClient.NativeMethodInfoPtr__ctor_Public_Void_String_String_String_Action_1_Boolean_Action_0, ((Il2CppObjectBase)this).Pointer, (void**)VAR_0, ref VAR_2);
+            IL2CPP.il2cpp_runtime_invoke(TwitchIrcClient.NativeMethodInfoPtr__ctor_Public_Void_String_String_String_Action_1_Boolean_Action_0, ((Il2CppObjectBase)this).Pointer, (void**)VAR_0, out VAR_2);
             // Must come after the invoke. A native exception is reported only through VAR_2, and
             // this check turns it into a managed throw. Without it, a failed native constructor
             // would go unnoticed and the wrapper would still be returned.
@@ -199,7 +199,7 @@ namespace DraraRel.Twitch
             IntPtr VAR_0 = IntPtr.Zero;
             // Dispose takes no parameters, so null is passed as the argument array. Native
             // exceptions still surface through VAR_0.
-            IL2CPP.il2cpp_runtime_invoke(TwitchIrcClient.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)null, ref VAR_0);
+            IL2CPP.il2cpp_runtime_invoke(TwitchIrcClient.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)null, out VAR_0);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(VAR_0);
         }
         
@@ -209,7 +209,7 @@ namespace DraraRel.Twitch
         {
             IntPtr VAR_0 = IntPtr.Zero;
             // No arguments are passed. Exceptions from the native Update surface through VAR_0.
-            IL2CPP.il2cpp_runtime_invoke(TwitchIrcClient.NativeMethodInfoPtr_Update_Public_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)null, ref VAR_0);
+            IL2CPP.il2cpp_runtime_invoke(TwitchIrcClient.NativeMethodInfoPtr_Update_Public_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)null, out VAR_0);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(VAR_0);
         }
         
@@ -218,7 +218,7 @@ namespace DraraRel.Twitch
         public unsafe void CheckForConnectionLoss()
         {
             IntPtr VAR_0 = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(TwitchIrcClient.NativeMethodInfoPtr_CheckForConnectionLoss_Private_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)null, ref VAR_0);
+            IL2CPP.il2cpp_runtime_invoke(TwitchIrcClient.NativeMethodInfoPtr_CheckForConnectionLoss_Private_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)null, out VAR_0);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(VAR_0);
         }
         
@@ -232,7 +232,7 @@ namespace DraraRel.Twitch
             *VAR_0 = IL2CPP.Il2CppObjectBaseToPtr(status);
             
             IntPtr VAR_2 = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(TwitchIrcClient.NativeMethodInfoPtr_OnClientConnected_Private_Void_IAsyncResult_0, ((Il2CppObjectBase)this).Pointer, (void**)VAR_0, ref VAR_2);
+            IL2CPP.il2cpp_runtime_invoke(TwitchIrcClient.NativeMethodInfoPtr_OnClientConnected_Private_Void_IAsyncResult_0, ((Il2CppObjectBase)this).Pointer, (void**)VAR_0, out VAR_2);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(VAR_2);
         }
         
@@ -246,7 +246,7 @@ namespace DraraRel.Twitch
             *VAR_0 = IL2CPP.ManagedStringToIl2Cpp(message);
             
             IntPtr VAR_2 = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(TwitchIrcClient.NativeMethodInfoPtr_SendMessage_Public_Void_String_0, ((Il2CppObjectBase)this).Pointer, (void**)VAR_0, ref VAR_2);
+            IL2CPP.il2cpp_runtime_invoke(TwitchIrcClient.NativeMethodInfoPtr_SendMessage_Public_Void_String_0, ((Il2CppObjectBase)this).Pointer, (void**)VAR_0, out VAR_2);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(VAR_2);
         }
         
@@ -259,7 +259,7 @@ namespace DraraRel.Twitch
             *VAR_0 = IL2CPP.ManagedStringToIl2Cpp(command);
             
             IntPtr VAR_2 = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(TwitchIrcClient.NativeMethodInfoPtr_SendCommand_Private_Void_String_0, ((Il2CppObjectBase)this).Pointer, (void**)VAR_0, ref VAR_2);
+            IL2CPP.il2cpp_runtime_invoke(TwitchIrcClient.NativeMethodInfoPtr_SendCommand_Private_Void_String_0, ((Il2CppObjectBase)this).Pointer, (void**)VAR_0, out VAR_2);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(VAR_2);
         }
         
@@ -268,7 +268,7 @@ namespace DraraRel.Twitch
         public unsafe void SendJoinCommand()
         {
             IntPtr VAR_0 = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(TwitchIrcClient.NativeMethodInfoPtr_SendJoinCommand_Private_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)null, ref VAR_0);
+            IL2CPP.il2cpp_runtime_invoke(TwitchIrcClient.NativeMethodInfoPtr_SendJoinCommand_Private_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)null, out VAR_0);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(VAR_0);
         }
         
@@ -280,7 +280,7 @@ namespace DraraRel.Twitch
             *VAR_0 = IL2CPP.ManagedStringToIl2Cpp(command);
             
             IntPtr VAR_2 = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(TwitchIrcClient.NativeMethodInfoPtr_ProcessCommand_Private_Void_String_0, ((Il2CppObjectBase)this).Pointer, (void**)VAR_0, ref VAR_2);
+            IL2CPP.il2cpp_runtime_invoke(TwitchIrcClient.NativeMethodInfoPtr_ProcessCommand_Private_Void_String_0, ((Il2CppObjectBase)this).Pointer, (void**)VAR_0, out VAR_2);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(VAR_2);
         }
         
@@ -292,7 +292,7 @@ namespace DraraRel.Twitch
             *VAR_0 = IL2CPP.ManagedStringToIl2Cpp(command);
             
             IntPtr VAR_2 = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(TwitchIrcClient.NativeMethodInfoPtr_EnqueueReceivedNotice_Private_Void_String_0, ((Il2CppObjectBase)this).Pointer, (void**)VAR_0, ref VAR_2);
+            IL2CPP.il2cpp_runtime_invoke(TwitchIrcClient.NativeMethodInfoPtr_EnqueueReceivedNotice_Private_Void_String_0, ((Il2CppObjectBase)this).Pointer, (void**)VAR_0, out VAR_2);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(VAR_2);
         }
         
@@ -304,7 +304,7 @@ namespace DraraRel.Twitch
             *VAR_0 = IL2CPP.ManagedStringToIl2Cpp(command);
             
             IntPtr VAR_2 = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(TwitchIrcClient.NativeMethodInfoPtr_EnqueueReceivedMessage_Private_Void_String_0, ((Il2CppObjectBase)this).Pointer, (void**)VAR_0, ref VAR_2);
+            IL2CPP.il2cpp_runtime_invoke(TwitchIrcClient.NativeMethodInfoPtr_EnqueueReceivedMessage_Private_Void_String_0, ((Il2CppObjectBase)this).Pointer, (void**)VAR_0, out VAR_2);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(VAR_2);
         }
         
@@ -316,7 +316,7 @@ namespace DraraRel.Twitch
             *VAR_0 = IL2CPP.Il2CppObjectBaseToPtr(state);
             
             IntPtr VAR_2 = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(TwitchIrcClient.NativeMethodInfoPtr_TransmitWorker_Private_Void_Object_0, ((Il2CppObjectBase)this).Pointer, (void**)VAR_0, ref VAR_2);
+            IL2CPP.il2cpp_runtime_invoke(TwitchIrcClient.NativeMethodInfoPtr_TransmitWorker_Private_Void_Object_0, ((Il2CppObjectBase)this).Pointer, (void**)VAR_0, out VAR_2);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(VAR_2);
         }
         
@@ -328,7 +328,7 @@ namespace DraraRel.Twitch
             *VAR_0 = IL2CPP.Il2CppObjectBaseToPtr(state);
             
             IntPtr VAR_2 = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(TwitchIrcClient.NativeMethodInfoPtr_ReceiveWorker_Private_Void_Object_0, ((Il2CppObjectBase)this).Pointer, (void**)VAR_0, ref VAR_2);
+            IL2CPP.il2cpp_runtime_invoke(TwitchIrcClient.NativeMethodInfoPtr_ReceiveWorker_Private_Void_Object_0, ((Il2CppObjectBase)this).Pointer, (void**)VAR_0, out VAR_2);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(VAR_2);
         }
         
@@ -339,7 +339,7 @@ namespace DraraRel.Twitch
             IntPtr VAR_0 = IntPtr.Zero;
             // No arguments are passed. Exceptions from the native Disconnect surface through
             // VAR_0.
-            IL2CPP.il2cpp_runtime_invoke(TwitchIrcClient.NativeMethodInfoPtr_Disconnect_Private_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)null, ref VAR_0);
+            IL2CPP.il2cpp_runtime_invoke(TwitchIrcClient.NativeMethodInfoPtr_Disconnect_Private_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)null, out VAR_0);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(VAR_0);
         }
         public unsafe Il2CppSystem.Nullable<bool> Connected { [Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -348,7 +348,7 @@ namespace DraraRel.Twitch
             IntPtr VAR_0 = IntPtr.Zero;
             // No parameters, so null is passed as the argument array. The return value is the
             // boxed result, not the value itself.
-            IntPtr VAR_1 = IL2CPP.il2cpp_runtime_invoke(TwitchIrcClient.NativeMethodInfoPtr_get_Connected_Public_get_Nullable_1_Boolean_0, ((Il2CppObjectBase)this).Pointer, (void**)null, ref VAR_0);
+            IntPtr VAR_1 = IL2CPP.il2cpp_runtime_invoke(TwitchIrcClient.NativeMethodInfoPtr_get_Connected_Public_get_Nullable_1_Boolean_0, ((Il2CppObjectBase)this).Pointer, (void**)null, out VAR_0);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(VAR_0);
             // For a value-type result the runtime returns a boxed object pointer, which is wrapped
             // here. The result can hold no value, so check HasValue before reading Value.
@@ -360,7 +360,7 @@ namespace DraraRel.Twitch
             *VAR_1 = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
             
             IntPtr VAR_3 = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(TwitchIrcClient.NativeMethodInfoPtr_set_Connected_Private_set_Void_Nullable_1_Boolean_0, ((Il2CppObjectBase)this).Pointer, (void**)VAR_1, ref VAR_3);
+            IL2CPP.il2cpp_runtime_invoke(TwitchIrcClient.NativeMethodInfoPtr_set_Connected_Private_set_Void_Nullable_1_Boolean_0, ((Il2CppObjectBase)this).Pointer, (void**)VAR_1, out VAR_3);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(VAR_3);
         } }
 

@@ -22,7 +22,7 @@ namespace Vuplex.WebView
             IntPtr exc = IntPtr.Zero;
             // The runtime does not unwind through this call when the invoked method throws. It
             // stores the exception object in exc instead.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_Reload_Public_Virtual_New_Void_0), this.Pointer, null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_Reload_Public_Virtual_New_Void_0), this.Pointer, null, out exc);
             // This must run before any result is used, since a failed call leaves no usable return
             // value. It rethrows the runtime exception as a managed one.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -31,21 +31,21 @@ namespace Vuplex.WebView
         public unsafe virtual void SelectAll()
         {
             IntPtr exc = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_SelectAll_Public_Virtual_New_Void_0), this.Pointer, null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_SelectAll_Public_Virtual_New_Void_0), this.Pointer, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         public unsafe virtual void ZoomIn()
         {
             IntPtr exc = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_ZoomIn_Public_Virtual_New_Void_0), this.Pointer, null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_ZoomIn_Public_Virtual_New_Void_0), this.Pointer, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         public unsafe virtual void ZoomOut()
         {
             IntPtr exc = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_ZoomOut_Public_Virtual_New_Void_0), this.Pointer, null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_ZoomOut_Public_Virtual_New_Void_0), this.Pointer, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -58,7 +58,7 @@ namespace Vuplex.WebView
             get
             {
                 IntPtr exc = IntPtr.Zero;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get__nativeHeight_Protected_get_Int32_0, this.Pointer, null, ref exc);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get__nativeHeight_Protected_get_Int32_0, this.Pointer, null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The runtime returns value types boxed. Unboxing yields a pointer to the raw int,
                 // which is read once and copied out.
@@ -71,7 +71,7 @@ namespace Vuplex.WebView
             get
             {
                 IntPtr exc = IntPtr.Zero;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get__nativeWidth_Protected_get_Int32_0, this.Pointer, null, ref exc);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get__nativeWidth_Protected_get_Int32_0, this.Pointer, null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(int*)IL2CPP.il2cpp_object_unbox(result);
             }
@@ -80,14 +80,14 @@ namespace Vuplex.WebView
         public unsafe void _assertValidState()
         {
             IntPtr exc = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__assertValidState_Protected_Void_0, this.Pointer, null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__assertValidState_Protected_Void_0, this.Pointer, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         public virtual unsafe UnityEngine.Material _createMaterialForBlitting()
         {
             IntPtr exc = IntPtr.Zero;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr__createMaterialForBlitting_Protected_Virtual_New_Material_0), this.Pointer, null, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr__createMaterialForBlitting_Protected_Virtual_New_Material_0), this.Pointer, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // A zero pointer means the runtime returned null. Any other value is mapped to its
             // managed wrapper through the object pool, so the same runtime object yields the same
@@ -98,7 +98,7 @@ namespace Vuplex.WebView
         public unsafe UnityEngine.Texture2D _getReadableTexture()
         {
             IntPtr exc = IntPtr.Zero;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__getReadableTexture_Private_Texture2D_0, this.Pointer, null, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__getReadableTexture_Private_Texture2D_0, this.Pointer, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<UnityEngine.Texture2D>(result);
         }
@@ -112,7 +112,7 @@ namespace Vuplex.WebView
             // delegate.
             intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(callback);
             IntPtr exc = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__getSelectedText_Private_Void_Action_1_String_0, this.Pointer, (void**)intPtr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__getSelectedText_Private_Void_Action_1_String_0, this.Pointer, (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -121,7 +121,7 @@ namespace Vuplex.WebView
             IntPtr* intPtr = stackalloc IntPtr[1];
             intPtr[0] = IL2CPP.ManagedStringToIl2Cpp(message);
             IntPtr exc = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleCanGoBackResult_Private_Void_String_0, this.Pointer, (void**)intPtr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleCanGoBackResult_Private_Void_String_0, this.Pointer, (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -130,7 +130,7 @@ namespace Vuplex.WebView
             IntPtr* intPtr = stackalloc IntPtr[1];
             intPtr[0] = IL2CPP.ManagedStringToIl2Cpp(message);
             IntPtr exc = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleCanGoForwardResult_Private_Void_String_0, this.Pointer, (void**)intPtr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleCanGoForwardResult_Private_Void_String_0, this.Pointer, (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -139,7 +139,7 @@ namespace Vuplex.WebView
             IntPtr* intPtr = stackalloc IntPtr[1];
             intPtr[0] = IL2CPP.ManagedStringToIl2Cpp(message);
             IntPtr exc = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleCloseRequested_Private_Void_String_0, this.Pointer, (void**)intPtr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleCloseRequested_Private_Void_String_0, this.Pointer, (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -148,7 +148,7 @@ namespace Vuplex.WebView
             IntPtr* intPtr = stackalloc IntPtr[1];
             intPtr[0] = IL2CPP.ManagedStringToIl2Cpp(message);
             IntPtr exc = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleJavaScriptResult_Private_Void_String_0, this.Pointer, (void**)intPtr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleJavaScriptResult_Private_Void_String_0, this.Pointer, (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -164,7 +164,7 @@ namespace Vuplex.WebView
             intPtr[0] = IL2CPP.ManagedStringToIl2Cpp(resultCallbackId);
             intPtr[1] = IL2CPP.ManagedStringToIl2Cpp(result);
             IntPtr exc = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__handleJavaScriptResult_Private_Void_String_String_0, this.Pointer, (void**)intPtr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__handleJavaScriptResult_Private_Void_String_String_0, this.Pointer, (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -173,7 +173,7 @@ namespace Vuplex.WebView
             IntPtr* intPtr = stackalloc IntPtr[1];
             intPtr[0] = IL2CPP.ManagedStringToIl2Cpp(unusedParam);
             IntPtr exc = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleLoadFailed_Private_Void_String_0, this.Pointer, (void**)intPtr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleLoadFailed_Private_Void_String_0, this.Pointer, (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -182,7 +182,7 @@ namespace Vuplex.WebView
             IntPtr* intPtr = stackalloc IntPtr[1];
             intPtr[0] = IL2CPP.ManagedStringToIl2Cpp(unusedParam);
             IntPtr exc = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleLoadFinished_Private_Void_String_0, this.Pointer, (void**)intPtr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleLoadFinished_Private_Void_String_0, this.Pointer, (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -191,7 +191,7 @@ namespace Vuplex.WebView
             IntPtr* intPtr = stackalloc IntPtr[1];
             intPtr[0] = IL2CPP.ManagedStringToIl2Cpp(unusedParam);
             IntPtr exc = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleLoadStarted_Private_Void_String_0, this.Pointer, (void**)intPtr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleLoadStarted_Private_Void_String_0, this.Pointer, (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -200,7 +200,7 @@ namespace Vuplex.WebView
             IntPtr* intPtr = stackalloc IntPtr[1];
             intPtr[0] = IL2CPP.ManagedStringToIl2Cpp(progressString);
             IntPtr exc = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleLoadProgressUpdate_Private_Void_String_0, this.Pointer, (void**)intPtr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleLoadProgressUpdate_Private_Void_String_0, this.Pointer, (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -209,7 +209,7 @@ namespace Vuplex.WebView
             IntPtr* intPtr = stackalloc IntPtr[1];
             intPtr[0] = IL2CPP.ManagedStringToIl2Cpp(serializedMessage);
             IntPtr exc = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleMessageEmitted_Private_Void_String_0, this.Pointer, (void**)intPtr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleMessageEmitted_Private_Void_String_0, this.Pointer, (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -218,7 +218,7 @@ namespace Vuplex.WebView
             IntPtr* intPtr = stackalloc IntPtr[1];
             intPtr[0] = IL2CPP.ManagedStringToIl2Cpp(textureString);
             IntPtr exc = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleTextureChanged_Private_Void_String_0, this.Pointer, (void**)intPtr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleTextureChanged_Private_Void_String_0, this.Pointer, (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -231,7 +231,7 @@ namespace Vuplex.WebView
             IntPtr* intPtr = stackalloc IntPtr[1];
             intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(eventArgs);
             IntPtr exc = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_OnLoadProgressChanged_Protected_Virtual_New_Void_ProgressChangedEventArgs_0), this.Pointer, (void**)intPtr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_OnLoadProgressChanged_Protected_Virtual_New_Void_ProgressChangedEventArgs_0), this.Pointer, (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -240,7 +240,7 @@ namespace Vuplex.WebView
             IntPtr* intPtr = stackalloc IntPtr[1];
             intPtr[0] = IL2CPP.ManagedStringToIl2Cpp(levelString);
             IntPtr exc = IntPtr.Zero;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__parseConsoleMessageLevel_Protected_ConsoleMessageLevel_String_0, this.Pointer, (void**)intPtr, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__parseConsoleMessageLevel_Protected_ConsoleMessageLevel_String_0, this.Pointer, (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The boxed result is reinterpreted as ConsoleMessageLevel. This only holds while the
             // managed enum has the same underlying size as the runtime's enum.

@@ -34,7 +34,7 @@ namespace Vuplex.WebView
                 IntPtr intPtr = default(IntPtr);
                 // Calls the native getter instead of reading the field, so any logic in the getter
                 // still runs.
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Value_Public_get_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Value_Public_get_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // The returned pointer is unboxed or wrapped according to whether T is a value or
                 // reference type.

@@ -62,7 +62,7 @@ namespace Vuplex.WebView
             var ex = default(IntPtr);
             void** param = stackalloc void*[1];
             *param = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-            IL2CPP.il2cpp_runtime_invoke(Keyboard.NativeMethodInfoPtr_add_InputReceived_Public_add_Void_EventHandler_1_EventArgs_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref ex);
+            IL2CPP.il2cpp_runtime_invoke(Keyboard.NativeMethodInfoPtr_add_InputReceived_Public_add_Void_EventHandler_1_EventArgs_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out ex);
             // Any exception raised inside the native call comes back through ex and is rethrown
             // here as a managed exception; skipping this check would silently ignore native
             // failures.
@@ -78,7 +78,7 @@ namespace Vuplex.WebView
             var ex = default(IntPtr);
             void** param = stackalloc void*[1];
             *param = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-            IL2CPP.il2cpp_runtime_invoke(Keyboard.NativeMethodInfoPtr_remove_InputReceived_Public_rem_Void_EventHandler_1_EventArgs_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref ex);
+            IL2CPP.il2cpp_runtime_invoke(Keyboard.NativeMethodInfoPtr_remove_InputReceived_Public_rem_Void_EventHandler_1_EventArgs_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
         }
 
@@ -91,7 +91,7 @@ namespace Vuplex.WebView
             var ex = default(IntPtr);
             void** param = stackalloc void*[1];
             *param = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-            IL2CPP.il2cpp_runtime_invoke(Keyboard.NativeMethodInfoPtr_add_Initialized_Public_add_Void_EventHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref ex);
+            IL2CPP.il2cpp_runtime_invoke(Keyboard.NativeMethodInfoPtr_add_Initialized_Public_add_Void_EventHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
         }
 
@@ -104,7 +104,7 @@ namespace Vuplex.WebView
             var ex = default(IntPtr);
             void** param = stackalloc void*[1];
             *param = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-            IL2CPP.il2cpp_runtime_invoke(Keyboard.NativeMethodInfoPtr_remove_Initialized_Public_rem_Void_EventHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref ex);
+            IL2CPP.il2cpp_runtime_invoke(Keyboard.NativeMethodInfoPtr_remove_Initialized_Public_rem_Void_EventHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
         }
 
@@ -116,7 +116,7 @@ namespace Vuplex.WebView
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var ex = default(IntPtr);
-                var intPtr = IL2CPP.il2cpp_runtime_invoke(Keyboard.NativeMethodInfoPtr_get_WebViewPrefab_Public_get_WebViewPrefab_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+                var intPtr = IL2CPP.il2cpp_runtime_invoke(Keyboard.NativeMethodInfoPtr_get_WebViewPrefab_Public_get_WebViewPrefab_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
                 IntPtr intPtr2 = intPtr;
                 WebViewPrefab result;
@@ -144,7 +144,7 @@ namespace Vuplex.WebView
                 *param = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
                 // The native setter is private, so this wrapper is the only way managed code can
                 // reach it.
-                IL2CPP.il2cpp_runtime_invoke(Keyboard.NativeMethodInfoPtr_set_WebViewPrefab_Private_set_Void_WebViewPrefab_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref ex);
+                IL2CPP.il2cpp_runtime_invoke(Keyboard.NativeMethodInfoPtr_set_WebViewPrefab_Private_set_Void_WebViewPrefab_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
             }
         }
@@ -156,7 +156,7 @@ namespace Vuplex.WebView
             var ex = default(IntPtr);
             // Instantiate is static, so the call passes IntPtr.Zero as the instance, and it takes
             // no arguments.
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(Keyboard.NativeMethodInfoPtr_Instantiate_Public_Static_Keyboard_0, IntPtr.Zero, null, ref ex);
+            var intPtr = IL2CPP.il2cpp_runtime_invoke(Keyboard.NativeMethodInfoPtr_Instantiate_Public_Static_Keyboard_0, IntPtr.Zero, null, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
             IntPtr intPtr2 = intPtr;
             Keyboard result;
@@ -184,7 +184,7 @@ namespace Vuplex.WebView
             void** param = stackalloc void*[2];
             *param = (void*)IL2CPP.Il2CppObjectBaseToPtr(sender);
             param[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(e);
-            IL2CPP.il2cpp_runtime_invoke(Keyboard.NativeMethodInfoPtr_WebView_MessageEmitted_Private_Void_Object_EventArgs_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref ex);
+            IL2CPP.il2cpp_runtime_invoke(Keyboard.NativeMethodInfoPtr_WebView_MessageEmitted_Private_Void_Object_EventArgs_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
         }
 
@@ -194,7 +194,7 @@ namespace Vuplex.WebView
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var ex = default(IntPtr);
-            var value = IL2CPP.il2cpp_runtime_invoke(Keyboard.NativeMethodInfoPtr__getKeyboardLanguage_Private_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+            var value = IL2CPP.il2cpp_runtime_invoke(Keyboard.NativeMethodInfoPtr__getKeyboardLanguage_Private_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
             // The native string is converted into a managed copy; a null native string gives a
             // null result.
@@ -207,7 +207,7 @@ namespace Vuplex.WebView
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var ex = default(IntPtr);
-            IL2CPP.il2cpp_runtime_invoke(Keyboard.NativeMethodInfoPtr__sendKeyboardLanguageMessage_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+            IL2CPP.il2cpp_runtime_invoke(Keyboard.NativeMethodInfoPtr__sendKeyboardLanguageMessage_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
         }
 
@@ -216,7 +216,7 @@ namespace Vuplex.WebView
         public unsafe Keyboard() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Keyboard>.NativeClassPtr))
         {
             var ex = default(IntPtr);
-            IL2CPP.il2cpp_runtime_invoke(Keyboard.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+            IL2CPP.il2cpp_runtime_invoke(Keyboard.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
         }
 
@@ -229,7 +229,7 @@ namespace Vuplex.WebView
             void** param = stackalloc void*[2];
             *param = (void*)IL2CPP.Il2CppObjectBaseToPtr(sender);
             param[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(e);
-            IL2CPP.il2cpp_runtime_invoke(Keyboard.NativeMethodInfoPtr__Init_b__12_0_Private_Void_Object_EventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref ex);
+            IL2CPP.il2cpp_runtime_invoke(Keyboard.NativeMethodInfoPtr__Init_b__12_0_Private_Void_Object_EventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
         }
 

@@ -33,7 +33,7 @@ namespace Vuplex.WebView
                 unsafe
                 {
                     IntPtr num = default(IntPtr);
-                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(WindowsWebPlugin.NativeMethodInfoPtr_get_Instance_Public_Static_get_WindowsWebPlugin_0, IntPtr.Zero, null, ref num);
+                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(WindowsWebPlugin.NativeMethodInfoPtr_get_Instance_Public_Static_get_WindowsWebPlugin_0, IntPtr.Zero, null, out num);
                     // Any native exception is surfaced as a managed one here, before the returned
                     // pointer is read.
                     Il2CppException.RaiseExceptionIfNecessary(num);
@@ -65,7 +65,7 @@ namespace Vuplex.WebView
                 IntPtr num = default(IntPtr);
                 // The slot is resolved against the object's runtime class, so an override in a
                 // native subclass is the one that runs.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), WindowsWebPlugin.NativeMethodInfoPtr_CreateWebView_Public_Virtual_New_IWebView_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), WindowsWebPlugin.NativeMethodInfoPtr_CreateWebView_Public_Virtual_New_IWebView_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
                 IntPtr intPtr2 = intPtr;
                 IWebView result;
@@ -93,7 +93,7 @@ namespace Vuplex.WebView
                 // with no virtual lookup.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr num = default(IntPtr);
-                IL2CPP.il2cpp_runtime_invoke(WindowsWebPlugin.NativeMethodInfoPtr_OnValidate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+                IL2CPP.il2cpp_runtime_invoke(WindowsWebPlugin.NativeMethodInfoPtr_OnValidate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
             }
         }
@@ -106,7 +106,7 @@ namespace Vuplex.WebView
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<WindowsWebPlugin>.NativeClassPtr))
         {
             IntPtr num = default(IntPtr);
-            IL2CPP.il2cpp_runtime_invoke(WindowsWebPlugin.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+            IL2CPP.il2cpp_runtime_invoke(WindowsWebPlugin.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
         

@@ -22,7 +22,7 @@ namespace Vuplex.WebView
                 IntPtr num = default(IntPtr);
                 // Static native method, so a zero instance pointer is passed; a native exception
                 // is rethrown on the next line.
-                IL2CPP.il2cpp_runtime_invoke(WindowsWebPluginRegistrant.NativeMethodInfoPtr__registerPlugin_Private_Static_Void_0, IntPtr.Zero, null, ref num);
+                IL2CPP.il2cpp_runtime_invoke(WindowsWebPluginRegistrant.NativeMethodInfoPtr__registerPlugin_Private_Static_Void_0, IntPtr.Zero, null, out num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
             }
         }
@@ -46,7 +46,7 @@ namespace Vuplex.WebView
             IntPtr num = default(IntPtr);
             // Runs the native constructor on the object just allocated in the chained constructor
             // call.
-            IL2CPP.il2cpp_runtime_invoke(WindowsWebPluginRegistrant.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+            IL2CPP.il2cpp_runtime_invoke(WindowsWebPluginRegistrant.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
         

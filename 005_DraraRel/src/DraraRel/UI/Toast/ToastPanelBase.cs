@@ -275,7 +275,7 @@ public class ToastPanelBase : MonoBehaviour
 		// This is a virtual call. The method is resolved against the object's runtime class, so an
 		// override in a native subclass runs. Invoking the base method pointer directly would skip
 		// that override.
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke((IntPtr)IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CloseInMenus_Protected_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke((IntPtr)IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CloseInMenus_Protected_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		// Native exceptions come back through exc. This check must run before the result is
 		// unboxed, because a failed call leaves no valid return object.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -293,7 +293,7 @@ public class ToastPanelBase : MonoBehaviour
 			IntPtr exc = default(IntPtr);
 			// This call is non-virtual: the stored method pointer is invoked directly on this
 			// object.
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_State_Protected_get_EAnimState_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_State_Protected_get_EAnimState_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(EAnimState*)IL2CPP.il2cpp_object_unbox((IntPtr)ptr);
 		}
@@ -304,7 +304,7 @@ public class ToastPanelBase : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -315,7 +315,7 @@ public class ToastPanelBase : MonoBehaviour
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsClosing_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsClosing_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)IL2CPP.il2cpp_object_unbox((IntPtr)ptr);
 		}
@@ -332,7 +332,7 @@ public class ToastPanelBase : MonoBehaviour
 		// The managed text becomes a native string before the call, because the invoke only
 		// accepts native pointers.
 		ptr[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(text);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetText_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetText_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -344,7 +344,7 @@ public class ToastPanelBase : MonoBehaviour
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = stackalloc void*[1];
 		ptr[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(narrationText);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Narrate_Protected_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Narrate_Protected_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -356,7 +356,7 @@ public class ToastPanelBase : MonoBehaviour
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = stackalloc void*[1];
 		ptr[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(id);
-		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Localise_Protected_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Localise_Protected_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return IL2CPP.Il2CppStringToManaged(ptr2);
 	}
@@ -373,7 +373,7 @@ public class ToastPanelBase : MonoBehaviour
 		ptr[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(id);
 		ptr[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(tag1);
 		ptr[2] = (void*)IL2CPP.ManagedStringToIl2Cpp(replace1);
-		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Localise_Protected_String_String_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Localise_Protected_String_String_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return IL2CPP.Il2CppStringToManaged(ptr2);
 	}
@@ -392,7 +392,7 @@ public class ToastPanelBase : MonoBehaviour
 		ptr[2] = (void*)IL2CPP.ManagedStringToIl2Cpp(replace1);
 		ptr[3] = (void*)IL2CPP.ManagedStringToIl2Cpp(tag2);
 		ptr[4] = (void*)IL2CPP.ManagedStringToIl2Cpp(replace2);
-		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Localise_Protected_String_String_String_String_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Localise_Protected_String_String_String_String_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return IL2CPP.Il2CppStringToManaged(ptr2);
 	}
@@ -403,7 +403,7 @@ public class ToastPanelBase : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CloseNow_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CloseNow_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -417,7 +417,7 @@ public class ToastPanelBase : MonoBehaviour
 		void** args = stackalloc void*[1] { (void*)IL2CPP.Il2CppObjectBaseToPtr(player) };
 		// Resolved virtually, like CloseInMenus, so a subclass's own check for the player is the
 		// one that runs.
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke((IntPtr)IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_IsDisconnectionPanelFor_Public_Virtual_New_Boolean_GamePlayer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke((IntPtr)IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_IsDisconnectionPanelFor_Public_Virtual_New_Boolean_GamePlayer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)IL2CPP.il2cpp_object_unbox((IntPtr)ptr);
 	}
@@ -429,7 +429,7 @@ public class ToastPanelBase : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		// Resolved virtually, so a subclass's per-frame override runs instead of the base method.
-		IL2CPP.il2cpp_runtime_invoke((IntPtr)IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Update_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke((IntPtr)IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Update_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -438,7 +438,7 @@ public class ToastPanelBase : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PanelClosing_Protected_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PanelClosing_Protected_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)IL2CPP.il2cpp_object_unbox((IntPtr)ptr);
 	}
@@ -448,7 +448,7 @@ public class ToastPanelBase : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClosePanel_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClosePanel_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -460,7 +460,7 @@ public class ToastPanelBase : MonoBehaviour
 		IntPtr exc = default(IntPtr);
 		void** args = stackalloc void*[1] { (void*)IL2CPP.ManagedStringToIl2Cpp(msg) };
 		// Resolved virtually, so a subclass decides how msg is compared.
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke((IntPtr)IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_MessageIs_Public_Virtual_New_Boolean_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke((IntPtr)IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_MessageIs_Public_Virtual_New_Boolean_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)IL2CPP.il2cpp_object_unbox((IntPtr)ptr);
 	}
@@ -477,7 +477,7 @@ public class ToastPanelBase : MonoBehaviour
 		IntPtr exc = default(IntPtr);
 		// Any exception from the native constructor is rethrown here, after the native object has
 		// already been allocated.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

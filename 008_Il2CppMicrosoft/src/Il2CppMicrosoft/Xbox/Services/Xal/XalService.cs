@@ -86,7 +86,7 @@ public partial class XalService : Il2CppSystem.Object
 		IntPtr val = IntPtr.Zero;
 		// Static event accessor: the instance argument is IntPtr.Zero because no object is
 		// involved, and the single argument slot holds the delegate pointer.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnShowWebView_Public_Static_add_Void_ShowWebViewDelegate_0, IntPtr.Zero, (void**)(&intPtr), ref val);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnShowWebView_Public_Static_add_Void_ShowWebViewDelegate_0, IntPtr.Zero, (void**)(&intPtr), out val);
 		// Any managed exception captured by the runtime invoke is rethrown here, so a failing add
 		// surfaces to the caller instead of being lost.
 		Il2CppException.RaiseExceptionIfNecessary(val);
@@ -101,7 +101,7 @@ public partial class XalService : Il2CppSystem.Object
 		// drop it.
 		IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
 		IntPtr val = IntPtr.Zero;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnShowWebView_Public_Static_rem_Void_ShowWebViewDelegate_0, IntPtr.Zero, (void**)(&intPtr), ref val);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnShowWebView_Public_Static_rem_Void_ShowWebViewDelegate_0, IntPtr.Zero, (void**)(&intPtr), out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 
@@ -116,7 +116,7 @@ public partial class XalService : Il2CppSystem.Object
 		get
 		{
 			IntPtr val = IntPtr.Zero;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Instance_Public_Static_get_XalService_0, IntPtr.Zero, null, ref val);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Instance_Public_Static_get_XalService_0, IntPtr.Zero, null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			// A zero pointer from the runtime means no managed instance exists yet, so callers get
 			// null rather than a wrapper around a null object.
@@ -134,7 +134,7 @@ public partial class XalService : Il2CppSystem.Object
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<XalService>.NativeClassPtr))
 	{
 		IntPtr val = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref val);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 
@@ -153,7 +153,7 @@ public partial class XalService : Il2CppSystem.Object
 		IntPtr val = IntPtr.Zero;
 		// Instance methods pass this through the NotNull conversion, so calling on a wrapper with
 		// no native object throws before reaching native code.
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Public_Virtual_Final_New_Void_InitArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)(&intPtr2), ref val);
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Public_Virtual_Final_New_Void_InitArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)(&intPtr2), out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 
@@ -162,7 +162,7 @@ public partial class XalService : Il2CppSystem.Object
 	public unsafe virtual Task CleanupAsync()
 	{
 		IntPtr val = IntPtr.Zero;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CleanupAsync_Public_Virtual_Final_New_Task_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref val);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CleanupAsync_Public_Virtual_Final_New_Task_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 		// A zero result yields null instead of a Task, so callers awaiting the result must handle
 		// null.
@@ -178,7 +178,7 @@ public partial class XalService : Il2CppSystem.Object
 	public unsafe virtual void Cleanup()
 	{
 		IntPtr val = IntPtr.Zero;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Cleanup_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref val);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Cleanup_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 
@@ -187,7 +187,7 @@ public partial class XalService : Il2CppSystem.Object
 	public unsafe virtual uint GetMaxUsers()
 	{
 		IntPtr val = IntPtr.Zero;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMaxUsers_Public_Virtual_Final_New_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref val);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMaxUsers_Public_Virtual_Final_New_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 		// The boxed result is unboxed and read directly as a uint. This assumes the call
 		// succeeded; if an exception was raised, the throw on the line above prevents reaching
@@ -210,7 +210,7 @@ public partial class XalService : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)clearHandler)
 		};
 		IntPtr val = IntPtr.Zero;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlatformStorageEventHandlers_Public_Virtual_Final_New_Void_PlatformStorageWriteEventHandler_PlatformStorageReadEventHandler_PlatformStorageClearEventHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref val);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlatformStorageEventHandlers_Public_Virtual_Final_New_Void_PlatformStorageWriteEventHandler_PlatformStorageReadEventHandler_PlatformStorageClearEventHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 
@@ -221,7 +221,7 @@ public partial class XalService : Il2CppSystem.Object
 		IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)webHandler);
 		IntPtr val = IntPtr.Zero;
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlatformWebViewEventHandler_Public_Virtual_Final_New_Void_WebShowUrlEventHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)(&intPtr2), ref val);
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlatformWebViewEventHandler_Public_Virtual_Final_New_Void_WebShowUrlEventHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)(&intPtr2), out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 
@@ -238,7 +238,7 @@ public partial class XalService : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)closeHandler)
 		};
 		IntPtr val = IntPtr.Zero;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlatformRemoteConnectHandlers_Public_Virtual_Final_New_Void_PlatformRemoteConnectShowPromptEventHandler_PlatformRemoteConnectClosePromptEventHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref val);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlatformRemoteConnectHandlers_Public_Virtual_Final_New_Void_PlatformRemoteConnectShowPromptEventHandler_PlatformRemoteConnectClosePromptEventHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 
@@ -247,7 +247,7 @@ public partial class XalService : Il2CppSystem.Object
 	public unsafe virtual Task<XalUser> TryAddFirstUserSilentAsync()
 	{
 		IntPtr val = IntPtr.Zero;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryAddFirstUserSilentAsync_Public_Virtual_Final_New_Task_1_XalUser_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref val);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryAddFirstUserSilentAsync_Public_Virtual_Final_New_Task_1_XalUser_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 		// Task results are fetched through the object pool, so repeated calls for the same native
 		// task return a shared wrapper, not a new one each time.
@@ -263,7 +263,7 @@ public partial class XalService : Il2CppSystem.Object
 	public unsafe virtual Task<XalUser> AddUserWithUiAsync()
 	{
 		IntPtr val = IntPtr.Zero;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddUserWithUiAsync_Public_Virtual_Final_New_Task_1_XalUser_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref val);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddUserWithUiAsync_Public_Virtual_Final_New_Task_1_XalUser_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 		if (!(intPtr == IntPtr.Zero))
 		{
@@ -277,7 +277,7 @@ public partial class XalService : Il2CppSystem.Object
 	public unsafe bool DispatchWorkQueue()
 	{
 		IntPtr val = IntPtr.Zero;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DispatchWorkQueue_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref val);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DispatchWorkQueue_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 		// The native method returns a boxed bool, which is read straight from the unboxed pointer.
 		// Changing the native return type would make this read the wrong size.
@@ -289,7 +289,7 @@ public partial class XalService : Il2CppSystem.Object
 	public unsafe bool DispatchCompletionQueue()
 	{
 		IntPtr val = IntPtr.Zero;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DispatchCompletionQueue_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref val);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DispatchCompletionQueue_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -299,7 +299,7 @@ public partial class XalService : Il2CppSystem.Object
 	public unsafe void Update()
 	{
 		IntPtr val = IntPtr.Zero;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref val);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 }

@@ -1,0 +1,19 @@
+// Stand-in: namespaces of Il2CppInterop that the proxies import with `using` and take nothing from.
+namespace Il2CppInterop.Common { internal static class NamespaceMark { } }
+namespace Il2CppInterop.Common.Maps { internal static class NamespaceMark { } }
+namespace Il2CppInterop.Common.Runtime { internal static class NamespaceMark { } }
+namespace Il2CppInterop.Common.XrefScans { internal static class NamespaceMark { } }
+namespace Il2CppInterop.Runtime.Startup { internal static class NamespaceMark { } }
+namespace Il2CppInterop.Runtime.XrefScans { internal static class NamespaceMark { } }
+namespace Il2CppInterop.Runtime.InteropTypes.Fields { internal static class NamespaceMark { } }
+namespace Il2CppInterop.Runtime.Runtime.VersionSpecific.Class { internal static class NamespaceMark { } }
+namespace Il2CppInterop.Runtime.Runtime.VersionSpecific.Field { internal static class NamespaceMark { } }
+namespace Il2CppInterop.Runtime.Runtime.VersionSpecific.FieldInfo { internal static class NamespaceMark { } }
+namespace Il2CppInterop.Runtime.Runtime.VersionSpecific.MethodInfo { internal static class NamespaceMark { } }
+namespace Il2CppInterop.Runtime.Runtime.VersionSpecific.NestedType { internal static class NamespaceMark { } }
+namespace Il2CppInterop.Runtime.Runtime.VersionSpecific.PointerUtils { internal static class NamespaceMark { } }
+namespace Il2CppInterop.Runtime.Runtime.VersionSpecific.PropertyInfo { internal static class NamespaceMark { } }
+namespace Il2CppInterop.Runtime.Runtime.VersionSpecific.Type { internal static class NamespaceMark { } }
+namespace Il2CppInterop.Runtime.Runtime.VersionSpecific.TypeUtils { internal static class NamespaceMark { } }
+namespace Il2CppInterop.Runtime.Runtime.VersionSpecificAttributes { internal static class NamespaceMark { } }
+namespace Il2CppInterop.Runtime.Runtime.VersionSpecificImplementations { internal static class NamespaceMark { } }
