@@ -10,6 +10,66 @@ namespace Photon.Realtime
 {
 	public partial class LoadBalancingClient : Il2CppSystem.Object
 	{
+		// Fields
+		private static readonly IntPtr NativeFieldInfoPtr__LoadBalancingPeer_k__BackingField;
+		private static readonly IntPtr NativeFieldInfoPtr__AppVersion_k__BackingField;
+		private static readonly IntPtr NativeFieldInfoPtr__AppId_k__BackingField;
+		private static readonly IntPtr NativeFieldInfoPtr__ClientType_k__BackingField;
+		private static readonly IntPtr NativeFieldInfoPtr__AuthValues_k__BackingField;
+		private static readonly IntPtr NativeFieldInfoPtr_AuthMode;
+		private static readonly IntPtr NativeFieldInfoPtr_EncryptionMode;
+		private static readonly IntPtr NativeFieldInfoPtr__ExpectedProtocol_k__BackingField;
+		private static readonly IntPtr NativeFieldInfoPtr_tokenCache;
+		private static readonly IntPtr NativeFieldInfoPtr__IsUsingNameServer_k__BackingField;
+		private static readonly IntPtr NativeFieldInfoPtr_NameServerHost;
+		private static readonly IntPtr NativeFieldInfoPtr_ProtocolToNameServerPort;
+		private static readonly IntPtr NativeFieldInfoPtr__UseAlternativeUdpPorts_k__BackingField;
+		private static readonly IntPtr NativeFieldInfoPtr_ServerPortOverrides;
+		private static readonly IntPtr NativeFieldInfoPtr__EnableProtocolFallback_k__BackingField;
+		private static readonly IntPtr NativeFieldInfoPtr__MasterServerAddress_k__BackingField;
+		private static readonly IntPtr NativeFieldInfoPtr__GameServerAddress_k__BackingField;
+		private static readonly IntPtr NativeFieldInfoPtr__Server_k__BackingField;
+		private static readonly IntPtr NativeFieldInfoPtr_ProxyServerAddress;
+		private static readonly IntPtr NativeFieldInfoPtr_state;
+		private static readonly IntPtr NativeFieldInfoPtr_StateChanged;
+		private static readonly IntPtr NativeFieldInfoPtr_EventReceived;
+		private static readonly IntPtr NativeFieldInfoPtr_OpResponseReceived;
+		private static readonly IntPtr NativeFieldInfoPtr_ConnectionCallbackTargets;
+		private static readonly IntPtr NativeFieldInfoPtr_MatchMakingCallbackTargets;
+		private static readonly IntPtr NativeFieldInfoPtr_InRoomCallbackTargets;
+
+		static LoadBalancingClient()
+		{
+			Il2CppClassPointerStore<LoadBalancingClient>.NativeClassPtr = IL2CPP.GetIl2CppClass("PhotonRealtime.dll", "Photon.Realtime", "LoadBalancingClient");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<LoadBalancingClient>.NativeClassPtr);
+			NativeFieldInfoPtr__LoadBalancingPeer_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LoadBalancingClient>.NativeClassPtr, "<LoadBalancingPeer>k__BackingField");
+			NativeFieldInfoPtr__AppVersion_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LoadBalancingClient>.NativeClassPtr, "<AppVersion>k__BackingField");
+			NativeFieldInfoPtr__AppId_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LoadBalancingClient>.NativeClassPtr, "<AppId>k__BackingField");
+			NativeFieldInfoPtr__ClientType_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LoadBalancingClient>.NativeClassPtr, "<ClientType>k__BackingField");
+			NativeFieldInfoPtr__AuthValues_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LoadBalancingClient>.NativeClassPtr, "<AuthValues>k__BackingField");
+			NativeFieldInfoPtr_AuthMode = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LoadBalancingClient>.NativeClassPtr, "AuthMode");
+			NativeFieldInfoPtr_EncryptionMode = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LoadBalancingClient>.NativeClassPtr, "EncryptionMode");
+			NativeFieldInfoPtr__ExpectedProtocol_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LoadBalancingClient>.NativeClassPtr, "<ExpectedProtocol>k__BackingField");
+			NativeFieldInfoPtr_tokenCache = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LoadBalancingClient>.NativeClassPtr, "tokenCache");
+			NativeFieldInfoPtr__IsUsingNameServer_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LoadBalancingClient>.NativeClassPtr, "<IsUsingNameServer>k__BackingField");
+			NativeFieldInfoPtr_NameServerHost = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LoadBalancingClient>.NativeClassPtr, "NameServerHost");
+			NativeFieldInfoPtr_ProtocolToNameServerPort = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LoadBalancingClient>.NativeClassPtr, "ProtocolToNameServerPort");
+			NativeFieldInfoPtr__UseAlternativeUdpPorts_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LoadBalancingClient>.NativeClassPtr, "<UseAlternativeUdpPorts>k__BackingField");
+			NativeFieldInfoPtr_ServerPortOverrides = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LoadBalancingClient>.NativeClassPtr, "ServerPortOverrides");
+			NativeFieldInfoPtr__EnableProtocolFallback_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LoadBalancingClient>.NativeClassPtr, "<EnableProtocolFallback>k__BackingField");
+			NativeFieldInfoPtr__MasterServerAddress_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LoadBalancingClient>.NativeClassPtr, "<MasterServerAddress>k__BackingField");
+			NativeFieldInfoPtr__GameServerAddress_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LoadBalancingClient>.NativeClassPtr, "<GameServerAddress>k__BackingField");
+			NativeFieldInfoPtr__Server_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LoadBalancingClient>.NativeClassPtr, "<Server>k__BackingField");
+			NativeFieldInfoPtr_ProxyServerAddress = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LoadBalancingClient>.NativeClassPtr, "ProxyServerAddress");
+			NativeFieldInfoPtr_state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LoadBalancingClient>.NativeClassPtr, "state");
+			NativeFieldInfoPtr_StateChanged = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LoadBalancingClient>.NativeClassPtr, "StateChanged");
+			NativeFieldInfoPtr_EventReceived = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LoadBalancingClient>.NativeClassPtr, "EventReceived");
+			NativeFieldInfoPtr_OpResponseReceived = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LoadBalancingClient>.NativeClassPtr, "OpResponseReceived");
+			NativeFieldInfoPtr_ConnectionCallbackTargets = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LoadBalancingClient>.NativeClassPtr, "ConnectionCallbackTargets");
+			NativeFieldInfoPtr_MatchMakingCallbackTargets = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LoadBalancingClient>.NativeClassPtr, "MatchMakingCallbackTargets");
+			NativeFieldInfoPtr_InRoomCallbackTargets = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LoadBalancingClient>.NativeClassPtr, "InRoomCallbackTargets");
+		}
+
 		// Constructors
 		public LoadBalancingClient(IntPtr pointer) : base(pointer)
 		{

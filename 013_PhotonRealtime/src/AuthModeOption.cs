@@ -1,0 +1,8 @@
+namespace Photon.Realtime;
+
+public enum AuthModeOption
+{
+	Auth,
+	AuthOnce,
+	AuthOnceWss
+}

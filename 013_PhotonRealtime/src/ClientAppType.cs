@@ -1,0 +1,8 @@
+namespace Photon.Realtime;
+
+public enum ClientAppType
+{
+	Realtime,
+	Voice,
+	Fusion
+}

@@ -1,0 +1,8 @@
+namespace Photon.Realtime;
+
+public enum EncryptionMode
+{
+	PayloadEncryption = 0,
+	DatagramEncryption = 10,
+	DatagramEncryptionRandomSequence = 11
+}

@@ -1,0 +1,8 @@
+namespace Photon.Realtime;
+
+public enum ServerConnection
+{
+	MasterServer,
+	GameServer,
+	NameServer
+}
