@@ -522,6 +522,21 @@ public static unsafe class NativeRuntime
 		}
 	}
 
+	/// <summary>A generic method made for type arguments ("Name&lt;...&gt;"): the host's part registered for its open method serves it.</summary>
+	private static MethodRecord OpenMethod(MethodRecord m)
+	{
+		int at = m.LookupName?.IndexOf('<') ?? -1;
+		if (at <= 0)
+		{
+			return null;
+		}
+		string name = m.LookupName.Substring(0, at);
+		lock (Sync)
+		{
+			return m.Class.Methods.Values.FirstOrDefault(o => o.Implementation != null && o.Name == name);
+		}
+	}
+
 	public static IntPtr Invoke(IntPtr method, IntPtr obj, void** args, out IntPtr exc)
 	{
 		exc = IntPtr.Zero;
@@ -539,9 +554,10 @@ public static unsafe class NativeRuntime
 		CallReceived?.Invoke(call);
 		try
 		{
-			if (m.Implementation != null)
+			NativeMethod implementation = m.Implementation ?? OpenMethod(m)?.Implementation;
+			if (implementation != null)
 			{
-				return m.Implementation(call);
+				return implementation(call);
 			}
 			List<Delegate> targets;
 			lock (Sync)
