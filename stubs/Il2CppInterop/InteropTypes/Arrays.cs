@@ -118,7 +118,7 @@ public class Il2CppStructArray<T> : Il2CppArrayBase<T> where T : unmanaged
 	}
 
 	public Il2CppStructArray(T[] arr)
-		: this(arr.Length)
+		: this((long)arr.Length)
 	{
 		for (int i = 0; i < arr.Length; i++)
 		{
@@ -156,7 +156,7 @@ public class Il2CppReferenceArray<T> : Il2CppArrayBase<T> where T : Il2CppObject
 	}
 
 	public Il2CppReferenceArray(T[] arr)
-		: this(arr.Length)
+		: this((long)arr.Length)
 	{
 		for (int i = 0; i < arr.Length; i++)
 		{
@@ -194,7 +194,7 @@ public class Il2CppStringArray : Il2CppArrayBase<string>
 	}
 
 	public Il2CppStringArray(string[] arr)
-		: this(arr.Length)
+		: this((long)arr.Length)
 	{
 		for (int i = 0; i < arr.Length; i++)
 		{
