@@ -1,0 +1,38 @@
+// Stand-in for mscorlib's System.Nullable<T> as Il2CppInterop proxies it: a boxed Nullable in the host's
+// memory ([header][hasValue][value at its alignment]).
+using System;
+using System.Runtime.CompilerServices;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Host;
+
+namespace Il2CppSystem;
+
+public sealed class Nullable<T> : ValueType where T : new()
+{
+	private static readonly int ValueOffset = Math.Min(Math.Max(Unsafe.SizeOf<T>(), 1), 8) switch { 1 => 1, 2 or 3 => 2, 4 or 5 or 6 or 7 => 4, _ => 8 };
+
+	static Nullable()
+	{
+		Il2CppClassPointerStore<Nullable<T>>.NativeClassPtr = StandIn.Class("System", "Nullable`1", typeof(T));
+		NativeRuntime.Class(Il2CppClassPointerStore<Nullable<T>>.NativeClassPtr).ValueSize = ValueOffset + Unsafe.SizeOf<T>();
+	}
+
+	public Nullable(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+
+	public unsafe Nullable(T value)
+	{
+		*(bool*)(Pointer + NativeRuntime.ObjectHeaderSize) = true;
+		Unsafe.Write((void*)(Pointer + NativeRuntime.ObjectHeaderSize + ValueOffset), value);
+	}
+
+	public unsafe bool HasValue => *(bool*)(Pointer + NativeRuntime.ObjectHeaderSize);
+
+	public unsafe T Value => HasValue ? Unsafe.Read<T>((void*)(Pointer + NativeRuntime.ObjectHeaderSize + ValueOffset)) : throw new InvalidOperationException("Nullable object must have a value.");
+
+	public T GetValueOrDefault() => HasValue ? Value : default;
+
+	public T GetValueOrDefault(T defaultValue) => HasValue ? Value : defaultValue;
+}
