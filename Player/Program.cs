@@ -1,5 +1,8 @@
 using System;
+using DraraRel;
+using DraraRel.Audio;
 using Il2CppInterop.Runtime.Host;
+using UnityEngine;
 
 namespace Player;
 
@@ -8,6 +11,20 @@ public static class Program
 	public static int Main(string[] args)
 	{
 		NativeRuntime.CallReceived += call => Console.WriteLine($"host: {call}");
+		Start(args.Length > 0 && int.TryParse(args[0], out int frames) ? frames : 3);
 		return 0;
+	}
+
+	/// <summary>
+	/// Loads scene 0 as the player would: its objects are made (Awake, OnEnable), then the frame loop runs
+	/// (Start once, Update, coroutines) for the given number of frames.
+	/// </summary>
+	public static void Start(int frames)
+	{
+		new GameObject("Bootstrap").AddComponent<Bootstrap>();
+		new GameObject("NetworkInit").AddComponent<NetworkInit>();
+		new GameObject("PlatformManager").AddComponent<PlatformManager>();
+		WWiseStartup.InitWwise();
+		PlayerLoopStandIn.Run(frames);
 	}
 }
