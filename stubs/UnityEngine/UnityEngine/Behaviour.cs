@@ -46,6 +46,8 @@ public class Behaviour : Component
 
 	public bool isActiveAndEnabled => enabled && gameObject is GameObject g && g.activeInHierarchy;
 
+	internal bool IsAwake => Awoken.Contains(Pointer);
+
 	/// <summary>Runs Awake once, the first time the behaviour's GameObject is active.</summary>
 	internal void Awaken()
 	{

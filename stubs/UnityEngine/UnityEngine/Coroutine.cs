@@ -17,6 +17,8 @@ public sealed class Coroutine : YieldInstruction
 
 	internal float ResumeAt;
 
+	internal int YieldFrame;
+
 	internal bool Done;
 
 	public Coroutine(IntPtr pointer)

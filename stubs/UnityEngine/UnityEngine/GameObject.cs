@@ -59,7 +59,8 @@ public sealed class GameObject : Object
 		}
 	}
 
-	public Transform transform => Own.Components.OfType<Transform>().FirstOrDefault();
+	/// <summary>Every GameObject has a Transform (one wrapped from a native pointer gets its own on first use).</summary>
+	public Transform transform => Own.Components.OfType<Transform>().FirstOrDefault() ?? AddComponent<Transform>();
 
 	public GameObject gameObject => this;
 
@@ -133,7 +134,7 @@ public sealed class GameObject : Object
 		{
 			PlayerLoopStandIn.Call(b, "OnDisable");
 		}
-		if (c is Behaviour d)
+		if (c is Behaviour d && d.IsAwake)
 		{
 			PlayerLoopStandIn.Call(d, "OnDestroy");
 		}
@@ -155,6 +156,7 @@ public sealed class GameObject : Object
 		}
 		transform.SetParent(null);
 		Live.Remove(this);
+		Destroy(transform);
 	}
 
 	internal GameObject Clone()

@@ -48,5 +48,11 @@ public class MonoBehaviour : Behaviour
 	public void StopAllCoroutines() => PlayerLoopStandIn.Stop(this, null);
 
 	/// <summary>Calls the named method after the delay, in game time.</summary>
-	public void Invoke(string methodName, float time) => PlayerLoopStandIn.Later(this, methodName, time);
+	public void Invoke(string methodName, float time) => PlayerLoopStandIn.Later(time, () =>
+	{
+		if (IsAlive(this))
+		{
+			PlayerLoopStandIn.Call(this, methodName);
+		}
+	});
 }

@@ -69,7 +69,18 @@ public class Object : Il2CppSystem.Object
 		Destroyed.Add(obj.Pointer);
 	}
 
-	public static void Destroy(Object obj, float t) => Destroy(obj);
+	/// <summary>Destroys the object after t seconds of game time.</summary>
+	public static void Destroy(Object obj, float t)
+	{
+		if (t <= 0)
+		{
+			Destroy(obj);
+		}
+		else
+		{
+			PlayerLoopStandIn.Later(t, () => Destroy(obj));
+		}
+	}
 
 	public static void DestroyImmediate(Object obj) => Destroy(obj);
 

@@ -14,8 +14,7 @@ public static class PlayerLoopStandIn
 {
 	private sealed class Delayed
 	{
-		public MonoBehaviour Target;
-		public string Method;
+		public Action Action;
 		public float At;
 	}
 
@@ -62,10 +61,7 @@ public static class PlayerLoopStandIn
 		foreach (Delayed d in Pending.Where(d => d.At <= Time.time).ToList())
 		{
 			Pending.Remove(d);
-			if (Object.IsAlive(d.Target))
-			{
-				Call(d.Target, d.Method);
-			}
+			d.Action();
 		}
 		StepCoroutines(endOfFrame: false);
 		foreach (MonoBehaviour b in scripts.Where(IsRunning))
@@ -142,8 +138,7 @@ public static class PlayerLoopStandIn
 		}
 	}
 
-	internal static void Later(MonoBehaviour target, string method, float delay) =>
-		Pending.Add(new Delayed { Target = target, Method = method, At = Time.time + delay });
+	internal static void Later(float delay, Action action) => Pending.Add(new Delayed { Action = action, At = Time.time + delay });
 
 	private static void StepCoroutines(bool endOfFrame)
 	{
@@ -171,7 +166,8 @@ public static class PlayerLoopStandIn
 		WaitForSeconds => Time.time >= c.ResumeAt,
 		Coroutine inner => inner.Done,
 		CustomYieldInstruction custom => !custom.keepWaiting,
-		_ => true,
+		WaitForEndOfFrame => true,
+		_ => Time.frameCount > c.YieldFrame,
 	};
 
 	/// <summary>Runs the coroutine to its next yield; a yielded IEnumerator runs nested.</summary>
@@ -205,6 +201,7 @@ public static class PlayerLoopStandIn
 				continue;
 			}
 			c.Waiting = yielded;
+			c.YieldFrame = Time.frameCount;
 			if (yielded is WaitForSeconds w)
 			{
 				c.ResumeAt = Time.time + w.Seconds;
