@@ -12,7 +12,7 @@ using UnityEngine.TestRunner.NUnitExtensions.Runner;
 
 namespace UnityEngine.TestRunner.NUnitExtensions.Runner;
 
-public abstract class TestCommandBuilder : Il2CppSystem.Object
+public abstract partial class TestCommandBuilder : Il2CppSystem.Object
 {
 	/// <summary>
 	/// Wrapper for the compiler-generated closure class of TestCommandBuilder; its static fields
@@ -246,6 +246,7 @@ public abstract class TestCommandBuilder : Il2CppSystem.Object
 		NativeMethodInfoPtr_BuildTestCommand_Public_Static_TestCommand_TestMethod_ITestFilter_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TestCommandBuilder>.NativeClassPtr, 100663438);
 		NativeMethodInfoPtr_GetTestBuilderName_Private_Static_String_TestMethod_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TestCommandBuilder>.NativeClassPtr, 100663439);
 		NativeMethodInfoPtr_TryReplaceWithEnumerableCommand_Private_Static_TestCommand_TestCommand_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TestCommandBuilder>.NativeClassPtr, 100663440);
+		NativeMethodInfoPtr_MakeTestCommand_Public_Static_TestCommand_TestMethod_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TestCommandBuilder>.NativeClassPtr, false, "MakeTestCommand", "NUnit.Framework.Internal.Commands.TestCommand", "NUnit.Framework.Internal.TestMethod");
 	}
 
 	/// <summary>

@@ -12,7 +12,7 @@ namespace UnityEngine.TestRunner.NUnitExtensions.Runner
     /// offset. Both paths require this wrapper to point to a live native object of this exact
     /// class.
     /// </summary>
-    public class UnityTestExecutionContext : Il2CppSystem.Object
+    public partial class UnityTestExecutionContext : NUnit.Framework.Internal.ITestExecutionContext
     {
         private static readonly IntPtr NativeFieldInfoPtr__priorContext;
         private static readonly IntPtr NativeFieldInfoPtr__currentResult;
@@ -191,7 +191,7 @@ namespace UnityEngine.TestRunner.NUnitExtensions.Runner
         /// Current result through the native property. Unlike the "_currentResult" field accessor,
         /// any native getter or setter logic runs.
         /// </summary>
-        public virtual unsafe NUnit.Framework.Internal.TestResult CurrentResult
+        public override unsafe NUnit.Framework.Internal.TestResult CurrentResult
         {
             [CallerCount(2)]
             [CachedScanResults(RefRangeStart = 2842, RefRangeEnd = 2844, XrefRangeStart = 2842, XrefRangeEnd = 2844, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -649,6 +649,8 @@ namespace UnityEngine.TestRunner.NUnitExtensions.Runner
             NativeMethodInfoPtr_get_EnumerableTestState_Public_get_EnumerableTestState_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UnityTestExecutionContext>.NativeClassPtr, 100663520);
             NativeMethodInfoPtr_set_EnumerableTestState_Public_set_Void_EnumerableTestState_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UnityTestExecutionContext>.NativeClassPtr, 100663521);
             NativeMethodInfoPtr_IncrementAssertCount_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UnityTestExecutionContext>.NativeClassPtr, 100663522);
+            NativeMethodInfoPtr_EnableAsyncExecutionContext_Public_ITestExecutionContext_ITestExecutionContext_byref_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityTestExecutionContext>.NativeClassPtr, false, "EnableAsyncExecutionContext", "NUnit.Framework.Internal.ITestExecutionContext", "NUnit.Framework.Internal.ITestExecutionContext", "System.Boolean&");
+            NativeMethodInfoPtr_RestorePreviousAsyncExecutionContext_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityTestExecutionContext>.NativeClassPtr, false, "RestorePreviousAsyncExecutionContext", "System.Void");
         }
 
         /// <summary>

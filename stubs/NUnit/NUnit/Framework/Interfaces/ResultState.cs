@@ -1,0 +1,27 @@
+// Stand-in for NUnit.Framework.Interfaces.ResultState (nunit.framework): a result's status and label.
+using System;
+
+namespace NUnit.Framework.Interfaces;
+
+public class ResultState : Il2CppSystem.Object
+{
+	public static readonly ResultState Inconclusive = new(TestStatus.Inconclusive);
+	public static readonly ResultState Success = new(TestStatus.Passed);
+	public static readonly ResultState Failure = new(TestStatus.Failed);
+	public static readonly ResultState Error = new(TestStatus.Failed, "Error");
+
+	public ResultState(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+
+	public ResultState(TestStatus status, string label = "")
+	{
+		Status = status;
+		Label = label;
+	}
+
+	public TestStatus Status { get; }
+
+	public string Label { get; }
+}
