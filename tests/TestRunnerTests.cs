@@ -1,0 +1,140 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Host;
+using NUnit.Framework;
+using NUnit.Framework.Interfaces;
+using NUnit.Framework.Internal;
+using NUnit.Framework.Internal.Commands;
+using UnityEngine;
+using UnityEngine.TestRunner.NUnitExtensions.Runner;
+using UnityEngine.TestTools;
+using UnityEngine.TestTools.Logging;
+using UnityEngine.TestTools.NUnitExtensions;
+using UnityEngine.TestTools.Utils;
+using Xunit;
+using LogMatchList = Il2CppSystem.Collections.Generic.List<UnityEngine.TestTools.Logging.LogMatch>;
+
+public class TestRunnerTests
+{
+	// A test the test makes: its body runs over one frame and may log an error, which the host's log scope holds.
+	private sealed class MadeTest : TestCommand, IEnumerableTestMethodCommand
+	{
+		private readonly string error;
+		public int Runs;
+
+		public MadeTest(Test test, string error) : base(test) => this.error = error;
+
+		public IEnumerable ExecuteEnumerable(ITestExecutionContext context)
+		{
+			Runs++;
+			yield return null;
+			if (error != null)
+			{
+				var log = new LogMatch(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LogMatch>.NativeClassPtr)) { type = LogType.Error, message = error };
+				failing.Add(log);
+			}
+		}
+	}
+
+	private sealed class Throwing : TestCommand
+	{
+		public Throwing(Test test) : base(test) { }
+
+		public override TestResult Execute(ITestExecutionContext context) => throw new InvalidOperationException("body threw");
+	}
+
+	private static LogMatchList failing;
+	private static TestResult current;
+
+	public TestRunnerTests()
+	{
+		NativeRuntime.ClearCalls();
+		failing = new LogMatchList();
+		var expected = new LogMatchList();
+		NativeRuntime.Register<LogScope>("get_FailingLogs", call => failing.Pointer);
+		NativeRuntime.Register<LogScope>("get_ExpectedLogs", call => expected.Pointer);
+		NativeRuntime.Register<LogScope>("AnyFailingLogs", call => NativeRuntime.Box(failing.Count > 0));
+		NativeRuntime.Register<UnityTestExecutionContext>("get_CurrentResult", call => current.Pointer);
+	}
+
+	private static TestMethod Method(string name) => new TestMethod(new IMethodInfo(typeof(TestRunnerTests).GetMethod(name)));
+
+	[Fact]
+	public void PlayModeRunGivesAPassAndAnUnexpectedLogFailure()
+	{
+		Application.productName = "Player";
+		var root = (TestSuite)new UnityTestAssemblyBuilder().Build(new[] { typeof(TestRunnerTests).Assembly }, new[] { TestPlatform.PlayMode }, new Dictionary<string, object>());
+		Assert.Equal("Player", root.Name);
+		var assemblySuite = (TestSuite)Assert.Single(root.Tests);
+		assemblySuite.Add(Method(nameof(PlayModeRunGivesAPassAndAnUnexpectedLogFailure)));
+		assemblySuite.Add(Method(nameof(RepeatedCommandRepeatsAsManyTimesAsAsked)));
+		var made = new Dictionary<IntPtr, MadeTest>();
+		NativeRuntime.Register<TestCommandBuilder>("MakeTestCommand", call =>
+		{
+			var test = call.Object<TestMethod>(0);
+			made[test.Pointer] = new MadeTest(test, test.Name.StartsWith("Repeated") ? "boom" : null);
+			return new UnityLogCheckDelegatingCommand(made[test.Pointer]).Pointer;
+		});
+
+		var results = new List<TestResult>();
+		foreach (TestMethod test in assemblySuite.Tests)
+		{
+			var item = new DefaultTestWorkItem(test, null);
+			current = new TestResult(test);
+			int frames = 0;
+			foreach (var step in item.Execute(new UnityTestExecutionContext()))
+			{
+				frames++;
+			}
+			Assert.Equal(1, frames);
+			results.Add(current);
+		}
+
+		Assert.All(made.Values, t => Assert.Equal(1, t.Runs));
+		Assert.Equal(2, NativeRuntime.Calls.Count(c => c.MethodName == "MakeTestCommand"));
+		Assert.NotEqual(TestStatus.Failed, results[0].ResultState.Status);
+		Assert.Null(results[0].Message);
+		Assert.Equal(TestStatus.Failed, results[1].ResultState.Status);
+		Assert.Equal("Unhandled log message: '[Error] boom'", results[1].Message);
+	}
+
+	[Fact]
+	public void RepeatedCommandRepeatsAsManyTimesAsAsked()
+	{
+		var test = Method(nameof(RepeatedCommandRepeatsAsManyTimesAsAsked));
+		var body = new MadeTest(test, null);
+		var repeated = new RepeatAttribute.RepeatedTestCommand(body);
+		TestCommand wrapped = null;
+		var wrappers = new Il2CppSystem.Collections.Generic.List<TestCommand> { body };
+		NativeRuntime.Register<UnityTestExecutionContext>("EnableAsyncExecutionContext", call => call.Arg(0));
+		System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(CoroutineTestWrapperFactory).TypeHandle);
+		NativeRuntime.Register("UnityEngine.TestTools.Utils", "CoroutineTestWrapperFactory", "CreateCoroutineTestWrappers",
+			call => { wrapped = call.Object<TestCommand>(0); return wrappers.Pointer; });
+
+		var command = new EnumerableRepeatedTestCommand(repeated) { repeatCount = 3 };
+		foreach (var step in command.ExecuteEnumerable(new UnityTestExecutionContext()))
+		{
+		}
+
+		Assert.Same(repeated, wrapped);
+		Assert.Equal(4, NativeRuntime.Calls.Count(c => c.MethodName == "EnableAsyncExecutionContext"));
+		Assert.Equal(4, NativeRuntime.Calls.Count(c => c.MethodName == "RestorePreviousAsyncExecutionContext"));
+		Assert.Null(command.Execute(new UnityTestExecutionContext()));
+	}
+
+	[Fact]
+	public void LogCheckRecordsAThrownBodyWithoutReadingTheLogs()
+	{
+		var test = Method(nameof(LogCheckRecordsAThrownBodyWithoutReadingTheLogs));
+		current = new TestResult(test);
+		var result = new UnityLogCheckDelegatingCommand(new Throwing(test)).Execute(new UnityTestExecutionContext());
+
+		Assert.Same(current, result);
+		Assert.Equal("body threw", result.Message);
+		Assert.DoesNotContain(NativeRuntime.Calls, c => c.MethodName == "AnyFailingLogs");
+		Assert.Throws<InvalidOperationException>(() => new UnityLogCheckDelegatingCommand(new Throwing(test)).ExecuteEnumerable(new UnityTestExecutionContext()).GetEnumerator().MoveNext());
+	}
+}
