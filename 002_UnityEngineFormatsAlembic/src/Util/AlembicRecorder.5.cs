@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Concurrent;
-using System.Collections.Generic;
+using Il2CppSystem.Collections.Generic;
 using UnityEngine.Formats.Alembic.Sdk;
 using UnityEngine.Playables;
 using UnityEngine.Profiling;
@@ -9,7 +9,6 @@ using UnityEngine.SceneManagement;
 
 namespace UnityEngine.Formats.Alembic.Util
 {
-    [Serializable]
     public sealed partial class AlembicRecorder
     {
         public partial class ClothBuffer : IDisposable

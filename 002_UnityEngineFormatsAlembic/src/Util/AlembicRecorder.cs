@@ -6,75 +6,8 @@ using Il2CppInterop.Runtime.Runtime;
 
 namespace UnityEngine.Formats.Alembic.Util;
 
-[Serializable]
 public sealed partial class AlembicRecorder : Il2CppSystem.Object
 {
-    private static readonly IntPtr NativeFieldInfoPtr_m_settings;
-
-    private static readonly IntPtr NativeFieldInfoPtr_m_ctx;
-
-    private static readonly IntPtr NativeFieldInfoPtr_m_root;
-
-    private static readonly IntPtr NativeFieldInfoPtr_m_nodes;
-
-    private static readonly IntPtr NativeFieldInfoPtr_m_newNodes;
-
-    private static readonly IntPtr NativeFieldInfoPtr_m_iidToRemove;
-
-    private static readonly IntPtr NativeFieldInfoPtr_m_lastTimeSamplingIndex;
-
-    private static readonly IntPtr NativeFieldInfoPtr_m_startFrameOfLastTimeSampling;
-
-    private static readonly IntPtr NativeFieldInfoPtr_m_recording;
-
-    private static readonly IntPtr NativeFieldInfoPtr_m_time;
-
-    private static readonly IntPtr NativeFieldInfoPtr_m_timePrev;
-
-    private static readonly IntPtr NativeFieldInfoPtr_m_elapsed;
-
-    private static readonly IntPtr NativeFieldInfoPtr_m_frameCount;
-
-    private static readonly IntPtr NativeFieldInfoPtr_m_capturerTable;
-
-    private static readonly IntPtr NativeMethodInfoPtr_get_Settings_Public_get_AlembicRecorderSettings_0;
-
-    private static readonly IntPtr NativeMethodInfoPtr_set_Settings_Public_set_Void_AlembicRecorderSettings_0;
-
-    private static readonly IntPtr NativeMethodInfoPtr_get_TargetBranch_Public_get_GameObject_0;
-
-    private static readonly IntPtr NativeMethodInfoPtr_set_TargetBranch_Public_set_Void_GameObject_0;
-
-    private static readonly IntPtr NativeMethodInfoPtr_get_Recording_Public_get_Boolean_0;
-
-    private static readonly IntPtr NativeMethodInfoPtr_get_FrameCount_Public_get_Int32_0;
-
-    private static readonly IntPtr NativeMethodInfoPtr_set_FrameCount_Public_set_Void_Int32_0;
-
-    private static readonly IntPtr NativeMethodInfoPtr_GetTargets_Private_Il2CppArrayBase_1_T_0;
-
-    private static readonly IntPtr NativeMethodInfoPtr_GetTargets_Private_Il2CppReferenceArray_1_Component_Type_0;
-
-    private static readonly IntPtr NativeMethodInfoPtr_GetCurrentTimeSamplingIndex_Private_Int32_0;
-
-    private static readonly IntPtr NativeMethodInfoPtr_ConstructTree_Private_CaptureNode_Transform_0;
-
-    private static readonly IntPtr NativeMethodInfoPtr_SetupCapturerTable_Private_Void_0;
-
-    private static readonly IntPtr NativeMethodInfoPtr_SetupComponentCapturer_Private_Void_CaptureNode_0;
-
-    private static readonly IntPtr NativeMethodInfoPtr_UpdateCaptureNodes_Private_Void_0;
-
-    private static readonly IntPtr NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0;
-
-    private static readonly IntPtr NativeMethodInfoPtr_BeginRecording_Public_Boolean_0;
-
-    private static readonly IntPtr NativeMethodInfoPtr_EndRecording_Public_Void_0;
-
-    private static readonly IntPtr NativeMethodInfoPtr_ProcessRecording_Public_Void_0;
-
-    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
-
     public unsafe AlembicRecorderSettings Settings
     {
         [CallerCount(1)]
