@@ -32,6 +32,8 @@ public sealed partial class AlembicRecorder : Il2CppSystem.Object
 
 		private static readonly nint NativeFieldInfoPtr_submeshIndices;
 
+		private static readonly nint NativeFieldInfoPtr_remap;
+
 		private static readonly nint NativeMethodInfoPtr_Clear_Public_Void_0;
 
 		private static readonly nint NativeMethodInfoPtr_SetupSubmeshes_Public_Void_aeObject_Mesh_0;

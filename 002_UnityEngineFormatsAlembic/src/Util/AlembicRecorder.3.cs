@@ -61,6 +61,7 @@ namespace UnityEngine.Formats.Alembic.Util
                 NativeFieldInfoPtr_colors = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AlembicRecorder.MeshBuffer>.NativeClassPtr, "colors");
                 NativeFieldInfoPtr_submeshData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AlembicRecorder.MeshBuffer>.NativeClassPtr, "submeshData");
                 NativeFieldInfoPtr_submeshIndices = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AlembicRecorder.MeshBuffer>.NativeClassPtr, "submeshIndices");
+                NativeFieldInfoPtr_remap = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AlembicRecorder.MeshBuffer>.NativeClassPtr, "remap");
                 // Methods are resolved by metadata token rather than by name because several
                 // overloads share the name Capture; each token must match the loaded runtime
                 // assembly or the handle will point at the wrong method.
@@ -238,6 +239,25 @@ namespace UnityEngine.Formats.Alembic.Util
                 }
             }
             
+            /// <summary>
+            /// Original vertex indices kept by a cloth capture, one per remapped vertex; same null
+            /// and write rules as points.
+            /// </summary>
+            public unsafe UnityEngine.Formats.Alembic.Sdk.PinnedList<int> remap
+            {
+                get
+                {
+                    global::System.IntPtr ptr = (IntPtr)((byte*) base.Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_remap));
+                    global::System.IntPtr object2 = *(IntPtr*) ptr;
+                    return object2 == global::System.IntPtr.Zero ? null : Il2CppObjectPool.Get<UnityEngine.Formats.Alembic.Sdk.PinnedList<int>>(object2);
+                }
+                set
+                {
+                    global::System.IntPtr ptr = (IntPtr)((byte*) base.Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_remap));
+                            IL2CPP.il2cpp_gc_wbarrier_set_field(base.Pointer, ptr, value != null ? value.Pointer : (IntPtr)0);
+                }
+            }
+
             [Il2CppInterop.Common.Attributes.ObfuscatedName("UnityEngine.Formats.Alembic.Util.AlembicRecorder/MeshBuffer/<>c__DisplayClass10_0")]
             public sealed partial class __c__DisplayClass10_0 : Il2CppSystem.Object
             {

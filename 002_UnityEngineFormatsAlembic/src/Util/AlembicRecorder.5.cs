@@ -104,6 +104,10 @@ namespace UnityEngine.Formats.Alembic.Util
 
         public partial class RootCapturer : ComponentCapturer
         {
+            private Transform _trans;
+            private Vector3 _pos;
+            private Quaternion _rot;
+
             public override void Setup(Component c)
             {
                 // Assumes c is a Transform; any other component makes the cast null and the member

@@ -16,6 +16,12 @@ public sealed partial class AlembicRecorder : Il2CppSystem.Object
 {
 	public partial class RootCapturer : ComponentCapturer
 	{
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_AlembicRecorder_aeObject_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Setup_Public_Virtual_Void_Component_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Capture_Public_Virtual_Void_0;
+
 		static RootCapturer()
 		{
 			// Registers the native class pointer for this wrapper type so generic helpers and the
@@ -58,6 +64,8 @@ public sealed partial class AlembicRecorder : Il2CppSystem.Object
 		private static readonly IntPtr NativeFieldInfoPtr_m_captureScale;
 
 		private static readonly IntPtr NativeFieldInfoPtr_m_data;
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_forceInvisible;
 
 		private static readonly IntPtr NativeMethodInfoPtr_set_inherits_Public_set_Void_Boolean_0;
 
@@ -118,6 +126,18 @@ public sealed partial class AlembicRecorder : Il2CppSystem.Object
 			set
 			{
 				*(byte*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_inherits)) = (value ? ((byte)1) : ((byte)0));
+			}
+		}
+
+		public unsafe bool m_forceInvisible
+		{
+			get
+			{
+				return *(byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_forceInvisible)) != 0;
+			}
+			set
+			{
+				*(byte*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_forceInvisible)) = (value ? ((byte)1) : ((byte)0));
 			}
 		}
 
@@ -249,6 +269,7 @@ public sealed partial class AlembicRecorder : Il2CppSystem.Object
 			AlembicRecorder.TransformCapturer.NativeFieldInfoPtr_m_captureRotation = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AlembicRecorder.TransformCapturer>.NativeClassPtr, "m_captureRotation");
 			AlembicRecorder.TransformCapturer.NativeFieldInfoPtr_m_captureScale = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AlembicRecorder.TransformCapturer>.NativeClassPtr, "m_captureScale");
 			AlembicRecorder.TransformCapturer.NativeFieldInfoPtr_m_data = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AlembicRecorder.TransformCapturer>.NativeClassPtr, "m_data");
+			AlembicRecorder.TransformCapturer.NativeFieldInfoPtr_m_forceInvisible = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AlembicRecorder.TransformCapturer>.NativeClassPtr, "m_forceInvisible");
 			// Methods are bound by metadata token, so these numbers must match the loaded native
 			// image; a mismatch binds the wrong method or none.
 			AlembicRecorder.TransformCapturer.NativeMethodInfoPtr_set_inherits_Public_set_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AlembicRecorder.TransformCapturer>.NativeClassPtr, 100663716u);

@@ -12,6 +12,26 @@ namespace UnityEngine.Formats.Alembic.Util
     {
         public partial class CaptureNode : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr_componentCapturer;
+
+            private static readonly IntPtr NativeFieldInfoPtr_setup;
+
+            static CaptureNode()
+            {
+                Il2CppClassPointerStore<AlembicRecorder.CaptureNode>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<AlembicRecorder>.NativeClassPtr, "CaptureNode");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<AlembicRecorder.CaptureNode>.NativeClassPtr);
+                AlembicRecorder.CaptureNode.NativeFieldInfoPtr_componentCapturer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AlembicRecorder.CaptureNode>.NativeClassPtr, "componentCapturer");
+                AlembicRecorder.CaptureNode.NativeFieldInfoPtr_setup = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AlembicRecorder.CaptureNode>.NativeClassPtr, "setup");
+            }
+
+            public CaptureNode()
+            {
+            }
+
+            public CaptureNode(IntPtr pointer) : base(pointer)
+            {
+            }
+
             /// <summary>
             /// Capturer owned by this node; reading a zero field gives null.
             /// </summary>
