@@ -421,6 +421,25 @@ namespace UnityEngine.Formats.Alembic.Util
             private static readonly IntPtr NativeMethodInfoPtr_Capture_Public_Virtual_Void_0;
             private static readonly IntPtr NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0;
             private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+            static ParticleCapturer()
+            {
+                Il2CppClassPointerStore<ParticleCapturer>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<AlembicRecorder>.NativeClassPtr, "ParticleCapturer");
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ParticleCapturer>.NativeClassPtr);
+                NativeFieldInfoPtr_m_target = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ParticleCapturer>.NativeClassPtr, "m_target");
+                NativeFieldInfoPtr_m_bufParticles = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ParticleCapturer>.NativeClassPtr, "m_bufParticles");
+                NativeFieldInfoPtr_m_bufPoints = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ParticleCapturer>.NativeClassPtr, "m_bufPoints");
+                NativeFieldInfoPtr_m_bufRotations = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ParticleCapturer>.NativeClassPtr, "m_bufRotations");
+                NativeFieldInfoPtr_m_data = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ParticleCapturer>.NativeClassPtr, "m_data");
+                // No metadata tokens are known for this class, so its methods are looked up by
+                // name and signature.
+                NativeMethodInfoPtr_Setup_Public_Virtual_Void_Component_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ParticleCapturer>.NativeClassPtr, false, "Setup", "System.Void", "UnityEngine.Component");
+                NativeMethodInfoPtr_Capture_Public_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ParticleCapturer>.NativeClassPtr, false, "Capture", "System.Void");
+                NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ParticleCapturer>.NativeClassPtr, false, "Dispose", "System.Void");
+                NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ParticleCapturer>.NativeClassPtr, false, ".ctor", "System.Void");
+            }
+
+            public ParticleCapturer(IntPtr pointer) : base(pointer) { }
         }
     }
 }
