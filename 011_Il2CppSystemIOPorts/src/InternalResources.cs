@@ -31,6 +31,16 @@ public abstract class InternalResources : Il2CppSystem.Object
 		NativeMethodInfoPtr_MakeHRFromErrorCode_Internal_Static_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InternalResources>.NativeClassPtr, 100671633);
 	}
 
+	public unsafe static string GetMessage(int messageId)
+	{
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = (IntPtr)(&messageId);
+		IntPtr exc;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMessage_Internal_Static_String_Int32_0, IntPtr.Zero, (void**)args, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return IL2CPP.Il2CppStringToManaged(result);
+	}
+
 	/// <summary>
 	/// Wraps an existing native object; no native allocation happens here.
 	/// </summary>
