@@ -7,7 +7,6 @@ using Il2CppInterop.Runtime.Runtime;
 using System;
 using UnityEngine;
 using UnityEngine.Formats.Alembic.Sdk;
-using UnityEngine.Playables;
 
 namespace UnityEngine.Formats.Alembic.Util;
 

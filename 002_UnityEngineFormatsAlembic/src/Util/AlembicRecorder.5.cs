@@ -2,8 +2,6 @@ using System;
 using System.Collections.Concurrent;
 using Il2CppSystem.Collections.Generic;
 using UnityEngine.Formats.Alembic.Sdk;
-using UnityEngine.Playables;
-using UnityEngine.Profiling;
 using UnityEngine.SceneManagement;
 
 

@@ -1,7 +1,5 @@
 using System;
 using AOT;
-using UnityEngine.Assertions;
-using UnityEngine.Rendering;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;

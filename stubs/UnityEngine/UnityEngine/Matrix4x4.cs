@@ -32,6 +32,56 @@ public struct Matrix4x4
 		m10 * p.x + m11 * p.y + m12 * p.z + m13,
 		m20 * p.x + m21 * p.y + m22 * p.z + m23);
 
+	public Vector3 MultiplyPoint(Vector3 p)
+	{
+		Vector3 v = MultiplyPoint3x4(p);
+		float w = m30 * p.x + m31 * p.y + m32 * p.z + m33;
+		return w == 1 || w == 0 ? v : new Vector3(v.x / w, v.y / w, v.z / w);
+	}
+
+	/// <summary>The inverse (cofactors over the determinant); a singular matrix gives zero.</summary>
+	public Matrix4x4 inverse
+	{
+		get
+		{
+			float[] m = ToArray(), inv = new float[16];
+			for (int i = 0; i < 16; i++)
+			{
+				int r = i % 4, c = i / 4;
+				// inv[c][r] is the cofactor of element (c, r): the transpose of the cofactor matrix.
+				inv[r * 4 + c] = Cofactor(m, c, r);
+			}
+			float det = m[0] * inv[0] + m[4] * inv[1] + m[8] * inv[2] + m[12] * inv[3];
+			if (det == 0)
+			{
+				return zero;
+			}
+			for (int i = 0; i < 16; i++)
+			{
+				inv[i] /= det;
+			}
+			return FromArray(inv);
+		}
+	}
+
+	private static float Cofactor(float[] m, int row, int col)
+	{
+		float[] s = new float[9];
+		int n = 0;
+		for (int c = 0; c < 4; c++)
+		{
+			for (int r = 0; r < 4; r++)
+			{
+				if (r != row && c != col)
+				{
+					s[n++] = m[c * 4 + r];
+				}
+			}
+		}
+		float d = s[0] * (s[4] * s[8] - s[7] * s[5]) - s[3] * (s[1] * s[8] - s[7] * s[2]) + s[6] * (s[1] * s[5] - s[4] * s[2]);
+		return (row + col) % 2 == 0 ? d : -d;
+	}
+
 	public static Matrix4x4 operator *(Matrix4x4 a, Matrix4x4 b)
 	{
 		float[] x = a.ToArray(), y = b.ToArray(), r = new float[16];

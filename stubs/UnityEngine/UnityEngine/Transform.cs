@@ -82,6 +82,12 @@ public class Transform : Component, System.Collections.IEnumerable
 		set => localRotation = parent == null ? value : Quaternion.Inverse(parent.rotation) * value;
 	}
 
+	public void GetPositionAndRotation(out Vector3 position, out Quaternion rotation)
+	{
+		position = this.position;
+		rotation = this.rotation;
+	}
+
 	public Vector3 lossyScale => parent == null ? localScale : Vector3.Scale(parent.lossyScale, localScale);
 
 	public Vector3 eulerAngles
