@@ -1,7 +1,10 @@
-// Stand-in for Il2CppSystem.Runtime.InteropServices.GCHandle (mscorlib): a handle value read in place.
+// Stand-in for mscorlib's System.Runtime.InteropServices.GCHandle as Il2CppInterop proxies it (a blittable
+// struct read in place from native fields): a handle to a managed object.
+using System;
+
 namespace Il2CppSystem.Runtime.InteropServices;
 
 public struct GCHandle
 {
-	public int handle;
+	public IntPtr handle;
 }
