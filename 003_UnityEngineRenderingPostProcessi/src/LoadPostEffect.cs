@@ -53,6 +53,18 @@ public abstract class LoadPostEffect : Il2CppSystem.Object
 		return result;
 	}
 
+	[CallerCount(0)]
+	public unsafe static bool EffectUseAllowed(string effectName, int tier)
+	{
+		IntPtr* ptr = stackalloc IntPtr[2];
+		*ptr = IL2CPP.ManagedStringToIl2Cpp(effectName);
+		ptr[1] = (IntPtr)(&tier);
+		IntPtr exc;
+		IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EffectUseAllowed_Public_Static_Boolean_String_Int32_0, IntPtr.Zero, (void**)ptr, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(num);
+	}
+
 	static LoadPostEffect()
 	{
 		// The class pointer must be resolved and the native class initialised before any field or

@@ -1,0 +1,7 @@
+namespace UnityEngine.Rendering.PostProcessing;
+
+public enum VignetteMode
+{
+	Classic,
+	Masked
+}
