@@ -34,5 +34,4 @@ public class PostProcessEffectSettings : ScriptableObject
 	public PostProcessEffectSettings()
 	{
 	}
-
 }
