@@ -90,6 +90,7 @@ public static unsafe class NativeRuntime
 		public int Offset;
 		public IntPtr StaticData;
 		public int StaticSize;
+		public bool StaticIsReference;
 	}
 
 	public sealed class MethodRecord
@@ -360,7 +361,10 @@ public static unsafe class NativeRuntime
 	}
 
 	/// <summary>The storage of a static field. Its size is read from the proxy member of the same name.</summary>
-	public static IntPtr StaticField(IntPtr field, out int size)
+	public static IntPtr StaticField(IntPtr field, out int size) => StaticField(field, out size, out _);
+
+	/// <summary>The storage of a static field, and whether it holds a reference (set by the object pointer itself, as il2cpp does).</summary>
+	public static IntPtr StaticField(IntPtr field, out int size, out bool reference)
 	{
 		FieldRecord f = Field(field) ?? throw new InvalidOperationException("no such static field");
 		if (f.StaticData == IntPtr.Zero)
@@ -369,6 +373,7 @@ public static unsafe class NativeRuntime
 			f.StaticData = Handle(Math.Max(f.StaticSize, FieldSlotSize));
 		}
 		size = f.StaticSize;
+		reference = f.StaticIsReference;
 		return f.StaticData;
 	}
 
@@ -384,6 +389,7 @@ public static unsafe class NativeRuntime
 		}
 		if (member == null || !member.IsValueType)
 		{
+			f.StaticIsReference = true;
 			return IntPtr.Size;
 		}
 		if (member.IsEnum)

@@ -52,7 +52,12 @@ public static unsafe class IL2CPP
 
 	public static void il2cpp_field_static_set_value(IntPtr field, void* value)
 	{
-		IntPtr data = NativeRuntime.StaticField(field, out int size);
+		IntPtr data = NativeRuntime.StaticField(field, out int size, out bool reference);
+		if (reference)
+		{
+			*(IntPtr*)data = (IntPtr)value;
+			return;
+		}
 		Buffer.MemoryCopy(value, (void*)data, size, size);
 	}
 
