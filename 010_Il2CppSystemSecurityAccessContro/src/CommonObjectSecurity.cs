@@ -7,6 +7,12 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppSystem;
 using Il2CppSystem.Collections.Generic;
+using Il2CppSystem.Runtime.InteropServices;
+using Il2CppSystem.Runtime.Serialization;
+using Il2CppSystem.Runtime.Versioning;
+using Il2CppSystem.Security.Principal;
+using Il2CppSystem.Text;
+using Il2CppSystem.Threading;
 using Type = Il2CppSystem.Type;
 
 public class CommonObjectSecurity : ObjectSecurity
