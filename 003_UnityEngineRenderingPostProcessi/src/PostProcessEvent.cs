@@ -1,0 +1,8 @@
+namespace UnityEngine.Rendering.PostProcessing;
+
+public enum PostProcessEvent
+{
+	BeforeTransparent,
+	BeforeStack,
+	AfterStack
+}
