@@ -1,4 +1,7 @@
 using System;
+using System.Linq;
+using DraraRel;
+using Il2CppInterop.Runtime.Host;
 using Xunit;
 
 namespace Game.Tests;
@@ -25,5 +28,61 @@ public class GameLogicTests
 		Assert.Equal(8, TimeStampHelper.Difference(5, -3));
 		Assert.Equal(int.MaxValue, TimeStampHelper.Difference(int.MaxValue, 0));
 		Assert.Equal(int.MaxValue, TimeStampHelper.Difference(-1, int.MaxValue - 1));
+	}
+
+	// Job 8: DLCManager's statics.
+	[Fact]
+	public void DLCManager_maps_season_episode_to_book_element_and_language()
+	{
+		Assert.Equal(new[] { 1, 1, 2, 2, 2, 3 }, new[] { 1, 2, 3, 4, 5, 6 }.Select(e => DLCManager.GetBookNumberFromSeasonEpisodeNumber(1, e)));
+		Assert.Equal(DLCManager.DLCElementIdentifier.S01_E04, DLCManager.GetDlcElementIdentifierFromEpisodeNumberForEpisodeDLC(1, 4));
+		Assert.Equal(DLCManager.DLCElementIdentifier.Book1and2_Language_Korean, DLCManager.GetDlcElementIdentifierFromEpisodeNumberForVoLanguagePack(1, 2, VOLanguages.Korean));
+		Assert.Equal(DLCManager.DLCIdentifier.Book1and2_VOLanguagePack_Portuguese, DLCManager.GetDlcIdentifierFromBookNumberForVoLanguagePack(2, VOLanguages.Portuguese));
+		Assert.Equal(VOLanguages.Spanish_Mexico, DLCManager.GetVOLanguageForLanguageDLCElement(DLCManager.DLCElementIdentifier.Book1and2_Language_Spanish_Mexico));
+		Assert.Equal("1.5 KB", DLCManager.FormatBytes(1536));
+	}
+
+	[Fact]
+	public void DLCManager_invalid_season_or_episode_gives_book_0()
+	{
+		Assert.Equal(0, DLCManager.GetBookNumberFromSeasonEpisodeNumber(2, 1));
+		Assert.Equal(0, DLCManager.GetBookNumberFromSeasonEpisodeNumber(1, 0));
+		Assert.Equal(0, DLCManager.GetBookNumberFromSeasonEpisodeNumber(1, 7));
+	}
+
+	[Fact]
+	public void DLCManager_element_categories_follow_the_enum_order()
+	{
+		Assert.Equal(DLCManager.DLCCategory.EpisodeDLC, DLCManager.GetDlcCategoryForDlcElementIdentifier(DLCManager.DLCElementIdentifier.S01_E06));
+		Assert.Equal(DLCManager.DLCCategory.HighDefTextureDLC, DLCManager.GetDlcCategoryForDlcElementIdentifier(DLCManager.DLCElementIdentifier.Book1and2_HighDefTextures));
+		Assert.Equal(DLCManager.DLCCategory.VOLanguagePack, DLCManager.GetDlcCategoryForDlcElementIdentifier(DLCManager.DLCElementIdentifier.Book1and2_Language_English));
+		Assert.Equal(DLCManager.DLCCategory.VOLanguagePack, DLCManager.GetDlcCategoryForDlcIdentifier(DLCManager.DLCIdentifier.Book1and2_VOLanguagePack_French));
+		Assert.Equal(DLCManager.DLCCategory.EpisodeDLC, DLCManager.GetDlcCategoryForDlcIdentifier(DLCManager.DLCIdentifier.Book1and2));
+	}
+
+	[Fact]
+	public void DLCManager_FormatBytes_steps_by_1024_and_stops_at_EB()
+	{
+		Assert.Equal("500 bytes", DLCManager.FormatBytes(500));
+		Assert.Equal("1 MB", DLCManager.FormatBytes(1048576));
+		Assert.Equal("16 EB", DLCManager.FormatBytes(ulong.MaxValue));
+	}
+
+	[Fact]
+	public void DLCManager_refresh_needs_a_session_and_a_newer_deployment_version()
+	{
+		Assert.False(DLCManager.CanRefreshDLC());
+
+		SessionManager session = SmallPartsTests.Native<SessionManager>();
+		NativeRuntime.Register<SessionManager>("get_Instance", call => session.Pointer);
+		NativeRuntime.Register<Versioning>("GetVersionString", call => NativeRuntime.NewString(call.Value<VersionType>(0) == VersionType.DeploymentVersion ? "0900" : "?"));
+		string[] compared = null;
+		bool newer = false;
+		NativeRuntime.Register<DraraRel.Version>("IsNewerVersion", call => { compared = new[] { call.String(0), call.String(1) }; return NativeRuntime.Box(newer); });
+
+		Assert.False(DLCManager.CanRefreshDLC());
+		Assert.Equal(new[] { "0829", "0900" }, compared);
+		newer = true;
+		Assert.True(DLCManager.CanRefreshDLC());
 	}
 }

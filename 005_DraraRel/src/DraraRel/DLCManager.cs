@@ -338,6 +338,11 @@ namespace DraraRel
             }
         }
 
+        public static DLCManager.DLCInstallSizeStatus GetDLCInstallSizeStatus(DLCManager.DLCIdentifier dlcIdentifier)
+        {
+            return DLCManager._platformDLCHandler.GetDLCInstallSizeStatus(dlcIdentifier);
+        }
+
         public static DLCManager.DLCInstallSizeStatus GetDLCInstallSizeStatus(IEnumerable<DLCManager.DLCIdentifier> dlcIdentifiers)
         {
             // Available is the starting value, so statuses can only move it toward a worse state.
