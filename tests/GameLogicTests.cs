@@ -85,4 +85,12 @@ public class GameLogicTests
 		newer = true;
 		Assert.True(DLCManager.CanRefreshDLC());
 	}
+
+	// Job 7: chunk names.
+	[Fact]
+	public void ChunkBundleHelper_SanitiseChunkName_strips_the_article_marker_and_end_brackets()
+	{
+		Assert.Equal("12", ChunkBundleHelper.SanitiseChunkName("[Article #12]\n"));
+		Assert.Equal("Cave [a] b", ChunkBundleHelper.SanitiseChunkName(" Cave [a] b]\r\n"));
+	}
 }
