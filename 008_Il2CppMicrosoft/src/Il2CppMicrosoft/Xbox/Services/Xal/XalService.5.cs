@@ -1,10 +1,6 @@
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppMicrosoft.Xbox.Services.Xal.Clearance;
-using Il2CppMicrosoft.Xbox.Services.Xal.Roaming;
-using Il2CppMicrosoft.Xbox.Services.Xal.Storage;
-using Il2CppMicrosoft.Xbox.Services.Xal.Telemetry;
 using System;
 
 namespace Il2CppMicrosoft.Xbox.Services.Xal;
