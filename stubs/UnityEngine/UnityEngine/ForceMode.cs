@@ -1,0 +1,10 @@
+// Stand-in for UnityEngine.ForceMode (UnityEngine.PhysicsModule).
+namespace UnityEngine;
+
+public enum ForceMode
+{
+	Force = 0,
+	Acceleration = 5,
+	Impulse = 1,
+	VelocityChange = 2
+}
