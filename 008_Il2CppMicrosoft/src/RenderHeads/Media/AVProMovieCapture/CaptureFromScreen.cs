@@ -86,7 +86,7 @@ public class CaptureFromScreen : CaptureBase
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 687407, XrefRangeEnd = 687464, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public void CopyRenderTargetToTexture()
+    public unsafe void CopyRenderTargetToTexture()
     {
         // Copies the current render target into the capture texture by calling the native method
         // directly, with no virtual lookup.
@@ -99,7 +99,7 @@ public class CaptureFromScreen : CaptureBase
 
     [CallerCount(2)]
     [CachedScanResults(RefRangeStart = 687477, RefRangeEnd = 687479, XrefRangeStart = 687464, XrefRangeEnd = 687477, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public void FreeRenderResources()
+    public unsafe void FreeRenderResources()
     {
         // Releases render resources through the native method; called directly, with no virtual
         // lookup.
@@ -112,7 +112,7 @@ public class CaptureFromScreen : CaptureBase
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 687479, XrefRangeEnd = 687499, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override void UnprepareCapture()
+    public override unsafe void UnprepareCapture()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // Resolved virtually like PrepareCapture, so a subclass override is the one that runs.
@@ -125,7 +125,7 @@ public class CaptureFromScreen : CaptureBase
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 687499, XrefRangeEnd = 687502, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public Il2CppSystem.Collections.IEnumerator FinalRenderCapture()
+    public unsafe Il2CppSystem.Collections.IEnumerator FinalRenderCapture()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FinalRenderCapture_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
@@ -141,7 +141,7 @@ public class CaptureFromScreen : CaptureBase
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 687502, XrefRangeEnd = 687508, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override void UpdateFrame()
+    public override unsafe void UpdateFrame()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // Resolved virtually each call, so the most derived native override handles the frame.
@@ -224,7 +224,7 @@ public class CaptureFromScreen : CaptureBase
         private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
 
         [CallerCount(0)]
-        public void System_IDisposable_Dispose()
+        public unsafe void System_IDisposable_Dispose()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
@@ -268,7 +268,7 @@ public class CaptureFromScreen : CaptureBase
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 687379, XrefRangeEnd = 687385, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public void System_Collections_IEnumerator_Reset()
+        public unsafe void System_Collections_IEnumerator_Reset()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
