@@ -1,16 +1,224 @@
-// Stand-in for UnityEngine.GameObject (UnityEngine.CoreModule): a proxy of the native engine object.
+// Stand-in for UnityEngine.GameObject (UnityEngine.CoreModule): holds its components (a Transform first),
+// its active flag, tag, layer and name. AddComponent runs the component's Awake and OnEnable.
 using System;
+using System.Collections.Generic;
+using System.Linq;
 
 namespace UnityEngine;
 
-public class GameObject : Object
+public sealed class GameObject : Object
 {
+	private sealed class State
+	{
+		public readonly List<Component> Components = new();
+		public bool Active = true;
+		public string Tag = "Untagged";
+		public int Layer;
+	}
+
+	private static readonly Dictionary<IntPtr, State> States = new();
+
+	/// <summary>The live GameObjects, in the order they were made (the frame loop walks them).</summary>
+	internal static readonly List<GameObject> Live = new();
+
 	public GameObject(IntPtr pointer)
 		: base(pointer)
 	{
 	}
 
 	public GameObject()
+		: this("New Game Object")
 	{
 	}
+
+	public GameObject(string name)
+	{
+		this.name = name;
+		Live.Add(this);
+		AddComponent<Transform>();
+	}
+
+	public GameObject(string name, params Type[] components)
+		: this(name)
+	{
+		foreach (Type t in components)
+		{
+			AddComponent(t);
+		}
+	}
+
+	private State Own
+	{
+		get
+		{
+			if (!States.TryGetValue(Pointer, out State s))
+			{
+				States[Pointer] = s = new State();
+			}
+			return s;
+		}
+	}
+
+	public Transform transform => Own.Components.OfType<Transform>().FirstOrDefault();
+
+	public GameObject gameObject => this;
+
+	public string tag
+	{
+		get => Own.Tag;
+		set => Own.Tag = value;
+	}
+
+	public int layer
+	{
+		get => Own.Layer;
+		set => Own.Layer = value;
+	}
+
+	public bool activeSelf => Own.Active;
+
+	public bool activeInHierarchy => Own.Active && (transform?.parent == null || transform.parent.gameObject.activeInHierarchy);
+
+	public bool CompareTag(string tag) => Own.Tag == tag;
+
+	public void SetActive(bool value)
+	{
+		if (Own.Active == value)
+		{
+			return;
+		}
+		bool was = activeInHierarchy;
+		Own.Active = value;
+		if (!was && activeInHierarchy)
+		{
+			foreach (Behaviour b in GetComponentsInChildren<Behaviour>(true).Where(b => b.enabled && b.gameObject.activeInHierarchy))
+			{
+				b.Awaken();
+				PlayerLoopStandIn.Call(b, "OnEnable");
+			}
+		}
+		else if (was && !activeInHierarchy)
+		{
+			foreach (Behaviour b in GetComponentsInChildren<Behaviour>(true).Where(b => b.enabled))
+			{
+				PlayerLoopStandIn.Call(b, "OnDisable");
+			}
+		}
+	}
+
+	public T AddComponent<T>() where T : Component => (T)AddComponent(typeof(T));
+
+	/// <summary>Makes the component as the engine would (its native constructor where the type has one) and runs Awake and OnEnable.</summary>
+	public Component AddComponent(Type componentType)
+	{
+		Component c = componentType.GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, Type.EmptyTypes, null) != null
+			? (Component)Activator.CreateInstance(componentType, true)
+			: (Component)Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Component>(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Host.NativeRuntime.ClassFor(componentType)));
+		Own.Components.Add(c);
+		Component.Attach(c, this);
+		if (c is Behaviour b && activeInHierarchy)
+		{
+			b.Awaken();
+			if (b.enabled)
+			{
+				PlayerLoopStandIn.Call(b, "OnEnable");
+			}
+		}
+		return c;
+	}
+
+	internal void RemoveComponent(Component c)
+	{
+		if (c is Behaviour b && b.enabled && activeInHierarchy)
+		{
+			PlayerLoopStandIn.Call(b, "OnDisable");
+		}
+		if (c is Behaviour d)
+		{
+			PlayerLoopStandIn.Call(d, "OnDestroy");
+		}
+		Own.Components.Remove(c);
+	}
+
+	internal void DestroyTree()
+	{
+		foreach (Transform child in transform.Children.ToList())
+		{
+			Destroy(child.gameObject);
+		}
+		foreach (Component c in Own.Components.ToList())
+		{
+			if (c is not Transform)
+			{
+				Destroy(c);
+			}
+		}
+		transform.SetParent(null);
+		Live.Remove(this);
+	}
+
+	internal GameObject Clone()
+	{
+		GameObject copy = new GameObject(name + "(Clone)") { tag = tag, layer = layer };
+		copy.Own.Active = Own.Active;
+		Transform t = transform;
+		copy.transform.localPosition = t.localPosition;
+		copy.transform.localRotation = t.localRotation;
+		copy.transform.localScale = t.localScale;
+		copy.transform.SetParent(t.parent);
+		foreach (Component c in Own.Components.Where(c => c is not Transform))
+		{
+			copy.AddComponent(c.GetType());
+		}
+		foreach (Transform child in t.Children.ToList())
+		{
+			child.gameObject.Clone().transform.SetParent(copy.transform);
+		}
+		return copy;
+	}
+
+	public T GetComponent<T>() => Own.Components.OfType<T>().FirstOrDefault();
+
+	public Component GetComponent(Type type) => Own.Components.FirstOrDefault(type.IsInstanceOfType);
+
+	public T[] GetComponents<T>() => Own.Components.OfType<T>().ToArray();
+
+	public T GetComponentInChildren<T>(bool includeInactive = false) => GetComponentsInChildren<T>(includeInactive).FirstOrDefault();
+
+	public T[] GetComponentsInChildren<T>(bool includeInactive = false)
+	{
+		List<T> found = new();
+		if (includeInactive || activeInHierarchy)
+		{
+			found.AddRange(GetComponents<T>());
+			foreach (Transform child in transform.Children)
+			{
+				found.AddRange(child.gameObject.GetComponentsInChildren<T>(includeInactive));
+			}
+		}
+		return found.ToArray();
+	}
+
+	public T GetComponentInParent<T>() => GetComponentsInParent<T>().FirstOrDefault();
+
+	public T[] GetComponentsInParent<T>(bool includeInactive = false)
+	{
+		List<T> found = new();
+		for (Transform t = transform; t != null; t = t.parent)
+		{
+			if (includeInactive || t.gameObject.activeInHierarchy)
+			{
+				found.AddRange(t.gameObject.GetComponents<T>());
+			}
+		}
+		return found.ToArray();
+	}
+
+	public static GameObject Find(string name) => Live.FirstOrDefault(g => g.name == name && g.activeInHierarchy);
+
+	public static GameObject FindWithTag(string tag) => FindGameObjectWithTag(tag);
+
+	public static GameObject FindGameObjectWithTag(string tag) => Live.FirstOrDefault(g => g.tag == tag && g.activeInHierarchy);
+
+	public static GameObject[] FindGameObjectsWithTag(string tag) => Live.Where(g => g.tag == tag && g.activeInHierarchy).ToArray();
 }

@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine.ScriptableObject (UnityEngine.CoreModule): a proxy of the native engine object.
+// Stand-in for UnityEngine.ScriptableObject (UnityEngine.CoreModule): a data asset object.
 using System;
 
 namespace UnityEngine;
@@ -12,5 +12,12 @@ public class ScriptableObject : Object
 
 	public ScriptableObject()
 	{
+	}
+
+	public static T CreateInstance<T>() where T : ScriptableObject
+	{
+		T o = (T)Activator.CreateInstance(typeof(T), true);
+		PlayerLoopStandIn.Call(o, "Awake");
+		return o;
 	}
 }

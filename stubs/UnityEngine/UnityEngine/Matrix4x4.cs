@@ -1,0 +1,58 @@
+// Stand-in for UnityEngine.Matrix4x4 (UnityEngine.CoreModule): a 4x4 matrix, laid out as the engine's (column-major floats).
+namespace UnityEngine;
+
+public struct Matrix4x4
+{
+	public float m00, m10, m20, m30;
+	public float m01, m11, m21, m31;
+	public float m02, m12, m22, m32;
+	public float m03, m13, m23, m33;
+
+	public static Matrix4x4 identity => new() { m00 = 1, m11 = 1, m22 = 1, m33 = 1 };
+
+	public static Matrix4x4 zero => new();
+
+	/// <summary>Translation, rotation and scale in one matrix.</summary>
+	public static Matrix4x4 TRS(Vector3 pos, Quaternion q, Vector3 s)
+	{
+		Vector3 cx = q * new Vector3(s.x, 0, 0);
+		Vector3 cy = q * new Vector3(0, s.y, 0);
+		Vector3 cz = q * new Vector3(0, 0, s.z);
+		return new Matrix4x4
+		{
+			m00 = cx.x, m10 = cx.y, m20 = cx.z,
+			m01 = cy.x, m11 = cy.y, m21 = cy.z,
+			m02 = cz.x, m12 = cz.y, m22 = cz.z,
+			m03 = pos.x, m13 = pos.y, m23 = pos.z, m33 = 1,
+		};
+	}
+
+	public Vector3 MultiplyPoint3x4(Vector3 p) => new(
+		m00 * p.x + m01 * p.y + m02 * p.z + m03,
+		m10 * p.x + m11 * p.y + m12 * p.z + m13,
+		m20 * p.x + m21 * p.y + m22 * p.z + m23);
+
+	public static Matrix4x4 operator *(Matrix4x4 a, Matrix4x4 b)
+	{
+		float[] x = a.ToArray(), y = b.ToArray(), r = new float[16];
+		for (int row = 0; row < 4; row++)
+		{
+			for (int col = 0; col < 4; col++)
+			{
+				for (int k = 0; k < 4; k++)
+				{
+					r[col * 4 + row] += x[k * 4 + row] * y[col * 4 + k];
+				}
+			}
+		}
+		return FromArray(r);
+	}
+
+	private float[] ToArray() => new[] { m00, m10, m20, m30, m01, m11, m21, m31, m02, m12, m22, m32, m03, m13, m23, m33 };
+
+	private static Matrix4x4 FromArray(float[] v) => new()
+	{
+		m00 = v[0], m10 = v[1], m20 = v[2], m30 = v[3], m01 = v[4], m11 = v[5], m21 = v[6], m31 = v[7],
+		m02 = v[8], m12 = v[9], m22 = v[10], m32 = v[11], m03 = v[12], m13 = v[13], m23 = v[14], m33 = v[15],
+	};
+}
