@@ -1,0 +1,62 @@
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Host;
+using Il2CppMicrosoft.Xbox.Services.Xal;
+using Il2CppSystem.Threading.Tasks;
+using RenderHeads.Media.AVProMovieCapture;
+using Xunit;
+
+namespace Game.Tests;
+
+// Job 60, part 008 (Assembly-CSharp-firstpass): the Xbox XAL service, movie capture and lens-flare proxies joined to the host.
+public class FirstpassTests
+{
+	[Fact]
+	public void XalSilentSignIn_ReachesTheServiceInstanceAndReturnsTheHostsTask()
+	{
+		IntPtr service = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<XalService>.NativeClassPtr);
+		IntPtr task = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Task<XalUser>>.NativeClassPtr);
+		IntPtr seen = IntPtr.Zero;
+		NativeRuntime.Register<XalService>("get_Instance", call => service);
+		NativeRuntime.Register<XalService>("TryAddFirstUserSilentAsync", call => { seen = call.Instance; return task; });
+
+		Task<XalUser> pending = XalService.Instance.TryAddFirstUserSilentAsync();
+
+		Assert.Equal(service, seen);
+		Assert.Equal(task, pending.Pointer);
+		// Sign-in with UI is answered by nothing here: no task, no user.
+		Assert.Null(XalService.Instance.AddUserWithUiAsync());
+	}
+
+	[Fact]
+	public void XalSignInRefusedByTheService_RaisesIl2CppException()
+	{
+		IntPtr service = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<XalService>.NativeClassPtr);
+		NativeRuntime.Register<XalService>("TryAddFirstUserSilentAsync", call => throw new InvalidOperationException("no account"));
+
+		Assert.Throws<Il2CppException>(() => new XalService(service).TryAddFirstUserSilentAsync());
+	}
+
+	[Fact]
+	public void MovieCapturePrepare_RunsOnTheCaptureAndReturnsTheHostsAnswer()
+	{
+		CaptureFromScreen capture = new CaptureFromScreen();
+		IntPtr seen = IntPtr.Zero;
+		NativeRuntime.Register<CaptureFromScreen>("PrepareCapture", call => { seen = call.Instance; return NativeRuntime.Box(true); });
+
+		Assert.True(capture.PrepareCapture());
+		Assert.Equal(capture.Pointer, seen);
+	}
+
+	[Fact]
+	public void LensFlareRandomPos_UpdateReturnsTheHostsCoroutine()
+	{
+		RandomPos flare = new RandomPos();
+		IntPtr routine = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RandomPos._update_d__7>.NativeClassPtr);
+		IntPtr seen = IntPtr.Zero;
+		NativeRuntime.Register<RandomPos>("update", call => { seen = call.Instance; return routine; });
+
+		Assert.Equal(routine, flare.update().Pointer);
+		Assert.Equal(flare.Pointer, seen);
+	}
+}
