@@ -1,9 +1,10 @@
-// Stand-in for the proxied mscorlib's System.Runtime.InteropServices.GCHandle (Il2CppSystem): the handle value as the native field holds it, read in place.
+// Stand-in for mscorlib's System.Runtime.InteropServices.GCHandle as Il2CppInterop proxies it (a blittable
+// struct read in place from native fields): a handle to a managed object.
 using System;
 
 namespace Il2CppSystem.Runtime.InteropServices;
 
 public struct GCHandle
 {
-	private IntPtr handle;
+	public IntPtr handle;
 }
