@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine.Camera (UnityEngine.CoreModule): a proxy of the native engine object.
+// Stand-in for UnityEngine.Camera (UnityEngine engine modules): a component on a GameObject.
 using System;
 
 namespace UnityEngine;
