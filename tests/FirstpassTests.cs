@@ -4,6 +4,7 @@ using Il2CppInterop.Runtime.Host;
 using Il2CppMicrosoft.Xbox.Services.Xal;
 using Il2CppSystem.Threading.Tasks;
 using RenderHeads.Media.AVProMovieCapture;
+using UnityEngine;
 using Xunit;
 
 namespace Game.Tests;
@@ -49,14 +50,16 @@ public class FirstpassTests
 	}
 
 	[Fact]
-	public void LensFlareRandomPos_UpdateReturnsTheHostsCoroutine()
+	public void LensFlareBatch_ComputesTheLightsViewPositionFromElementAndCamera()
 	{
-		RandomPos flare = new RandomPos();
-		IntPtr routine = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RandomPos._update_d__7>.NativeClassPtr);
-		IntPtr seen = IntPtr.Zero;
-		NativeRuntime.Register<RandomPos>("update", call => { seen = call.Instance; return routine; });
+		ProFlareElement element = new ProFlareElement(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ProFlareElement>.NativeClassPtr));
+		Camera camera = new Camera(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Camera>.NativeClassPtr));
+		IntPtr[] seen = null;
+		NativeRuntime.Register<ProFlareBatch>("ComputeLightPosViewSpace", call => { seen = new[] { call.Arg(0), call.Arg(1) }; return NativeRuntime.Box(new Vector3(1f, 2f, -5f)); });
 
-		Assert.Equal(routine, flare.update().Pointer);
-		Assert.Equal(flare.Pointer, seen);
+		Vector3 pos = ProFlareBatch.ComputeLightPosViewSpace(element, camera);
+
+		Assert.Equal(new[] { element.Pointer, camera.Pointer }, seen);
+		Assert.Equal((1f, 2f, -5f), (pos.x, pos.y, pos.z));
 	}
 }

@@ -46,6 +46,8 @@ public static class Application
 	public static RuntimePlatform platform =>
 		OperatingSystem.IsWindows() ? RuntimePlatform.WindowsPlayer : OperatingSystem.IsMacOS() ? RuntimePlatform.OSXPlayer : RuntimePlatform.LinuxPlayer;
 
+	public static string productName { get; set; } = "";
+
 	public static bool isEditor => false;
 
 	public static bool isPlaying => true;

@@ -9,8 +9,4 @@ public class RenderTexture : Texture
 		: base(pointer)
 	{
 	}
-
-	public RenderTexture()
-	{
-	}
 }

@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine.Texture (UnityEngine.CoreModule): a proxy of the native engine object.
+// Stand-in for UnityEngine.Texture (UnityEngine.CoreModule): the base of the engine's textures.
 using System;
 
 namespace UnityEngine;
@@ -7,10 +7,6 @@ public class Texture : Object
 {
 	public Texture(IntPtr pointer)
 		: base(pointer)
-	{
-	}
-
-	public Texture()
 	{
 	}
 }

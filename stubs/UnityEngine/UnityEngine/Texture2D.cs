@@ -9,8 +9,4 @@ public class Texture2D : Texture
 		: base(pointer)
 	{
 	}
-
-	public Texture2D()
-	{
-	}
 }
