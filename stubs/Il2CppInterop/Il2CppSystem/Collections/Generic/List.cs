@@ -7,7 +7,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace Il2CppSystem.Collections.Generic;
 
-public class List<T> : Object, System.Collections.Generic.IEnumerable<T>
+public class List<T> : Object, System.Collections.Generic.ICollection<T>
 {
 	static List()
 	{
@@ -101,6 +101,10 @@ public class List<T> : Object, System.Collections.Generic.IEnumerable<T>
 	System.Collections.Generic.IEnumerator<T> System.Collections.Generic.IEnumerable<T>.GetEnumerator() => Items.ToList().GetEnumerator();
 
 	System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => Items.ToList().GetEnumerator();
+
+	bool System.Collections.Generic.ICollection<T>.IsReadOnly => false;
+
+	void System.Collections.Generic.ICollection<T>.CopyTo(T[] array, int arrayIndex) => Items.CopyTo(array, arrayIndex);
 
 	private List(System.Collections.Generic.IEnumerable<T> items)
 	{
