@@ -1,0 +1,16 @@
+// Stand-in for UnityEngine.CanvasGroup (UnityEngine.UIModule): a group of UI elements sharing alpha, interactable and raycast flags.
+using System;
+
+namespace UnityEngine;
+
+public sealed class CanvasGroup : Behaviour
+{
+	public CanvasGroup(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+
+	public CanvasGroup()
+	{
+	}
+}

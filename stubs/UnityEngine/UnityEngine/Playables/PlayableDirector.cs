@@ -1,0 +1,17 @@
+// Stand-in for UnityEngine.Playables.PlayableDirector (UnityEngine.DirectorModule): plays a timeline: asset, time and state held.
+using System;
+using UnityEngine;
+
+namespace UnityEngine.Playables;
+
+public class PlayableDirector : Behaviour
+{
+	public PlayableDirector(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+
+	public PlayableDirector()
+	{
+	}
+}

@@ -1,0 +1,20 @@
+// Stand-in for UnityEngine.RequireComponent (UnityEngine.CoreModule): components GameObject.AddComponent adds first.
+
+namespace UnityEngine;
+
+public class RequireComponent : System.Attribute
+{
+	public System.Type m_Type0;
+	public System.Type m_Type1;
+
+	public RequireComponent(System.Type requiredComponent)
+	{
+		m_Type0 = requiredComponent;
+	}
+
+	public RequireComponent(System.Type requiredComponent, System.Type requiredComponent2)
+	{
+		m_Type0 = requiredComponent;
+		m_Type1 = requiredComponent2;
+	}
+}

@@ -1,0 +1,83 @@
+// Stand-in for UnityEngine.SceneManagement.SceneManager (UnityEngine.CoreModule): the loaded scenes. Scenes are
+// not written in the stand-in, so loading one makes an empty scene of that name (done at once); scene 0 is
+// loaded from the start.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+
+namespace UnityEngine.SceneManagement;
+
+public static class SceneManager
+{
+	internal static readonly List<string> Loaded = new() { "Scene0" };
+
+	private static int Active = 1;
+
+	public static event Action<Scene, LoadSceneMode> sceneLoaded;
+
+	public static event Action<Scene> sceneUnloaded;
+
+	public static int sceneCount => Loaded.Count(n => n != null);
+
+	public static Scene GetActiveScene() => new Scene(Active);
+
+	public static bool SetActiveScene(Scene scene)
+	{
+		if (!scene.isLoaded)
+		{
+			return false;
+		}
+		Active = scene.handle;
+		return true;
+	}
+
+	public static Scene GetSceneByName(string name) => new Scene(Loaded.IndexOf(name) + 1);
+
+	public static Scene GetSceneAt(int index) => new Scene(Loaded.Select((n, i) => (n, i)).Where(p => p.n != null).ElementAt(index).i + 1);
+
+	public static void LoadScene(string sceneName) => LoadScene(sceneName, LoadSceneMode.Single);
+
+	public static void LoadScene(string sceneName, LoadSceneMode mode)
+	{
+		if (mode == LoadSceneMode.Single)
+		{
+			for (int i = 0; i < Loaded.Count; i++)
+			{
+				if (Loaded[i] != null)
+				{
+					string old = Loaded[i];
+					Loaded[i] = null;
+					sceneUnloaded?.Invoke(new Scene(i + 1));
+				}
+			}
+		}
+		Loaded.Add(sceneName);
+		Scene scene = new Scene(Loaded.Count);
+		if (mode == LoadSceneMode.Single)
+		{
+			Active = scene.handle;
+		}
+		sceneLoaded?.Invoke(scene, mode);
+	}
+
+	public static AsyncOperation LoadSceneAsync(string sceneName) => LoadSceneAsync(sceneName, LoadSceneMode.Single);
+
+	public static AsyncOperation LoadSceneAsync(string sceneName, LoadSceneMode mode)
+	{
+		LoadScene(sceneName, mode);
+		return new AsyncOperation();
+	}
+
+	public static AsyncOperation UnloadSceneAsync(string sceneName) => UnloadSceneAsync(GetSceneByName(sceneName));
+
+	public static AsyncOperation UnloadSceneAsync(Scene scene)
+	{
+		if (!scene.isLoaded)
+		{
+			return null;
+		}
+		Loaded[scene.handle - 1] = null;
+		sceneUnloaded?.Invoke(scene);
+		return new AsyncOperation();
+	}
+}

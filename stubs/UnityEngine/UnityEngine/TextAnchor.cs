@@ -1,0 +1,16 @@
+// Stand-in for UnityEngine.TextAnchor (UnityEngine.CoreModule): text and layout alignment, with the engine's values.
+
+namespace UnityEngine;
+
+public enum TextAnchor
+{
+	UpperLeft = 0,
+	UpperCenter = 1,
+	UpperRight = 2,
+	MiddleLeft = 3,
+	MiddleCenter = 4,
+	MiddleRight = 5,
+	LowerLeft = 6,
+	LowerCenter = 7,
+	LowerRight = 8
+}

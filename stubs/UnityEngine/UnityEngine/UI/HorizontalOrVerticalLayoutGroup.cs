@@ -1,0 +1,18 @@
+// Stand-in for UnityEngine.UI.HorizontalOrVerticalLayoutGroup (UnityEngine.UI): a row or column layout: spacing and child flags held.
+using System;
+using UnityEngine;
+using UnityEngine.EventSystems;
+
+namespace UnityEngine.UI;
+
+public abstract class HorizontalOrVerticalLayoutGroup : LayoutGroup
+{
+	public HorizontalOrVerticalLayoutGroup(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+
+	protected HorizontalOrVerticalLayoutGroup()
+	{
+	}
+}

@@ -1,0 +1,18 @@
+// Stand-in for UnityEngine.UI.ScrollRect (UnityEngine.UI): a scroll view: content and normalised position held.
+using System;
+using UnityEngine;
+using UnityEngine.EventSystems;
+
+namespace UnityEngine.UI;
+
+public class ScrollRect : UIBehaviour
+{
+	public ScrollRect(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+
+	public ScrollRect()
+	{
+	}
+}

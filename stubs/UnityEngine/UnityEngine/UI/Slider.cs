@@ -1,0 +1,18 @@
+// Stand-in for UnityEngine.UI.Slider (UnityEngine.UI): a UI slider: value clamped to its range, onValueChanged invoked on change.
+using System;
+using UnityEngine;
+using UnityEngine.EventSystems;
+
+namespace UnityEngine.UI;
+
+public class Slider : Selectable
+{
+	public Slider(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+
+	public Slider()
+	{
+	}
+}

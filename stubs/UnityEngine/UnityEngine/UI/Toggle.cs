@@ -1,0 +1,18 @@
+// Stand-in for UnityEngine.UI.Toggle (UnityEngine.UI): a UI check box: isOn held, onValueChanged invoked on change.
+using System;
+using UnityEngine;
+using UnityEngine.EventSystems;
+
+namespace UnityEngine.UI;
+
+public class Toggle : Selectable
+{
+	public Toggle(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+
+	public Toggle()
+	{
+	}
+}

@@ -1,0 +1,17 @@
+// Stand-in for UnityEngine.Vector2Int (UnityEngine.CoreModule): an integer 2D vector, laid out as the engine's (x, y ints).
+
+namespace UnityEngine;
+
+public struct Vector2Int
+{
+	public int x;
+	public int y;
+
+	public Vector2Int(int x, int y)
+	{
+		this.x = x;
+		this.y = y;
+	}
+
+	public static Vector2Int zero => new(0, 0);
+}
