@@ -13,4 +13,12 @@ public sealed class CanvasGroup : Behaviour
 	public CanvasGroup()
 	{
 	}
+
+	public float alpha { get; set; } = 1f;
+
+	public bool interactable { get; set; } = true;
+
+	public bool blocksRaycasts { get; set; } = true;
+
+	public bool ignoreParentGroups { get; set; }
 }

@@ -14,4 +14,6 @@ public class BaseEventData : Il2CppSystem.Object
 	public BaseEventData()
 	{
 	}
+
+	public GameObject selectedObject { get; set; }
 }

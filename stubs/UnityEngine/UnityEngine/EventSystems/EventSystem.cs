@@ -14,4 +14,13 @@ public class EventSystem : UIBehaviour
 	public EventSystem()
 	{
 	}
+
+	/// <summary>The first enabled event system.</summary>
+	public static EventSystem current => FindObjectOfType<EventSystem>();
+
+	public GameObject currentSelectedGameObject { get; private set; }
+
+	public bool sendNavigationEvents { get; set; } = true;
+
+	public void SetSelectedGameObject(GameObject selected) => currentSelectedGameObject = selected;
 }

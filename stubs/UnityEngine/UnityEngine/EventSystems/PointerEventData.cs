@@ -14,4 +14,21 @@ public class PointerEventData : BaseEventData
 	public PointerEventData()
 	{
 	}
+
+	public PointerEventData(EventSystem eventSystem)
+	{
+	}
+
+	public Vector2 position { get; set; }
+
+	public InputButton button { get; set; }
+
+	public GameObject pointerEnter { get; set; }
+
+	public enum InputButton
+	{
+		Left = 0,
+		Right = 1,
+		Middle = 2
+	}
 }

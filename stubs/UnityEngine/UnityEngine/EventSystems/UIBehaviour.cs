@@ -14,4 +14,30 @@ public class UIBehaviour : MonoBehaviour
 	public UIBehaviour()
 	{
 	}
+
+	public virtual void Awake()
+	{
+	}
+
+	public virtual void OnEnable()
+	{
+	}
+
+	public virtual void Start()
+	{
+	}
+
+	public virtual void OnDisable()
+	{
+	}
+
+	public virtual void OnDestroy()
+	{
+	}
+
+	public virtual void OnRectTransformDimensionsChange()
+	{
+	}
+
+	public virtual bool IsActive() => isActiveAndEnabled;
 }

@@ -15,4 +15,15 @@ public class Button : Selectable
 	public Button()
 	{
 	}
+
+	public UnityEngine.Events.UnityEvent onClick { get; set; } = new();
+
+	/// <summary>A click on an active, interactable button invokes onClick.</summary>
+	public virtual void OnPointerClick(PointerEventData eventData)
+	{
+		if (IsActive() && IsInteractable())
+		{
+			onClick.Invoke();
+		}
+	}
 }

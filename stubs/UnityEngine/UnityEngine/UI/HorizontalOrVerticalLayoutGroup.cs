@@ -15,4 +15,14 @@ public abstract class HorizontalOrVerticalLayoutGroup : LayoutGroup
 	protected HorizontalOrVerticalLayoutGroup()
 	{
 	}
+
+	public float spacing { get; set; }
+
+	public bool childForceExpandWidth { get; set; } = true;
+
+	public bool childForceExpandHeight { get; set; } = true;
+
+	public bool childControlWidth { get; set; } = true;
+
+	public bool childControlHeight { get; set; } = true;
 }

@@ -15,4 +15,12 @@ public class Image : MaskableGraphic
 	public Image()
 	{
 	}
+
+	public Sprite sprite { get; set; }
+
+	public Sprite overrideSprite { get; set; }
+
+	public float fillAmount { get; set; } = 1f;
+
+	public bool preserveAspect { get; set; }
 }

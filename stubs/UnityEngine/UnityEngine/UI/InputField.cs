@@ -15,4 +15,8 @@ public class InputField : Selectable
 	public InputField()
 	{
 	}
+
+	public string text { get; set; } = "";
+
+	public int characterLimit { get; set; }
 }

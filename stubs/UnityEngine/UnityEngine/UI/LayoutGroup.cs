@@ -15,4 +15,12 @@ public abstract class LayoutGroup : UIBehaviour
 	protected LayoutGroup()
 	{
 	}
+
+	public RectOffset padding { get; set; } = new RectOffset();
+
+	public TextAnchor childAlignment { get; set; }
+
+	public virtual float preferredWidth => 0;
+
+	public virtual float preferredHeight => 0;
 }

@@ -15,4 +15,8 @@ public class RawImage : MaskableGraphic
 	public RawImage()
 	{
 	}
+
+	public Texture texture { get; set; }
+
+	public Rect uvRect { get; set; } = new(0, 0, 1, 1);
 }

@@ -15,4 +15,12 @@ public class ScrollRect : UIBehaviour
 	public ScrollRect()
 	{
 	}
+
+	public RectTransform content { get; set; }
+
+	public Vector2 normalizedPosition { get; set; }
+
+	public float verticalNormalizedPosition { get; set; } = 1f;
+
+	public float horizontalNormalizedPosition { get; set; }
 }

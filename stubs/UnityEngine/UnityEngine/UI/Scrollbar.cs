@@ -15,4 +15,8 @@ public class Scrollbar : Selectable
 	public Scrollbar()
 	{
 	}
+
+	public float value { get; set; }
+
+	public float size { get; set; }
 }

@@ -1,5 +1,6 @@
 // Stand-in for UnityEngine.UI.Selectable (UnityEngine.UI): a UI element that can be selected: interactable flag and navigation held.
 using System;
+using System.Linq;
 using UnityEngine;
 using UnityEngine.EventSystems;
 
@@ -13,6 +14,63 @@ public class Selectable : UIBehaviour
 	}
 
 	public Selectable()
+	{
+	}
+
+	private bool Interactable = true;
+
+	public bool interactable
+	{
+		get => Interactable;
+		set => Interactable = value;
+	}
+
+	public Graphic targetGraphic { get; set; }
+
+	public Navigation navigation { get; set; }
+
+	public Selectable selectOnUp { get; set; }
+
+	public Selectable selectOnDown { get; set; }
+
+	public Selectable selectOnLeft { get; set; }
+
+	public Selectable selectOnRight { get; set; }
+
+	public virtual bool IsInteractable() => Interactable && (GetComponentsInParent<CanvasGroup>().All(g => g.interactable || g.ignoreParentGroups));
+
+	public virtual Selectable FindSelectableOnUp() => selectOnUp;
+
+	public virtual Selectable FindSelectableOnDown() => selectOnDown;
+
+	public virtual Selectable FindSelectableOnLeft() => selectOnLeft;
+
+	public virtual Selectable FindSelectableOnRight() => selectOnRight;
+
+	/// <summary>Makes this the event system's selection.</summary>
+	public virtual void Select() => EventSystem.current?.SetSelectedGameObject(gameObject);
+
+	public virtual void OnPointerDown(PointerEventData eventData)
+	{
+	}
+
+	public virtual void OnPointerUp(PointerEventData eventData)
+	{
+	}
+
+	public virtual void OnPointerEnter(PointerEventData eventData)
+	{
+	}
+
+	public virtual void OnPointerExit(PointerEventData eventData)
+	{
+	}
+
+	public virtual void OnSelect(BaseEventData eventData)
+	{
+	}
+
+	public virtual void OnDeselect(BaseEventData eventData)
 	{
 	}
 }

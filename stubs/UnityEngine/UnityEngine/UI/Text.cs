@@ -15,4 +15,13 @@ public class Text : MaskableGraphic
 	public Text()
 	{
 	}
+
+	public virtual string text { get; set; } = "";
+
+	public int fontSize { get; set; } = 14;
+
+	public TextAnchor alignment { get; set; }
+
+	/// <summary>No font is measured: a line per text line at the font size.</summary>
+	public virtual float preferredHeight => string.IsNullOrEmpty(text) ? 0 : text.Split('\n').Length * fontSize;
 }

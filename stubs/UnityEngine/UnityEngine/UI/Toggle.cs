@@ -15,4 +15,23 @@ public class Toggle : Selectable
 	public Toggle()
 	{
 	}
+
+	private bool IsOn;
+
+	public UnityEngine.Events.UnityEvent<bool> onValueChanged { get; set; } = new();
+
+	public bool isOn
+	{
+		get => IsOn;
+		set
+		{
+			if (IsOn != value)
+			{
+				IsOn = value;
+				onValueChanged.Invoke(value);
+			}
+		}
+	}
+
+	public void SetIsOnWithoutNotify(bool value) => IsOn = value;
 }
