@@ -14,4 +14,8 @@ public abstract class CinemachineComponentBase : MonoBehaviour
 	protected CinemachineComponentBase()
 	{
 	}
+
+	public abstract bool IsValid { get; }
+
+	public abstract CinemachineCore.Stage Stage { get; }
 }

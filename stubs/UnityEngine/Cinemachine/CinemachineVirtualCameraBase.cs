@@ -14,4 +14,12 @@ public class CinemachineVirtualCameraBase : MonoBehaviour
 	public CinemachineVirtualCameraBase()
 	{
 	}
+
+	public int m_Priority = 10;
+
+	public int Priority
+	{
+		get => m_Priority;
+		set => m_Priority = value;
+	}
 }

@@ -14,4 +14,6 @@ public abstract class SignalSourceAsset : ScriptableObject
 	protected SignalSourceAsset()
 	{
 	}
+
+	public abstract float SignalDuration { get; }
 }

@@ -14,4 +14,10 @@ public class TMP_InputField : UnityEngine.UI.Selectable
 	public TMP_InputField()
 	{
 	}
+
+	public string text { get; set; } = "";
+
+	public int characterLimit { get; set; }
+
+	public TMP_InputValidator inputValidator { get; set; }
 }

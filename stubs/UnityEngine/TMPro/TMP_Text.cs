@@ -14,4 +14,19 @@ public class TMP_Text : UnityEngine.UI.MaskableGraphic
 	public TMP_Text()
 	{
 	}
+
+	public virtual string text { get; set; } = "";
+
+	public float fontSize { get; set; } = 36;
+
+	public FontStyles fontStyle { get; set; }
+
+	public TMP_FontAsset font { get; set; }
+
+	public TextAlignmentOptions alignment { get; set; }
+
+	/// <summary>No font is measured: a line per text line at the font size.</summary>
+	public virtual float preferredHeight => string.IsNullOrEmpty(text) ? 0 : text.Split('\n').Length * fontSize;
+
+	public void SetText(string sourceText) => text = sourceText;
 }

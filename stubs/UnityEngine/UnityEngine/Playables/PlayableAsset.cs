@@ -14,4 +14,8 @@ public abstract class PlayableAsset : ScriptableObject
 	protected PlayableAsset()
 	{
 	}
+
+	public virtual double duration => 0;
+
+	public virtual Playable CreatePlayable(PlayableGraph graph, GameObject owner) => Playable.Null;
 }

@@ -14,4 +14,24 @@ public class PlayableDirector : Behaviour
 	public PlayableDirector()
 	{
 	}
+
+	public PlayableAsset playableAsset { get; set; }
+
+	public double time { get; set; }
+
+	public PlayState state { get; private set; }
+
+	public void Play() => state = PlayState.Playing;
+
+	public void Pause() => state = PlayState.Paused;
+
+	public void Stop()
+	{
+		state = PlayState.Paused;
+		time = 0;
+	}
+
+	public void Evaluate()
+	{
+	}
 }

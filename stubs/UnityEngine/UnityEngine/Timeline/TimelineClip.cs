@@ -15,4 +15,14 @@ public class TimelineClip : Il2CppSystem.Object
 	public TimelineClip()
 	{
 	}
+
+	public UnityEngine.Object asset { get; set; }
+
+	public string displayName { get; set; }
+
+	public double start { get; set; }
+
+	public double duration { get; set; }
+
+	public double end => start + duration;
 }

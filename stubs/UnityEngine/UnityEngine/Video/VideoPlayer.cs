@@ -14,4 +14,46 @@ public class VideoPlayer : Behaviour
 	public VideoPlayer()
 	{
 	}
+
+	public VideoClip clip { get; set; }
+
+	public string url { get; set; }
+
+	public bool isLooping { get; set; }
+
+	public bool waitForFirstFrame { get; set; } = true;
+
+	public float playbackSpeed { get; set; } = 1f;
+
+	public long frame { get; set; } = -1;
+
+	public double time { get; set; }
+
+	/// <summary>Nothing is decoded: Prepare finishes at once.</summary>
+	public bool isPrepared { get; private set; }
+
+	public bool isPlaying { get; private set; }
+
+	public event System.Action<VideoPlayer, long> frameReady;
+
+	public void Prepare() => isPrepared = true;
+
+	public void Play()
+	{
+		isPrepared = true;
+		isPlaying = true;
+	}
+
+	public void Pause() => isPlaying = false;
+
+	public void Stop()
+	{
+		isPlaying = false;
+		isPrepared = false;
+		frame = -1;
+	}
+
+	public void StepForward() => frameReady?.Invoke(this, ++frame);
+
+	public void StepBackward() => frameReady?.Invoke(this, frame = System.Math.Max(0, frame - 1));
 }

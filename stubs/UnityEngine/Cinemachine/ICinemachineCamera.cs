@@ -1,0 +1,12 @@
+// Stand-in for Cinemachine.ICinemachineCamera (Cinemachine): a virtual camera as the brain sees it.
+
+using UnityEngine;
+
+namespace Cinemachine;
+
+public interface ICinemachineCamera
+{
+	string Name { get; }
+
+	GameObject VirtualCameraGameObject { get; }
+}

@@ -1,0 +1,19 @@
+// Stand-in for TMPro.FontStyles (Unity.TextMeshPro): TextMesh Pro font styles, with the package's values.
+
+namespace TMPro;
+
+[System.Flags]
+public enum FontStyles
+{
+	Normal = 0,
+	Bold = 1,
+	Italic = 2,
+	Underline = 4,
+	LowerCase = 8,
+	UpperCase = 16,
+	SmallCaps = 32,
+	Strikethrough = 64,
+	Superscript = 128,
+	Subscript = 256,
+	Highlight = 512
+}
