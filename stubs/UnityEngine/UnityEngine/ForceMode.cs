@@ -1,4 +1,5 @@
-// Stand-in for UnityEngine.ForceMode (UnityEngine.PhysicsModule).
+// Stand-in for UnityEngine.ForceMode (UnityEngine.PhysicsModule): how a force is applied, with the engine's values.
+
 namespace UnityEngine;
 
 public enum ForceMode

@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine.MeshRenderer (UnityEngine engine modules): a component on a GameObject.
+// Stand-in for UnityEngine.MeshRenderer (UnityEngine.CoreModule): a mesh renderer (nothing is drawn).
 using System;
 
 namespace UnityEngine;

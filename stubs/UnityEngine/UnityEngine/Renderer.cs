@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine.Renderer (UnityEngine engine modules): a component on a GameObject.
+// Stand-in for UnityEngine.Renderer (UnityEngine.CoreModule): a renderer; its materials and flags are held, nothing is drawn.
 using System;
 
 namespace UnityEngine;

@@ -1,9 +1,9 @@
-// Stand-in for UnityEngine.Shader (UnityEngine.CoreModule): a proxy of the native engine object.
+// Stand-in for UnityEngine.Shader (UnityEngine.CoreModule): a shader (found by name, nothing compiled).
 using System;
 
 namespace UnityEngine;
 
-public class Shader : Object
+public sealed class Shader : Object
 {
 	public Shader(IntPtr pointer)
 		: base(pointer)

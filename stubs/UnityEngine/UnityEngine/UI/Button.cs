@@ -1,0 +1,29 @@
+// Stand-in for UnityEngine.UI.Button (UnityEngine.UI): a UI button; a click invokes onClick.
+using System;
+using UnityEngine;
+using UnityEngine.EventSystems;
+
+namespace UnityEngine.UI;
+
+public class Button : Selectable
+{
+	public Button(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+
+	public Button()
+	{
+	}
+
+	public UnityEngine.Events.UnityEvent onClick { get; set; } = new();
+
+	/// <summary>A click on an active, interactable button invokes onClick.</summary>
+	public virtual void OnPointerClick(PointerEventData eventData)
+	{
+		if (IsActive() && IsInteractable())
+		{
+			onClick.Invoke();
+		}
+	}
+}
