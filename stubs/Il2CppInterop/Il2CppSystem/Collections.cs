@@ -8,6 +8,7 @@ namespace Il2CppSystem.Collections;
 public unsafe class IEnumerator : Object
 {
 	private static readonly IntPtr NativeMethodInfoPtr_MoveNext = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IEnumerator>.NativeClassPtr, false, "MoveNext", "System.Boolean");
+	private static readonly IntPtr NativeMethodInfoPtr_get_Current = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IEnumerator>.NativeClassPtr, false, "get_Current", "System.Object");
 
 	public IEnumerator(IntPtr pointer)
 		: base(pointer)
@@ -20,5 +21,16 @@ public unsafe class IEnumerator : Object
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Pointer, NativeMethodInfoPtr_MoveNext), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return result != IntPtr.Zero && *(bool*)IL2CPP.il2cpp_object_unbox(result);
+	}
+
+	/// <summary>The native iterator's current item: the host's get_Current answers.</summary>
+	public Object Current
+	{
+		get
+		{
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Pointer, NativeMethodInfoPtr_get_Current), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			return StandIn.Result<Object>(result);
+		}
 	}
 }

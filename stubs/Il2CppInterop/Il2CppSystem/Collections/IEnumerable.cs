@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime;
 
 namespace Il2CppSystem.Collections;
 
-public class IEnumerable : Object
+public class IEnumerable : Object, System.Collections.IEnumerable
 {
 	private static readonly IntPtr NativeMethodInfoPtr_GetEnumerator;
 
@@ -24,5 +24,15 @@ public class IEnumerable : Object
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetEnumerator, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return StandIn.Result<IEnumerator>(result);
+	}
+
+	/// <summary>Steps the native enumerator, as a managed caller iterates it.</summary>
+	System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+	{
+		var enumerator = GetEnumerator();
+		while (enumerator.MoveNext())
+		{
+			yield return enumerator.Current;
+		}
 	}
 }
