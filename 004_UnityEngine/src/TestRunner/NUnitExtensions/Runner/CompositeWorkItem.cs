@@ -267,7 +267,7 @@ namespace UnityEngine.TestRunner.NUnitExtensions.Runner
         /// </summary>
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 777104, XrefRangeEnd = 777108)]
-        public override unsafe Il2CppSystem.Collections.IEnumerable PerformWork()
+        protected override unsafe Il2CppSystem.Collections.IEnumerable PerformWork()
         {
             IntPtr exc;
             // The method is looked up on the object's actual native class, so an override in a

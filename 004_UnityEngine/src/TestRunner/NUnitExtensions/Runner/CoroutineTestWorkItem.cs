@@ -68,7 +68,7 @@ namespace UnityEngine.TestRunner.NUnitExtensions.Runner
         
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 777487, XrefRangeEnd = 777491, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public override unsafe Il2CppSystem.Collections.IEnumerable PerformWork()
+        protected override unsafe Il2CppSystem.Collections.IEnumerable PerformWork()
         {
             // This call only checks that the wrapper still points at a native object before any
             // work starts. Its return value is not used.

@@ -1,3 +1,5 @@
+using Il2CppInterop.Runtime.Runtime;
+
 namespace UnityEngine.TestTools.TestRunner.Callbacks;
 
 public class RemoteTestResultSender : UnityEngine.MonoBehaviour
