@@ -5,7 +5,7 @@ using NUnit.Framework.Interfaces;
 
 namespace NUnit.Framework.Internal;
 
-public class TestResult : Il2CppSystem.Object
+public class TestResult : ITestResult
 {
 	public TestResult(IntPtr pointer)
 		: base(pointer)
