@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine.Texture (UnityEngine.CoreModule): the base of the engine's textures.
+// Stand-in for UnityEngine.Texture (UnityEngine.CoreModule): a texture's size and sampling settings.
 using System;
 
 namespace UnityEngine;
@@ -9,4 +9,16 @@ public class Texture : Object
 		: base(pointer)
 	{
 	}
+
+	public Texture()
+	{
+	}
+
+	public virtual int width { get; set; }
+
+	public virtual int height { get; set; }
+
+	public FilterMode filterMode { get; set; } = FilterMode.Bilinear;
+
+	public TextureWrapMode wrapMode { get; set; }
 }

@@ -1,4 +1,5 @@
-// Stand-in for UnityEngine.Rendering.CameraEvent (UnityEngine.CoreModule).
+// Stand-in for UnityEngine.Rendering.CameraEvent (UnityEngine.CoreModule): where a command buffer runs in a camera's frame, with the engine's values.
+
 namespace UnityEngine.Rendering;
 
 public enum CameraEvent
