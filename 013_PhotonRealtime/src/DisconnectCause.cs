@@ -1,0 +1,6 @@
+namespace Photon.Realtime;
+
+public enum DisconnectCause
+{
+	None
+}
