@@ -1,15 +1,12 @@
 using System;
 using System.Collections.Concurrent;
-using System.Collections.Generic;
+using Il2CppSystem.Collections.Generic;
 using UnityEngine.Formats.Alembic.Sdk;
-using UnityEngine.Playables;
-using UnityEngine.Profiling;
 using UnityEngine.SceneManagement;
 
 
 namespace UnityEngine.Formats.Alembic.Util
 {
-    [Serializable]
     public sealed partial class AlembicRecorder
     {
         public partial class ClothBuffer : IDisposable
@@ -105,6 +102,10 @@ namespace UnityEngine.Formats.Alembic.Util
 
         public partial class RootCapturer : ComponentCapturer
         {
+            private Transform _trans;
+            private Vector3 _pos;
+            private Quaternion _rot;
+
             public override void Setup(Component c)
             {
                 // Assumes c is a Transform; any other component makes the cast null and the member
