@@ -23,7 +23,7 @@ public static class PlayFabClientAPI
 		if (request.CustomId != null && Accounts.TryGetValue(request.CustomId, out string playFabId))
 		{
 			LoggedInPlayFabId = playFabId;
-			resultCallback?.Invoke(new LoginResult { PlayFabId = playFabId, NewlyCreated = false });
+			resultCallback?.Invoke(new LoginResult { PlayFabId = playFabId, NewlyCreated = false, CustomData = customData });
 			return;
 		}
 		errorCallback?.Invoke(new PlayFabError { ApiEndpoint = "/Client/LoginWithCustomID", HttpCode = 400, Error = "AccountNotFound", ErrorMessage = "User not found" });
@@ -37,7 +37,7 @@ public static class PlayFabClientAPI
 			errorCallback?.Invoke(new PlayFabError { ApiEndpoint = "/Client/LinkXboxAccount", HttpCode = 401, Error = "NotAuthenticated", ErrorMessage = "Must be logged in to call this method" });
 			return;
 		}
-		resultCallback?.Invoke(new LinkXboxAccountResult());
+		resultCallback?.Invoke(new LinkXboxAccountResult { CustomData = customData });
 	}
 
 	public static void ForgetAllCredentials()
