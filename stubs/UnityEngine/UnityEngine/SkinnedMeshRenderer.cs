@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine.SkinnedMeshRenderer (UnityEngine engine modules): a component on a GameObject.
+// Stand-in for UnityEngine.SkinnedMeshRenderer (UnityEngine.CoreModule): a skinned mesh renderer (nothing is drawn).
 using System;
 
 namespace UnityEngine;

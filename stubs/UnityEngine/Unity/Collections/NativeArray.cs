@@ -1,4 +1,4 @@
-// Stand-in for Unity.Collections.NativeArray<T> (UnityEngine.CoreModule): a struct with a pointer, so a boxed value proxy.
+// Stand-in for Unity.Collections.NativeArray (Unity.Collections): a native buffer.
 using System;
 
 namespace Unity.Collections;
@@ -7,6 +7,10 @@ public class NativeArray<T> : Il2CppSystem.ValueType
 {
 	public NativeArray(IntPtr pointer)
 		: base(pointer)
+	{
+	}
+
+	public NativeArray()
 	{
 	}
 }
