@@ -1,6 +1,16 @@
-// Stand-in for PlayFab.SharedModels.PlayFabRequestCommon (PlayFab client SDK): the base of every request.
+// Stand-in for PlayFab.SharedModels.PlayFabRequestCommon (PlayFab client SDK): the base of every request, proxy-shaped.
+using System;
+
 namespace PlayFab.SharedModels;
 
-public class PlayFabRequestCommon
+public class PlayFabRequestCommon : Il2CppSystem.Object
 {
+	public PlayFabRequestCommon(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+
+	public PlayFabRequestCommon()
+	{
+	}
 }

@@ -1,8 +1,19 @@
 // Stand-in for PlayFab.SharedModels.PlayFabResultCommon (PlayFab client SDK): the base of every result, carrying
 // the caller's custom data back.
+using System;
+
 namespace PlayFab.SharedModels;
 
-public class PlayFabResultCommon
+public class PlayFabResultCommon : Il2CppSystem.Object
 {
+	public PlayFabResultCommon(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+
+	public PlayFabResultCommon()
+	{
+	}
+
 	public object CustomData;
 }
