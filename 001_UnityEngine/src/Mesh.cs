@@ -26,6 +26,8 @@ namespace UnityEngine {
         private static readonly IntPtr NativeMethodInfoPtr_SetNormals_Public_Void_NativeArray_1_T_0;
         private static readonly IntPtr NativeMethodInfoPtr_SetTangents_Public_Void_NativeArray_1_T_0;
         private static readonly IntPtr NativeMethodInfoPtr_SetColors_Public_Void_NativeArray_1_T_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_vertices_Public_get_Il2CppStructArray_1_Vector3_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_normals_Public_get_Il2CppStructArray_1_Vector3_0;
 
         static Mesh() {
             Il2CppClassPointerStore<Mesh>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Mesh");
@@ -51,9 +53,29 @@ namespace UnityEngine {
             NativeMethodInfoPtr_SetNormals_Public_Void_NativeArray_1_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Mesh>.NativeClassPtr, true, "SetNormals", "System.Void", "Unity.Collections.NativeArray<T>");
             NativeMethodInfoPtr_SetTangents_Public_Void_NativeArray_1_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Mesh>.NativeClassPtr, true, "SetTangents", "System.Void", "Unity.Collections.NativeArray<T>");
             NativeMethodInfoPtr_SetColors_Public_Void_NativeArray_1_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Mesh>.NativeClassPtr, true, "SetColors", "System.Void", "Unity.Collections.NativeArray<T>");
+            NativeMethodInfoPtr_get_vertices_Public_get_Il2CppStructArray_1_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Mesh>.NativeClassPtr, false, "get_vertices", "UnityEngine.Vector3[]");
+            NativeMethodInfoPtr_get_normals_Public_get_Il2CppStructArray_1_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Mesh>.NativeClassPtr, false, "get_normals", "UnityEngine.Vector3[]");
         }
 
         public Mesh(IntPtr pointer) : base(pointer) {
+        }
+
+        public unsafe Il2CppStructArray<Vector3> vertices {
+            get {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_vertices_Public_get_Il2CppStructArray_1_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
+                return result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppStructArray<Vector3>>(result);
+            }
+        }
+
+        public unsafe Il2CppStructArray<Vector3> normals {
+            get {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_normals_Public_get_Il2CppStructArray_1_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
+                return result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppStructArray<Vector3>>(result);
+            }
         }
 
         private sealed class MethodInfoStoreGeneric_SetVertices_Public_Void_NativeArray_1_T_0<T> {
