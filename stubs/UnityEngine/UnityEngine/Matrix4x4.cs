@@ -48,8 +48,8 @@ public struct Matrix4x4
 			for (int i = 0; i < 16; i++)
 			{
 				int r = i % 4, c = i / 4;
-				// inv[c][r] is the cofactor of element (c, r): the transpose of the cofactor matrix.
-				inv[r * 4 + c] = Cofactor(m, c, r);
+				// Element (r, c) of the inverse is the cofactor of element (c, r): the transpose of the cofactor matrix.
+				inv[c * 4 + r] = Cofactor(m, c, r);
 			}
 			float det = m[0] * inv[0] + m[4] * inv[1] + m[8] * inv[2] + m[12] * inv[3];
 			if (det == 0)
