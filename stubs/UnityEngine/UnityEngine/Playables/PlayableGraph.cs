@@ -1,0 +1,12 @@
+// Stand-in for UnityEngine.Playables.PlayableGraph (UnityEngine.CoreModule): a graph of playables, laid out as the engine's (a handle: pointer and version).
+using System;
+
+namespace UnityEngine.Playables;
+
+public struct PlayableGraph
+{
+	private IntPtr m_Handle;
+	private uint m_Version;
+
+	public bool IsValid() => m_Handle != IntPtr.Zero;
+}

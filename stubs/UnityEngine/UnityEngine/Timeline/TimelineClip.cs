@@ -1,0 +1,28 @@
+// Stand-in for UnityEngine.Timeline.TimelineClip (Unity.Timeline): a clip on a track: asset, start and duration held.
+using System;
+using UnityEngine;
+using UnityEngine.Playables;
+
+namespace UnityEngine.Timeline;
+
+public class TimelineClip : Il2CppSystem.Object
+{
+	public TimelineClip(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+
+	public TimelineClip()
+	{
+	}
+
+	public UnityEngine.Object asset { get; set; }
+
+	public string displayName { get; set; }
+
+	public double start { get; set; }
+
+	public double duration { get; set; }
+
+	public double end => start + duration;
+}
