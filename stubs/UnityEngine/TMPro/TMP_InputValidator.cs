@@ -1,16 +1,17 @@
-// Stand-in for TMPro.TMP_InputValidator (Unity.TextMeshPro): a proxy of the native engine object.
+// Stand-in for TMPro.TMP_InputValidator (Unity.TextMeshPro): checks characters typed into a TMP_InputField.
 using System;
+using UnityEngine;
 
 namespace TMPro;
 
-public class TMP_InputValidator : UnityEngine.ScriptableObject
+public abstract class TMP_InputValidator : UnityEngine.ScriptableObject
 {
 	public TMP_InputValidator(IntPtr pointer)
 		: base(pointer)
 	{
 	}
 
-	public TMP_InputValidator()
+	protected TMP_InputValidator()
 	{
 	}
 }

@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine.AnimationCurve (UnityEngine.CoreModule): a proxy of the native engine object.
+// Stand-in for UnityEngine.AnimationCurve (UnityEngine.CoreModule): a curve of keyframes evaluated with smooth (Hermite) interpolation.
 using System;
 
 namespace UnityEngine;

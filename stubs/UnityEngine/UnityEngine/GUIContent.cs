@@ -1,9 +1,9 @@
-// Stand-in for UnityEngine.GUIContent (UnityEngine.IMGUIModule): a proxy of the native engine object.
+// Stand-in for UnityEngine.GUIContent (UnityEngine.IMGUIModule): an immediate-mode GUI label's content.
 using System;
 
 namespace UnityEngine;
 
-public class GUIContent : Il2CppSystem.Object
+public sealed class GUIContent : Il2CppSystem.Object
 {
 	public GUIContent(IntPtr pointer)
 		: base(pointer)

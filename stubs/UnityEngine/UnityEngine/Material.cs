@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine.Material (UnityEngine.CoreModule): a proxy of the native engine object.
+// Stand-in for UnityEngine.Material (UnityEngine.CoreModule): a material: shader, colour and named properties held.
 using System;
 
 namespace UnityEngine;

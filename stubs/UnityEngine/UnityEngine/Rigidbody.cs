@@ -1,9 +1,9 @@
-// Stand-in for UnityEngine.Rigidbody (UnityEngine.PhysicsModule): a proxy of the native engine object.
+// Stand-in for UnityEngine.Rigidbody (UnityEngine.PhysicsModule): a physics body; its flags are held (no physics runs).
 using System;
 
 namespace UnityEngine;
 
-public class Rigidbody : Component
+public sealed class Rigidbody : Component
 {
 	public Rigidbody(IntPtr pointer)
 		: base(pointer)

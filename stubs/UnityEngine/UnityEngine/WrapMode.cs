@@ -1,4 +1,5 @@
-// Stand-in for UnityEngine.WrapMode (UnityEngine.CoreModule).
+// Stand-in for UnityEngine.WrapMode (UnityEngine.CoreModule): animation wrapping, with the engine's values.
+
 namespace UnityEngine;
 
 public enum WrapMode

@@ -1,5 +1,6 @@
-// Stand-in for UnityEngine.Rendering.CommandBuffer (UnityEngine.CoreModule): a proxy of the native engine object.
+// Stand-in for UnityEngine.Rendering.CommandBuffer (UnityEngine.CoreModule): a list of rendering commands (nothing is drawn).
 using System;
+using UnityEngine;
 
 namespace UnityEngine.Rendering;
 

@@ -1,0 +1,22 @@
+// Stand-in for UnityEngine.UI.RawImage (UnityEngine.UI): a UI image of a texture.
+using System;
+using UnityEngine;
+using UnityEngine.EventSystems;
+
+namespace UnityEngine.UI;
+
+public class RawImage : MaskableGraphic
+{
+	public RawImage(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+
+	public RawImage()
+	{
+	}
+
+	public Texture texture { get; set; }
+
+	public Rect uvRect { get; set; } = new(0, 0, 1, 1);
+}
