@@ -93,4 +93,32 @@ public class GameLogicTests
 		Assert.Equal("12", ChunkBundleHelper.SanitiseChunkName("[Article #12]\n"));
 		Assert.Equal("Cave [a] b", ChunkBundleHelper.SanitiseChunkName(" Cave [a] b]\r\n"));
 	}
+
+	// Job 39: the phone-controller server data.
+	[Fact]
+	public void ServerData_encodes_its_addresses_and_reads_back_the_list_string()
+	{
+		var data = new MicrosoftKeyConstants.ServerData { Version = "2.1" };
+		data.Ipv4Address.Add("127.0.0.1");
+		data.Ipv6Address.Add("::1");
+
+		string[] fields = System.Text.Encoding.UTF8.GetString(Convert.FromBase64String(data.Serialise())).Split(';');
+		MicrosoftKeyConstants.ServerData back = MicrosoftKeyConstants.ServerData.FromListString(data.SerialiseToListString());
+
+		Assert.Equal(new[] { "127.0.0.1", "::1" }, fields[1..3]);
+		Assert.True(back.IsValid());
+		Assert.Equal("2.1", back.Version);
+		Assert.Equal(new[] { "127.0.0.1" }, back.Ipv4Address.ToArray());
+		Assert.Equal(new[] { "::1" }, back.Ipv6Address.ToArray());
+	}
+
+	[Fact]
+	public void ServerData_needs_a_version_and_an_ipv4_address_and_bad_text_reads_as_null()
+	{
+		var data = new MicrosoftKeyConstants.ServerData { Version = " " };
+		data.Ipv4Address.Add("127.0.0.1");
+		Assert.False(data.IsValid());
+		Assert.False(new MicrosoftKeyConstants.ServerData { Version = "2.1" }.IsValid());
+		Assert.Null(MicrosoftKeyConstants.ServerData.FromListString("{not json"));
+	}
 }
