@@ -150,7 +150,7 @@ public partial class EpisodeDataManager : MonoBehaviour
 	/// Managed view of one episode entry. Every property reads or writes the native object's memory
 	/// directly.
 	/// </summary>
-	public class AvailableEpisodeData : Il2CppSystem.Object
+	public partial class AvailableEpisodeData : Il2CppSystem.Object
 	{
 		private static readonly IntPtr NativeFieldInfoPtr_Season;
 
@@ -404,18 +404,5 @@ public partial class EpisodeDataManager : MonoBehaviour
 				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (IntPtr)IL2CPP.il2cpp_field_get_offset(EpisodeDataManager.AvailableEpisodeData.NativeFieldInfoPtr_AvailableQualitySets)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
-	}
-
-	public sealed partial class AtlasLoadRequest : Il2CppSystem.ValueType
-	{
-		private static readonly IntPtr NativeFieldInfoPtr_OwningAssetSet;
-
-		private static readonly IntPtr NativeFieldInfoPtr_AtlasPath;
-
-		private static readonly IntPtr NativeFieldInfoPtr_Season;
-
-		private static readonly IntPtr NativeFieldInfoPtr_Episode;
-
-		private static readonly IntPtr NativeFieldInfoPtr_AtlasLoadedCallback;
 	}
 }

@@ -14,7 +14,7 @@ public partial class EpisodeDataManager : MonoBehaviour
 	/// Wrapper for the native EpisodeDataManager.AtlasLoadRequest. Each property reads or writes
 	/// the native field at its runtime offset in the object this wrapper points to.
 	/// </summary>
-	public sealed class AtlasLoadRequest : Il2CppSystem.ValueType
+	public sealed partial class AtlasLoadRequest : Il2CppSystem.ValueType
 	{
 		private static readonly IntPtr NativeFieldInfoPtr_OwningAssetSet;
 

@@ -366,7 +366,6 @@ public partial class MenuManager : MonoBehaviourPun
         internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_GetPrefab_Private_T_0, Il2CppClassPointerStore<MenuManager>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
     }
 
-    [ObfuscatedName("DraraRel.MenuSystem.MenuManager/<>c__DisplayClass199_0")]
     public sealed partial class __c__DisplayClass199_0 : Object
     {
         /// <summary>
