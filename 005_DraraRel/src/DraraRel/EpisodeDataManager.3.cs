@@ -144,21 +144,4 @@ public partial class EpisodeDataManager : MonoBehaviour
             this.Chapter = chapter;
         }
     }
-
-    /// <summary>
-    /// The result of asking whether an episode can start. The two NEEDS_HIGH_QUALITY values
-    /// separate a high-quality set that is not yet loaded from one that has no data at all.
-    /// </summary>
-    public enum CanStartEpisodeState
-    {
-        CANSTART,
-        /// <summary>
-        /// The episode can start, but only with the standard-quality set.
-        /// </summary>
-        CANSTART_LOW_QUALITY,
-        NEEDS_HIGH_QUALITY,
-        NEEDS_HIGH_QUALITY_NOT_AVAILABLE,
-        MISSING_EPISODE,
-        ERROR
-    }
 }

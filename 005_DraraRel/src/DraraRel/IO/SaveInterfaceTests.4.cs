@@ -10,7 +10,7 @@ using UnityEngine;
 
 namespace DraraRel.IO;
 
-public class SaveInterfaceTests : MonoBehaviour
+public partial class SaveInterfaceTests : MonoBehaviour
 {
     [HideFromIl2Cpp]
     private System.Collections.IEnumerator Test_MultiSave()

@@ -17,7 +17,7 @@ namespace DraraRel.MenuSystem;
 /// forwards to the native runtime: it checks this, packs arguments, invokes, rethrows any native
 /// exception, then converts the result.
 /// </summary>
-public class Menu<T> : Menu where T : Menu<T>
+public partial class Menu<T> : Menu where T : Menu<T>
 {
     /// <summary>
     /// The pointers below identify the native methods each wrapper calls. A zero pointer here would
