@@ -28,8 +28,6 @@ public partial class PhotonInterface : MonoBehaviourPunCallbacks
         UsaWest
     }
 
-    public delegate void PlayerEventDelegate(GamePlayer player);
-
     /// <summary>
     /// Memory order is Season, Episode, then State, whatever the declaration order; the fixed size
     /// of 12 leaves four bytes for State.
