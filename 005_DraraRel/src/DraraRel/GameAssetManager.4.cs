@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
-using DraraRel.CustomLogger;
+using static DraraRel.CustomLogger;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using Object = UnityEngine.Object;
@@ -567,7 +567,7 @@ public sealed partial class GameAssetManager : MonoBehaviour, ILoggable
         return SceneManager.LoadScene(sceneName, new LoadSceneParameters(mode));
     }
 
-    public AsyncOperation? LoadSceneAsync(string sceneName, LoadSceneMode mode = LoadSceneMode.Single, EDataLoadPriority priority = EDataLoadPriority.High)
+    public AsyncOperation? LoadSceneAsync(string sceneName, LoadSceneMode mode = LoadSceneMode.Single, EDataLoadPriority priority = EDataLoadPriority.HighestPriority)
     {
         // An operation that has not reported any progress is replaced by a new load call, not
         // reused.
@@ -584,12 +584,12 @@ public sealed partial class GameAssetManager : MonoBehaviour, ILoggable
     /// <summary>
     /// These overloads only look up a tracked operation by name; they do not start an unload.
     /// </summary>
-    public AsyncOperation? UnloadSceneAsync(string sceneName, EDataLoadPriority priority = EDataLoadPriority.High)
+    public AsyncOperation? UnloadSceneAsync(string sceneName, EDataLoadPriority priority = EDataLoadPriority.HighestPriority)
     {
         return this._currentlyActiveSceneAsyncOps.TryGetValue(sceneName, out AsyncOperation asyncOperation) ? asyncOperation : null;
     }
 
-    public AsyncOperation? UnloadSceneAsync(Scene scene, EDataLoadPriority priority = EDataLoadPriority.High)
+    public AsyncOperation? UnloadSceneAsync(Scene scene, EDataLoadPriority priority = EDataLoadPriority.HighestPriority)
     {
         return this._currentlyActiveSceneAsyncOps.TryGetValue(scene.name, out AsyncOperation asyncOperation) ? asyncOperation : null;
     }

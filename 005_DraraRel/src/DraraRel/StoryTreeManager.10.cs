@@ -2,7 +2,7 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
-using DraraRel.IO.SaveInterface;
+using static DraraRel.IO.SaveInterface;
 using System;
 using UnityEngine;
 

@@ -3,7 +3,7 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
-using DraraRel.IO.SaveInterface;
+using static DraraRel.IO.SaveInterface;
 using UnityEngine;
 
 namespace DraraRel

@@ -3,7 +3,7 @@ using System.Runtime.CompilerServices;
 using UnityEngine;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
-using DraraRel.IO.SaveInterface;
+using static DraraRel.IO.SaveInterface;
 
 namespace DraraRel
 {

@@ -107,13 +107,13 @@ public partial class CreditsMenu : Menu<CreditsMenu>
         /// This holds the PopulateData carried across yields. A null result means the native slot
         /// is still zero.
         /// </summary>
-        public unsafe Menu<CreditsMenu>.PopulateData _populateData_5__2
+        public unsafe CreditsMenu.PopulateData _populateData_5__2
         {
             [CompilerGenerated]
             get
             {
                 nint value = (nint)((byte*)(long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__populateData_5__2));
-                return *(nint*)value == (IntPtr)0 ? null : Il2CppObjectPool.Get<Menu<CreditsMenu>.PopulateData>(*(nint*)value);
+                return *(nint*)value == (IntPtr)0 ? null : Il2CppObjectPool.Get<CreditsMenu.PopulateData>(*(nint*)value);
             }
 
             [CompilerGenerated]

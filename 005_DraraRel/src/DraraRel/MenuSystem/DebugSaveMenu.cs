@@ -13,7 +13,7 @@ using Collectables;
 using HL;
 using InteriorInterface;
 using DraraRel.IO;
-using DraraRel.IO.SaveInterface;
+using static DraraRel.IO.SaveInterface;
 using DraraRel.ModSystem.Internal;
 using DraraRel.Multiplayer;
 using Marvin.Serializables;

@@ -3,7 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using AK.Wwise;
 using FMODUnity;
-using DraraRel.IO.SaveInterface;
+using static DraraRel.IO.SaveInterface;
 using DraraRel.Shared.DLC;
 using DraraRel.Shared.InControlWrapper;
 using DraraRel.Shared.Progression;

@@ -9,7 +9,7 @@ using UnityEngine.EventSystems;
 using TMPro;
 
 using DraraRel.IO;
-using DraraRel.IO.SaveInterface;
+using static DraraRel.IO.SaveInterface;
 using DraraRel.EntryPoint;
 using DraraRel.Utility;
 using DraraRel.Localisation;

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using InControl;
 using DraraRel.AuraIntegration;
 using DraraRel.Helpers;
-using DraraRel.IO.SaveInterface;
+using static DraraRel.IO.SaveInterface;
 using DraraRel.Management;
 using Photon.Pun;
 using UnityEngine;
