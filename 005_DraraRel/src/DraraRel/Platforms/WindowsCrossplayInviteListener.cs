@@ -94,7 +94,7 @@ public abstract partial class WindowsCrossplayInviteListener {
         PlatformData platformData = GetPlatformData();
         string serialized = JsonUtility.ToJson(platformData);
         
-        string directoryPathToFile = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), APPDATA_FOLDER_NAME);
+        string directoryPathToFile = Path.Combine(global::System.Environment.GetFolderPath(global::System.Environment.SpecialFolder.ApplicationData), APPDATA_FOLDER_NAME);
         if (!Directory.Exists(directoryPathToFile))
         {
             Directory.CreateDirectory(directoryPathToFile);
@@ -197,7 +197,7 @@ public abstract partial class WindowsCrossplayInviteListener {
         {
             // Match.Value is the whole match, prefix included. The greedy group runs to the last
             // comma, so "DraraRel.exe,INPUT_DEVICE_ANY,a,b," is kept entire.
-            return new IncomingMessage(match.Value, Environment.TickCount);
+            return new IncomingMessage(match.Value, global::System.Environment.TickCount);
         }
         else
         {
