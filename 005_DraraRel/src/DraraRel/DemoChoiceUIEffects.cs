@@ -344,7 +344,7 @@ public class DemoChoiceUIEffects : global::DraraRel.ChoiceUIEffectBase
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 144610, XrefRangeEnd = 144624, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe void StartDeadlockEffect()
+    protected override unsafe void StartDeadlockEffect()
     {
         Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
         Unsafe.SkipInit(out nint exception);
@@ -358,7 +358,7 @@ public class DemoChoiceUIEffects : global::DraraRel.ChoiceUIEffectBase
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 144624, XrefRangeEnd = 144626, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe void StartBigChoiceDeadlockEffect()
+    protected override unsafe void StartBigChoiceDeadlockEffect()
     {
         Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
         Unsafe.SkipInit(out nint exception);
@@ -371,7 +371,7 @@ public class DemoChoiceUIEffects : global::DraraRel.ChoiceUIEffectBase
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 144626, XrefRangeEnd = 144628, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe void StopBigChoiceDeadlockEffect()
+    protected override unsafe void StopBigChoiceDeadlockEffect()
     {
         Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
         Unsafe.SkipInit(out nint exception);
@@ -382,7 +382,7 @@ public class DemoChoiceUIEffects : global::DraraRel.ChoiceUIEffectBase
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 144628, XrefRangeEnd = 144664, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe void StartOverrideEffect()
+    protected override unsafe void StartOverrideEffect()
     {
         Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
         Unsafe.SkipInit(out nint exception);
@@ -395,7 +395,7 @@ public class DemoChoiceUIEffects : global::DraraRel.ChoiceUIEffectBase
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 144664, XrefRangeEnd = 144666, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe void StopDeadlockEffect()
+    protected override unsafe void StopDeadlockEffect()
     {
         Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
         Unsafe.SkipInit(out nint exception);
@@ -408,7 +408,7 @@ public class DemoChoiceUIEffects : global::DraraRel.ChoiceUIEffectBase
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 144666, XrefRangeEnd = 144671, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe void StopOverrideEffect()
+    protected override unsafe void StopOverrideEffect()
     {
         Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
         Unsafe.SkipInit(out nint exception);
@@ -477,7 +477,7 @@ public class DemoChoiceUIEffects : global::DraraRel.ChoiceUIEffectBase
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 144760, XrefRangeEnd = 144766, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe void StartBigChoiceEffect()
+    protected override unsafe void StartBigChoiceEffect()
     {
         Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
         Unsafe.SkipInit(out nint exception);
@@ -489,7 +489,7 @@ public class DemoChoiceUIEffects : global::DraraRel.ChoiceUIEffectBase
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 144766, XrefRangeEnd = 144772, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe void StopBigChoiceEffect()
+    protected override unsafe void StopBigChoiceEffect()
     {
         Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
         Unsafe.SkipInit(out nint exception);
@@ -500,7 +500,7 @@ public class DemoChoiceUIEffects : global::DraraRel.ChoiceUIEffectBase
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 144772, XrefRangeEnd = 144778, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe void StartOverrideHint()
+    protected override unsafe void StartOverrideHint()
     {
         Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
         Unsafe.SkipInit(out nint exception);
@@ -513,7 +513,7 @@ public class DemoChoiceUIEffects : global::DraraRel.ChoiceUIEffectBase
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 144778, XrefRangeEnd = 144784, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe void StartExploreHintTemp()
+    protected override unsafe void StartExploreHintTemp()
     {
         Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
         Unsafe.SkipInit(out nint exception);
@@ -524,7 +524,7 @@ public class DemoChoiceUIEffects : global::DraraRel.ChoiceUIEffectBase
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 144784, XrefRangeEnd = 144790, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe void StopHint()
+    protected override unsafe void StopHint()
     {
         Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
         Unsafe.SkipInit(out nint exception);
@@ -536,7 +536,7 @@ public class DemoChoiceUIEffects : global::DraraRel.ChoiceUIEffectBase
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 144790, XrefRangeEnd = 144796, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe void StartExploreHint()
+    protected override unsafe void StartExploreHint()
     {
         Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
         Unsafe.SkipInit(out nint exception);
@@ -547,7 +547,7 @@ public class DemoChoiceUIEffects : global::DraraRel.ChoiceUIEffectBase
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 144796, XrefRangeEnd = 144802, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe void StartFirstActionHotspot()
+    protected override unsafe void StartFirstActionHotspot()
     {
         Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
         Unsafe.SkipInit(out nint exception);
@@ -558,7 +558,7 @@ public class DemoChoiceUIEffects : global::DraraRel.ChoiceUIEffectBase
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 144802, XrefRangeEnd = 144808, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe void StartFirstTimedChoice()
+    protected override unsafe void StartFirstTimedChoice()
     {
         Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
         Unsafe.SkipInit(out nint exception);
@@ -569,7 +569,7 @@ public class DemoChoiceUIEffects : global::DraraRel.ChoiceUIEffectBase
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 144808, XrefRangeEnd = 144814, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe void StartRandomPick()
+    protected override unsafe void StartRandomPick()
     {
         Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
         Unsafe.SkipInit(out nint exception);
@@ -580,7 +580,7 @@ public class DemoChoiceUIEffects : global::DraraRel.ChoiceUIEffectBase
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 144814, XrefRangeEnd = 144820, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe void StartScreenHint()
+    protected override unsafe void StartScreenHint()
     {
         Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
         Unsafe.SkipInit(out nint exception);
@@ -591,7 +591,7 @@ public class DemoChoiceUIEffects : global::DraraRel.ChoiceUIEffectBase
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 144820, XrefRangeEnd = 144826, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe void StartCrowdPlayHint()
+    protected override unsafe void StartCrowdPlayHint()
     {
         Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
         Unsafe.SkipInit(out nint exception);

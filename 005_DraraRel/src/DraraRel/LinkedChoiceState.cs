@@ -142,7 +142,7 @@ public class LinkedChoiceState : MainChoiceState
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 119748, XrefRangeEnd = 119777, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe BaseOptionGraphic ObtainPrefab(OptionLogic logic)
+	protected override unsafe BaseOptionGraphic ObtainPrefab(OptionLogic logic)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc;

@@ -914,7 +914,7 @@ namespace DraraRel
 			return ((float)m_timer.remaining).FloatHashToIntHash();
 		}
 
-		protected override bool RequiresTimeOut () {
+		public override bool RequiresTimeOut () {
 			return false;
 		}
 

@@ -113,7 +113,7 @@ namespace DraraRel.MenuSystem
             base.Initialise(parameters);
         }
 
-        protected override void Entered()
+        public override void Entered()
         {
             if (m_firstTimeInMenu)
             {
@@ -343,7 +343,7 @@ namespace DraraRel.MenuSystem
             HideSavedData();
         }
 
-        protected override void OnDisable()
+        public override void OnDisable()
         {
             m_buttonsGroup.blocksRaycasts = false;
             m_buttonsGroup.interactable = false;
@@ -354,14 +354,14 @@ namespace DraraRel.MenuSystem
             base.OnDisable();
         }
 
-        protected override void Update()
+        public override void Update()
         {
             if ((PlatformSettings.SteamFamilyShare() || (gManager._inst.m_platformType == UserPlatform.PlayStation_Console && AudioSystemSettings.m_useWwise)) && AudioSystemSettings.m_useWwise)
                 AkSoundEngine.SetState("Pause_State", "NotPaused");
             base.Update();
         }
 
-        protected override void CheckForShortCuts()
+        public override void CheckForShortCuts()
         {
             InControlWrapper inControlWrapper = InControlInput.Inst;
 

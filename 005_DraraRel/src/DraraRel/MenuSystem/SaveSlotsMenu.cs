@@ -604,7 +604,7 @@ namespace DraraRel.MenuSystem
 			}
 		}
 
-		protected override void SelectNewFromNavigation(Selectable _selectable)
+		public override void SelectNewFromNavigation(Selectable _selectable)
 		{
 			if (_selectable == null)
 			{
@@ -746,7 +746,7 @@ namespace DraraRel.MenuSystem
 			yield break;
 		}
 
-		protected override void NarrateMenuEnter()
+		public override void NarrateMenuEnter()
 		{
 		}
 

@@ -9,7 +9,7 @@ namespace DraraRel.Platforms
 	{
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 169972, XrefRangeEnd = 169974, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		[CallerCount(0)]
-		public unsafe override string GetPipeName()
+		protected unsafe override string GetPipeName()
 		{
 			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Resolves the override virtually, so a further native subclass supplies its own pipe
@@ -25,7 +25,7 @@ namespace DraraRel.Platforms
 
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 169974, XrefRangeEnd = 169985, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		[CallerCount(0)]
-		public unsafe override WindowsCrossplayInviteListener.PlatformData GetPlatformData()
+		protected unsafe override WindowsCrossplayInviteListener.PlatformData GetPlatformData()
 		{
 			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr methodInfo = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), GOGCrossplayInviteListener.NativeMethodInfoPtr_GetPlatformData_Protected_Virtual_PlatformData_0);

@@ -403,7 +403,7 @@ public class ChoiceUIEffects : ChoiceUIEffectBase
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 221142, XrefRangeEnd = 221209, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void StartOverrideEffect()
+	protected override unsafe void StartOverrideEffect()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr intPtr = default(IntPtr);
@@ -419,7 +419,7 @@ public class ChoiceUIEffects : ChoiceUIEffectBase
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 221209, XrefRangeEnd = 221223, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void StopOverrideEffect()
+	protected override unsafe void StopOverrideEffect()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr intPtr = default(IntPtr);
@@ -433,7 +433,7 @@ public class ChoiceUIEffects : ChoiceUIEffectBase
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 221223, XrefRangeEnd = 221256, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void StartDeadlockEffect()
+	protected override unsafe void StartDeadlockEffect()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr intPtr = default(IntPtr);
@@ -443,7 +443,7 @@ public class ChoiceUIEffects : ChoiceUIEffectBase
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 221256, XrefRangeEnd = 221262, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void StopDeadlockEffect()
+	protected override unsafe void StopDeadlockEffect()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr intPtr = default(IntPtr);
@@ -457,7 +457,7 @@ public class ChoiceUIEffects : ChoiceUIEffectBase
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 221262, XrefRangeEnd = 221280, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void StartBigChoiceDeadlockEffect()
+	protected override unsafe void StartBigChoiceDeadlockEffect()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr intPtr = default(IntPtr);
@@ -467,7 +467,7 @@ public class ChoiceUIEffects : ChoiceUIEffectBase
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 221280, XrefRangeEnd = 221286, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void StopBigChoiceDeadlockEffect()
+	protected override unsafe void StopBigChoiceDeadlockEffect()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr intPtr = default(IntPtr);
@@ -481,7 +481,7 @@ public class ChoiceUIEffects : ChoiceUIEffectBase
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 221286, XrefRangeEnd = 221312, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void StartBigChoiceEffect()
+	protected override unsafe void StartBigChoiceEffect()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr intPtr = default(IntPtr);
@@ -491,7 +491,7 @@ public class ChoiceUIEffects : ChoiceUIEffectBase
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 221312, XrefRangeEnd = 221322, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void StopBigChoiceEffect()
+	protected override unsafe void StopBigChoiceEffect()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr intPtr = default(IntPtr);
@@ -505,7 +505,7 @@ public class ChoiceUIEffects : ChoiceUIEffectBase
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 221322, XrefRangeEnd = 221335, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void StartOverrideHint()
+	protected override unsafe void StartOverrideHint()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr intPtr = default(IntPtr);
@@ -515,7 +515,7 @@ public class ChoiceUIEffects : ChoiceUIEffectBase
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 221335, XrefRangeEnd = 221348, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void StartExploreHint()
+	protected override unsafe void StartExploreHint()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr intPtr = default(IntPtr);
@@ -530,7 +530,7 @@ public class ChoiceUIEffects : ChoiceUIEffectBase
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 221348, XrefRangeEnd = 221363, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void StartExploreHintTemp()
+	protected override unsafe void StartExploreHintTemp()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr intPtr = default(IntPtr);
@@ -544,7 +544,7 @@ public class ChoiceUIEffects : ChoiceUIEffectBase
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 221363, XrefRangeEnd = 221375, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void StartRandomPick()
+	protected override unsafe void StartRandomPick()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr intPtr = default(IntPtr);
@@ -554,7 +554,7 @@ public class ChoiceUIEffects : ChoiceUIEffectBase
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 221375, XrefRangeEnd = 221409, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void StartFirstTimedChoice()
+	protected override unsafe void StartFirstTimedChoice()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr intPtr = default(IntPtr);
@@ -564,7 +564,7 @@ public class ChoiceUIEffects : ChoiceUIEffectBase
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 221409, XrefRangeEnd = 221422, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void StartFirstActionHotspot()
+	protected override unsafe void StartFirstActionHotspot()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr intPtr = default(IntPtr);
@@ -574,7 +574,7 @@ public class ChoiceUIEffects : ChoiceUIEffectBase
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 221422, XrefRangeEnd = 221527, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void StartScreenHint()
+	protected override unsafe void StartScreenHint()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr intPtr = default(IntPtr);
@@ -587,7 +587,7 @@ public class ChoiceUIEffects : ChoiceUIEffectBase
 	/// through virtual lookup.
 	/// </summary>
 	[CallerCount(0)]
-	public override unsafe void StartCrowdPlayHint()
+	protected override unsafe void StartCrowdPlayHint()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr intPtr = default(IntPtr);
@@ -600,7 +600,7 @@ public class ChoiceUIEffects : ChoiceUIEffectBase
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 221527, XrefRangeEnd = 221554, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override unsafe void StopHint()
+	protected override unsafe void StopHint()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr intPtr = default(IntPtr);
