@@ -7,7 +7,6 @@ using Il2CppInterop.Runtime.Runtime;
 using System;
 using UnityEngine;
 using UnityEngine.Formats.Alembic.Sdk;
-using UnityEngine.Playables;
 
 namespace UnityEngine.Formats.Alembic.Util;
 
@@ -31,6 +30,8 @@ public sealed partial class AlembicRecorder : Il2CppSystem.Object
 		private static readonly nint NativeFieldInfoPtr_submeshData;
 
 		private static readonly nint NativeFieldInfoPtr_submeshIndices;
+
+		private static readonly nint NativeFieldInfoPtr_remap;
 
 		private static readonly nint NativeMethodInfoPtr_Clear_Public_Void_0;
 
