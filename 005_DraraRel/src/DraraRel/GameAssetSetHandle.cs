@@ -1,3 +1,5 @@
+using System;
+
 namespace DraraRel
 {
     public sealed class GameAssetSetHandle : Il2CppSystem.ValueType
