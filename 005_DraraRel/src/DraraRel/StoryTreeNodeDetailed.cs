@@ -228,14 +228,14 @@ public partial class StoryTreeNodeDetailed : MonoBehaviour
 		SetImagesColour(Color.white, false);
 		switch (NodeState)
 		{
-		case StoryTreeNodeState.Current:
+		case StoryTreeNodeState.CurrentPlay:
 			StartCurrentTransition();
 			// Realtime waits ignore Time.timeScale, so the highlight still finishes while the game
 			// is paused.
 			yield return new WaitForSecondsRealtime(kCurrentOverDuration);
 			CompleteCurrentTransition();
 			break;
-		case StoryTreeNodeState.Previous:
+		case StoryTreeNodeState.PreviousPlay:
 			StartPreviousTransition();
 			yield return new WaitForSecondsRealtime(kPreviousOverDuration);
 			CompletePreviousTransition();
@@ -256,12 +256,12 @@ public partial class StoryTreeNodeDetailed : MonoBehaviour
 		SetImagesColour(Color.white, false);
 		switch (NodeState)
 		{
-		case StoryTreeNodeState.Current:
+		case StoryTreeNodeState.CurrentPlay:
 			StartCurrentTransition();
 			yield return new WaitForSecondsRealtime(kCurrentLeaveDuration);
 			CompleteCurrentTransition();
 			break;
-		case StoryTreeNodeState.Previous:
+		case StoryTreeNodeState.PreviousPlay:
 			StartPreviousTransition();
 			yield return new WaitForSecondsRealtime(kPreviousLeaveDuration);
 			CompletePreviousTransition();
