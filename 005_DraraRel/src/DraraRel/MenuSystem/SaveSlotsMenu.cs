@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using InControl;
 using DraraRel.AuraIntegration;
 using DraraRel.Helpers;
-using DraraRel.IO.SaveInterface;
+using static DraraRel.IO.SaveInterface;
 using DraraRel.Management;
 using Photon.Pun;
 using UnityEngine;
@@ -604,7 +604,7 @@ namespace DraraRel.MenuSystem
 			}
 		}
 
-		protected override void SelectNewFromNavigation(Selectable _selectable)
+		public override void SelectNewFromNavigation(Selectable _selectable)
 		{
 			if (_selectable == null)
 			{
@@ -746,7 +746,7 @@ namespace DraraRel.MenuSystem
 			yield break;
 		}
 
-		protected override void NarrateMenuEnter()
+		public override void NarrateMenuEnter()
 		{
 		}
 
