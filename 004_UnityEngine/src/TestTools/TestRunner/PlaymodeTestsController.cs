@@ -3,6 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using NUnit.Framework;
+using NUnit.Framework.Interfaces;
 using System.Reflection;
 using UnityEngine.SceneManagement;
 using UnityEngine.TestRunner.NUnitExtensions.Runner;
@@ -99,7 +100,7 @@ namespace UnityEngine.TestTools.TestRunner
 
             var assemblyWrappers = new List<IAssemblyWrapper>();
             foreach (var assemblyName in m_AssembliesWithTests)
-                assemblyWrappers.Add(new UnityEngine.TestTools.Utils.AssemblyWrapper(Assembly.Load(assemblyName)));
+                assemblyWrappers.Add(new AssemblyLoadProxy().Load(assemblyName));
             var loadedTests = assemblyWrappers.Select(assemblyWrapper => assemblyWrapper.Assembly);
 
             m_Runner.RunUnityLoadedTestsAsyncAsListWithFilter(loadedTests, filter);
@@ -113,7 +114,7 @@ namespace UnityEngine.TestTools.TestRunner
             // Rethrows the task's AggregateException so a faulted run surfaces through the
             // coroutine.
             if (task.IsFaulted)
-                throw task.Exception;
+                throw new Il2CppInterop.Runtime.Il2CppException(task.Exception.Pointer);
         }
 
         public void Cleanup()

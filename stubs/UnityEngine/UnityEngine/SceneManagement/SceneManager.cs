@@ -37,6 +37,9 @@ public static class SceneManager
 
 	public static void LoadScene(string sceneName) => LoadScene(sceneName, LoadSceneMode.Single);
 
+	/// <summary>Build settings are not written in the stand-in: the scene at a build index is named like scene 0.</summary>
+	public static void LoadScene(int sceneBuildIndex) => LoadScene("Scene" + sceneBuildIndex, LoadSceneMode.Single);
+
 	public static void LoadScene(string sceneName, LoadSceneMode mode)
 	{
 		if (mode == LoadSceneMode.Single)
