@@ -13,6 +13,8 @@ using UnityEngine.TestRunner.NUnitExtensions.Runner;
 using UnityEngine.TestTools;
 using UnityEngine.TestTools.Logging;
 using UnityEngine.TestTools.NUnitExtensions;
+using UnityEngine.TestTools.TestRunner;
+using UnityEngine.TestTools.TestRunner.Utils;
 using UnityEngine.TestTools.Utils;
 using Xunit;
 using LogMatchList = Il2CppSystem.Collections.Generic.List<UnityEngine.TestTools.Logging.LogMatch>;
@@ -65,12 +67,31 @@ public class TestRunnerTests
 	[Fact]
 	public void PlayModeRunGivesAPassAndAnUnexpectedLogFailure()
 	{
+		PlayerLoopStandIn.Reset();
 		Application.productName = "Player";
-		var root = (TestSuite)new UnityTestAssemblyBuilder().Build(new[] { typeof(TestRunnerTests).Assembly }, new[] { TestPlatform.PlayMode }, new Dictionary<string, object>());
-		Assert.Equal("Player", root.Name);
-		var assemblySuite = (TestSuite)Assert.Single(root.Tests);
-		assemblySuite.Add(Method(nameof(PlayModeRunGivesAPassAndAnUnexpectedLogFailure)));
-		assemblySuite.Add(Method(nameof(RepeatedCommandRepeatsAsManyTimesAsAsked)));
+		var loaded = new Dictionary<IntPtr, string>();
+		var assemblies = new Dictionary<IntPtr, Il2CppSystem.Reflection.Assembly>();
+		NativeRuntime.Register<AssemblyLoadProxy>("Load", call =>
+		{
+			var wrapper = new AssemblyWrapper(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AssemblyWrapper>.NativeClassPtr));
+			loaded[wrapper.Pointer] = call.String(0);
+			assemblies[wrapper.Pointer] = new Il2CppSystem.Reflection.Assembly(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Reflection.Assembly>.NativeClassPtr));
+			return wrapper.Pointer;
+		});
+		NativeRuntime.Register<IAssemblyWrapper>("NativeMethodInfoPtr_get_Assembly_Public_Abstract_Virtual_New_get_Assembly_0", call => assemblies[call.Instance].Pointer);
+		TestSuite assemblySuite = null;
+		NativeRuntime.Register<UnityTestAssemblyRunner>("RunUnityLoadedTestsAsyncAsListWithFilter", call =>
+		{
+			var given = call.Object<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Reflection.Assembly>>(0);
+			Assert.Equal(assemblies.Values.Select(a => a.Pointer), given.Select(a => a.Pointer));
+			var names = loaded.Values.Select(n => AppDomain.CurrentDomain.GetAssemblies().Single(a => a.GetName().Name == n)).ToArray();
+			var root = (TestSuite)new UnityTestAssemblyBuilder().Build(names, new[] { TestPlatform.PlayMode }, new Dictionary<string, object>());
+			Assert.Equal("Player", root.Name);
+			assemblySuite = (TestSuite)Assert.Single(root.Tests);
+			assemblySuite.Add(Method(nameof(PlayModeRunGivesAPassAndAnUnexpectedLogFailure)));
+			assemblySuite.Add(Method(nameof(RepeatedCommandRepeatsAsManyTimesAsAsked)));
+			return IntPtr.Zero;
+		});
 		var made = new Dictionary<IntPtr, MadeTest>();
 		NativeRuntime.Register<TestCommandBuilder>("MakeTestCommand", call =>
 		{
@@ -78,27 +99,42 @@ public class TestRunnerTests
 			made[test.Pointer] = new MadeTest(test, test.Name.StartsWith("Repeated") ? "boom" : null);
 			return new UnityLogCheckDelegatingCommand(made[test.Pointer]).Pointer;
 		});
-
+		// The host's run: each poll of the task is one frame, stepping the work items of the suite.
 		var results = new List<TestResult>();
-		foreach (TestMethod test in assemblySuite.Tests)
+		IEnumerator<object> Steps()
 		{
-			var item = new DefaultTestWorkItem(test, null);
-			current = new TestResult(test);
-			int frames = 0;
-			foreach (var step in item.Execute(new UnityTestExecutionContext()))
+			foreach (TestMethod test in assemblySuite.Tests)
 			{
-				frames++;
+				current = new TestResult(test);
+				foreach (var step in new DefaultTestWorkItem(test, null).Execute(new UnityTestExecutionContext()))
+				{
+					yield return step;
+				}
+				results.Add(current);
 			}
-			Assert.Equal(1, frames);
-			results.Add(current);
 		}
+		IEnumerator<object> steps = null;
+		var task = new Il2CppSystem.Threading.Tasks.Task(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Threading.Tasks.Task>.NativeClassPtr));
+		NativeRuntime.Register<UnityTestAssemblyRunner>("Run", call => { steps = Steps(); return task.Pointer; });
+		NativeRuntime.Register<Il2CppSystem.Threading.Tasks.Task>("get_IsCompleted", call => NativeRuntime.Box(!steps.MoveNext()));
 
+		PlaymodeTestsController listenedTo = null;
+		NativeRuntime.Register<TestListener>("Create", call => { listenedTo = call.Object<PlaymodeTestsController>(0); return IntPtr.Zero; });
+		var controller = new GameObject("Controller").AddComponent<PlaymodeTestsController>();
+		controller.settings = new PlaymodeTestsControllerSettings(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PlaymodeTestsControllerSettings>.NativeClassPtr)) { originalSceneActiveBuildIndex = -1, originalSceneActivePath = "" };
+		controller.AssembliesWithTests = new List<string> { typeof(TestRunnerTests).Assembly.GetName().Name };
+		controller.StartCoroutine(controller.Run());
+		PlayerLoopStandIn.Run(3);
+
+		Assert.Equal(new[] { "Game.Tests" }, loaded.Values);
+		Assert.Same(controller, listenedTo);
+		Assert.Equal(2, results.Count);
 		Assert.All(made.Values, t => Assert.Equal(1, t.Runs));
-		Assert.Equal(2, NativeRuntime.Calls.Count(c => c.MethodName == "MakeTestCommand"));
 		Assert.NotEqual(TestStatus.Failed, results[0].ResultState.Status);
 		Assert.Null(results[0].Message);
 		Assert.Equal(TestStatus.Failed, results[1].ResultState.Status);
 		Assert.Equal("Unhandled log message: '[Error] boom'", results[1].Message);
+		Assert.Equal(3, NativeRuntime.Calls.Count(c => c.MethodName == "get_IsCompleted"));
 	}
 
 	[Fact]
