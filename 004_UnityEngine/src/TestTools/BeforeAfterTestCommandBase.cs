@@ -113,6 +113,32 @@ namespace UnityEngine.TestTools
         }
 
         [CallerCount(0)]
+        public virtual unsafe Il2CppSystem.Collections.IEnumerator InvokeBefore(T action, Test test, UnityTestExecutionContext context)
+        {
+            nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint* array = stackalloc nint[3];
+            array[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)action);
+            array[1] = IL2CPP.Il2CppObjectBaseToPtr(test);
+            array[2] = IL2CPP.Il2CppObjectBaseToPtr(context);
+            nint method = IL2CPP.il2cpp_object_get_virtual_method(instance, NativeMethodInfoPtr_InvokeBefore_Protected_Abstract_Virtual_New_IEnumerator_T_Test_UnityTestExecutionContext_0);
+            nint result = InvokeMethod(method, instance, (void**)array);
+            return ToManaged<Il2CppSystem.Collections.IEnumerator>(result);
+        }
+
+        [CallerCount(0)]
+        public virtual unsafe Il2CppSystem.Collections.IEnumerator InvokeAfter(T action, Test test, UnityTestExecutionContext context)
+        {
+            nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint* array = stackalloc nint[3];
+            array[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)action);
+            array[1] = IL2CPP.Il2CppObjectBaseToPtr(test);
+            array[2] = IL2CPP.Il2CppObjectBaseToPtr(context);
+            nint method = IL2CPP.il2cpp_object_get_virtual_method(instance, NativeMethodInfoPtr_InvokeAfter_Protected_Abstract_Virtual_New_IEnumerator_T_Test_UnityTestExecutionContext_0);
+            nint result = InvokeMethod(method, instance, (void**)array);
+            return ToManaged<Il2CppSystem.Collections.IEnumerator>(result);
+        }
+
+        [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 778749, XrefRangeEnd = 778751, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public virtual unsafe Il2CppSystem.Collections.IEnumerable ExecuteEnumerable(ITestExecutionContext context)
         {
