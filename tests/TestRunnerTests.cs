@@ -138,6 +138,21 @@ public class TestRunnerTests
 	}
 
 	[Fact]
+	public void ControllerStartLoadsTheBuildIndexOverThePathThenCleansUp()
+	{
+		PlayerLoopStandIn.Reset();
+		var controller = new GameObject("Controller").AddComponent<PlaymodeTestsController>();
+		controller.settings = new PlaymodeTestsControllerSettings(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PlaymodeTestsControllerSettings>.NativeClassPtr)) { originalSceneActiveBuildIndex = 2, originalSceneActivePath = "Assets/Other.unity" };
+		controller.AssembliesWithTests = new List<string> { "Game.Tests" };
+		PlayerLoopStandIn.Run(2);
+
+		Assert.Equal("Scene2", UnityEngine.SceneManagement.SceneManager.GetActiveScene().name);
+		Assert.Single(controller.AssembliesWithTests);
+		PlayerLoopStandIn.Run(1);
+		Assert.Empty(controller.AssembliesWithTests);
+	}
+
+	[Fact]
 	public void RepeatedCommandRepeatsAsManyTimesAsAsked()
 	{
 		var test = Method(nameof(RepeatedCommandRepeatsAsManyTimesAsAsked));
