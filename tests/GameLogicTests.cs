@@ -1,12 +1,15 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using DraraRel;
+using DraraRel.Platforms;
 using Il2CppInterop.Runtime.Host;
 using Xunit;
 
 namespace Game.Tests;
 
-// 005's plain-logic jobs (JOBS.md 8, 22-24, 39, 48, 51), run through the game's own code.
+// 005's plain-logic jobs (JOBS.md 8, 9, 22-24, 39, 48, 51), run through the game's own code.
 public class GameLogicTests
 {
 	// Job 51: TimeStampHelper.
@@ -84,6 +87,40 @@ public class GameLogicTests
 		Assert.Equal(new[] { "0829", "0900" }, compared);
 		newer = true;
 		Assert.True(DLCManager.CanRefreshDLC());
+	}
+
+	// Job 9: status and install gating through the platform's DLC handler (its native side is the store).
+	[Fact]
+	public void DLCManager_passes_the_store_status_through_and_gates_install_on_session_version_and_store()
+	{
+		IPlatformDLCHandler handler = SmallPartsTests.Native<IPlatformDLCHandler>();
+		// The handler is the platform factory's (PlatformFactoryStub.GetDLCHandler); DLCManager's missing init would keep it here.
+		typeof(DLCManager).GetField("_platformDLCHandler", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, handler);
+		var owned = new HashSet<DLCManager.DLCIdentifier>();
+		NativeRuntime.Register<IPlatformDLCHandler>("NativeMethodInfoPtr_GetDLCStatus_Public_Abstract_Virtual_New_DLCStatus_DLCIdentifier_0", call => NativeRuntime.Box(owned.Contains(call.Value<DLCManager.DLCIdentifier>(0)) ? DLCManager.DLCStatus.Uninstalled : DLCManager.DLCStatus.NotOwned));
+		NativeRuntime.Register<IPlatformDLCHandler>("CanBeInstalled", call => NativeRuntime.Box(owned.Contains(call.Value<DLCManager.DLCIdentifier>(0))));
+		NativeRuntime.Register<IPlatformDLCHandler>("CanBeUninstalled", call => NativeRuntime.Box(owned.Contains(call.Value<DLCManager.DLCIdentifier>(0))));
+		SessionManager session = null;
+		NativeRuntime.Register<SessionManager>("get_Instance", call => session == null ? IntPtr.Zero : session.Pointer);
+		NativeRuntime.Register<Versioning>("GetVersionString", call => NativeRuntime.NewString("0900"));
+		bool newer = false;
+		NativeRuntime.Register<DraraRel.Version>("IsNewerVersion", call => NativeRuntime.Box(newer && call.String(0) == "0772"));
+		var dlc = DLCManager.DLCIdentifier.Book1and2_HighDef;
+		Func<bool[]> gates = () => new[] { DLCManager.CanInstallDLC(dlc), DLCManager.CanUninstallDLC(dlc) };
+
+		Assert.Equal(DLCManager.DLCStatus.NotOwned, DLCManager.GetDlcStatus(dlc));
+		owned.Add(dlc);
+		newer = true;
+		Assert.Equal(new[] { false, false }, gates());
+		session = SmallPartsTests.Native<SessionManager>();
+		newer = false;
+		Assert.Equal(new[] { false, false }, gates());
+		newer = true;
+		Assert.Equal(new[] { true, true }, gates());
+		Assert.Equal(DLCManager.DLCStatus.Uninstalled, DLCManager.GetDlcStatus(dlc));
+		owned.Clear();
+		Assert.Equal(new[] { false, false }, gates());
+		NativeRuntime.Unregister(NativeRuntime.MethodOf(typeof(SessionManager), "get_Instance"));
 	}
 
 	// Job 7: chunk names.
