@@ -54,9 +54,7 @@ public static unsafe class NativeRuntime
 		public string Name;
 		public ClassRecord DeclaringClass;
 		public ClassRecord Parent;
-		public ClassRecord ElementClass;
 		public Type Managed;
-		public int FieldsStart = ObjectHeaderSize;
 		public int FieldsEnd = ObjectHeaderSize;
 		public bool Laid;
 		public int ValueSize;
@@ -200,9 +198,7 @@ public static unsafe class NativeRuntime
 	public static IntPtr GetArrayClass(IntPtr elementClass)
 	{
 		ClassRecord element = Class(elementClass);
-		IntPtr ptr = GetClass(element?.Assembly ?? "mscorlib", element?.Namespace ?? "System", (element?.Name ?? "Object") + "[]");
-		Class(ptr).ElementClass = element;
-		return ptr;
+		return GetClass(element?.Assembly ?? "mscorlib", element?.Namespace ?? "System", (element?.Name ?? "Object") + "[]");
 	}
 
 	public static ClassRecord Class(IntPtr klass)
@@ -292,7 +288,7 @@ public static unsafe class NativeRuntime
 				RuntimeHelpers.RunClassConstructor(b.TypeHandle);
 				Layout(parent);
 				c.Parent = parent;
-				c.FieldsStart = c.FieldsEnd = Math.Max(c.FieldsEnd, parent.FieldsEnd);
+				c.FieldsEnd = Math.Max(c.FieldsEnd, parent.FieldsEnd);
 			}
 		}
 		if (t.IsValueType && c.ValueSize == 0)
