@@ -133,6 +133,34 @@ namespace DraraRel
 			return false;
 		}
 
+		private bool FlowControlRequest(EFlowControlRequest request, int initiatingPlayer)
+		{
+			int now = (int)(Time.unscaledTime * 1000f);
+			m_flowControlRequest = request;
+			switch (request)
+			{
+			case EFlowControlRequest.PauseRequest:
+				UpdatePausePlayer(initiatingPlayer);
+				return true;
+			case EFlowControlRequest.UnpauseRequest:
+				// The time point reaches the peers through OnPhotonSerializeView, so it lies one
+				// round trip ahead and every peer unpauses together.
+				m_eventTimeStamp = now + PhotonNetwork.GetPing();
+				return true;
+			case EFlowControlRequest.DisconnectionResync:
+				m_initiatingPlayer = initiatingPlayer;
+				m_unpauseDelayMs = now + PhotonNetwork.GetPing();
+				return true;
+			}
+			return false;
+		}
+
+		private void UpdatePausePlayer(int player)
+		{
+			PausePlayer = player;
+			OnPausePlayerUpdated?.Invoke(PausePlayer);
+		}
+
 		public bool CompleteResync()
 		{
 			m_unpauseDelayMs = -1;
