@@ -1,8 +1,16 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Threading;
 using DraraRel;
+using DraraRel.Utils;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Host;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
 using Photon.Pun;
+using Photon.Realtime;
+using PhotonPlayer = Photon.Realtime.Player;
 using UnityEngine;
 using Xunit;
 
@@ -87,4 +95,67 @@ public class OnlineTests
 	{
 		Assert.Equal(new[] { false }, CheckNetwork("not-an-ip-address", 200));
 	}
+
+	// Job 30: OnlineSyncManager over a room of Photon players the host stand-in answers for.
+	private static readonly Dictionary<IntPtr, int> ActorNumbers = new();
+
+	private static PhotonPlayer NewPlayer(int actorNumber)
+	{
+		PhotonPlayer player = Il2CppObjectPool.Get<PhotonPlayer>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PhotonPlayer>.NativeClassPtr));
+		ActorNumbers[player.Pointer] = actorNumber;
+		return player;
+	}
+
+	private static void SetRoom(params PhotonPlayer[] players)
+	{
+		var dict = new Il2CppSystem.Collections.Generic.Dictionary<int, PhotonPlayer>();
+		foreach (PhotonPlayer p in players)
+		{
+			dict.Add(ActorNumbers[p.Pointer], p);
+		}
+		NativeRuntime.Register<Room>("get_Players", call => dict.Pointer);
+		PhotonNetwork.CurrentRoom = Il2CppObjectPool.Get<Room>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Room>.NativeClassPtr));
+	}
+
+	private static int[] Keys(OnlineSyncManager sync) => sync.ClientSync.Keys.OrderBy(k => k).ToArray();
+
+	[Fact]
+	public void OnlineSyncManager_records_follow_the_player_list_and_the_session_log_starts_once_in_a_room()
+	{
+		PlayerLoopStandIn.Reset();
+		NativeRuntime.Register<PhotonPlayer>("get_ActorNumber", call => NativeRuntime.Box(ActorNumbers[call.Instance]));
+		NativeRuntime.Register<PhotonPlayer>("get_IsMasterClient", call => NativeRuntime.Box(ActorNumbers[call.Instance] == 1));
+		NativeRuntime.Register<PhotonPlayer>("GetStringDetails", call => NativeRuntime.NewString("#" + ActorNumbers[call.Instance]));
+		NativeRuntime.Register<NetworkControl>("GetTeamMemberIds", call => new Il2CppStructArray<PlayerId>(new[] { (PlayerId)1, (PlayerId)3 }).Pointer);
+		var lines = new List<string>();
+		NativeRuntime.Register<SimpleLogger>("Init", call => { call.This<SimpleLogger>().isOpen = true; return IntPtr.Zero; });
+		NativeRuntime.Register<SimpleLogger>("Info", call => { lines.Add(call.String(0)); return IntPtr.Zero; });
+		NativeRuntime.Register<SimpleLogger>("DistinctInfo", call => { lines.Add(call.String(0)); return IntPtr.Zero; });
+		PhotonPlayer host = NewPlayer(1), second = NewPlayer(2), third = NewPlayer(3);
+		PhotonNetwork.LocalPlayer = host;
+		SetRoom(host, second);
+
+		OnlineSyncManager sync = new GameObject("sync").AddComponent<OnlineSyncManager>();
+		Assert.Equal(new[] { 1, 2 }, Keys(sync));
+		Assert.Equal(OnlineSyncManager.ESyncStatus.Waiting, OnlineSyncManager.Status);
+
+		SetRoom(host, third);
+		OnlineSyncManager.DisconnectionOccurred(second);
+		Assert.Equal(new[] { 1, 3 }, Keys(sync));
+		Assert.Equal(-1, sync.ClientSync[3].StateId);
+
+		// The session log needs the logger the game hands over and a GameManager (nothing in the code makes either).
+		sync.m_logger = new SimpleLogger();
+		SimpleLogger channel = new SimpleLogger();
+		sync.m_logger.core = sync.m_logger.CoreSim = sync.m_logger.SyncStatus = sync.m_logger.Transition = sync.m_logger.TransitionOffsets = channel;
+		PlayerLoopStandIn.Run(3);
+		Assert.Empty(lines);
+		new GameManager();
+		PlayerLoopStandIn.Run(3);
+
+		Assert.Equal(6, lines.Count);
+		Assert.Equal("************ Starting core log", lines[0]);
+		Assert.Equal("StartOnlineSession.........isHost:True      localPlayer:#1     teamMemberIds:1,3", lines[5]);
+	}
 }
+

@@ -9,7 +9,7 @@ using Player = Photon.Realtime.Player;
 
 namespace DraraRel
 {
-    public partial class OnlineSyncManager : MonoBehaviourPunCallbacks, IPunObservable, CustomLogger.ILoggable
+    public partial class OnlineSyncManager : MonoBehaviourPunCallbacks, IPunObservable
     {
         public static OnlineSyncManager Instance { get; private set; } = null;
 
@@ -334,6 +334,21 @@ namespace DraraRel
             return StateManager.GetInstance().clock.time - this.HostSync.Transition;
         }
 
+        /// <summary>
+        /// The host's record of its transition into the given state, or null if the host has not reached it.
+        /// </summary>
+        private SyncRecord GetHostTransition(int stateId)
+        {
+            foreach (SyncRecord hostSync in this.m_hostSyncs)
+            {
+                if (hostSync.StateId == stateId)
+                {
+                    return hostSync;
+                }
+            }
+            return null;
+        }
+
         private ESyncStatus GetClientSync(SyncRecord rec)
         {
             try
@@ -378,7 +393,7 @@ namespace DraraRel
             return ESyncStatus.Unknown;
         }
 
-        void CustomLogger.ILoggable.DebugGUI(GUIStyle style)
+        void DebugGUI(GUIStyle style)
         {
             return;
         }

@@ -53,6 +53,26 @@ public class SimpleLogger : Il2CppSystem.Object
 
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
+	private static readonly IntPtr NativeFieldInfoPtr_core;
+
+	private static readonly IntPtr NativeFieldInfoPtr_CoreSim;
+
+	private static readonly IntPtr NativeFieldInfoPtr_SyncStatus;
+
+	private static readonly IntPtr NativeFieldInfoPtr_Transition;
+
+	private static readonly IntPtr NativeFieldInfoPtr_TransitionOffsets;
+
+	private static readonly IntPtr NativeFieldInfoPtr_isOpen;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Init_Public_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Info_Public_Void_String_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_DistinctInfo_Public_Void_String_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CloseExt_Public_Void_0;
+
 	public unsafe SimpleLogger.EMode Mode
 	{
 		[CallerCount(0)]
@@ -207,6 +227,17 @@ public class SimpleLogger : Il2CppSystem.Object
 		NativeMethodInfoPtr_Close_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SimpleLogger>.NativeClassPtr, 100680740);
 		NativeMethodInfoPtr_OpenInDefaultEditor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SimpleLogger>.NativeClassPtr, 100680741);
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SimpleLogger>.NativeClassPtr, 100680742);
+		NativeFieldInfoPtr_core = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SimpleLogger>.NativeClassPtr, "core");
+		NativeFieldInfoPtr_CoreSim = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SimpleLogger>.NativeClassPtr, "CoreSim");
+		NativeFieldInfoPtr_SyncStatus = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SimpleLogger>.NativeClassPtr, "SyncStatus");
+		NativeFieldInfoPtr_Transition = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SimpleLogger>.NativeClassPtr, "Transition");
+		NativeFieldInfoPtr_TransitionOffsets = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SimpleLogger>.NativeClassPtr, "TransitionOffsets");
+		NativeFieldInfoPtr_isOpen = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SimpleLogger>.NativeClassPtr, "isOpen");
+		// No tokens are known for the members OnlineSyncManager uses: looked up by name and signature.
+		NativeMethodInfoPtr_Init_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SimpleLogger>.NativeClassPtr, false, "Init", "System.Void");
+		NativeMethodInfoPtr_Info_Public_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SimpleLogger>.NativeClassPtr, false, "Info", "System.Void", "System.String");
+		NativeMethodInfoPtr_DistinctInfo_Public_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SimpleLogger>.NativeClassPtr, false, "DistinctInfo", "System.Void", "System.String");
+		NativeMethodInfoPtr_CloseExt_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SimpleLogger>.NativeClassPtr, false, "CloseExt", "System.Void");
 	}
 
 	/// <summary>
@@ -266,5 +297,119 @@ public class SimpleLogger : Il2CppSystem.Object
 		{
 			*(SimpleLogger.EMode*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_mode)) = value;
 		}
+	}
+
+	public unsafe SimpleLogger core
+	{
+		get
+		{
+			IntPtr intPtr = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_core));
+			return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<SimpleLogger>(intPtr);
+		}
+		set
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_core)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+		}
+	}
+
+	public unsafe SimpleLogger CoreSim
+	{
+		get
+		{
+			IntPtr intPtr = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CoreSim));
+			return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<SimpleLogger>(intPtr);
+		}
+		set
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CoreSim)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+		}
+	}
+
+	public unsafe SimpleLogger SyncStatus
+	{
+		get
+		{
+			IntPtr intPtr = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SyncStatus));
+			return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<SimpleLogger>(intPtr);
+		}
+		set
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SyncStatus)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+		}
+	}
+
+	public unsafe SimpleLogger Transition
+	{
+		get
+		{
+			IntPtr intPtr = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Transition));
+			return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<SimpleLogger>(intPtr);
+		}
+		set
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Transition)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+		}
+	}
+
+	public unsafe SimpleLogger TransitionOffsets
+	{
+		get
+		{
+			IntPtr intPtr = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TransitionOffsets));
+			return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<SimpleLogger>(intPtr);
+		}
+		set
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TransitionOffsets)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+		}
+	}
+
+	public unsafe bool isOpen
+	{
+		get
+		{
+			return *(bool*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isOpen));
+		}
+		set
+		{
+			*(bool*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isOpen)) = value;
+		}
+	}
+
+	public unsafe void Init()
+	{
+		IntPtr intPtr = default(IntPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Init_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
+
+	public unsafe void Info(string log)
+	{
+		IntPtr intPtr = default(IntPtr);
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = IL2CPP.ManagedStringToIl2Cpp(log);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Info_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, out intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
+
+	public unsafe void DistinctInfo(string log)
+	{
+		IntPtr intPtr = default(IntPtr);
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = IL2CPP.ManagedStringToIl2Cpp(log);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DistinctInfo_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)args, out intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
+
+	public unsafe void CloseExt()
+	{
+		IntPtr intPtr = default(IntPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CloseExt_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 }

@@ -1,0 +1,34 @@
+namespace DraraRel
+{
+    /// <summary>
+    /// The game's state: which kind of level is loaded.
+    /// </summary>
+    public class GameManager
+    {
+        public enum Level
+        {
+            NONE,
+            EPISODE
+        }
+
+        /// <summary>
+        /// The kind of level loaded now.
+        /// </summary>
+        public static GameManager.Level levelLoaded;
+
+        private static GameManager ms_instance;
+
+        /// <summary>
+        /// The game manager made last is the one GetInstance hands out (null before one is made).
+        /// </summary>
+        public GameManager()
+        {
+            GameManager.ms_instance = this;
+        }
+
+        public static GameManager GetInstance()
+        {
+            return GameManager.ms_instance;
+        }
+    }
+}
