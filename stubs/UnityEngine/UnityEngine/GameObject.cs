@@ -201,6 +201,19 @@ public sealed class GameObject : Object
 		return found.ToArray();
 	}
 
+	/// <summary>GetComponentsInChildren into a list (the generic the player strips, rebuilt): the list is cleared first.</summary>
+	public void GetComponentsUnstripped<T>(List<T> results)
+	{
+		results.Clear();
+		results.AddRange(GetComponentsInChildren<T>());
+	}
+
+	/// <summary>Not destroyed.</summary>
+	public bool IsValid() => IsAlive(this);
+
+	/// <summary>GameObjects are not tied to scenes in the stand-in: each is in the active scene.</summary>
+	public UnityEngine.SceneManagement.Scene scene => UnityEngine.SceneManagement.SceneManager.GetActiveScene();
+
 	public T GetComponentInParent<T>() => GetComponentsInParent<T>().FirstOrDefault();
 
 	public T[] GetComponentsInParent<T>(bool includeInactive = false)

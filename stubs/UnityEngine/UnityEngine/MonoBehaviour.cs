@@ -1,7 +1,9 @@
 // Stand-in for UnityEngine.MonoBehaviour (UnityEngine.CoreModule): a script component. Its Awake, OnEnable,
 // Start, Update and LateUpdate are called by the engine (here GameObject.AddComponent and PlayerLoopStandIn);
-// its coroutines and delayed calls run on the frame loop.
+// its coroutines and delayed calls run on the frame loop. Its set-up stages can also be run by hand (SetUp, Awake,
+// Start, OnEnable send the message), and a behaviour marked started is not started again by the loop.
 using System;
+using System.Collections.Generic;
 using System.Reflection;
 
 namespace UnityEngine;
@@ -55,4 +57,53 @@ public class MonoBehaviour : Behaviour
 			PlayerLoopStandIn.Call(this, methodName);
 		}
 	});
+
+	private static readonly HashSet<IntPtr> IsSetUp = new();
+
+	/// <summary>Sends the SetUp message.</summary>
+	public void SetUp() => PlayerLoopStandIn.Call(this, "SetUp");
+
+	/// <summary>Marks the behaviour as set up (or not).</summary>
+	public void SetUp(bool value)
+	{
+		if (value)
+		{
+			IsSetUp.Add(Pointer);
+		}
+		else
+		{
+			IsSetUp.Remove(Pointer);
+		}
+	}
+
+	/// <summary>Whether Start has run (by the frame loop or marked by hand).</summary>
+	public bool Started() => PlayerLoopStandIn.Started.Contains(Pointer);
+
+	/// <summary>Marks the behaviour as started (the frame loop then does not start it again) or not.</summary>
+	public void Started(bool value)
+	{
+		if (value)
+		{
+			PlayerLoopStandIn.Started.Add(Pointer);
+		}
+		else
+		{
+			PlayerLoopStandIn.Started.Remove(Pointer);
+		}
+	}
+
+	/// <summary>Sends the Awake message.</summary>
+	public void Awake() => PlayerLoopStandIn.Call(this, "Awake");
+
+	/// <summary>Sends the Start message; a Start that is a coroutine runs as one.</summary>
+	public void Start()
+	{
+		if (PlayerLoopStandIn.Call(this, "Start") is System.Collections.IEnumerator routine)
+		{
+			StartCoroutine(routine);
+		}
+	}
+
+	/// <summary>Sends the OnEnable message.</summary>
+	public void OnEnable() => PlayerLoopStandIn.Call(this, "OnEnable");
 }

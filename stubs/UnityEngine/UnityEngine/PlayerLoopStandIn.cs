@@ -22,7 +22,7 @@ public static class PlayerLoopStandIn
 
 	private static readonly List<Delayed> Pending = new();
 
-	private static readonly HashSet<IntPtr> Started = new();
+	internal static readonly HashSet<IntPtr> Started = new();
 
 	private static readonly Dictionary<(Type, string), MethodInfo> Methods = new();
 
