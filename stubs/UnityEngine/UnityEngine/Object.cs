@@ -27,6 +27,18 @@ public class Object : Il2CppSystem.Object
 		set => Names[Pointer] = value;
 	}
 
+	private static readonly Dictionary<IntPtr, int> InstanceIDs = new();
+
+	/// <summary>One id per native object, given in the order first asked for.</summary>
+	public int GetInstanceID()
+	{
+		if (!InstanceIDs.TryGetValue(Pointer, out int id))
+		{
+			InstanceIDs[Pointer] = id = InstanceIDs.Count + 1;
+		}
+		return id;
+	}
+
 	/// <summary>Alive: not null and not destroyed.</summary>
 	internal static bool IsAlive(Object o) => o is not null && !Destroyed.Contains(o.Pointer);
 

@@ -5,20 +5,28 @@ using UnityEngine.Playables;
 
 namespace UnityEngine.Timeline;
 
-public abstract class TrackAsset : UnityEngine.Playables.PlayableAsset
+public class TrackAsset : UnityEngine.Playables.PlayableAsset
 {
 	public TrackAsset(IntPtr pointer)
 		: base(pointer)
 	{
 	}
 
-	protected TrackAsset()
+	public TrackAsset()
 	{
 	}
 
 	private readonly System.Collections.Generic.List<TimelineClip> Clips = new();
 
 	public System.Collections.Generic.IEnumerable<TimelineClip> GetClips() => Clips;
+
+	/// <summary>Adds a clip holding a new asset of type T.</summary>
+	public TimelineClip CreateClip<T>() where T : ScriptableObject
+	{
+		TimelineClip clip = new TimelineClip { asset = ScriptableObject.CreateInstance<T>() };
+		Clips.Add(clip);
+		return clip;
+	}
 
 	public virtual bool supportsNotifications => false;
 

@@ -19,6 +19,10 @@ public class VideoPlayer : Behaviour
 
 	public string url { get; set; }
 
+	public VideoSource source { get; set; }
+
+	public VideoAudioOutputMode audioOutputMode { get; set; } = VideoAudioOutputMode.Direct;
+
 	public bool isLooping { get; set; }
 
 	public bool waitForFirstFrame { get; set; } = true;
