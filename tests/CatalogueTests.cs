@@ -1,0 +1,82 @@
+using System.Linq;
+using DraraRel;
+using Il2CppInterop.Runtime;
+using UnityEngine;
+using UnityEngine.Playables;
+using UnityEngine.Timeline;
+using UnityEngine.Video;
+using Xunit;
+
+namespace Game.Tests;
+
+// Jobs 7, 10, 11, 12 (JOBS.md): episode catalogue, store and missing-content prompts, video prewarm, title screen.
+public class CatalogueTests
+{
+	private static VideoClip NewVideoClip() => new VideoClip(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<VideoClip>.NativeClassPtr));
+
+	private static VideoPlayableAsset AddVideoClip(TrackAsset track, VideoClip clip)
+	{
+		VideoPlayableAsset asset = (VideoPlayableAsset)track.CreateClip<VideoPlayableAsset>().asset;
+		asset.videoClip = clip;
+		return asset;
+	}
+
+	// Job 11: VideoManager makes one player per clip of a "Video" track and stays Preparing until every player is warmed.
+	[Fact]
+	public void VideoManager_one_player_per_video_track_clip_preparing_until_warmed()
+	{
+		PlayerLoopStandIn.Reset();
+		GameObject root = new GameObject("State");
+		TimelineAsset timeline = ScriptableObject.CreateInstance<TimelineAsset>();
+		root.AddComponent<PlayableDirector>().playableAsset = timeline;
+		TrackAsset video = timeline.CreateTrack<TrackAsset>("Video 1");
+		VideoPlayableAsset first = AddVideoClip(video, NewVideoClip());
+		VideoPlayableAsset second = AddVideoClip(timeline.CreateTrack<TrackAsset>("PlayVideo"), NewVideoClip());
+		VideoPlayableAsset other = AddVideoClip(timeline.CreateTrack<TrackAsset>("Audio"), NewVideoClip());
+
+		VideoManager manager = VideoManager.AddVideoPlayersOnTimeLine(root, root);
+		VideoPlayer player1 = manager.GetVideoPlayer(first), player2 = manager.GetVideoPlayer(second);
+
+		Assert.Equal(2, manager.transform.childCount);
+		Assert.Null(manager.GetVideoPlayer(other));
+		Assert.Same(first.videoClip, player1.clip);
+		Assert.Equal(VideoAudioOutputMode.None, player1.audioOutputMode);
+		Assert.Same(manager, VideoManager.GetVideoManager(root));
+
+		manager.StartPrepare();
+		PlayerLoopStandIn.Run(5);
+		Assert.Equal(VideoManager.VideoPrepareState.Preparing, manager.State);
+		Assert.True(player1.frame > 0);
+		Assert.Equal(-1, player2.frame);
+
+		player1.gameObject.SetActive(false);
+		player2.gameObject.SetActive(false);
+		PlayerLoopStandIn.Run(5);
+		Assert.True(manager.PrewarmComplete());
+		Assert.False(player1.isPrepared || player2.isPrepared);
+	}
+
+	// The state's entry point names its clips; two assets of one VideoClip share a player.
+	[Fact]
+	public void VideoManager_PrepareVideos_keys_players_by_clip_and_reuses_the_manager()
+	{
+		PlayerLoopStandIn.Reset();
+		GameObject go = new GameObject("Entry");
+		StateEntryPoint entry = go.AddComponent<StateEntryPoint>();
+		VideoClip clip = NewVideoClip();
+		VideoPlayableAsset a = ScriptableObject.CreateInstance<VideoPlayableAsset>(), b = ScriptableObject.CreateInstance<VideoPlayableAsset>();
+		a.videoClip = clip;
+		b.videoClip = clip;
+		entry.m_videoClips = new Il2CppSystem.Collections.Generic.List<VideoPlayableAsset>();
+		entry.m_videoClips.Add(a);
+		entry.m_videoClips.Add(b);
+
+		VideoManager manager = VideoManager.PrepareVideos(entry);
+
+		Assert.Equal(1, manager.transform.childCount);
+		Assert.Same(manager.GetVideoPlayer(a), manager.GetVideoPlayer(b));
+		Assert.Equal(VideoManager.VideoPrepareState.Preparing, manager.State);
+		Assert.Same(manager, VideoManager.PrepareVideos(entry));
+		Assert.Single(go.GetComponents<VideoManager>());
+	}
+}
