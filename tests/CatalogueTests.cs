@@ -1,6 +1,10 @@
+using System;
 using System.Linq;
+using System.Reflection;
 using DraraRel;
+using DraraRel.Platforms;
 using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Host;
 using UnityEngine;
 using UnityEngine.Playables;
 using UnityEngine.Timeline;
@@ -78,5 +82,21 @@ public class CatalogueTests
 		Assert.Equal(VideoManager.VideoPrepareState.Preparing, manager.State);
 		Assert.Same(manager, VideoManager.PrepareVideos(entry));
 		Assert.Single(go.GetComponents<VideoManager>());
+	}
+
+	// Job 10: DLCManager hands the store item to the platform's handler, which opens its store listing.
+	[Fact]
+	public void DLCManager_OpenPlatformStoreForItem_hands_the_item_to_the_platform_handler()
+	{
+		IPlatformDLCHandler handler = SmallPartsTests.Native<IPlatformDLCHandler>();
+		typeof(DLCManager).GetField("_platformDLCHandler", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, handler);
+		DLCManager.DLCStoreItem? opened = null;
+		IntPtr on = IntPtr.Zero;
+		NativeRuntime.Register<IPlatformDLCHandler>("OpenDLCStoreListing", call => { opened = call.Value<DLCManager.DLCStoreItem>(0); on = call.Instance; return IntPtr.Zero; });
+
+		DLCManager.OpenPlatformStoreForItem(DLCManager.DLCStoreItem.Book3);
+
+		Assert.Equal(DLCManager.DLCStoreItem.Book3, opened);
+		Assert.Equal(handler.Pointer, on);
 	}
 }
