@@ -1,15 +1,12 @@
 using System.Runtime.CompilerServices;
 using System.Text;
 using InControl;
-using DraraRel.Gameplay.Business;
 using PlayFab;
 using PlayFab.ClientModels;
-using PlayFabSimpleJson;
 using QRCoder;
 using Photon.Pun;
 using TMPro;
 using UnityEngine;
-using UnityEngine.Experimental.Rendering;
 using UnityEngine.Rendering;
 using UnityEngine.Rendering.PostProcessing;
 using UnityEngine.UI;

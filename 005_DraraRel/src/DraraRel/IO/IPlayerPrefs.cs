@@ -82,6 +82,18 @@ public class IPlayerPrefs : Il2CppObjectBase
 	}
 
 	[CallerCount(0)]
+	public virtual unsafe void SetInt(string key, int val)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		nint exc = default(nint);
+		void** ptr = stackalloc void*[2];
+		ptr[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(key);
+		ptr[1] = &val;
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetInt_Public_Abstract_Virtual_New_Void_String_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	[CallerCount(0)]
 	public virtual unsafe bool HasKey(string key)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
