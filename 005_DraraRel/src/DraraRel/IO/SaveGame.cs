@@ -1,0 +1,165 @@
+using System;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.Runtime;
+
+namespace DraraRel.IO
+{
+    /// <summary>
+    /// One saved game: the object the save system writes and reads (SaveInterface, the save slots, the title screen).
+    /// The native object holds it; the properties read it through the native getters.
+    /// </summary>
+    public class SaveGame : Il2CppSystem.Object
+    {
+        private static readonly IntPtr NativeMethodInfoPtr_get_SaveSlot_Public_get_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_PercentageComplete_Public_get_Single_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_CampaignName_Public_get_String_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_LoadedEpisodeName_Public_get_String_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_DLCBundlesNames_Public_get_String_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_NewSinceLoad_Public_Static_get_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_SelectedSave_Public_Static_get_SaveGame_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_LoadedSave_Public_Static_get_SaveGame_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_PopulateAsPersistant_Public_Void_0;
+
+        [CallerCount(0)]
+        public unsafe int SaveSlot
+        {
+            get
+            {
+                IntPtr exc;
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SaveSlot_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                return *(int*)IL2CPP.il2cpp_object_unbox(result);
+            }
+        }
+
+        [CallerCount(0)]
+        public unsafe float PercentageComplete
+        {
+            get
+            {
+                IntPtr exc;
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PercentageComplete_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                return *(float*)IL2CPP.il2cpp_object_unbox(result);
+            }
+        }
+
+        [CallerCount(0)]
+        public unsafe string CampaignName
+        {
+            get
+            {
+                IntPtr exc;
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CampaignName_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                return IL2CPP.Il2CppStringToManaged(result);
+            }
+        }
+
+        [CallerCount(0)]
+        public unsafe string LoadedEpisodeName
+        {
+            get
+            {
+                IntPtr exc;
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LoadedEpisodeName_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                return IL2CPP.Il2CppStringToManaged(result);
+            }
+        }
+
+        [CallerCount(0)]
+        public unsafe string DLCBundlesNames
+        {
+            get
+            {
+                IntPtr exc;
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DLCBundlesNames_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                return IL2CPP.Il2CppStringToManaged(result);
+            }
+        }
+
+        [CallerCount(0)]
+        public unsafe static bool NewSinceLoad
+        {
+            get
+            {
+                IntPtr exc;
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NewSinceLoad_Public_Static_get_Boolean_0, IntPtr.Zero, (void**)null, out exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+            }
+        }
+
+        [CallerCount(0)]
+        public unsafe static SaveGame SelectedSave
+        {
+            get
+            {
+                IntPtr exc;
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SelectedSave_Public_Static_get_SaveGame_0, IntPtr.Zero, (void**)null, out exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<SaveGame>(result);
+            }
+        }
+
+        [CallerCount(0)]
+        public unsafe static SaveGame LoadedSave
+        {
+            get
+            {
+                IntPtr exc;
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LoadedSave_Public_Static_get_SaveGame_0, IntPtr.Zero, (void**)null, out exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<SaveGame>(result);
+            }
+        }
+
+        [CallerCount(0)]
+        public unsafe void PopulateAsPersistant()
+        {
+            IntPtr exc;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PopulateAsPersistant_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        static SaveGame()
+        {
+            Il2CppClassPointerStore<SaveGame>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "DraraRel.IO", "SaveGame");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SaveGame>.NativeClassPtr);
+
+            NativeMethodInfoPtr_get_SaveSlot_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SaveGame>.NativeClassPtr, false, "get_SaveSlot", "System.Int32");
+
+            NativeMethodInfoPtr_get_PercentageComplete_Public_get_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SaveGame>.NativeClassPtr, false, "get_PercentageComplete", "System.Single");
+
+            NativeMethodInfoPtr_get_CampaignName_Public_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SaveGame>.NativeClassPtr, false, "get_CampaignName", "System.String");
+
+            NativeMethodInfoPtr_get_LoadedEpisodeName_Public_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SaveGame>.NativeClassPtr, false, "get_LoadedEpisodeName", "System.String");
+
+            NativeMethodInfoPtr_get_DLCBundlesNames_Public_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SaveGame>.NativeClassPtr, false, "get_DLCBundlesNames", "System.String");
+
+            NativeMethodInfoPtr_get_NewSinceLoad_Public_Static_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SaveGame>.NativeClassPtr, false, "get_NewSinceLoad", "System.Boolean");
+
+            NativeMethodInfoPtr_get_SelectedSave_Public_Static_get_SaveGame_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SaveGame>.NativeClassPtr, false, "get_SelectedSave", "DraraRel.IO.SaveGame");
+
+            NativeMethodInfoPtr_get_LoadedSave_Public_Static_get_SaveGame_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SaveGame>.NativeClassPtr, false, "get_LoadedSave", "DraraRel.IO.SaveGame");
+
+            NativeMethodInfoPtr_PopulateAsPersistant_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SaveGame>.NativeClassPtr, false, "PopulateAsPersistant", "System.Void");
+        }
+
+        public SaveGame(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+}
