@@ -23,6 +23,10 @@ public class BadgeScore : Il2CppSystem.Object
 
 	private static readonly nint NativeFieldInfoPtr_EarnedInEpisode;
 
+	private static readonly nint NativeFieldInfoPtr_Identifier;
+
+	private static readonly nint NativeFieldInfoPtr_Type;
+
 	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 
 	public unsafe string BadgeName
@@ -91,6 +95,32 @@ public class BadgeScore : Il2CppSystem.Object
 		}
 	}
 
+	public unsafe string Identifier
+	{
+		get
+		{
+			return IL2CPP.Il2CppStringToManaged(*((IntPtr*)((byte*)(void*)base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Identifier))));
+		}
+		[param: In]
+		set
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Identifier)), IL2CPP.ManagedStringToIl2Cpp(value));
+		}
+	}
+
+	public unsafe TypeOfBadge Type
+	{
+		get
+		{
+			return *(TypeOfBadge*)((byte*)(void*)base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Type));
+		}
+		set
+		{
+			*(TypeOfBadge*)((byte*)(void*)base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Type)) = value;
+		}
+	}
+
 	[CallerCount(7)]
 	[CachedScanResults(RefRangeStart = 159815, RefRangeEnd = 159822, XrefRangeStart = 159808, XrefRangeEnd = 159815, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe BadgeScore()
@@ -111,6 +141,8 @@ public class BadgeScore : Il2CppSystem.Object
 		NativeFieldInfoPtr_Score = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BadgeScore>.NativeClassPtr, "Score");
 		NativeFieldInfoPtr_Earned = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BadgeScore>.NativeClassPtr, "Earned");
 		NativeFieldInfoPtr_EarnedInEpisode = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BadgeScore>.NativeClassPtr, "EarnedInEpisode");
+		NativeFieldInfoPtr_Identifier = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BadgeScore>.NativeClassPtr, "Identifier");
+		NativeFieldInfoPtr_Type = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BadgeScore>.NativeClassPtr, "Type");
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BadgeScore>.NativeClassPtr, 100679232);
 	}
 

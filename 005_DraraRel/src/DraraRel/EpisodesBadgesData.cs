@@ -21,6 +21,8 @@ public class EpisodesBadgesData : Il2CppSystem.Object
 
 	private static readonly nint NativeFieldInfoPtr_BadgesScores;
 
+	private static readonly nint NativeFieldInfoPtr_BadgesEarned;
+
 	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 
 	public unsafe int Season
@@ -72,6 +74,21 @@ public class EpisodesBadgesData : Il2CppSystem.Object
 		}
 	}
 
+	public unsafe List<BadgeScore> BadgesEarned
+	{
+		get
+		{
+			IntPtr intPtr = *(IntPtr*)((byte*)(void*)base.Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BadgesEarned));
+			return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<List<BadgeScore>>(intPtr) : null;
+		}
+		[param: In]
+		set
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BadgesEarned)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
 	/// <summary>
 	/// The native object is created before the native constructor runs, so the fields start with
 	/// the values the native constructor gives them.
@@ -95,6 +112,7 @@ public class EpisodesBadgesData : Il2CppSystem.Object
 		NativeFieldInfoPtr_Season = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EpisodesBadgesData>.NativeClassPtr, "Season");
 		NativeFieldInfoPtr_Episode = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EpisodesBadgesData>.NativeClassPtr, "Episode");
 		NativeFieldInfoPtr_BadgesScores = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EpisodesBadgesData>.NativeClassPtr, "BadgesScores");
+		NativeFieldInfoPtr_BadgesEarned = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EpisodesBadgesData>.NativeClassPtr, "BadgesEarned");
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EpisodesBadgesData>.NativeClassPtr, 100679231);
 	}
 
