@@ -286,6 +286,16 @@ namespace DraraRel
 			return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Texture2D>(intPtr2);
 		}
 
+		public unsafe void SetQrCodeStatus(QrCodeStatus status)
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr exc = default(IntPtr);
+			IntPtr* intPtr = stackalloc IntPtr[1];
+			*intPtr = (IntPtr)(&status);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetQrCodeStatus_Public_Void_QrCodeStatus_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+		}
+
 		[CallerCount(2)]
 		[CachedScanResults(RefRangeStart = 64378L, RefRangeEnd = 64380L, XrefRangeStart = 64374L, XrefRangeEnd = 64378L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void ResetQrCode()

@@ -29,6 +29,7 @@ namespace DraraRel
 		public override void StartServer()
 		{
 			base.StartServer();
+			this.m_server = new NetManager(this.m_serverListener);
 			this.m_server.Start(this.m_port);
 			this.m_serverListener.PeerConnectedEvent += this.OnPeerConnected;
 			this.m_serverListener.PeerDisconnectedEvent += this.OnPeerDisconnected;
@@ -55,7 +56,7 @@ namespace DraraRel
 
 		private void OnPeerDisconnected(NetPeer peer, DisconnectInfo info)
 		{
-			base.SetState(peer.Id, GameNetworkingBase.ENetStatusState.k_ESNetworkingState_Disconnected);
+			this.SetState(peer.Id, GameNetworkingBase.ENetStatusState.k_ESNetworkingState_Disconnected);
 			this.RemovePeer(peer.Id);
 		}
 
@@ -86,9 +87,80 @@ namespace DraraRel
 			return false;
 		}
 
+		private void SetState(int peerId, GameNetworkingBase.ENetStatusState state)
+		{
+			Debug.Log(string.Format("Peer {0}: {1}", peerId, state));
+		}
+
+		private void AddNewPeer(int peerId)
+		{
+			PeerNetworkBase.OnConnectDelegate onConnectionMade = base.OnConnectionMade;
+			if (onConnectionMade != null)
+			{
+				onConnectionMade.Invoke(this, peerId);
+			}
+		}
+
+		private void RemovePeer(int peerId)
+		{
+			PeerNetworkBase.OnDisconnectDelegate onConnectionLost = base.OnConnectionLost;
+			if (onConnectionLost != null)
+			{
+				onConnectionLost.Invoke(this, peerId);
+			}
+		}
+
+		private void OnNetworkReceive(NetPeer peer, NetPacketReader reader, byte channel, DeliveryMethod deliveryMethod)
+		{
+			PeerNetworkBase.OnDataDelegate onData = base.OnData;
+			if (onData != null)
+			{
+				onData.Invoke(this, peer.Id, reader.RawData, reader.Position, reader.AvailableBytes);
+			}
+			reader.Recycle();
+		}
+
+		private string GetIpAddress()
+		{
+			return NetworkHelper.GetIPAddress().ToString();
+		}
+
+		private string GenerateRandomNetCode()
+		{
+			return new System.Random().Next(0, 1000000).ToString("D6");
+		}
+
+		// With no url the code is made from this host's server data (QrCodeManager.CreationType.ServerData).
+		private void CreateQrCode(string url)
+		{
+			QrCodeManager qrCodeManager = QrCodeManager.m_instance;
+			if (qrCodeManager == null)
+			{
+				return;
+			}
+			if (url == null)
+			{
+				qrCodeManager.CreateFromServerData(this.GetServerData());
+			}
+			else
+			{
+				qrCodeManager.CreateQrCode(url);
+			}
+		}
+
+		// Polled every frame while the server runs: the code on screen can be joined.
+		private void SetQrCodeStatus()
+		{
+			QrCodeManager qrCodeManager = QrCodeManager.m_instance;
+			if (qrCodeManager != null && qrCodeManager.m_qrCodeStatus != QrCodeManager.QrCodeStatus.Success)
+			{
+				qrCodeManager.SetQrCodeStatus(QrCodeManager.QrCodeStatus.Success);
+			}
+		}
+
 		private int m_port;
 
-		private EventBasedNetListener m_serverListener;
+		private EventBasedNetListener m_serverListener = new EventBasedNetListener();
 
 		private NetManager m_server;
 

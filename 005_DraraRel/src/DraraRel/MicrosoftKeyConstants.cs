@@ -72,6 +72,14 @@ namespace DraraRel
 
             public string Version { get; set; }
 
+            public string ipAddress { get; set; }
+
+            public int port { get; set; }
+
+            public string netCode { get; set; }
+
+            public string password { get; set; }
+
             public bool IsValid()
             {
                 // This needs a non-blank Version and at least one IPv4 address; IPv6 may be empty.

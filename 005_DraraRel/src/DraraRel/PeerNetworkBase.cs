@@ -66,6 +66,19 @@ public class PeerNetworkBase : MonoBehaviour
 			NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<OnConnectDelegate>.NativeClassPtr, 100679200);
 		}
 
+		public unsafe void Invoke(PeerNetworkBase network, int connectionId)
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			void** ptr = stackalloc void*[2];
+			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(network);
+			ptr[1] = &connectionId;
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_PeerNetworkBase_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+			if (exc != 0)
+			{
+				throw new global::Il2CppInterop.Runtime.Il2CppException(exc);
+			}
+		}
+
 		public OnConnectDelegate(IntPtr pointer)
 			: base(pointer)
 		{
@@ -135,6 +148,19 @@ public class PeerNetworkBase : MonoBehaviour
 			NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<OnDisconnectDelegate>.NativeClassPtr, 100679204);
 		}
 
+		public unsafe void Invoke(PeerNetworkBase network, int connectionId)
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			void** ptr = stackalloc void*[2];
+			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(network);
+			ptr[1] = &connectionId;
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_PeerNetworkBase_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+			if (exc != 0)
+			{
+				throw new global::Il2CppInterop.Runtime.Il2CppException(exc);
+			}
+		}
+
 		public OnDisconnectDelegate(IntPtr pointer)
 			: base(pointer)
 		{
@@ -192,6 +218,22 @@ public class PeerNetworkBase : MonoBehaviour
 			NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_PeerNetworkBase_Int32_Il2CppStructArray_1_Byte_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<OnDataDelegate>.NativeClassPtr, 100679206);
 			NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_PeerNetworkBase_Int32_Il2CppStructArray_1_Byte_Int32_Int32_AsyncCallback_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<OnDataDelegate>.NativeClassPtr, 100679207);
 			NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<OnDataDelegate>.NativeClassPtr, 100679208);
+		}
+
+		public unsafe void Invoke(PeerNetworkBase network, int connectionId, Il2CppStructArray<byte> data, int offset, int size)
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			void** ptr = stackalloc void*[5];
+			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(network);
+			ptr[1] = &connectionId;
+			ptr[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(data);
+			ptr[3] = &offset;
+			ptr[4] = &size;
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_PeerNetworkBase_Int32_Il2CppStructArray_1_Byte_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+			if (exc != 0)
+			{
+				throw new global::Il2CppInterop.Runtime.Il2CppException(exc);
+			}
 		}
 
 		public OnDataDelegate(IntPtr pointer)

@@ -9,6 +9,17 @@ public class IPAddress : Object
 	static IPAddress()
 	{
 		Il2CppClassPointerStore<IPAddress>.NativeClassPtr = StandIn.Class("System.Net", "IPAddress");
+		NativeMethodInfoPtr_ToString = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IPAddress>.NativeClassPtr, false, "ToString", "System.String");
+	}
+
+	private static readonly IntPtr NativeMethodInfoPtr_ToString;
+
+	// The address text comes from the native object (the host's part).
+	public override unsafe string ToString()
+	{
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToString, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return IL2CPP.Il2CppStringToManaged(result);
 	}
 
 	public IPAddress(IntPtr pointer)
