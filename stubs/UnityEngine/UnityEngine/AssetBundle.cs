@@ -13,4 +13,9 @@ public class AssetBundle : Object
 	public AssetBundle()
 	{
 	}
+
+	/// <summary>The stand-in keeps no bundle open between calls, so there is nothing to unload.</summary>
+	public static void UnloadAllAssetBundles(bool unloadAllObjects)
+	{
+	}
 }

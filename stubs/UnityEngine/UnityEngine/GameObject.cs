@@ -14,6 +14,7 @@ public sealed class GameObject : Object
 		public bool Active = true;
 		public string Tag = "Untagged";
 		public int Layer;
+		public int Scene = SceneManagement.SceneManager.GetActiveScene().handle;
 	}
 
 	private static readonly Dictionary<IntPtr, State> States = new();
@@ -75,6 +76,9 @@ public sealed class GameObject : Object
 		get => Own.Layer;
 		set => Own.Layer = value;
 	}
+
+	/// <summary>The scene that was active when the GameObject was made.</summary>
+	public SceneManagement.Scene scene => new(Own.Scene);
 
 	public bool activeSelf => Own.Active;
 

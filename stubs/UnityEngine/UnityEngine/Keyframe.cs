@@ -21,4 +21,6 @@ public struct Keyframe
 
 	public float time { get => m_Time; set => m_Time = value; }
 	public float value { get => m_Value; set => m_Value = value; }
+	public float inTangent { get => m_InTangent; set => m_InTangent = value; }
+	public float outTangent { get => m_OutTangent; set => m_OutTangent = value; }
 }

@@ -11,6 +11,10 @@ public static class QualitySettings
 
 	public static float shadowNearPlaneOffset { get; set; } = 3f;
 
+	public static float shadowCascade2Split { get; set; } = 1f / 3f;
+
+	public static Vector3 shadowCascade4Split { get; set; } = new(2f / 30f, 0.2f, 14f / 30f);
+
 	public static ShadowQuality shadows { get; set; } = ShadowQuality.All;
 
 	public static int antiAliasing { get; set; }

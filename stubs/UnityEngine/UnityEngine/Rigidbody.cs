@@ -13,4 +13,6 @@ public sealed class Rigidbody : Component
 	public Rigidbody()
 	{
 	}
+
+	public bool isKinematic { get; set; }
 }

@@ -181,6 +181,19 @@ public class Transform : Component, System.Collections.IEnumerable
 
 	public void Translate(Vector3 translation) => position += translation;
 
+	/// <summary>Turns by the Euler angles (degrees) about this object's own axes, or the world's.</summary>
+	public void Rotate(Vector3 eulers, Space relativeTo = Space.Self)
+	{
+		if (relativeTo == Space.Self)
+		{
+			localRotation = localRotation * Quaternion.Euler(eulers);
+		}
+		else
+		{
+			rotation = Quaternion.Euler(eulers) * rotation;
+		}
+	}
+
 	public void DetachChildren()
 	{
 		foreach (Transform c in Own.Children.ToList())

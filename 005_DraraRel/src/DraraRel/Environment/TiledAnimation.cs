@@ -158,6 +158,7 @@ namespace DraraRel.Environment
             TiledAnimation.NativeFieldInfoPtr_m_disableWhenActive = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TiledAnimation>.NativeClassPtr, "m_disableWhenActive");
             TiledAnimation.NativeFieldInfoPtr_m_moveDir = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TiledAnimation>.NativeClassPtr, "m_moveDir");
             TiledAnimation.NativeFieldInfoPtr_m_speed = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TiledAnimation>.NativeClassPtr, "m_speed");
+            TiledAnimation.NativeFieldInfoPtr_m_offset = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TiledAnimation>.NativeClassPtr, "m_offset");
             TiledAnimation.NativeFieldInfoPtr_m_centerOffset = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TiledAnimation>.NativeClassPtr, "m_centerOffset");
             TiledAnimation.NativeFieldInfoPtr_m_intentionallyLayerLess = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TiledAnimation>.NativeClassPtr, "m_intentionallyLayerLess");
             TiledAnimation.NativeFieldInfoPtr_m_toReactivate = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TiledAnimation>.NativeClassPtr, "m_toReactivate");
@@ -235,6 +236,20 @@ namespace DraraRel.Environment
             {
                 IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TiledAnimation.NativeFieldInfoPtr_m_moveDir));
                 *(Vector3*)((void*)ptr) = value;
+            }
+        }
+
+        public unsafe float m_offset
+        {
+            get
+            {
+                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TiledAnimation.NativeFieldInfoPtr_m_offset));
+                return *(float*)((void*)intPtr);
+            }
+            set
+            {
+                IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TiledAnimation.NativeFieldInfoPtr_m_offset));
+                *(float*)((void*)ptr) = value;
             }
         }
 
@@ -440,6 +455,8 @@ namespace DraraRel.Environment
         private static readonly IntPtr NativeFieldInfoPtr_m_moveDir;
 
         private static readonly IntPtr NativeFieldInfoPtr_m_speed;
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_offset;
 
         private static readonly IntPtr NativeFieldInfoPtr_m_centerOffset;
 
