@@ -215,9 +215,6 @@ public sealed class GameObject : Object
 	/// <summary>Not destroyed.</summary>
 	public bool IsValid() => IsAlive(this);
 
-	/// <summary>GameObjects are not tied to scenes in the stand-in: each is in the active scene.</summary>
-	public UnityEngine.SceneManagement.Scene scene => UnityEngine.SceneManagement.SceneManager.GetActiveScene();
-
 	public T GetComponentInParent<T>() => GetComponentsInParent<T>().FirstOrDefault();
 
 	public T[] GetComponentsInParent<T>(bool includeInactive = false)

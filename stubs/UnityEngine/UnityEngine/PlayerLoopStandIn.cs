@@ -83,6 +83,7 @@ public static class PlayerLoopStandIn
 		Time.time = Time.unscaledTime = Time.timeSinceLevelLoad = 0;
 		Time.frameCount = 0;
 		Time.timeScale = 1;
+		FrameLength = 1f / 60f;
 	}
 
 	private static bool IsRunning(MonoBehaviour b) => Object.IsAlive(b) && b.isActiveAndEnabled;
