@@ -54,7 +54,7 @@ namespace Il2CppInterop.Common.Attributes
 
 namespace Il2CppInterop.Runtime.Attributes
 {
-	[AttributeUsage(AttributeTargets.Method | AttributeTargets.Property | AttributeTargets.Event | AttributeTargets.Field)]
+	[AttributeUsage(AttributeTargets.Method | AttributeTargets.Constructor | AttributeTargets.Property | AttributeTargets.Event | AttributeTargets.Field)]
 	public class HideFromIl2CppAttribute : Attribute
 	{
 	}
