@@ -105,6 +105,31 @@ public abstract partial class BadgeAward : Il2CppSystem.Object
     }
 
     [HideFromIl2Cpp]
+    private static ScoreMode GetScoreModeFromNumPlayers(int numPlayers)
+    {
+        return numPlayers <= 2 ? ScoreMode.TwoPlayers : ScoreMode.ThreeToEightPlayers;
+    }
+
+    [HideFromIl2Cpp]
+    private static void GetHighestAndLowestScoringPairIndexes(Il2CppReferenceArray<PairBadgeScores> pairScores, out int highest, out int lowest)
+    {
+        // Ties keep the first pair found.
+        highest = 0;
+        lowest = 0;
+        for (int i = 1; i < pairScores.Length; i++)
+        {
+            if (pairScores[i].Score > pairScores[highest].Score)
+            {
+                highest = i;
+            }
+            if (pairScores[i].Score < pairScores[lowest].Score)
+            {
+                lowest = i;
+            }
+        }
+    }
+
+    [HideFromIl2Cpp]
     private static void RemoveNotQualifiedBadges(Il2CppSystem.Collections.Generic.List<TeamBadgeToScore> badgeToScore)
     {
         // Calculate the mean value for each entry
