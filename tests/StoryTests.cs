@@ -5,7 +5,7 @@ using Il2CppList = Il2CppSystem.Collections.Generic;
 
 namespace Game.Tests;
 
-// 005's badge and story jobs (JOBS.md 22-25), run through the game's own code.
+// 005's badge and story jobs (JOBS.md 22-25; 22, 24 and 25 are still out of the build), run through the game's own code.
 public class StoryTests
 {
 	private static EpisodesBadgesData Episode(int episode, params (string id, float score)[] badges)
