@@ -13,4 +13,10 @@ public class AssetBundle : Object
 	public AssetBundle()
 	{
 	}
+
+	/// <summary>The engine's cache for loading bundles, in KB.</summary>
+	public static int memoryBudgetKB { get; set; }
+
+	/// <summary>Closes the bundle; its assets go with it when unloadAllLoadedObjects is set (placeholders here, so the bundle alone).</summary>
+	public void Unload(bool unloadAllLoadedObjects) => Destroy(this);
 }
