@@ -19,4 +19,9 @@ public class AssetBundle : Object
 
 	/// <summary>Closes the bundle; its assets go with it when unloadAllLoadedObjects is set (placeholders here, so the bundle alone).</summary>
 	public void Unload(bool unloadAllLoadedObjects) => Destroy(this);
+
+	/// <summary>The stand-in keeps no bundle open between calls, so there is nothing to unload.</summary>
+	public static void UnloadAllAssetBundles(bool unloadAllObjects)
+	{
+	}
 }

@@ -14,6 +14,7 @@ public sealed class GameObject : Object
 		public bool Active = true;
 		public string Tag = "Untagged";
 		public int Layer;
+		public int Scene = SceneManagement.SceneManager.GetActiveScene().handle;
 	}
 
 	private static readonly Dictionary<IntPtr, State> States = new();
@@ -75,6 +76,9 @@ public sealed class GameObject : Object
 		get => Own.Layer;
 		set => Own.Layer = value;
 	}
+
+	/// <summary>The scene that was active when the GameObject was made.</summary>
+	public SceneManagement.Scene scene => new(Own.Scene);
 
 	public bool activeSelf => Own.Active;
 
@@ -210,9 +214,6 @@ public sealed class GameObject : Object
 
 	/// <summary>Not destroyed.</summary>
 	public bool IsValid() => IsAlive(this);
-
-	/// <summary>GameObjects are not tied to scenes in the stand-in: each is in the active scene.</summary>
-	public UnityEngine.SceneManagement.Scene scene => UnityEngine.SceneManagement.SceneManager.GetActiveScene();
 
 	public T GetComponentInParent<T>() => GetComponentsInParent<T>().FirstOrDefault();
 
