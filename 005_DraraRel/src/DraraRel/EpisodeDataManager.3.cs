@@ -13,25 +13,15 @@ using UnityEngine.UI;
 using System.Text;
 using UnityEngine.SceneManagement;
 using UnityEngine.Rendering;
-using UnityEngine.Rendering.PostProcessing;
 using System.Collections.Generic;
-using Gameplay.Interaction.Installation;
 using System.Linq;
-using UnityEngine.LowLevel;
 using Button = UnityEngine.UI.Button;
 using Il2CppPair = Il2CppSystem.Collections.Generic.KeyValuePair<string, object>;
 using System;
 using UnityEngine.Playables;
 using InControl;
 using Il2CppInterop.Runtime.Runtime;
-using Localization;
 using Il2CppInterop.Runtime.Attributes;
-using GameAssets;
-using Aura2BaseAPI;
-using InputAssets;
-using Input;
-using Hat.Client;
-using GameMenu;
 
 namespace DraraRel;
 
@@ -74,8 +64,15 @@ public partial class EpisodeDataManager : MonoBehaviour
 
     public partial class AvailableEpisodeData
     {
+        public string EpisodeSetName;
+        public int EpisodeIndex;
+        public string EpisodeDataBundleName;
         public GameAssetSetQualityCollection HighQualityBundlePath;
         public GameAssetSetQualityCollection StandardQualityBundlePath;
+        public string[] SharedBundles;
+        public string visualGroupKey;
+        public string EpisodeLocalizationBundleName;
+        public int? Chapter;
         /// <summary>
         /// Builds both quality collections from plain path lists. A null list leaves QualityBundles
         /// null, not empty. The data bundle name is derived as "ep" plus the index; for index 3

@@ -364,6 +364,39 @@ public partial class EpisodeDataManager : MonoBehaviour
                 IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (nint)((byte*)(void*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__subDir_5__8)), IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
+
+        // The handles and static constructor this iterator's fields read (declared nowhere before).
+        private static readonly nint NativeFieldInfoPtr__episodeBundleHandles_5__2;
+
+        private static readonly nint NativeFieldInfoPtr__yieldStopWatch_5__3;
+
+        private static readonly nint NativeFieldInfoPtr__loadAlwaysAvailableDataCoroutine_5__4;
+
+        private static readonly nint NativeFieldInfoPtr___7__wrap4;
+
+        private static readonly nint NativeFieldInfoPtr___7__wrap5;
+
+        private static readonly nint NativeFieldInfoPtr___7__wrap6;
+
+        private static readonly nint NativeFieldInfoPtr__subDir_5__8;
+
+        static _RefreshEpisodeDLCCoroutine_d__84()
+        {
+            Il2CppClassPointerStore<_RefreshEpisodeDLCCoroutine_d__84>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<EpisodeDataManager>.NativeClassPtr, "<RefreshEpisodeDLCCoroutine>d__84");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_RefreshEpisodeDLCCoroutine_d__84>.NativeClassPtr);
+            NativeFieldInfoPtr__episodeBundleHandles_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_RefreshEpisodeDLCCoroutine_d__84>.NativeClassPtr, "<episodeBundleHandles>5__2");
+            NativeFieldInfoPtr__yieldStopWatch_5__3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_RefreshEpisodeDLCCoroutine_d__84>.NativeClassPtr, "<yieldStopWatch>5__3");
+            NativeFieldInfoPtr__loadAlwaysAvailableDataCoroutine_5__4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_RefreshEpisodeDLCCoroutine_d__84>.NativeClassPtr, "<loadAlwaysAvailableDataCoroutine>5__4");
+            NativeFieldInfoPtr___7__wrap4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_RefreshEpisodeDLCCoroutine_d__84>.NativeClassPtr, "<>7__wrap4");
+            NativeFieldInfoPtr___7__wrap5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_RefreshEpisodeDLCCoroutine_d__84>.NativeClassPtr, "<>7__wrap5");
+            NativeFieldInfoPtr___7__wrap6 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_RefreshEpisodeDLCCoroutine_d__84>.NativeClassPtr, "<>7__wrap6");
+            NativeFieldInfoPtr__subDir_5__8 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_RefreshEpisodeDLCCoroutine_d__84>.NativeClassPtr, "<subDir>5__8");
+        }
+
+        public _RefreshEpisodeDLCCoroutine_d__84(nint pointer)
+            : base(pointer)
+        {
+        }
     }
 
     /// <summary>

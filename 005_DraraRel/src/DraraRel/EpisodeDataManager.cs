@@ -536,4 +536,92 @@ public partial class EpisodeDataManager : MonoBehaviour
             (void**)intPtr, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
+
+    // The class's handles and static constructor (gaps.md: declared nowhere). No metadata tokens are known, so
+    // methods are looked up by name and signature.
+    private static readonly IntPtr NativeFieldInfoPtr__CurrentEpisode_k__BackingField;
+    private static readonly IntPtr NativeFieldInfoPtr_m_mainEpisodeSceneLoadOp;
+    private static readonly IntPtr NativeFieldInfoPtr_ms_progressiveShaders;
+    private static readonly IntPtr NativeMethodInfoPtr_AddMainGameBundlePaths_Private_Static_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_AtlasRequested_Private_Static_Void_String_Action_1_SpriteAtlas_0;
+    private static readonly IntPtr NativeMethodInfoPtr_CanUseStdDefAssetsForEpisode_Private_Static_Boolean_String_0;
+    private static readonly IntPtr NativeMethodInfoPtr_CleanUpAvailableEpisodeData_Private_Static_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_CleanUpEpisodeBundlePaths_Private_Static_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_CleanupMainGameBundlePaths_Private_Static_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Cleanup_Private_Static_Void_EpisodeDataManager_0;
+    private static readonly IntPtr NativeMethodInfoPtr_CloseAlwaysOpenEpisodeDataIfNeeded_Private_Static_Void_AvailableEpisodeData_0;
+    private static readonly IntPtr NativeMethodInfoPtr_DebugGUI_Public_Virtual_Final_New_Void_GUIStyle_0;
+    private static readonly IntPtr NativeMethodInfoPtr_DoBlockingShaderPrewarm_Private_Static_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_DoesDLCNeedRefreshingAndIsOkToRefresh_Public_Static_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetDebugGUITextForEpisode_Private_String_AvailableEpisodeData_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetMainGameBundlePath_Private_Static_String_0;
+    private static readonly IntPtr NativeMethodInfoPtr_HaveBundlesToUnload_Public_Static_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Initialize_Private_Static_IEnumerator_EpisodeDataManager_0;
+    private static readonly IntPtr NativeMethodInfoPtr_LoadAlwaysAvailableEpisodeDataIfNeeded_Public_Static_IEnumerator_0;
+    private static readonly IntPtr NativeMethodInfoPtr_OnDestroy_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ProcessAtlasLoadRequests_Private_Static_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_RefreshDLCAndGatherDLCRootPathsCoroutine_Private_Static_IEnumerator_0;
+    private static readonly IntPtr NativeMethodInfoPtr_RefreshEpisodeDLCCoroutine_Private_Static_IEnumerator_0;
+    private static readonly IntPtr NativeMethodInfoPtr_SetLowIoRequestCallback_Public_Static_Void_Func_1_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_SetQualitySetToUse_Public_Static_Boolean_String_0;
+    private static readonly IntPtr NativeMethodInfoPtr_StartLoadingAlwaysOpenEpisodeDataIfNeeded_Private_Static_Void_AvailableEpisodeData_0;
+    private static readonly IntPtr NativeMethodInfoPtr_StartLoadingEpisodeContentBundle_Private_Static_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_StartLoadingEpisodeDataBundle_Private_Static_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_StartLoadingEpisodeShaderBundle_Private_Static_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_StartLoadingLocBundles_Private_Static_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_StartLoadingShotframeBundles_Private_Static_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_TryLoadEpisodeManifestAndLocIfNeeded_Private_Static_Boolean_AvailableEpisodeData_0;
+    private static readonly IntPtr NativeMethodInfoPtr_TryRegisterEpisodeDLCFromPath_Private_Static_Void_String_0;
+    private static readonly IntPtr NativeMethodInfoPtr_UpdateManager_Private_Static_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+    static EpisodeDataManager()
+    {
+        Il2CppClassPointerStore<EpisodeDataManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "DraraRel", "EpisodeDataManager");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<EpisodeDataManager>.NativeClassPtr);
+        NativeFieldInfoPtr__CurrentEpisode_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EpisodeDataManager>.NativeClassPtr, "<CurrentEpisode>k__BackingField");
+        NativeFieldInfoPtr_m_mainEpisodeSceneLoadOp = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EpisodeDataManager>.NativeClassPtr, "m_mainEpisodeSceneLoadOp");
+        NativeFieldInfoPtr_ms_progressiveShaders = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EpisodeDataManager>.NativeClassPtr, "ms_progressiveShaders");
+        NativeMethodInfoPtr_AddMainGameBundlePaths_Private_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EpisodeDataManager>.NativeClassPtr, false, "AddMainGameBundlePaths", "System.Void");
+        NativeMethodInfoPtr_AtlasRequested_Private_Static_Void_String_Action_1_SpriteAtlas_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EpisodeDataManager>.NativeClassPtr, false, "AtlasRequested", "System.Void", "System.String", "System.Action<UnityEngine.U2D.SpriteAtlas>");
+        NativeMethodInfoPtr_CanUseStdDefAssetsForEpisode_Private_Static_Boolean_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EpisodeDataManager>.NativeClassPtr, false, "CanUseStdDefAssetsForEpisode", "System.Boolean", "System.String");
+        NativeMethodInfoPtr_CleanUpAvailableEpisodeData_Private_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EpisodeDataManager>.NativeClassPtr, false, "CleanUpAvailableEpisodeData", "System.Void");
+        NativeMethodInfoPtr_CleanUpEpisodeBundlePaths_Private_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EpisodeDataManager>.NativeClassPtr, false, "CleanUpEpisodeBundlePaths", "System.Void");
+        NativeMethodInfoPtr_CleanupMainGameBundlePaths_Private_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EpisodeDataManager>.NativeClassPtr, false, "CleanupMainGameBundlePaths", "System.Void");
+        NativeMethodInfoPtr_Cleanup_Private_Static_Void_EpisodeDataManager_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EpisodeDataManager>.NativeClassPtr, false, "Cleanup", "System.Void", "DraraRel.EpisodeDataManager");
+        NativeMethodInfoPtr_CloseAlwaysOpenEpisodeDataIfNeeded_Private_Static_Void_AvailableEpisodeData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EpisodeDataManager>.NativeClassPtr, false, "CloseAlwaysOpenEpisodeDataIfNeeded", "System.Void", "DraraRel.EpisodeDataManager.AvailableEpisodeData");
+        NativeMethodInfoPtr_DebugGUI_Public_Virtual_Final_New_Void_GUIStyle_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EpisodeDataManager>.NativeClassPtr, false, "DebugGUI", "System.Void", "UnityEngine.GUIStyle");
+        NativeMethodInfoPtr_DoBlockingShaderPrewarm_Private_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EpisodeDataManager>.NativeClassPtr, false, "DoBlockingShaderPrewarm", "System.Void");
+        NativeMethodInfoPtr_DoesDLCNeedRefreshingAndIsOkToRefresh_Public_Static_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EpisodeDataManager>.NativeClassPtr, false, "DoesDLCNeedRefreshingAndIsOkToRefresh", "System.Boolean");
+        NativeMethodInfoPtr_GetDebugGUITextForEpisode_Private_String_AvailableEpisodeData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EpisodeDataManager>.NativeClassPtr, false, "GetDebugGUITextForEpisode", "System.String", "DraraRel.EpisodeDataManager.AvailableEpisodeData");
+        NativeMethodInfoPtr_GetMainGameBundlePath_Private_Static_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EpisodeDataManager>.NativeClassPtr, false, "GetMainGameBundlePath", "System.String");
+        NativeMethodInfoPtr_HaveBundlesToUnload_Public_Static_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EpisodeDataManager>.NativeClassPtr, false, "HaveBundlesToUnload", "System.Boolean");
+        NativeMethodInfoPtr_Initialize_Private_Static_IEnumerator_EpisodeDataManager_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EpisodeDataManager>.NativeClassPtr, false, "Initialize", "System.Collections.IEnumerator", "DraraRel.EpisodeDataManager");
+        NativeMethodInfoPtr_LoadAlwaysAvailableEpisodeDataIfNeeded_Public_Static_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EpisodeDataManager>.NativeClassPtr, false, "LoadAlwaysAvailableEpisodeDataIfNeeded", "System.Collections.IEnumerator");
+        NativeMethodInfoPtr_OnDestroy_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EpisodeDataManager>.NativeClassPtr, false, "OnDestroy", "System.Void");
+        NativeMethodInfoPtr_ProcessAtlasLoadRequests_Private_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EpisodeDataManager>.NativeClassPtr, false, "ProcessAtlasLoadRequests", "System.Void");
+        NativeMethodInfoPtr_RefreshDLCAndGatherDLCRootPathsCoroutine_Private_Static_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EpisodeDataManager>.NativeClassPtr, false, "RefreshDLCAndGatherDLCRootPathsCoroutine", "System.Collections.IEnumerator");
+        NativeMethodInfoPtr_RefreshEpisodeDLCCoroutine_Private_Static_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EpisodeDataManager>.NativeClassPtr, false, "RefreshEpisodeDLCCoroutine", "System.Collections.IEnumerator");
+        NativeMethodInfoPtr_SetLowIoRequestCallback_Public_Static_Void_Func_1_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EpisodeDataManager>.NativeClassPtr, false, "SetLowIoRequestCallback", "System.Void", "System.Func<System.Boolean>");
+        NativeMethodInfoPtr_SetQualitySetToUse_Public_Static_Boolean_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EpisodeDataManager>.NativeClassPtr, false, "SetQualitySetToUse", "System.Boolean", "System.String");
+        NativeMethodInfoPtr_StartLoadingAlwaysOpenEpisodeDataIfNeeded_Private_Static_Void_AvailableEpisodeData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EpisodeDataManager>.NativeClassPtr, false, "StartLoadingAlwaysOpenEpisodeDataIfNeeded", "System.Void", "DraraRel.EpisodeDataManager.AvailableEpisodeData");
+        NativeMethodInfoPtr_StartLoadingEpisodeContentBundle_Private_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EpisodeDataManager>.NativeClassPtr, false, "StartLoadingEpisodeContentBundle", "System.Void");
+        NativeMethodInfoPtr_StartLoadingEpisodeDataBundle_Private_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EpisodeDataManager>.NativeClassPtr, false, "StartLoadingEpisodeDataBundle", "System.Void");
+        NativeMethodInfoPtr_StartLoadingEpisodeShaderBundle_Private_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EpisodeDataManager>.NativeClassPtr, false, "StartLoadingEpisodeShaderBundle", "System.Void");
+        NativeMethodInfoPtr_StartLoadingLocBundles_Private_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EpisodeDataManager>.NativeClassPtr, false, "StartLoadingLocBundles", "System.Void");
+        NativeMethodInfoPtr_StartLoadingShotframeBundles_Private_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EpisodeDataManager>.NativeClassPtr, false, "StartLoadingShotframeBundles", "System.Void");
+        NativeMethodInfoPtr_Start_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EpisodeDataManager>.NativeClassPtr, false, "Start", "System.Void");
+        NativeMethodInfoPtr_TryLoadEpisodeManifestAndLocIfNeeded_Private_Static_Boolean_AvailableEpisodeData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EpisodeDataManager>.NativeClassPtr, false, "TryLoadEpisodeManifestAndLocIfNeeded", "System.Boolean", "DraraRel.EpisodeDataManager.AvailableEpisodeData");
+        NativeMethodInfoPtr_TryRegisterEpisodeDLCFromPath_Private_Static_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EpisodeDataManager>.NativeClassPtr, false, "TryRegisterEpisodeDLCFromPath", "System.Void", "System.String");
+        NativeMethodInfoPtr_UpdateManager_Private_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EpisodeDataManager>.NativeClassPtr, false, "UpdateManager", "System.Void");
+        NativeMethodInfoPtr_Update_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EpisodeDataManager>.NativeClassPtr, false, "Update", "System.Void");
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EpisodeDataManager>.NativeClassPtr, false, ".ctor", "System.Void");
+    }
+
+    public EpisodeDataManager(IntPtr pointer)
+        : base(pointer)
+    {
+    }
 }

@@ -13,4 +13,13 @@ public class ShaderVariantCollection : Object
 	public ShaderVariantCollection()
 	{
 	}
+
+	/// <summary>One variant of a shader (a value type, boxed on the host).</summary>
+	public sealed class ShaderVariant : Il2CppSystem.ValueType
+	{
+		public ShaderVariant(IntPtr pointer)
+			: base(pointer)
+		{
+		}
+	}
 }
