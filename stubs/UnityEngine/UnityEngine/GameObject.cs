@@ -14,6 +14,7 @@ public sealed class GameObject : Object
 		public bool Active = true;
 		public string Tag = "Untagged";
 		public int Layer;
+		public int Scene = SceneManagement.SceneManager.GetActiveScene().handle;
 	}
 
 	private static readonly Dictionary<IntPtr, State> States = new();
@@ -75,6 +76,9 @@ public sealed class GameObject : Object
 		get => Own.Layer;
 		set => Own.Layer = value;
 	}
+
+	/// <summary>The scene that was active when the GameObject was made.</summary>
+	public SceneManagement.Scene scene => new(Own.Scene);
 
 	public bool activeSelf => Own.Active;
 
@@ -200,6 +204,16 @@ public sealed class GameObject : Object
 		}
 		return found.ToArray();
 	}
+
+	/// <summary>GetComponentsInChildren into a list (the generic the player strips, rebuilt): the list is cleared first.</summary>
+	public void GetComponentsUnstripped<T>(List<T> results)
+	{
+		results.Clear();
+		results.AddRange(GetComponentsInChildren<T>());
+	}
+
+	/// <summary>Not destroyed.</summary>
+	public bool IsValid() => IsAlive(this);
 
 	public T GetComponentInParent<T>() => GetComponentsInParent<T>().FirstOrDefault();
 
