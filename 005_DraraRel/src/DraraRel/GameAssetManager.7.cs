@@ -325,6 +325,69 @@ public sealed partial class GameAssetManager : MonoBehaviour
 			}
 		}
 
+		// The handles and static constructor these field properties read (declared nowhere before).
+		private static readonly nint NativeFieldInfoPtr_ParentManager;
+
+		private static readonly nint NativeFieldInfoPtr_GameAssetSetName;
+
+		private static readonly nint NativeFieldInfoPtr_AssetBundlesFiles;
+
+		private static readonly nint NativeFieldInfoPtr_RefCount;
+
+		private static readonly nint NativeFieldInfoPtr_Handle;
+
+		private static readonly nint NativeFieldInfoPtr_SubBundlePaths;
+
+		private static readonly nint NativeFieldInfoPtr_LoadRequests;
+
+		private static readonly nint NativeFieldInfoPtr_BackgroundLoad;
+
+		private static readonly nint NativeFieldInfoPtr_SimulatingBundle;
+
+		private static readonly nint NativeFieldInfoPtr_ReportedLoadWasBlockedDueToUnload;
+
+		private static readonly nint NativeFieldInfoPtr_AssetToBundleLookup;
+
+		private static readonly nint NativeFieldInfoPtr_Assets;
+
+		private static readonly nint NativeFieldInfoPtr_AssetsHashes;
+
+		private static readonly nint NativeFieldInfoPtr_Scenes;
+
+		private static readonly nint NativeFieldInfoPtr_SceneNames;
+
+		private static readonly nint NativeFieldInfoPtr_CurrentlyActiveLoadingAsyncOps;
+
+		private static readonly nint NativeFieldInfoPtr_BackgroundLoader;
+
+		static GameAssetSetManagementData()
+		{
+			Il2CppClassPointerStore<GameAssetSetManagementData>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<GameAssetManager>.NativeClassPtr, "GameAssetSetManagementData");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<GameAssetSetManagementData>.NativeClassPtr);
+			NativeFieldInfoPtr_ParentManager = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameAssetSetManagementData>.NativeClassPtr, "ParentManager");
+			NativeFieldInfoPtr_GameAssetSetName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameAssetSetManagementData>.NativeClassPtr, "GameAssetSetName");
+			NativeFieldInfoPtr_AssetBundlesFiles = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameAssetSetManagementData>.NativeClassPtr, "AssetBundlesFiles");
+			NativeFieldInfoPtr_RefCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameAssetSetManagementData>.NativeClassPtr, "RefCount");
+			NativeFieldInfoPtr_Handle = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameAssetSetManagementData>.NativeClassPtr, "Handle");
+			NativeFieldInfoPtr_SubBundlePaths = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameAssetSetManagementData>.NativeClassPtr, "SubBundlePaths");
+			NativeFieldInfoPtr_LoadRequests = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameAssetSetManagementData>.NativeClassPtr, "LoadRequests");
+			NativeFieldInfoPtr_BackgroundLoad = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameAssetSetManagementData>.NativeClassPtr, "BackgroundLoad");
+			NativeFieldInfoPtr_SimulatingBundle = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameAssetSetManagementData>.NativeClassPtr, "SimulatingBundle");
+			NativeFieldInfoPtr_ReportedLoadWasBlockedDueToUnload = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameAssetSetManagementData>.NativeClassPtr, "ReportedLoadWasBlockedDueToUnload");
+			NativeFieldInfoPtr_AssetToBundleLookup = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameAssetSetManagementData>.NativeClassPtr, "AssetToBundleLookup");
+			NativeFieldInfoPtr_Assets = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameAssetSetManagementData>.NativeClassPtr, "Assets");
+			NativeFieldInfoPtr_AssetsHashes = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameAssetSetManagementData>.NativeClassPtr, "AssetsHashes");
+			NativeFieldInfoPtr_Scenes = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameAssetSetManagementData>.NativeClassPtr, "Scenes");
+			NativeFieldInfoPtr_SceneNames = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameAssetSetManagementData>.NativeClassPtr, "SceneNames");
+			NativeFieldInfoPtr_CurrentlyActiveLoadingAsyncOps = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameAssetSetManagementData>.NativeClassPtr, "CurrentlyActiveLoadingAsyncOps");
+			NativeFieldInfoPtr_BackgroundLoader = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameAssetSetManagementData>.NativeClassPtr, "BackgroundLoader");
+		}
+
+		public GameAssetSetManagementData(nint pointer)
+			: base(pointer)
+		{
+		}
+
 		/// <summary>
 		/// This holds the cached static instance and delegate for the lambda used when deciding
 		/// whether a package may load in the background.

@@ -1,11 +1,12 @@
 namespace DraraRel
 {
-  public enum GameAssetSetQualityCollection
+  /// <summary>
+  /// One quality set of an asset collection: its name and the bundles it loads. A value type: the
+  /// proxies read it inline and unboxed.
+  /// </summary>
+  public struct GameAssetSetQualityCollection
   {
-    /// <summary>
-    /// HighDef is 0, so an unset field holds HighDef.
-    /// </summary>
-    HighDef,
-    StandardDef,
+    public string QualityName;
+    public string[] QualityBundles;
   }
 }
