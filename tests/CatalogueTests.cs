@@ -99,4 +99,43 @@ public class CatalogueTests
 		Assert.Equal(DLCManager.DLCStoreItem.Book3, opened);
 		Assert.Equal(handler.Pointer, on);
 	}
+
+	private static Il2CppSystem.Collections.Generic.List<string> Names(params string[] names)
+	{
+		var list = new Il2CppSystem.Collections.Generic.List<string>();
+		foreach (string n in names)
+		{
+			list.Add(n);
+		}
+		return list;
+	}
+
+	// Job 7: an episode's catalogue entry names its data bundle and both quality sets after its index.
+	[Fact]
+	public void AvailableEpisodeData_index_3_names_ep3_and_its_quality_sets()
+	{
+		var data = new EpisodeDataManager.AvailableEpisodeData("Book2", 3, Names("hd/a"), Names("sd/a", "sd/b"), Names("shared"), "vg3", "ep3_loc", 2);
+
+		Assert.Equal("ep3", data.EpisodeDataBundleName);
+		Assert.Equal("ep3_StdDef", data.StandardQualityBundlePath.QualityName);
+		Assert.Equal(new[] { "sd/a", "sd/b" }, data.StandardQualityBundlePath.QualityBundles);
+		Assert.Equal("ep3_HighDef", data.HighQualityBundlePath.QualityName);
+		Assert.Equal(new[] { "hd/a" }, data.HighQualityBundlePath.QualityBundles);
+		Assert.Equal(new[] { "shared" }, data.SharedBundles);
+		Assert.Equal((3, "Book2", "vg3", "ep3_loc", (int?)2), (data.EpisodeIndex, data.EpisodeSetName, data.visualGroupKey, data.EpisodeLocalizationBundleName, data.Chapter));
+	}
+
+	// A given data bundle name replaces "ep<index>" but the quality names still follow the index; null lists stay null.
+	[Fact]
+	public void AvailableEpisodeData_given_bundle_name_keeps_index_quality_names_and_null_lists()
+	{
+		var data = new EpisodeDataManager.AvailableEpisodeData("Book1", 5, null, Names("sd"), null, null, null, null, "bonus");
+
+		Assert.Equal("bonus", data.EpisodeDataBundleName);
+		Assert.Equal("ep5_StdDef", data.StandardQualityBundlePath.QualityName);
+		Assert.Equal("ep5_HighDef", data.HighQualityBundlePath.QualityName);
+		Assert.Null(data.HighQualityBundlePath.QualityBundles);
+		Assert.Null(data.SharedBundles);
+		Assert.Null(data.Chapter);
+	}
 }
