@@ -26,7 +26,7 @@ public class StateEntryPoint : MonoBehaviour
 	}
 
 	/// <summary>
-	/// The video clips this state plays, warmed by VideoManager.PrepareVideos before the state runs.
+	/// The video clips of this state, which VideoManager.PrepareVideos warms.
 	/// </summary>
 	public unsafe Il2CppSystem.Collections.Generic.List<VideoPlayableAsset> m_videoClips
 	{
