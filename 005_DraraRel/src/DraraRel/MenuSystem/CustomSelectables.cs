@@ -338,7 +338,7 @@ namespace DraraRel.MenuSystem
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Stored through the write barrier like the other reference fields; null clears
                 // the action.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(CustomSelectables.NativeFieldInfoPtr_onPointEnterAction)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(CustomSelectables.NativeFieldInfoPtr_onPointEnterAction)), IL2CPP.Il2CppObjectBaseToPtr(DelegateSupport.ConvertDelegate<Il2CppSystem.Action>(value)));
             }
         }
 
@@ -364,7 +364,7 @@ namespace DraraRel.MenuSystem
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Stored through the write barrier like the other reference fields; null clears
                 // the action.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(CustomSelectables.NativeFieldInfoPtr_onPointerExitAction)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(CustomSelectables.NativeFieldInfoPtr_onPointerExitAction)), IL2CPP.Il2CppObjectBaseToPtr(DelegateSupport.ConvertDelegate<Il2CppSystem.Action>(value)));
             }
         }
 
@@ -927,7 +927,7 @@ namespace DraraRel.MenuSystem
         {
             // The listener's native address is passed as a one-element argument array, and a null
             // listener goes across as zero. The call is made directly, not through virtual lookup.
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtr(_action);
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtr(DelegateSupport.ConvertDelegate<Il2CppSystem.Action>(_action));
             IL2CPP.il2cpp_runtime_invoke(CustomSelectables.NativeMethodInfoPtr_AddListener_Public_Void_UnityAction_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr), out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -938,7 +938,7 @@ namespace DraraRel.MenuSystem
         {
             // Passed the same way as in AddListener. The native side receives the address of this
             // wrapper's native delegate.
-            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtr(_action);
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtr(DelegateSupport.ConvertDelegate<Il2CppSystem.Action>(_action));
             IL2CPP.il2cpp_runtime_invoke(CustomSelectables.NativeMethodInfoPtr_RemoveListener_Public_Void_UnityAction_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr), out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
