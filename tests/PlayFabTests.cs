@@ -12,7 +12,7 @@ using Xunit;
 namespace Game.Tests;
 
 // 005's PlayFab / Party / Xbox jobs (JOBS.md 34-38), run through the game's own code.
-public class PlayFabTests
+public partial class PlayFabTests
 {
 	private static void StartRunner(bool managerExists)
 	{

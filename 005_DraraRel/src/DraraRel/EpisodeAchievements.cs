@@ -24,6 +24,7 @@ public class EpisodeAchievements : ScriptableObject
 		private static readonly IntPtr NativeFieldInfoPtr_Type;
 		private static readonly IntPtr NativeFieldInfoPtr_ProgressRequired;
 		private static readonly IntPtr NativeFieldInfoPtr_ChecklistItems;
+		private static readonly IntPtr NativeFieldInfoPtr_EventName;
 		private static readonly IntPtr NativeMethodInfoPtr_Ctor;
 
 		static AchievementSpec()
@@ -46,6 +47,7 @@ public class EpisodeAchievements : ScriptableObject
 			NativeFieldInfoPtr_Type = IL2CPP.GetIl2CppField(classPtr, "Type");
 			NativeFieldInfoPtr_ProgressRequired = IL2CPP.GetIl2CppField(classPtr, "ProgressRequired");
 			NativeFieldInfoPtr_ChecklistItems = IL2CPP.GetIl2CppField(classPtr, "ChecklistItems");
+			NativeFieldInfoPtr_EventName = IL2CPP.GetIl2CppField(classPtr, "EventName");
 			// The constructor is found by metadata token, not by name, so the token must match the
 			// loaded assembly.
 			NativeMethodInfoPtr_Ctor = IL2CPP.GetIl2CppMethodByToken(classPtr, 100671356);
@@ -73,6 +75,12 @@ public class EpisodeAchievements : ScriptableObject
 		{
 			get => GetString(NativeFieldInfoPtr_EpicId);
 			set => SetString(NativeFieldInfoPtr_EpicId, value);
+		}
+
+		public string EventName
+		{
+			get => GetString(NativeFieldInfoPtr_EventName);
+			set => SetString(NativeFieldInfoPtr_EventName, value);
 		}
 
 		public unsafe int PSId
@@ -183,6 +191,15 @@ public class EpisodeAchievements : ScriptableObject
 			// the write barrier.
 			IL2CPP.il2cpp_gc_wbarrier_set_field(self, FieldAddress(fieldInfo), IL2CPP.ManagedStringToIl2Cpp(value));
 		}
+	}
+
+	/// <summary>
+	/// The Xbox unlock call sends this value as the achievement's percentComplete, where 100 reads as
+	/// unlocked.
+	/// </summary>
+	public enum AchievementStatus
+	{
+		Unlocked = 100
 	}
 
 	public enum AchievementType

@@ -306,4 +306,20 @@ public class XalRequest : Object
 		: base(pointer)
 	{
 	}
+
+	/// <summary>
+	/// A request queued by XalIntegration (URL, body, method and callback), handed to the web request
+	/// manager on its next Update.
+	/// </summary>
+	public XalRequest()
+	{
+	}
+
+	public string Key { get; set; }
+
+	public string Body { get; set; }
+
+	public System.Net.Http.HttpMethod HttpMethod { get; set; }
+
+	public Action<bool, string> OnComplete { get; set; }
 }

@@ -1,0 +1,111 @@
+using System.Net.Http;
+using System.Threading.Tasks;
+using DraraRel;
+using Microsoft.Xbox.Services.System;
+using Microsoft.Xbox.Services.Xal;
+using Newtonsoft.Json.Linq;
+using Xunit;
+
+namespace Game.Tests;
+
+// 005's Xbox jobs (JOBS.md 37, 38): XalIntegration through the XAL stand-ins (Xbox Live is not reached).
+public partial class PlayFabTests
+{
+	private static XalIntegration StartXal()
+	{
+		var xal = new XalIntegration();
+		xal.Init();
+		SignInManager.Attempts.Clear();
+		SignInManager.SilentUser = SignInManager.UiUser = null;
+		HttpRequestManager.Requests.Clear();
+		HttpRequestManager.Responder = null;
+		return xal;
+	}
+
+	private static bool SignIn(XalIntegration xal, bool silentOnly = false)
+	{
+		var done = new TaskCompletionSource<bool>();
+		xal.SignIn(silentOnly, ok => done.TrySetResult(ok));
+		Assert.True(done.Task.Wait(5000));
+		return done.Task.Result;
+	}
+
+	// Job 37: XalIntegration.SignIn tries silently, then with the UI; the signed-in user becomes the primary user.
+	[Fact]
+	public void XalIntegration_signs_in_silently_then_with_UI_and_keeps_the_user()
+	{
+		XalIntegration xal = StartXal();
+		var user = new XalUser { Id = 7, Xuid = "2533274800000001", Gamertag = "Tester", Gamerpic = new byte[] { 1, 2 } };
+		SignInManager.UiUser = user;
+
+		Assert.True(SignIn(xal));
+
+		Assert.Equal(new[] { "silent", "ui" }, SignInManager.Attempts);
+		Assert.Same(user, xal.PrimaryUser);
+		Assert.NotNull(xal.PrimaryUserGamerpic);
+		Assert.Equal("2533274800000001", ApplicationDataManager.SessionDataPathManager.GetString("XalInitializer_LastSignedInUserXUID"));
+	}
+
+	[Fact]
+	public void XalIntegration_refuses_a_user_without_gamertag_and_ignores_a_second_user()
+	{
+		XalIntegration xal = StartXal();
+		Assert.False(SignIn(xal, silentOnly: true));
+		Assert.Equal(new[] { "silent" }, SignInManager.Attempts);
+
+		SignInManager.SilentUser = new XalUser { Xuid = "1", Gamertag = "" };
+		Assert.False(SignIn(xal));
+		Assert.False(xal.HasPrimaryUser);
+
+		var first = new XalUser { Xuid = "2", Gamertag = "First" };
+		SignInManager.SilentUser = first;
+		Assert.True(SignIn(xal));
+		SignInManager.SilentUser = new XalUser { Xuid = "3", Gamertag = "Second" };
+		Assert.False(SignIn(xal));
+		Assert.Same(first, xal.PrimaryUser);
+	}
+
+	// Job 38: an achievement unlock is queued as an Xbox Live progress request and sent on the next Update.
+	[Fact]
+	public void XalIntegration_UnlockAchievement_sends_the_progress_request_on_Update()
+	{
+		XalIntegration xal = StartXal();
+		SignInManager.SilentUser = new XalUser { Xuid = "2533274800000001", Gamertag = "Tester" };
+		Assert.True(SignIn(xal));
+		var spec = new EpisodeAchievements.AchievementSpec { EventName = "ACH_FIRST_STEPS" };
+
+		xal.UnlockAchievement(null, spec);
+		Assert.Empty(HttpRequestManager.Requests);
+		xal.Update();
+
+		HttpRequestManager.Request request = Assert.Single(HttpRequestManager.Requests);
+		Assert.Equal(HttpMethod.Put, request.Method);
+		Assert.Equal("https://achievements.xboxlive.com/users/scid=0/xuid(2533274800000001)/achievements", request.Url);
+		JObject body = JObject.Parse(request.Body);
+		Assert.Equal("progressUpdate", (string)body["action"]);
+		Assert.Equal("00000000-0000-0000-0000-0", (string)body["serviceConfigId"]);
+		Assert.Equal("0", (string)body["titleId"]);
+		Assert.Equal("2533274800000001", (string)body["userId"]);
+		Assert.Equal("ACH_FIRST_STEPS", (string)body["achievements"][0]["id"]);
+		Assert.Equal(100, (int)body["achievements"][0]["percentComplete"]);
+		Assert.Equal(100u, ClientHelper.ClientAchievements["ACH_FIRST_STEPS"]);
+
+		xal.Update();
+		Assert.Single(HttpRequestManager.Requests);
+	}
+
+	[Fact]
+	public void XalIntegration_request_reports_the_response_body_or_failure_with_empty_text()
+	{
+		XalIntegration xal = StartXal();
+		(bool, string) outcome = default;
+		xal.StartXalRequest("https://example.invalid/stats", "{}", HttpMethod.Post, (ok, text) => outcome = (ok, text));
+		xal.Update();
+		Assert.Equal((false, ""), outcome);
+
+		HttpRequestManager.Responder = r => new HttpRequestResult { StatusCode = 200, Body = "{\"ok\":" + (r.Body == "{}" ? "true" : "false") + "}" };
+		xal.StartXalRequest("https://example.invalid/stats", "{}", HttpMethod.Post, (ok, text) => outcome = (ok, text));
+		xal.Update();
+		Assert.Equal((true, "{\"ok\":true}"), outcome);
+	}
+}
