@@ -14,6 +14,12 @@ public class AssetBundle : Object
 	{
 	}
 
+	/// <summary>The engine's cache for loading bundles, in KB.</summary>
+	public static int memoryBudgetKB { get; set; }
+
+	/// <summary>Closes the bundle; its assets go with it when unloadAllLoadedObjects is set (placeholders here, so the bundle alone).</summary>
+	public void Unload(bool unloadAllLoadedObjects) => Destroy(this);
+
 	/// <summary>The stand-in keeps no bundle open between calls, so there is nothing to unload.</summary>
 	public static void UnloadAllAssetBundles(bool unloadAllObjects)
 	{
