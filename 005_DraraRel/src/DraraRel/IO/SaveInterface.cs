@@ -3,12 +3,6 @@ using System.Runtime.InteropServices;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using InControl;
-using DraraRel.FX;
-using DraraRel.Game;
-using DraraRel.GameStates;
-using DraraRel.Gameplay.Actions;
-using DraraRel.Level.StreamingSystem;
-using DraraRel.Level.VisibilitySystem;
 using UnityEngine;
 
 namespace DraraRel.IO;
