@@ -74,4 +74,32 @@ public class SavesTests
 		Assert.Empty(CallsTo("Load"));
 		Assert.False(IN_PlayerPrefs.Accessible());
 	}
+
+	// Job 59 (the part in the build): the save steps of a script hand their fields to the native save and read its answer back.
+	[Fact]
+	public void AutoSave_and_CheckpointSave_evaluate_in_the_host_with_their_own_fields()
+	{
+		var saved = new List<string>();
+		NativeRuntime.Register<AutoSave>("Evaluate", call => { AutoSave a = call.This<AutoSave>(); saved.Add($"{a.m_saveName}:{a.m_episodeComplete}"); return IntPtr.Zero; });
+		NativeRuntime.Register<AutoSave>("GetSaveId", call => NativeRuntime.NewString("auto_" + call.This<AutoSave>().m_saveName));
+		NativeRuntime.Register<CheckpointSave>("Evaluate", call => { saved.Add("checkpoint:" + call.This<CheckpointSave>().m_id); return IntPtr.Zero; });
+		var autoSave = new AutoSave { m_saveName = "ep2_end", m_episodeComplete = true };
+		var checkpoint = new CheckpointSave { m_id = "bridge" };
+
+		autoSave.Evaluate();
+		checkpoint.Evaluate();
+
+		Assert.Equal(new[] { "ep2_end:True", "checkpoint:bridge" }, saved);
+		Assert.Equal("auto_ep2_end", autoSave.GetSaveId());
+	}
+
+	[Fact]
+	public void AutoSave_Validate_failure_in_the_host_is_raised_to_the_caller()
+	{
+		NativeRuntime.Register<AutoSave>("Validate", call => throw new InvalidOperationException("save name missing"));
+
+		var e = Assert.ThrowsAny<Exception>(() => new AutoSave().Validate());
+
+		Assert.Contains("save name missing", e.Message);
+	}
 }

@@ -100,7 +100,7 @@ public class ScriptInstruction : MonoBehaviour
 		IntPtr exc = default(IntPtr);
 		// A single argument slot is used for the list, which is not null-checked here.
 		void** ptr = stackalloc void*[1];
-		ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(variables);
+		ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(variables);
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetVariables_Public_Virtual_New_Void_List_1_BaseVariable_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
