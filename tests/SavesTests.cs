@@ -9,7 +9,7 @@ using Xunit;
 namespace Game.Tests;
 
 // 005's save jobs (JOBS.md 20, 59, 21): the preferences backend, the save system and its self-test.
-public class SavesTests
+public partial class SavesTests
 {
 	// The host's part of the preferences store: one dictionary, shared by whichever native store IN_PlayerPrefs made.
 	private static Dictionary<string, string> HostPrefs(bool cloud)

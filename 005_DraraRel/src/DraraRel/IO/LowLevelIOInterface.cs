@@ -323,14 +323,14 @@ public class LowLevelIOInterface : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The offset is measured from the object's start, header included. It is fetched from
             // the field info on every access instead of being stored.
-            uint il2CppFieldOffset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FORCE_SAVE_FAILURE);
+            uint il2CppFieldOffset = (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FORCE_SAVE_FAILURE);
             nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)il2CppFieldOffset;
             return *(bool*)(void*)value;
         }
         set
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            uint il2CppFieldOffset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FORCE_SAVE_FAILURE);
+            uint il2CppFieldOffset = (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FORCE_SAVE_FAILURE);
             *(byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)il2CppFieldOffset) = (byte)(value ? 1 : 0);
         }
     }
@@ -340,14 +340,14 @@ public class LowLevelIOInterface : Il2CppSystem.Object
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            uint il2CppFieldOffset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FORCE_LOAD_FAILURE);
+            uint il2CppFieldOffset = (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FORCE_LOAD_FAILURE);
             nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)il2CppFieldOffset;
             return *(bool*)(void*)value;
         }
         set
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            uint il2CppFieldOffset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FORCE_LOAD_FAILURE);
+            uint il2CppFieldOffset = (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FORCE_LOAD_FAILURE);
             *(byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)il2CppFieldOffset) = (byte)(value ? 1 : 0);
         }
     }
@@ -357,14 +357,14 @@ public class LowLevelIOInterface : Il2CppSystem.Object
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            uint il2CppFieldOffset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NEXT_LOAD_FAILURE);
+            uint il2CppFieldOffset = (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NEXT_LOAD_FAILURE);
             nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)il2CppFieldOffset;
             return *(bool*)(void*)value;
         }
         set
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            uint il2CppFieldOffset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NEXT_LOAD_FAILURE);
+            uint il2CppFieldOffset = (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NEXT_LOAD_FAILURE);
             *(byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)il2CppFieldOffset) = (byte)(value ? 1 : 0);
         }
     }
@@ -374,14 +374,14 @@ public class LowLevelIOInterface : Il2CppSystem.Object
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            uint il2CppFieldOffset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NEXT_SAVE_FAILURE);
+            uint il2CppFieldOffset = (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NEXT_SAVE_FAILURE);
             nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)il2CppFieldOffset;
             return *(bool*)(void*)value;
         }
         set
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            uint il2CppFieldOffset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NEXT_SAVE_FAILURE);
+            uint il2CppFieldOffset = (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NEXT_SAVE_FAILURE);
             *(byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)il2CppFieldOffset) = (byte)(value ? 1 : 0);
         }
     }

@@ -65,6 +65,16 @@ namespace DraraRel.IO
 		[ObfuscatedName("DraraRel.IO.SaveInterface/<>c__DisplayClass124_0")]
 		public sealed partial class __c__DisplayClass124_0 : Il2CppSystem.Object
 		{
+			private static readonly IntPtr NativeFieldInfoPtr_request;
+
+			private static readonly IntPtr NativeFieldInfoPtr_result;
+
+			private static readonly IntPtr NativeFieldInfoPtr_ioResult;
+
+			private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr__LoadInternal_b__0_Internal_Void_0;
+
 			/// <summary>
 			/// Captured request for the load; the getter returns a managed wrapper around the
 			/// native object, or null when the field is empty.

@@ -12,6 +12,8 @@ namespace DraraRel.IO
 	{
 		public class EnumRequest : Request
 		{
+			public EnumRequest(IntPtr pointer) : base(pointer) { }
+
 			public EnumerateSavesCallback m_callback { get; set; }
 			/// <summary>
 			/// Selects which saves the enumeration reports to the callback.
@@ -21,6 +23,8 @@ namespace DraraRel.IO
 
 		public class LoadRequest : Request
 		{
+			public LoadRequest(IntPtr pointer) : base(pointer) { }
+
 			public SaveInfo m_info { get; set; }
 			public LoadCompleteCallback m_callback { get; set; }
 			/// <summary>
@@ -38,6 +42,8 @@ namespace DraraRel.IO
 
 		public class DeleteRequest : Request
 		{
+			public DeleteRequest(IntPtr pointer) : base(pointer) { }
+
 			public Il2CppSystem.Collections.Generic.List<SaveInfo> m_toDelete { get; set; }
 			public DeleteCompleteCallback m_callback { get; set; }
 			/// <summary>
@@ -52,6 +58,8 @@ namespace DraraRel.IO
 
 		public class CopyRequest : Request
 		{
+			public CopyRequest(IntPtr pointer) : base(pointer) { }
+
 			public int m_sourceSlot;
 			public int m_destSlot;
 			public Il2CppSystem.Action<EStatus> m_callback { get; set; }
@@ -67,6 +75,8 @@ namespace DraraRel.IO
 
 		public partial class ChangeSlotRequest : Request
 		{
+			public ChangeSlotRequest(IntPtr pointer) : base(pointer) { }
+
 			public int m_slot;
 		}
 	}

@@ -10,6 +10,15 @@ public partial class SaveInterface : Il2CppSystem.Object
 {
     public partial class ChangeSlotRequest : Request
     {
+        private static readonly IntPtr NativeFieldInfoPtr_m_callback;
+
+        static ChangeSlotRequest()
+        {
+            Il2CppClassPointerStore<ChangeSlotRequest>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<SaveInterface>.NativeClassPtr, "ChangeSlotRequest");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ChangeSlotRequest>.NativeClassPtr);
+            NativeFieldInfoPtr_m_callback = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ChangeSlotRequest>.NativeClassPtr, "m_callback");
+        }
+
         public unsafe Il2CppSystem.Action<EStatus> m_callback
         {
             get
