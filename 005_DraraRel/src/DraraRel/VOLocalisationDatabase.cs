@@ -176,11 +176,11 @@ namespace DraraRel
         /// This is read-only, unlike the other static fields here. The value is copied on each
         /// read, so a later language change is seen only by reading again.
         /// </summary>
-        public unsafe static DraraRel.SubtitlesLanguages m_lastLanguage
+        public unsafe static SubtitlesLanguages m_lastLanguage
         {
             get
             {
-                DraraRel.SubtitlesLanguages language;
+                SubtitlesLanguages language;
                 // The enum is copied straight from the static field into a local by address, so
                 // the managed SubtitlesLanguages must have the same size as the native field. This
                 // property has no setter, so mod code can only read the last language.
