@@ -71,12 +71,22 @@ public class ServicesTests
 			return IntPtr.Zero;
 		});
 		NativeRuntime.Register<TwitchIrcClient>("SendMessage", call => { seen.Add(call.String(0)); return IntPtr.Zero; });
+		Il2CppSystem.Action<TwitchMessage> handlers = null;
+		NativeRuntime.Register<TwitchIrcClient>("add_ChannelMessageReceived", call => { handlers = call.Object<Il2CppSystem.Action<TwitchMessage>>(0); return IntPtr.Zero; });
+		// The host's Update hands on one queued chat line to the subscribed handler.
+		NativeRuntime.Register<TwitchIrcClient>("Update", call =>
+		{
+			handlers.Invoke(new TwitchMessage { Username = "viewer42", Content = "!vote 2" });
+			return IntPtr.Zero;
+		});
 		bool? connected = null;
 
 		TwitchIrcClient client = new TwitchIrcClient("somechannel", "crowdbot", "oauth:local", new Action<bool>(ok => connected = ok), new Action(() => { }));
+		client.add_ChannelMessageReceived(new Action<TwitchMessage>(msg => seen.Add(msg.Username + ": " + msg.Content)));
+		client.Update();
 		client.SendMessage("!vote 1");
 
-		Assert.Equal(new[] { "somechannel", "crowdbot", "oauth:local", "!vote 1" }, seen);
+		Assert.Equal(new[] { "somechannel", "crowdbot", "oauth:local", "viewer42: !vote 2", "!vote 1" }, seen);
 		Assert.False(connected);
 	}
 
