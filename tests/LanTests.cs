@@ -1,0 +1,93 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using DraraRel;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Host;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
+using LiteNetLib;
+using UnityEngine;
+using Xunit;
+
+namespace Game.Tests;
+
+// 005's LAN jobs (JOBS.md 39-41). The game's LiteNetLib is compiled into the game (proxies): its
+// socket side is the host's part, registered here; the managed hosts and the invite pipe run for real.
+public class LanTests
+{
+	private static T New<T>() where T : Il2CppSystem.Object => Il2CppObjectPool.Get<T>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr));
+
+	// The host's NetManager/listener: Start records the port, add_* keeps the native delegates, PollEvents runs the queued events.
+	private static Dictionary<string, IntPtr> HostListener(List<Action<Dictionary<string, IntPtr>>> queued, List<int> ports)
+	{
+		var events = new Dictionary<string, IntPtr>();
+		foreach (string e in new[] { "PeerConnectedEvent", "PeerDisconnectedEvent", "NetworkReceiveEvent", "ConnectionRequestEvent" })
+		{
+			NativeRuntime.Register<EventBasedNetListener>("add_" + e, call => { events[e] = call.Arg(0); return IntPtr.Zero; });
+		}
+		NativeRuntime.Register<NetManager>("NativeMethodInfoPtr_Start_Public_Boolean_Int32_0", call => { ports.Add(call.Value<int>(0)); return NativeRuntime.Box(true); });
+		NativeRuntime.Register<NetManager>("NativeMethodInfoPtr_Start_Public_Boolean_0", call => { ports.Add(0); return NativeRuntime.Box(true); });
+		NativeRuntime.Register<NetManager>("PollEvents", call =>
+		{
+			foreach (var e in queued.ToList())
+			{
+				queued.Remove(e);
+				e(events);
+			}
+			return IntPtr.Zero;
+		});
+		return events;
+	}
+
+	// Job 39: the phone-controller host.
+	[Fact]
+	public void LiteNetServer_hosts_on_its_port_shows_its_server_data_and_reports_a_phone_joining_sending_and_leaving()
+	{
+		PlayerLoopStandIn.Reset();
+		var queued = new List<Action<Dictionary<string, IntPtr>>>();
+		var ports = new List<int>();
+		HostListener(queued, ports);
+		NativeRuntime.Register<NetworkHelper>("GetIPAddress", call => New<Il2CppSystem.Net.IPAddress>().Pointer);
+		NativeRuntime.Register<Il2CppSystem.Net.IPAddress>("ToString", call => NativeRuntime.NewString("127.0.0.1"));
+		MicrosoftKeyConstants.ServerData shown = null;
+		var statuses = new List<QrCodeManager.QrCodeStatus>();
+		NativeRuntime.Register<QrCodeManager>("CreateFromServerData", call => { shown = call.Object<MicrosoftKeyConstants.ServerData>(0); return IntPtr.Zero; });
+		NativeRuntime.Register<QrCodeManager>("get_m_qrCodeStatus", call => NativeRuntime.Box(statuses.Count > 0 ? statuses[^1] : QrCodeManager.QrCodeStatus.InProgress));
+		NativeRuntime.Register<QrCodeManager>("SetQrCodeStatus", call => { statuses.Add(call.Value<QrCodeManager.QrCodeStatus>(0)); return IntPtr.Zero; });
+		var go = new GameObject("lan host");
+		QrCodeManager.m_instance = go.AddComponent<QrCodeManager>();
+		LiteNetServer server = go.AddComponent<LiteNetServer>();
+		var log = new List<string>();
+		server.OnConnectionMade = (Action<PeerNetworkBase, int>)((n, id) => log.Add($"joined {id}"));
+		server.OnConnectionLost = (Action<PeerNetworkBase, int>)((n, id) => log.Add($"left {id}"));
+		server.OnData = (Action<PeerNetworkBase, int, Il2CppStructArray<byte>, int, int>)((n, id, data, offset, size) => log.Add($"data {id}: {string.Join(",", data.Skip(offset).Take(size))}"));
+
+		server.StartServer();
+
+		Assert.Equal(new[] { 0 }, ports);
+		Assert.Equal("127.0.0.1", shown.ipAddress);
+		Assert.Matches("^[0-9]{6}$", shown.netCode);
+		NetPeer peer = New<NetPeer>();
+		peer.Id = 7;
+		bool accepted = false;
+		NativeRuntime.Register<ConnectionRequest>("Accept", call => { accepted = true; return peer.Pointer; });
+		NetPacketReader reader = New<NetPacketReader>();
+		bool recycled = false;
+		NativeRuntime.Register<LiteNetLib.Utils.NetDataReader>("get_RawData", call => new Il2CppStructArray<byte>(new byte[] { 9, 1, 2, 3 }).Pointer);
+		NativeRuntime.Register<LiteNetLib.Utils.NetDataReader>("get_Position", call => NativeRuntime.Box(1));
+		NativeRuntime.Register<LiteNetLib.Utils.NetDataReader>("get_AvailableBytes", call => NativeRuntime.Box(2));
+		NativeRuntime.Register<NetPacketReader>("Recycle", call => { recycled = true; return IntPtr.Zero; });
+		queued.Add(e => Il2CppObjectPool.Get<EventBasedNetListener.OnConnectionRequest>(e["ConnectionRequestEvent"]).Invoke(New<ConnectionRequest>()));
+		queued.Add(e => Il2CppObjectPool.Get<EventBasedNetListener.OnPeerConnected>(e["PeerConnectedEvent"]).Invoke(peer));
+		queued.Add(e => Il2CppObjectPool.Get<EventBasedNetListener.OnNetworkReceive>(e["NetworkReceiveEvent"]).Invoke(peer, reader, 0, DeliveryMethod.ReliableOrdered));
+		queued.Add(e => Il2CppObjectPool.Get<EventBasedNetListener.OnPeerDisconnected>(e["PeerDisconnectedEvent"]).Invoke(peer, New<DisconnectInfo>()));
+
+		PlayerLoopStandIn.Frame();
+
+		Assert.True(accepted);
+		Assert.True(recycled);
+		Assert.Equal(new[] { "joined 7", "data 7: 1,2", "left 7" }, log);
+		Assert.Equal(new[] { QrCodeManager.QrCodeStatus.Success }, statuses);
+	}
+}
