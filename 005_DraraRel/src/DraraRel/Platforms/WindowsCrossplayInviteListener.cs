@@ -17,7 +17,7 @@ public abstract partial class WindowsCrossplayInviteListener {
 
     #region Members
     public NamedPipeServerStream m_pipe;
-    public List<IncomingMessage> m_pendingCallbacks;
+    public List<IncomingMessage> m_pendingCallbacks = new List<IncomingMessage>();
     public Action<string> m_onInviteReceived;
     public float m_currentDelayBeforeCallback = 0f;
     public bool m_isDisposing = false;
@@ -26,7 +26,7 @@ public abstract partial class WindowsCrossplayInviteListener {
     /// Needed for JsonUtility to write the public fields.
     /// </summary>
     [Serializable]
-    public class PlatformData
+    public partial class PlatformData
     {
         public string PlatformName;
         public string PipeName;
