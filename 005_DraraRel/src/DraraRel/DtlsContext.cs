@@ -41,6 +41,15 @@ namespace DraraRel
 
         private static readonly nint NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0;
 
+        private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_CertificateType_String_String_Boolean_Boolean_0;
+
+        private static readonly nint NativeMethodInfoPtr_Update_Public_Void_0;
+
+        public enum CertificateType
+        {
+            Client
+        }
+
         /// <summary>
         /// Order matters: the class pointer must be stored and the class initialized before any
         /// field or method lookup, since every lookup below takes that pointer.
@@ -65,6 +74,9 @@ namespace DraraRel
             DtlsContext.NativeMethodInfoPtr_VerifyServerCallback_Private_Static_Int32_IntPtr_IntPtr_IntPtr_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DtlsContext>.NativeClassPtr, 100678339);
             DtlsContext.NativeMethodInfoPtr_VerifyCallback_Private_Static_Int32_Int32_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DtlsContext>.NativeClassPtr, 100678340);
             DtlsContext.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DtlsContext>.NativeClassPtr, 100678341);
+            // Not among the tokens above (LiteNetClient's shape of the context): looked up by name and signature.
+            DtlsContext.NativeMethodInfoPtr__ctor_Public_Void_CertificateType_String_String_Boolean_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DtlsContext>.NativeClassPtr, false, ".ctor", "System.Void", "DraraRel.DtlsContext/CertificateType", "System.String", "System.String", "System.Boolean", "System.Boolean");
+            DtlsContext.NativeMethodInfoPtr_Update_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DtlsContext>.NativeClassPtr, false, "Update", "System.Void");
         }
 
         /// <summary>
@@ -182,6 +194,26 @@ namespace DraraRel
         {
             IntPtr intPtr;
             IL2CPP.il2cpp_runtime_invoke(DtlsContext.NativeMethodInfoPtr__ctor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        }
+
+        public unsafe DtlsContext(CertificateType certificateType, string identity, string key, bool verifyPeer, bool isClient) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DtlsContext>.NativeClassPtr))
+        {
+            IntPtr intPtr;
+            void** ptr = stackalloc void*[5];
+            ptr[0] = &certificateType;
+            ptr[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(identity);
+            ptr[2] = (void*)IL2CPP.ManagedStringToIl2Cpp(key);
+            ptr[3] = &verifyPeer;
+            ptr[4] = &isClient;
+            IL2CPP.il2cpp_runtime_invoke(DtlsContext.NativeMethodInfoPtr__ctor_Public_Void_CertificateType_String_String_Boolean_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        }
+
+        public unsafe void Update()
+        {
+            IntPtr intPtr;
+            IL2CPP.il2cpp_runtime_invoke(DtlsContext.NativeMethodInfoPtr_Update_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 

@@ -3,9 +3,8 @@ using System.Net;
 using System.Runtime.CompilerServices;
 using Il2CppScheduler;
 using LiteNetLib;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using LiteNetLib.Utils;
-using MessagePack;
-using Photon.Utilities;
 using UnityEngine;
 
 namespace DraraRel
@@ -29,6 +28,8 @@ namespace DraraRel
 		private int m_connectionId;
 
 		private string m_encryptionKey;
+
+		private bool m_connectionComplete;
 
 		private void Update()
 		{
@@ -139,6 +140,25 @@ namespace DraraRel
 		private void _StartServer_b__11_0(NetPeer peer)
 		{
 			this.DebugData("Connected to " + peer.EndPoint.ToString());
+		}
+
+		private void _StartServer_b__11_1(NetPeer peer, NetPacketReader reader, byte channel, DeliveryMethod deliveryMethod)
+		{
+			this.DebugData("Network Receive Event");
+		}
+
+		private void DtlsDataUnencrypted(Il2CppStructArray<byte> data, int length)
+		{
+			PeerNetworkBase.OnDataDelegate onData = base.OnData;
+			if (onData != null)
+			{
+				onData.Invoke(this, this.m_connectionId, data, 0, length);
+			}
+		}
+
+		private void DebugData(string message)
+		{
+			Debug.Log(message);
 		}
 
 		private void _StartServer_b__11_2(NetPeer peer, DisconnectInfo info)

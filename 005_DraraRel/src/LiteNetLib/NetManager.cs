@@ -1,5 +1,6 @@
 using System;
 using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 
 namespace LiteNetLib
@@ -30,6 +31,14 @@ namespace LiteNetLib
 
 		private static readonly IntPtr NativeMethodInfoPtr_Connect_Public_NetPeer_String_Int32_String_0;
 
+		private static readonly IntPtr NativeMethodInfoPtr_add_DtlsConnectionSuccessEvent_Public_Void_Action_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_remove_DtlsConnectionSuccessEvent_Public_Void_Action_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_add_DtlsDataReceivedEvent_Public_Void_Action_2_Il2CppStructArray_1_Byte_Int32_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_remove_DtlsDataReceivedEvent_Public_Void_Action_2_Il2CppStructArray_1_Byte_Int32_0;
+
 		static NetManager()
 		{
 			Il2CppClassPointerStore<NetManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "LiteNetLib", "NetManager");
@@ -45,6 +54,10 @@ namespace LiteNetLib
 			NetManager.NativeMethodInfoPtr_Stop_Public_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Stop", "System.Void", "System.Boolean");
 			NetManager.NativeMethodInfoPtr_PollEvents_Public_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "PollEvents", "System.Void");
 			NetManager.NativeMethodInfoPtr_Connect_Public_NetPeer_String_Int32_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Connect", "LiteNetLib.NetPeer", "System.String", "System.Int32", "System.String");
+			NetManager.NativeMethodInfoPtr_add_DtlsConnectionSuccessEvent_Public_Void_Action_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "add_DtlsConnectionSuccessEvent", "System.Void", "System.Action");
+			NetManager.NativeMethodInfoPtr_remove_DtlsConnectionSuccessEvent_Public_Void_Action_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "remove_DtlsConnectionSuccessEvent", "System.Void", "System.Action");
+			NetManager.NativeMethodInfoPtr_add_DtlsDataReceivedEvent_Public_Void_Action_2_Il2CppStructArray_1_Byte_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "add_DtlsDataReceivedEvent", "System.Void", "System.Action<System.Byte[],System.Int32>");
+			NetManager.NativeMethodInfoPtr_remove_DtlsDataReceivedEvent_Public_Void_Action_2_Il2CppStructArray_1_Byte_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "remove_DtlsDataReceivedEvent", "System.Void", "System.Action<System.Byte[],System.Int32>");
 		}
 
 		public NetManager(IntPtr pointer) : base(pointer)
@@ -122,6 +135,38 @@ namespace LiteNetLib
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NetManager.NativeMethodInfoPtr_Connect_Public_NetPeer_String_Int32_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out IntPtr exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<NetPeer>(result);
+		}
+	
+		private unsafe void CallAccessor(IntPtr method, Il2CppSystem.Delegate value)
+		{
+			void** args = stackalloc void*[1];
+			args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
+			IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out IntPtr exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+		}
+
+		public event Action DtlsConnectionSuccessEvent
+		{
+			add
+			{
+				this.CallAccessor(NetManager.NativeMethodInfoPtr_add_DtlsConnectionSuccessEvent_Public_Void_Action_0, (Il2CppSystem.Action)value);
+			}
+			remove
+			{
+				this.CallAccessor(NetManager.NativeMethodInfoPtr_remove_DtlsConnectionSuccessEvent_Public_Void_Action_0, (Il2CppSystem.Action)value);
+			}
+		}
+
+		public event Action<Il2CppStructArray<byte>, int> DtlsDataReceivedEvent
+		{
+			add
+			{
+				this.CallAccessor(NetManager.NativeMethodInfoPtr_add_DtlsDataReceivedEvent_Public_Void_Action_2_Il2CppStructArray_1_Byte_Int32_0, (Il2CppSystem.Action<Il2CppStructArray<byte>, int>)value);
+			}
+			remove
+			{
+				this.CallAccessor(NetManager.NativeMethodInfoPtr_remove_DtlsDataReceivedEvent_Public_Void_Action_2_Il2CppStructArray_1_Byte_Int32_0, (Il2CppSystem.Action<Il2CppStructArray<byte>, int>)value);
+			}
 		}
 	}
 }
