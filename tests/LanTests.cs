@@ -23,13 +23,22 @@ public class LanTests
 {
 	private static T New<T>() where T : Il2CppSystem.Object => Il2CppObjectPool.Get<T>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr));
 
-	// The host's NetManager/listener: Start records the port, add_* keeps the native delegates, PollEvents runs the queued events.
-	private static Dictionary<string, IntPtr> HostListener(List<Action<Dictionary<string, IntPtr>>> queued, List<int> ports)
+	// The native event runs every handler added to it.
+	private static void Fire<T>(Dictionary<string, List<IntPtr>> events, string name, Action<T> invoke) where T : Il2CppSystem.Object
 	{
-		var events = new Dictionary<string, IntPtr>();
+		foreach (IntPtr handler in events[name])
+		{
+			invoke(Il2CppObjectPool.Get<T>(handler));
+		}
+	}
+
+	// The host's NetManager/listener: Start records the port, add_* keeps the native delegates, PollEvents runs the queued events.
+	private static Dictionary<string, List<IntPtr>> HostListener(List<Action<Dictionary<string, List<IntPtr>>>> queued, List<int> ports)
+	{
+		var events = new Dictionary<string, List<IntPtr>>();
 		foreach (string e in new[] { "PeerConnectedEvent", "PeerDisconnectedEvent", "NetworkReceiveEvent", "ConnectionRequestEvent" })
 		{
-			NativeRuntime.Register<EventBasedNetListener>("add_" + e, call => { events[e] = call.Arg(0); return IntPtr.Zero; });
+			NativeRuntime.Register<EventBasedNetListener>("add_" + e, call => { (events.TryGetValue(e, out var list) ? list : events[e] = new List<IntPtr>()).Add(call.Arg(0)); return IntPtr.Zero; });
 		}
 		NativeRuntime.Register<NetManager>("NativeMethodInfoPtr_Start_Public_Boolean_Int32_0", call => { ports.Add(call.Value<int>(0)); return NativeRuntime.Box(true); });
 		NativeRuntime.Register<NetManager>("NativeMethodInfoPtr_Start_Public_Boolean_0", call => { ports.Add(0); return NativeRuntime.Box(true); });
@@ -50,7 +59,7 @@ public class LanTests
 	public void LiteNetServer_hosts_on_its_port_shows_its_server_data_and_reports_a_phone_joining_sending_and_leaving()
 	{
 		PlayerLoopStandIn.Reset();
-		var queued = new List<Action<Dictionary<string, IntPtr>>>();
+		var queued = new List<Action<Dictionary<string, List<IntPtr>>>>();
 		var ports = new List<int>();
 		HostListener(queued, ports);
 		NativeRuntime.Register<NetworkHelper>("GetIPAddress", call => New<Il2CppSystem.Net.IPAddress>().Pointer);
@@ -83,10 +92,10 @@ public class LanTests
 		NativeRuntime.Register<LiteNetLib.Utils.NetDataReader>("get_Position", call => NativeRuntime.Box(1));
 		NativeRuntime.Register<LiteNetLib.Utils.NetDataReader>("get_AvailableBytes", call => NativeRuntime.Box(2));
 		NativeRuntime.Register<NetPacketReader>("Recycle", call => { recycled = true; return IntPtr.Zero; });
-		queued.Add(e => Il2CppObjectPool.Get<EventBasedNetListener.OnConnectionRequest>(e["ConnectionRequestEvent"]).Invoke(New<ConnectionRequest>()));
-		queued.Add(e => Il2CppObjectPool.Get<EventBasedNetListener.OnPeerConnected>(e["PeerConnectedEvent"]).Invoke(peer));
-		queued.Add(e => Il2CppObjectPool.Get<EventBasedNetListener.OnNetworkReceive>(e["NetworkReceiveEvent"]).Invoke(peer, reader, 0, DeliveryMethod.ReliableOrdered));
-		queued.Add(e => Il2CppObjectPool.Get<EventBasedNetListener.OnPeerDisconnected>(e["PeerDisconnectedEvent"]).Invoke(peer, New<DisconnectInfo>()));
+		queued.Add(e => Fire<EventBasedNetListener.OnConnectionRequest>(e, "ConnectionRequestEvent", d => d.Invoke(New<ConnectionRequest>())));
+		queued.Add(e => Fire<EventBasedNetListener.OnPeerConnected>(e, "PeerConnectedEvent", d => d.Invoke(peer)));
+		queued.Add(e => Fire<EventBasedNetListener.OnNetworkReceive>(e, "NetworkReceiveEvent", d => d.Invoke(peer, reader, 0, DeliveryMethod.ReliableOrdered)));
+		queued.Add(e => Fire<EventBasedNetListener.OnPeerDisconnected>(e, "PeerDisconnectedEvent", d => d.Invoke(peer, New<DisconnectInfo>())));
 
 		PlayerLoopStandIn.Frame();
 
@@ -94,6 +103,74 @@ public class LanTests
 		Assert.True(recycled);
 		Assert.Equal(new[] { "joined 7", "data 7: 1,2", "left 7" }, log);
 		Assert.Equal(new[] { QrCodeManager.QrCodeStatus.Success }, statuses);
+	}
+
+	// Job 40: the controller client. Nothing in the code sets its target (m_targetIP/m_targetPort have no setter), so the host sees null:0.
+	[Fact]
+	public void LiteNetClient_connects_through_the_host_and_waits_for_the_connected_peer_id()
+	{
+		PlayerLoopStandIn.Reset();
+		var queued = new List<Action<Dictionary<string, List<IntPtr>>>>();
+		var ports = new List<int>();
+		HostListener(queued, ports);
+		var settings = new List<(bool, bool, bool)>();
+		NativeRuntime.Register<NetManager>("NativeMethodInfoPtr_Start_Public_Boolean_0", call =>
+		{
+			NetManager m = call.This<NetManager>();
+			settings.Add((m.AutoRecycle, m.UnconnectedMessagesEnabled, m.NatPunchEnabled));
+			return NativeRuntime.Box(true);
+		});
+		var connects = new List<string>();
+		NetPeer peer = New<NetPeer>();
+		peer.Id = 5;
+		peer.EndPoint = New<Il2CppSystem.Net.IPEndPoint>();
+		NativeRuntime.Register<NetManager>("Connect", call =>
+		{
+			connects.Add($"{call.String(0)}:{call.Value<int>(1)}:{call.String(2)}");
+			queued.Add(e => Fire<EventBasedNetListener.OnPeerConnected>(e, "PeerConnectedEvent", d => d.Invoke(peer)));
+			return peer.Pointer;
+		});
+		LiteNetClient client = new GameObject("controller").AddComponent<LiteNetClient>();
+
+		client.StartServer();
+		Assert.True(client.Connect());
+
+		Assert.Equal(new[] { (false, true, true), (false, false, false) }, settings);
+		Assert.Equal(new[] { ":0:DraraRel" }, connects);
+		Assert.Equal(5, client.GetConnectionId());
+	}
+
+	[Fact]
+	public void LiteNetClient_keeps_waiting_while_the_connected_peer_id_is_zero_until_the_host_gives_up()
+	{
+		PlayerLoopStandIn.Reset();
+		var queued = new List<Action<Dictionary<string, List<IntPtr>>>>();
+		var events = HostListener(queued, new List<int>());
+		NetPeer peer = New<NetPeer>();
+		NativeRuntime.Register<NetManager>("Connect", call =>
+		{
+			queued.Add(e => Fire<EventBasedNetListener.OnPeerConnected>(e, "PeerConnectedEvent", d => d.Invoke(peer)));
+			return peer.Pointer;
+		});
+		int polls = 0;
+		NativeRuntime.Register<NetManager>("PollEvents", call =>
+		{
+			foreach (var e in queued.ToList())
+			{
+				queued.Remove(e);
+				e(events);
+			}
+			if (++polls == 50)
+			{
+				throw new TimeoutException("no peer");
+			}
+			return IntPtr.Zero;
+		});
+		LiteNetClient client = new GameObject("controller").AddComponent<LiteNetClient>();
+
+		Assert.Throws<Il2CppException>(() => client.Connect());
+		Assert.Equal(50, polls);
+		Assert.Equal(0, client.GetConnectionId());
 	}
 
 	// Job 41: the crossplay invite pipe, through the game's GOG listener (its pipe name and platform data are the host's part).
