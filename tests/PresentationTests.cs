@@ -4,10 +4,12 @@ using System.Linq;
 using DraraRel;
 using DraraRel.Debugging;
 using DraraRel.Environment;
+using DraraRel.Flashbacks;
 using DraraRel.ThrowAway;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Host;
 using Il2CppInterop.Runtime.Injection;
+using RenderHeads.Media.AVProMovieCapture;
 using InControl;
 using TMPro;
 using UnityEngine;
@@ -319,5 +321,35 @@ public class PresentationTests
 		UnityEngine.Object.Destroy(cam.gameObject);
 		PlayerLoopStandIn.Frame();
 		Assert.Equal(new Vector2(3f, top - 10f), rt.anchoredPosition);
+	}
+
+	// Job 43: flashback capture over part 008's movie capture.
+	[Fact]
+	public void FlashbackCapture_makes_one_recorder_starts_and_stops_it_and_drops_it_when_disabled()
+	{
+		PlayerLoopStandIn.Reset();
+		System.Collections.Generic.List<(string, IntPtr)> capture = new();
+		NativeRuntime.Register<CaptureBase>("Internal_StartCapture", call => { capture.Add(("start", call.Instance)); return IntPtr.Zero; });
+		NativeRuntime.Register<CaptureBase>("StopCapture", call => { capture.Add(("stop", call.Instance)); return IntPtr.Zero; });
+		string dir = Path.Combine(Path.GetTempPath(), "flashbacks");
+
+		FlashbackOTron.EnableFlashbackCapture(dir);
+		CaptureFromScreen recorder = FlashbackRecorder.ms_internalVidCapture;
+		FlashbackOTron.EnableFlashbackCapture(dir);
+		FlashbackRecorder.StartCapture("ep1_flashback");
+		FlashbackRecorder.StopCapture();
+
+		Assert.Same(recorder, FlashbackRecorder.ms_internalVidCapture);
+		Assert.Single(GameObject.FindObjectsOfType<CaptureFromScreen>());
+		Assert.True(FlashbackRecorder.CanRecord && FlashbackRecorder.FlashbackRecorderActive);
+		Assert.Equal(dir, FlashbackRecorder.ms_captureDirectory);
+		Assert.Equal(new[] { ("start", recorder.Pointer), ("stop", recorder.Pointer) }, capture);
+
+		FlashbackOTron.DisableFlashbackCapture();
+		Assert.False(recorder.gameObject);
+		Assert.False(FlashbackRecorder.CanRecord || FlashbackRecorder.FlashbackRecorderActive);
+		FlashbackOTron.EnableFlashbackCapture(dir);
+		Assert.NotSame(recorder, FlashbackRecorder.ms_internalVidCapture);
+		FlashbackOTron.DisableFlashbackCapture();
 	}
 }

@@ -1,7 +1,6 @@
 using System;
 using RenderHeads.Media.AVProMovieCapture;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using DraraRel.Extensions;
 
 
 namespace DraraRel.Flashbacks
