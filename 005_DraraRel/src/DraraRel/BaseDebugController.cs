@@ -121,6 +121,22 @@ namespace DraraRel
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
 		}
 
+		/// <summary>
+		/// Abstract natively: the object's own class decides. The managed arguments go across as a native object array.
+		/// </summary>
+		[CallerCount(0)]
+		protected virtual unsafe bool InvokeInternal(DebugFunctionDef function, bool bCanExecute, object[] parameters)
+		{
+			IntPtr intPtr;
+			IntPtr* intPtr2 = stackalloc IntPtr[3];
+			*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(function);
+			intPtr2[1] = (IntPtr)(&bCanExecute);
+			intPtr2[2] = IL2CPP.Il2CppObjectBaseToPtr(parameters == null ? null : new Il2CppReferenceArray<Il2CppSystem.Object>(System.Array.ConvertAll(parameters, p => p as Il2CppSystem.Object)));
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), BaseDebugController.NativeMethodInfoPtr_InvokeInternal_Protected_Abstract_Virtual_New_Boolean_DebugFunctionDef_Boolean_Il2CppReferenceArray_1_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
+		}
+
 		[CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 147108, XrefRangeEnd = 147112, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe bool Exists(string name)
 		{

@@ -6,7 +6,7 @@ namespace DraraRel;
 /// bodies, not here. An instance only wraps a native pointer; two wrappers over the same pointer
 /// see the same buffer and offsets.
 /// </summary>
-public sealed class NetMessage : Il2CppSystem.Object
+public class NetMessage : Il2CppSystem.Object
 {
     /// <summary>
     /// Field and method handles are resolved once in the static constructor. If a lookup fails the

@@ -7,7 +7,7 @@ namespace DraraRel;
 /// </summary>
 public sealed class ParamInfo : Il2CppSystem.Object
 {
-    public unsafe global::DebuggertronShared.EParamType m_type
+    public unsafe global::DraraRel.DebuggertronShared.EParamType m_type
     {
         get
         {
@@ -17,12 +17,12 @@ public sealed class ParamInfo : Il2CppSystem.Object
             global::System.IntPtr intPtr = (global::System.IntPtr)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::DraraRel.ParamInfo.NativeFieldInfoPtr_m_type));
             // The pointer cast reads sizeof(EParamType) bytes, so the managed enum's underlying
             // type must match the width of the native field.
-            return *(global::DebuggertronShared.EParamType*)(void*)intPtr;
+            return *(global::DraraRel.DebuggertronShared.EParamType*)(void*)intPtr;
         }
         // A value-type store needs no write barrier, because the field holds no object reference.
         set
         {
-            *(global::DebuggertronShared.EParamType*)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::DraraRel.ParamInfo.NativeFieldInfoPtr_m_type)) = value;
+            *(global::DraraRel.DebuggertronShared.EParamType*)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::DraraRel.ParamInfo.NativeFieldInfoPtr_m_type)) = value;
         }
     }
 
@@ -573,23 +573,7 @@ public sealed class ParamInfo : Il2CppSystem.Object
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
-    [global::Il2CppInterop.Common.Attributes.CallerCount(1)]
-    [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 147675, RefRangeEnd = 147676, XrefRangeStart = 147673, XrefRangeEnd = 147675, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe void ParseEnumAttrib(global::DraraRel.EnumAttribute attrib)
-    {
-        global::System.IntPtr ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(attrib);
-        global::System.IntPtr value = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::DraraRel.ParamInfo.NativeMethodInfoPtr_ParseEnumAttrib_Private_Void_EnumAttribute_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&ptr), out nint exc);
-        global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-    }
 
-    [global::Il2CppInterop.Common.Attributes.CallerCount(1)]
-    [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 147679, RefRangeEnd = 147680, XrefRangeStart = 147676, XrefRangeEnd = 147679, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe void ParseDefaultAttrib(global::DraraRel.DynamicAttribute attrib)
-    {
-        global::System.IntPtr ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(attrib);
-        global::System.IntPtr value = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::DraraRel.ParamInfo.NativeMethodInfoPtr_ParseDefaultAttrib_Private_Void_DynamicAttribute_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&ptr), out nint exc);
-        global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-    }
 
     /// <summary>
     /// Wraps a native object that already exists. This constructor neither allocates nor runs the

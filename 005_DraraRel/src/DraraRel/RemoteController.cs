@@ -171,6 +171,8 @@ namespace DraraRel
 
 		public RemoteController.EMode m_mode;
 
+		public NetMessageType m_MsgLogType;
+
 		public delegate void OnRemoteLogDelegate(string log);
 
 		public enum EMode

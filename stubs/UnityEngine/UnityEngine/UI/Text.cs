@@ -22,6 +22,10 @@ public class Text : MaskableGraphic
 
 	public TextAnchor alignment { get; set; }
 
+	public HorizontalWrapMode horizontalOverflow { get; set; }
+
+	public VerticalWrapMode verticalOverflow { get; set; }
+
 	/// <summary>No font is measured: a line per text line at the font size.</summary>
 	public virtual float preferredHeight => string.IsNullOrEmpty(text) ? 0 : text.Split('\n').Length * fontSize;
 }
