@@ -205,6 +205,16 @@ public sealed class GameObject : Object
 		return found.ToArray();
 	}
 
+	/// <summary>GetComponentsInChildren into a list (the generic the player strips, rebuilt): the list is cleared first.</summary>
+	public void GetComponentsUnstripped<T>(List<T> results)
+	{
+		results.Clear();
+		results.AddRange(GetComponentsInChildren<T>());
+	}
+
+	/// <summary>Not destroyed.</summary>
+	public bool IsValid() => IsAlive(this);
+
 	public T GetComponentInParent<T>() => GetComponentsInParent<T>().FirstOrDefault();
 
 	public T[] GetComponentsInParent<T>(bool includeInactive = false)
