@@ -352,4 +352,49 @@ public class PresentationTests
 		Assert.NotSame(recorder, FlashbackRecorder.ms_internalVidCapture);
 		FlashbackOTron.DisableFlashbackCapture();
 	}
+
+	// Job 49: the remote debug console.
+	[Fact]
+	public void RemoteController_passes_log_messages_on_with_their_kind_and_cycles_its_windows()
+	{
+		PlayerLoopStandIn.Reset();
+		UnityEngine.EventSystems.EventSystem events = new GameObject("EventSystem").AddComponent<UnityEngine.EventSystems.EventSystem>();
+		GameObject go = new GameObject("Remote");
+		go.SetActive(false);
+		RemoteController remote = go.AddComponent<RemoteController>();
+		remote.m_uiWindow = new GameObject("Ui");
+		remote.m_consoleWindow = new GameObject("Console");
+		remote.m_consoleWindow.AddComponent<RectTransform>().sizeDelta = new Vector2(400, 600);
+		remote.m_logText = Add<UnityEngine.UI.Text>("Log");
+		remote.m_MsgLogType = SmallPartsTests.Native<NetMessageType>();
+		System.Collections.Generic.List<string> logged = new();
+		remote.OnRemoteLog = logged.Add;
+		go.SetActive(true);
+		PlayerLoopStandIn.Frame();
+
+		// The sample line is 40 high plus 4 of spacing: 600 / 44 gives 13 lines.
+		Assert.Equal(13, remote.m_maxLogLines);
+		Assert.False(remote.m_uiWindow.activeSelf || remote.m_consoleWindow.activeSelf);
+		Assert.Equal(255, RemoteController.DEFAULT_GROUP);
+
+		NetMessageString line = SmallPartsTests.Native<NetMessageString>();
+		line.value = "Level loaded" + (char)DebuggertronShared.EMessageType.Log;
+		Assert.False(remote.HandleMessage(null, SmallPartsTests.Native<NetMessageType>(), line));
+		Assert.Empty(logged);
+		Assert.True(remote.HandleMessage(null, remote.m_MsgLogType, line));
+		Assert.True(remote.HandleMessage(null, remote.m_MsgLogType, SmallPartsTests.Native<NetMessage>()));
+		Assert.Equal(new[] { "Level loaded" }, logged);
+		Assert.Equal(DebuggertronShared.EMessageType.Log, remote.LastMessageType);
+
+		events.SetSelectedGameObject(go);
+		remote.CycleMode();
+		Assert.Equal((true, false, null), (remote.m_uiWindow.activeSelf, remote.m_consoleWindow.activeSelf, events.currentSelectedGameObject));
+		Assert.Equal("Gj|{U^", remote.m_logText.text);
+		remote.CycleMode();
+		Assert.Equal((false, true, ""), (remote.m_uiWindow.activeSelf, remote.m_consoleWindow.activeSelf, remote.m_logText.text));
+		remote.CycleMode();
+		Assert.Equal((RemoteController.EMode.Cycle, false, true), (remote.m_mode, remote.m_uiWindow.activeSelf, remote.m_consoleWindow.activeSelf));
+		remote.CycleMode();
+		Assert.Equal((RemoteController.EMode.Both, true, true), (remote.m_mode, remote.m_uiWindow.activeSelf, remote.m_consoleWindow.activeSelf));
+	}
 }
