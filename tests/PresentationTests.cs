@@ -1,7 +1,9 @@
 using System;
 using System.IO;
 using System.Linq;
+using Cinemachine;
 using DraraRel;
+using DraraRel.CinemachineExtensions;
 using DraraRel.Debugging;
 using DraraRel.Environment;
 using DraraRel.Flashbacks;
@@ -396,5 +398,57 @@ public class PresentationTests
 		Assert.Equal((RemoteController.EMode.Cycle, false, true), (remote.m_mode, remote.m_uiWindow.activeSelf, remote.m_consoleWindow.activeSelf));
 		remote.CycleMode();
 		Assert.Equal((RemoteController.EMode.Both, true, true), (remote.m_mode, remote.m_uiWindow.activeSelf, remote.m_consoleWindow.activeSelf));
+	}
+
+	// Job 45: camera lights and the blend helper (DemoCharactersManager stays out of the build, see the csproj).
+	[Fact]
+	public void LightsActivator_boosts_far_cameras_resolves_scene_refs_and_lights_only_for_key_1_cameras()
+	{
+		PlayerLoopStandIn.Reset();
+		CinemachineBrain brain = Add<CinemachineBrain>("Brain");
+		CinemachineVirtualCamera far = Add<CinemachineVirtualCamera>("Far");
+		far.gameObject.AddComponent<CameraNameDisplay>().distanceFromSubject = 20f;
+		CinemachineVirtualCamera near = Add<CinemachineVirtualCamera>("Near");
+		near.gameObject.AddComponent<CameraNameDisplay>().distanceFromSubject = 15f;
+		Light lamp = Add<Light>("Lamp");
+		DecalObject decal = Add<DecalObject>("Decal");
+		CrossSceneRefRegistry registry = Add<CrossSceneRefRegistry>("Registry");
+		registry.LookupTable = new Il2CppSystem.Collections.Generic.Dictionary<int, Transform>();
+		registry.LookupTable.Add(1, lamp.transform);
+		System.Collections.Generic.List<string> asked = new();
+		NativeRuntime.Register<SceneDirector>("GetCrossSceneRefRegistryForScene", call => { asked.Add(call.String(0)); return call.String(0) == "Scenes/Ep1" ? registry.Pointer : IntPtr.Zero; });
+
+		GameObject go = new GameObject("Lights");
+		go.SetActive(false);
+		LightsActivatorController lights = go.AddComponent<LightsActivatorController>();
+		lights.brain = brain;
+		lights.m_virtualCamera = new() { far, near };
+		lights.m_lights = new() { lamp };
+		lights.m_decals = new() { decal };
+		lights.CameraDic[far.gameObject] = new LightsActivatorController.CrossRefData { CrossSceneReferenceKey = 1, ScenePath = "Scenes/Ep1" };
+		lights.CameraDic[near.gameObject] = new LightsActivatorController.CrossRefData { CrossSceneReferenceKey = 7, ScenePath = "Scenes/Ep1" };
+		lights.CameraDic[lamp.gameObject] = new LightsActivatorController.CrossRefData { CrossSceneReferenceKey = 2, ScenePath = "Scenes/Gone" };
+		LightsActivatorController.CrossRefData cleared = new LightsActivatorController.CrossRefData { CrossSceneReferenceKey = 1, ScenePath = "Scenes/Cleared" };
+		cleared.ClearCrossSceneRef();
+		lights.CameraDic[decal.gameObject] = cleared;
+		string log = Logged(() => go.SetActive(true));
+
+		Assert.Equal((21, 10), (far.m_Priority, near.m_Priority));
+		Assert.Equal(new[] { "Scenes/Ep1", "Scenes/Gone" }, asked);
+		Assert.Equal(new[] { "Found cross scene reference", "Deregistered reference for cross scene light activator", "Destination scene registry not found. Scene name: Scenes/Gone" },
+			log.Replace("\r", "").Split('\n', StringSplitOptions.RemoveEmptyEntries));
+
+		brain.m_CameraActivatedEvent.Invoke(near, far);
+		Assert.False(lamp.gameObject.activeSelf || decal.gameObject.activeSelf);
+		brain.m_CameraActivatedEvent.Invoke(far, near);
+		Assert.True(lamp.gameObject.activeSelf && decal.gameObject.activeSelf);
+		brain.m_CameraActivatedEvent.Invoke(null, far);
+		Assert.True(lamp.gameObject.activeSelf);
+
+		// The blend helper: Reset holds the brain where it is; its blend camera is never set by any code, so storing throws.
+		brain.SetCameraOverride(0, new CameraState { RawPosition = new Vector3(1, 2, 3), RawOrientation = Quaternion.identity }, default, 1f, 0f, 0f);
+		CameraBlendManager.Reset();
+		Assert.Equal(new Vector3(1, 2, 3), CameraBlendManager.GetState().RawPosition);
+		Assert.Throws<NullReferenceException>(() => CameraBlendManager.StoreFinalPosition());
 	}
 }

@@ -4,7 +4,7 @@ using UnityEngine;
 
 namespace Cinemachine;
 
-public class CinemachineVirtualCameraBase : MonoBehaviour
+public class CinemachineVirtualCameraBase : MonoBehaviour, ICinemachineCamera
 {
 	public CinemachineVirtualCameraBase(IntPtr pointer)
 		: base(pointer)
@@ -16,6 +16,11 @@ public class CinemachineVirtualCameraBase : MonoBehaviour
 	}
 
 	public int m_Priority = 10;
+
+	public string Name => name;
+
+	/// <summary>The camera's GameObject (null once the camera is destroyed).</summary>
+	public GameObject VirtualCameraGameObject => this == null ? null : gameObject;
 
 	public int Priority
 	{
