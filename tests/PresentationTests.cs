@@ -451,4 +451,21 @@ public class PresentationTests
 		Assert.Equal(new Vector3(1, 2, 3), CameraBlendManager.GetState().RawPosition);
 		Assert.Throws<NullReferenceException>(() => CameraBlendManager.StoreFinalPosition());
 	}
+
+	// Job 44 (the part in the build): the automatic photo capture the timeline tracks drive.
+	[Fact]
+	public void PolaroidAutoCapture_hands_the_folder_and_story_tree_picture_name_to_the_native_controller()
+	{
+		System.Collections.Generic.List<string> native = new();
+		NativeRuntime.Register<PolaroidAutoCaptureController>("SetCaptureDirectory", call => { native.Add("dir " + call.String(0)); return IntPtr.Zero; });
+		NativeRuntime.Register<PolaroidAutoCaptureController>("CaptureStoryTreePic", call => { native.Add("pic " + call.String(0)); return IntPtr.Zero; });
+		NativeRuntime.Register<PolaroidAutoCaptureController>("get_CaptureEnabled", call => NativeRuntime.Box(native.Count > 0));
+
+		Assert.False(PolaroidAutoCaptureController.CaptureEnabled);
+		PolaroidAutoCaptureController.SetCaptureDirectory("/tmp/polaroids");
+		PolaroidAutoCaptureController.CaptureStoryTreePic("ep1_tree");
+
+		Assert.Equal(new[] { "dir /tmp/polaroids", "pic ep1_tree" }, native);
+		Assert.True(PolaroidAutoCaptureController.CaptureEnabled);
+	}
 }
