@@ -4,10 +4,9 @@ using Photon.Pun;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using DraraRel.UI;
-using DraraRel.Game;
 using DraraRel.Map;
 using DraraRel.Network;
-using DraraRel.Util;
+using static DraraRel.UI.Toast.ToastPanelBase;
 
 
 namespace DraraRel.UI.Toast
@@ -108,6 +107,43 @@ namespace DraraRel.UI.Toast
 			{
 				Travellable.HandleNotPresent(player, false);
 			}
+		}
+
+		/// <summary>
+		/// The disconnection panel already shown for this player, or (when create is set) a new one from the prefab; null
+		/// when there is none and none may be made.
+		/// </summary>
+		private DisconnectionPopUpPanel GetDisconnectionPanel(GamePlayer player, bool create)
+		{
+			foreach (ToastPanelBase panel in this.m_panels)
+			{
+				if (panel != null && panel.IsDisconnectionPanelFor(player))
+				{
+					return panel.TryCast<DisconnectionPopUpPanel>();
+				}
+			}
+			if (!create || this.m_disconnectionPrefab == null)
+			{
+				return null;
+			}
+			return Object.Instantiate(this.m_disconnectionPrefab, this.m_panelParent);
+		}
+
+		/// <summary>
+		/// Shows a toast with the text of a localisation id, its {0} and {1} replaced by the two parameters, for the short or
+		/// long duration. Nothing is shown before a handler exists.
+		/// </summary>
+		public static void ToastLocId(string locId, string param1, string param2, ToastHandler.EDuration duration, TextType textType)
+		{
+			ToastHandler handler = ToastHandler.Instance;
+			if (handler == null || handler.m_toastPrefab == null)
+			{
+				return;
+			}
+			ToastPanel panel = Object.Instantiate(handler.m_toastPrefab, handler.m_panelParent);
+			int durationMs = (duration == ToastHandler.EDuration.Short) ? handler.m_shortDurationMs : handler.m_longDurationMs;
+			panel.Initialise(handler, panel.Localise(locId, "{0}", param1, "{1}", param2), durationMs, textType);
+			handler.m_panels.Add(panel);
 		}
 
 		/// <summary>

@@ -67,6 +67,19 @@ public class ToastPanel : ToastPanelBase
     }
 
     [CallerCount(0)]
+    public unsafe void Initialise(ToastHandler handler, string message, int durationMs, TextType textType)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        nint* arguments = stackalloc nint[4];
+        arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(handler);
+        arguments[1] = IL2CPP.ManagedStringToIl2Cpp(message);
+        arguments[2] = (nint)(&durationMs);
+        arguments[3] = (nint)(&textType);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialise_Public_Void_ToastHandler_String_Int32_TextType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out nint exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+
+    [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 223631, XrefRangeEnd = 223634, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public override unsafe void Update()
     {

@@ -37,7 +37,9 @@ public class ToastPanelBase : MonoBehaviour
 	public enum TextType
 	{
 		Standard,
-		Universal
+		Universal,
+		// Not shown in the native enum's metadata here; the next free value, used by ToastHandler's disconnection toasts.
+		Centre
 	}
 
 	private static readonly nint NativeFieldInfoPtr_m_slideAmount;
