@@ -5,7 +5,7 @@ using Il2CppList = Il2CppSystem.Collections.Generic;
 
 namespace Game.Tests;
 
-// 005's badge and story jobs (JOBS.md 22-25; 22, 24 and 25 are still out of the build), run through the game's own code.
+// 005's badge and story jobs (JOBS.md 22-25; 25 is still out of the build), run through the game's own code.
 public class StoryTests
 {
 	private static EpisodesBadgesData Episode(int episode, params (string id, float score)[] badges)
@@ -73,5 +73,76 @@ public class StoryTests
 		profile.RemoveBadgesFromEpisode(2);
 		Assert.False(profile.HasEarnedBadgesInEpisode(2));
 		Assert.True(profile.HasEarnedBadgesInEpisode(1));
+	}
+
+	private static Il2CppList.List<string> Lines(params string[] lines)
+	{
+		Il2CppList.List<string> list = new Il2CppList.List<string>();
+		foreach (string line in lines)
+		{
+			list.Add(line);
+		}
+		return list;
+	}
+
+	// Job 24: the story beats sent between players.
+	[Fact]
+	public void StoryBeatInfo_round_trips_through_its_net_message_keeping_beat_numbers_and_missing_beats()
+	{
+		StoryBeatInfo info = new StoryBeatInfo();
+		info.Add(Lines("a", "b"), 0, 0);
+		info.Add(Lines("c"), 2, 0);
+		info.Add(Lines(), 0, 1);
+
+		NetMessage message = info.GetData();
+		bool success = false;
+		StoryBeatInfo read = StoryBeatInfo.Deserialise(message, ref success);
+
+		Assert.True(success);
+		Assert.Equal(2, read.Episodes);
+		Assert.Equal(new[] { "a", "b" }, read.GetBeats(0, 0));
+		Assert.Null(read.GetBeats(1, 0));
+		Assert.Equal(new[] { "c" }, read.GetBeats(2, 0));
+		Assert.Empty(read.GetBeats(0, 1));
+		Assert.Null(read.GetBeats(0, 2));
+	}
+
+	[Fact]
+	public void StoryBeatInfo_fails_on_truncated_or_oversized_data()
+	{
+		StoryBeatInfo info = new StoryBeatInfo();
+		info.Add(Lines("first"), 0, 0);
+		info.Add(Lines("second line"), 1, 0);
+		byte[] bytes = info.GetData().getRaw();
+
+		NetMessage cut = NetMessage.Create(bytes.Length - 3);
+		System.Buffer.BlockCopy(bytes, 0, cut.getRaw(), 0, cut.getCount());
+		bool success = true;
+		StoryBeatInfo partial = StoryBeatInfo.Deserialise(cut, ref success);
+		Assert.False(success);
+		// What was read whole before the cut is kept.
+		Assert.Equal(new[] { "first" }, partial.GetBeats(0, 0));
+		Assert.Null(partial.GetBeats(1, 0));
+
+		NetMessage claimsTooMany = NetMessage.Create(8);
+		System.Buffer.BlockCopy(System.BitConverter.GetBytes(5), 0, claimsTooMany.getRaw(), 0, 4);
+		success = true;
+		Assert.Equal(0, StoryBeatInfo.Deserialise(claimsTooMany, ref success).Episodes);
+		Assert.False(success);
+	}
+
+	[Fact]
+	public void StoryBeatInfo_integrate_fills_only_missing_beats()
+	{
+		StoryBeatInfo mine = new StoryBeatInfo();
+		mine.Add(Lines("mine"), 0, 0);
+		StoryBeatInfo theirs = new StoryBeatInfo();
+		theirs.Add(Lines("theirs"), 0, 0);
+		theirs.Add(Lines("new"), 1, 0);
+
+		Assert.True(mine.Integrate(theirs));
+		Assert.Equal(new[] { "mine" }, mine.GetBeats(0, 0));
+		Assert.Equal(new[] { "new" }, mine.GetBeats(1, 0));
+		Assert.False(mine.Integrate(theirs));
 	}
 }

@@ -25,6 +25,8 @@ namespace DraraRel
 
 		private static readonly IntPtr NativeFieldInfoPtr_m_hashBeats;
 
+		private static readonly IntPtr NativeFieldInfoPtr_m_beats;
+
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_EpStoryBeats_0;
@@ -189,6 +191,39 @@ namespace DraraRel
 		}
 
 		/// <summary>
+		/// The beats StoryBeatInfo keeps, by beat number: Create, Add, GetBeats and Counts are managed, over the
+		/// m_beats list in the native object (no native method of this class has these names).
+		/// </summary>
+		public static EpStoryBeats Create()
+		{
+			EpStoryBeats epStory = new EpStoryBeats();
+			epStory.m_beats = new List<List<string>>();
+			return epStory;
+		}
+
+		/// <summary>
+		/// Stores the lines at their beat number; beats between the last one held and this one stay null.
+		/// </summary>
+		public void Add(int beat, List<string> text)
+		{
+			while (m_beats.Count <= beat)
+			{
+				m_beats.Add(null);
+			}
+			m_beats[beat] = text;
+		}
+
+		/// <summary>
+		/// The lines of a beat, or null where the beat is missing.
+		/// </summary>
+		public List<string> GetBeats(int beat)
+		{
+			return (beat >= 0 && beat < m_beats.Count) ? m_beats[beat] : null;
+		}
+
+		public int Counts => m_beats.Count;
+
+		/// <summary>
 		/// Wraps an existing native object without running any native constructor. The pool uses
 		/// this when it builds wrappers from pointers.
 		/// </summary>
@@ -208,6 +243,7 @@ namespace DraraRel
 			EpStoryBeats.NativeFieldInfoPtr_m_episode = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EpStoryBeats>.NativeClassPtr, "m_episode");
 			EpStoryBeats.NativeFieldInfoPtr_Beats = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EpStoryBeats>.NativeClassPtr, "Beats");
 			EpStoryBeats.NativeFieldInfoPtr_m_hashBeats = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EpStoryBeats>.NativeClassPtr, "m_hashBeats");
+			EpStoryBeats.NativeFieldInfoPtr_m_beats = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EpStoryBeats>.NativeClassPtr, "m_beats");
 			// Methods are looked up by metadata token rather than by name, so each token must stay
 			// matched to the handle it fills.
 			EpStoryBeats.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EpStoryBeats>.NativeClassPtr, 100679360U);
@@ -289,6 +325,21 @@ namespace DraraRel
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Stored through the write barrier for the same reason as Beats.
 				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(EpStoryBeats.NativeFieldInfoPtr_m_hashBeats)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			}
+		}
+
+		public unsafe List<List<string>> m_beats
+		{
+			get
+			{
+				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(EpStoryBeats.NativeFieldInfoPtr_m_beats));
+				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+				return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<List<List<string>>>(intPtr2);
+			}
+			set
+			{
+				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(EpStoryBeats.NativeFieldInfoPtr_m_beats)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 	}

@@ -675,6 +675,25 @@ public sealed class NetMessage : Il2CppSystem.Object
     {
     }
 
+    /// <summary>
+    /// The byte-array form the managed StoryBeatInfo uses (no native method has these names): Create makes a
+    /// message of count bytes that the caller fills and reads in place through getRaw(). They are a managed
+    /// array, since Buffer.BlockCopy writes only into managed arrays (a native array from a proxy converts to
+    /// a copy, and the written bytes would be lost).
+    /// </summary>
+    private byte[] m_raw;
+
+    public static NetMessage Create(System.Int32 count)
+    {
+        NetMessage netMessage = new NetMessage();
+        netMessage.m_raw = new byte[count];
+        return netMessage;
+    }
+
+    public byte[] getRaw() => m_raw;
+
+    public System.Int32 getCount() => m_raw.Length;
+
     public static unsafe System.Int32 DEFAULT_MAX_MESSAGE_SIZE
     {
         get
