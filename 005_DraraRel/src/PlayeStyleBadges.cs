@@ -16,5 +16,12 @@ public enum PlayeStyleBadges
 	Decisive,
 	AllRounder,
 	SoulMates,
-	Nemeses
+	Nemeses,
+	// Named by BadgeAward (its five player badges and no badge); no value shown anywhere, so the next free ones.
+	AppliedTheory,
+	PositionalMastery,
+	Sacrifice,
+	OutOfTheBox,
+	DeepPrep,
+	None
 }

@@ -23,6 +23,12 @@ public abstract partial class BadgeAward : Il2CppSystem.Object
 
         [FieldOffset(4)]
         public float Score;
+
+        public PlayerBadgeToScore(PlayeStyleBadges badge, float score)
+        {
+            Badge = badge;
+            Score = score;
+        }
     }
 
     [StructLayout(LayoutKind.Explicit)]
@@ -84,6 +90,21 @@ public abstract partial class BadgeAward : Il2CppSystem.Object
             return badgeToScores;
         }
 
+        /// <summary>
+        /// The player's badges best first, so the current badge is the highest score and SelectNextBadge moves on to
+        /// the next best; equal scores keep the order of CreateBadgeToScores. The score mode changes nothing here.
+        /// </summary>
+        [HideFromIl2Cpp]
+        public static PlayerBadgeData Create(PlayerBadgeScores playerBadgeScores, ScoreMode scoreMode)
+        {
+            Il2CppSystem.Collections.Generic.List<PlayerBadgeToScore> badgeToScores = new();
+            foreach (PlayerBadgeToScore badgeToScore in CreateBadgeToScores(playerBadgeScores).ToArray().OrderByDescending(b => b.Score))
+            {
+                badgeToScores.Add(badgeToScore);
+            }
+            return new PlayerBadgeData(playerBadgeScores.PlayerId, badgeToScores);
+        }
+
         [HideFromIl2Cpp]
         public void SelectNextBadge()
         {
@@ -102,6 +123,32 @@ public abstract partial class BadgeAward : Il2CppSystem.Object
         // The team mode uses both sides' player counts added together.
         badgeAwardData.TeamBadgeData = AwardTeamBadge(scoreData.TeamScores, GetScoreModeFromNumPlayers(scoreData.PlayerAScores.Length + scoreData.PlayerBScores.Length));
         return badgeAwardData;
+    }
+
+    /// <summary>
+    /// The team badge: the scored team badges in rising order, the top one dropped by RemoveNotQualifiedBadges where it
+    /// stands out from the rest, and the highest left awarded. The score mode changes nothing here.
+    /// </summary>
+    [HideFromIl2Cpp]
+    private static TeamBadgeAndScore AwardTeamBadge(TeamBadgeScores teamScores, ScoreMode scoreMode)
+    {
+        TeamBadgeToScore[] scored =
+        {
+            new TeamBadgeToScore { Badge = TeamBadges.TeamSoulMates, Score = teamScores.Soulmates },
+            new TeamBadgeToScore { Badge = TeamBadges.Pacifists, Score = teamScores.Pacifists },
+            new TeamBadgeToScore { Badge = TeamBadges.DebateSquad, Score = teamScores.DebateSquad },
+            new TeamBadgeToScore { Badge = TeamBadges.Stalemates, Score = teamScores.Stalemates },
+            new TeamBadgeToScore { Badge = TeamBadges.FastFriends, Score = teamScores.FastFriends },
+            new TeamBadgeToScore { Badge = TeamBadges.Deliberators, Score = teamScores.Deliberators }
+        };
+        Il2CppSystem.Collections.Generic.List<TeamBadgeToScore> badgeToScore = new();
+        foreach (TeamBadgeToScore t in scored.OrderBy(t => t.Score))
+        {
+            badgeToScore.Add(t);
+        }
+        RemoveNotQualifiedBadges(badgeToScore);
+        TeamBadgeToScore awarded = badgeToScore[badgeToScore.Count - 1];
+        return new TeamBadgeAndScore { Badge = awarded.Badge, Score = awarded.Score };
     }
 
     [HideFromIl2Cpp]

@@ -57,12 +57,68 @@ namespace DraraRel {
                 IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PairBadges), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
+        public unsafe Il2CppSystem.Collections.Generic.List<PlayerAndBadge> PlayerABadgeData {
+            get {
+                nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayerABadgeData);
+                nint val = *(nint*)fieldAddress;
+                if (val == 0) return null;
+                
+                return Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<PlayerAndBadge>>(val);
+            }
+            set {
+                nint objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayerABadgeData), IL2CPP.Il2CppObjectBaseToPtr(value));
+            }
+        }
+        public unsafe Il2CppSystem.Collections.Generic.List<PlayerAndBadge> PlayerBBagdeData {
+            get {
+                nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayerBBagdeData);
+                nint val = *(nint*)fieldAddress;
+                if (val == 0) return null;
+                
+                return Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<PlayerAndBadge>>(val);
+            }
+            set {
+                nint objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayerBBagdeData), IL2CPP.Il2CppObjectBaseToPtr(value));
+            }
+        }
+        public unsafe Il2CppSystem.Collections.Generic.List<PairAndBadge> PairBadgeData {
+            get {
+                nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PairBadgeData);
+                nint val = *(nint*)fieldAddress;
+                if (val == 0) return null;
+                
+                return Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<PairAndBadge>>(val);
+            }
+            set {
+                nint objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PairBadgeData), IL2CPP.Il2CppObjectBaseToPtr(value));
+            }
+        }
+        public unsafe TeamBadgeAndScore TeamBadgeData {
+            get {
+                nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TeamBadgeData);
+                return *(TeamBadgeAndScore*)fieldAddress;
+            }
+            set {
+                *(TeamBadgeAndScore*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TeamBadgeData)) = value;
+            }
+        }
 
         private static readonly nint NativeFieldInfoPtr_TeamBadge;
 
         private static readonly nint NativeFieldInfoPtr_PlayerBadges;
 
         private static readonly nint NativeFieldInfoPtr_PairBadges;
+
+        private static readonly nint NativeFieldInfoPtr_PlayerABadgeData;
+
+        private static readonly nint NativeFieldInfoPtr_PlayerBBagdeData;
+
+        private static readonly nint NativeFieldInfoPtr_PairBadgeData;
+
+        private static readonly nint NativeFieldInfoPtr_TeamBadgeData;
 
         /// <summary>
         /// The field handles must all resolve before any property runs, because each access adds
@@ -74,6 +130,10 @@ namespace DraraRel {
             NativeFieldInfoPtr_TeamBadge = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BadgeAwardData>.NativeClassPtr, "TeamBadge");
             NativeFieldInfoPtr_PlayerBadges = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BadgeAwardData>.NativeClassPtr, "PlayerBadges");
             NativeFieldInfoPtr_PairBadges = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BadgeAwardData>.NativeClassPtr, "PairBadges");
+            NativeFieldInfoPtr_PlayerABadgeData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BadgeAwardData>.NativeClassPtr, "PlayerABadgeData");
+            NativeFieldInfoPtr_PlayerBBagdeData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BadgeAwardData>.NativeClassPtr, "PlayerBBagdeData");
+            NativeFieldInfoPtr_PairBadgeData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BadgeAwardData>.NativeClassPtr, "PairBadgeData");
+            NativeFieldInfoPtr_TeamBadgeData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BadgeAwardData>.NativeClassPtr, "TeamBadgeData");
         }
     }
 }

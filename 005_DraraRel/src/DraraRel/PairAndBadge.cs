@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 
 namespace DraraRel {
-    public sealed class PairAndBadge : Il2CppSystem.ValueType {
+    public sealed partial class PairAndBadge : Il2CppSystem.ValueType {
         public PairAndBadge(nint pointer) : base(pointer) {}
         public PairAndBadge() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PairAndBadge>.NativeClassPtr)) {}
         /// <summary>
@@ -30,16 +30,33 @@ namespace DraraRel {
                 IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Player2Id), IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
-        /// <summary>
-        /// Read-only: the nullable badge is boxed from the field address, so the returned object is
-        /// a copy and changing it does not alter this record.
-        /// </summary>
-        public unsafe Il2CppSystem.Nullable<PlayeStyleBadges> Badge {
+        public unsafe string PlayerA {
+            get {
+                nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayerA);
+                return IL2CPP.Il2CppStringToManaged(*(nint*)fieldAddress);
+            }
+            set {
+                nint objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayerA), IL2CPP.ManagedStringToIl2Cpp(value));
+            }
+        }
+        public unsafe string PlayerB {
+            get {
+                nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayerB);
+                return IL2CPP.Il2CppStringToManaged(*(nint*)fieldAddress);
+            }
+            set {
+                nint objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayerB), IL2CPP.ManagedStringToIl2Cpp(value));
+            }
+        }
+        public unsafe PairBadges Badge {
             get {
                 nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Badge);
-                // Boxing a nullable whose value is absent may give no object, and the wrapper is
-                // built from that result either way.
-                return new Il2CppSystem.Nullable<PlayeStyleBadges>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Nullable<PlayeStyleBadges>>.NativeClassPtr, fieldAddress));
+                return *(PairBadges*)fieldAddress;
+            }
+            set {
+                *(PairBadges*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Badge)) = value;
             }
         }
 
@@ -60,6 +77,10 @@ namespace DraraRel {
 
         private static readonly nint NativeFieldInfoPtr_Player2Id;
 
+        private static readonly nint NativeFieldInfoPtr_PlayerA;
+
+        private static readonly nint NativeFieldInfoPtr_PlayerB;
+
         private static readonly nint NativeFieldInfoPtr_Badge;
 
         private static readonly nint NativeFieldInfoPtr_Score;
@@ -75,6 +96,8 @@ namespace DraraRel {
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PairAndBadge>.NativeClassPtr);
             NativeFieldInfoPtr_Player1Id = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PairAndBadge>.NativeClassPtr, "Player1Id");
             NativeFieldInfoPtr_Player2Id = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PairAndBadge>.NativeClassPtr, "Player2Id");
+            NativeFieldInfoPtr_PlayerA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PairAndBadge>.NativeClassPtr, "PlayerA");
+            NativeFieldInfoPtr_PlayerB = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PairAndBadge>.NativeClassPtr, "PlayerB");
             NativeFieldInfoPtr_Badge = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PairAndBadge>.NativeClassPtr, "Badge");
             NativeFieldInfoPtr_Score = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PairAndBadge>.NativeClassPtr, "Score");
             // The constructor handle is fetched by metadata token, which is tied to the exact

@@ -25,6 +25,14 @@ namespace DraraRel
 
         private static readonly IntPtr NativeFieldInfoPtr_Soulmates;
 
+        private static readonly IntPtr NativeFieldInfoPtr_PlayerA;
+
+        private static readonly IntPtr NativeFieldInfoPtr_PlayerB;
+
+        private static readonly IntPtr NativeFieldInfoPtr_Score;
+
+        private static readonly IntPtr NativeFieldInfoPtr_HighestAndLowestBadges;
+
         static PairBadgeScores()
         {
             // Field lookups depend on this class pointer, so the class is resolved and initialised
@@ -34,6 +42,10 @@ namespace DraraRel
             NativeFieldInfoPtr_Player1Id = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PairBadgeScores>.NativeClassPtr, "Player1Id");
             NativeFieldInfoPtr_Player2Id = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PairBadgeScores>.NativeClassPtr, "Player2Id");
             NativeFieldInfoPtr_Soulmates = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PairBadgeScores>.NativeClassPtr, "Soulmates");
+            NativeFieldInfoPtr_PlayerA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PairBadgeScores>.NativeClassPtr, "PlayerA");
+            NativeFieldInfoPtr_PlayerB = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PairBadgeScores>.NativeClassPtr, "PlayerB");
+            NativeFieldInfoPtr_Score = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PairBadgeScores>.NativeClassPtr, "Score");
+            NativeFieldInfoPtr_HighestAndLowestBadges = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PairBadgeScores>.NativeClassPtr, "HighestAndLowestBadges");
         }
 
         public PairBadgeScores(IntPtr pointer) : base(pointer) { }
@@ -85,6 +97,60 @@ namespace DraraRel
             set
             {
                 *(Single*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Soulmates)) = value;
+            }
+        }
+
+        public unsafe string PlayerA
+        {
+            get
+            {
+                var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayerA));
+                return IL2CPP.Il2CppStringToManaged(*(System.IntPtr*)ptr);
+            }
+            set
+            {
+                var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayerA)), IL2CPP.ManagedStringToIl2Cpp(value));
+            }
+        }
+
+        public unsafe string PlayerB
+        {
+            get
+            {
+                var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayerB));
+                return IL2CPP.Il2CppStringToManaged(*(System.IntPtr*)ptr);
+            }
+            set
+            {
+                var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayerB)), IL2CPP.ManagedStringToIl2Cpp(value));
+            }
+        }
+
+        public unsafe float Score
+        {
+            get
+            {
+                var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Score));
+                return *(Single*)ptr;
+            }
+            set
+            {
+                *(Single*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Score)) = value;
+            }
+        }
+
+        public unsafe BadgeAward.PlayerBadgeToScore HighestAndLowestBadges
+        {
+            get
+            {
+                var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HighestAndLowestBadges));
+                return *(BadgeAward.PlayerBadgeToScore*)ptr;
+            }
+            set
+            {
+                *(BadgeAward.PlayerBadgeToScore*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HighestAndLowestBadges)) = value;
             }
         }
     }

@@ -38,6 +38,16 @@ namespace DraraRel {
             }
         }
 
+        public unsafe PlayeStyleBadges playeStyleBadge {
+            get {
+                nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_playeStyleBadge);
+                return *(PlayeStyleBadges*)fieldAddress;
+            }
+            set {
+                *(PlayeStyleBadges*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_playeStyleBadge)) = value;
+            }
+        }
+
         public unsafe float Score {
             get {
                 nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Score);
@@ -52,6 +62,8 @@ namespace DraraRel {
 
         private static readonly nint NativeFieldInfoPtr_Badge;
 
+        private static readonly nint NativeFieldInfoPtr_playeStyleBadge;
+
         private static readonly nint NativeFieldInfoPtr_Score;
 
         private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_String_PlayeStyleBadges_Single_0;
@@ -65,6 +77,7 @@ namespace DraraRel {
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PlayerAndBadge>.NativeClassPtr);
             NativeFieldInfoPtr_PlayerId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerAndBadge>.NativeClassPtr, "PlayerId");
             NativeFieldInfoPtr_Badge = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerAndBadge>.NativeClassPtr, "Badge");
+            NativeFieldInfoPtr_playeStyleBadge = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerAndBadge>.NativeClassPtr, "playeStyleBadge");
             NativeFieldInfoPtr_Score = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerAndBadge>.NativeClassPtr, "Score");
             NativeMethodInfoPtr__ctor_Public_Void_String_PlayeStyleBadges_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlayerAndBadge>.NativeClassPtr, 100673349);
         }

@@ -43,6 +43,16 @@ namespace DraraRel
 
         private static readonly IntPtr NativeFieldInfoPtr_Decisive;
 
+        private static readonly IntPtr NativeFieldInfoPtr_AppliedTheoryScore;
+
+        private static readonly IntPtr NativeFieldInfoPtr_PositionalMasteryScore;
+
+        private static readonly IntPtr NativeFieldInfoPtr_SacrificeScore;
+
+        private static readonly IntPtr NativeFieldInfoPtr_OutOfTheBoxScore;
+
+        private static readonly IntPtr NativeFieldInfoPtr_DeepPrepScore;
+
         /// <summary>
         /// Resolved at class setup, but the class never calls it.
         /// </summary>
@@ -66,6 +76,11 @@ namespace DraraRel
             NativeFieldInfoPtr_LoneWolf = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerBadgeScores>.NativeClassPtr, "LoneWolf");
             NativeFieldInfoPtr_OpenMinded = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerBadgeScores>.NativeClassPtr, "OpenMinded");
             NativeFieldInfoPtr_Decisive = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerBadgeScores>.NativeClassPtr, "Decisive");
+            NativeFieldInfoPtr_AppliedTheoryScore = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerBadgeScores>.NativeClassPtr, "AppliedTheoryScore");
+            NativeFieldInfoPtr_PositionalMasteryScore = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerBadgeScores>.NativeClassPtr, "PositionalMasteryScore");
+            NativeFieldInfoPtr_SacrificeScore = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerBadgeScores>.NativeClassPtr, "SacrificeScore");
+            NativeFieldInfoPtr_OutOfTheBoxScore = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerBadgeScores>.NativeClassPtr, "OutOfTheBoxScore");
+            NativeFieldInfoPtr_DeepPrepScore = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerBadgeScores>.NativeClassPtr, "DeepPrepScore");
             // The method handle is found by metadata token, not by name, so it must match the
             // loaded Assembly-CSharp.dll exactly.
             NativeMethodInfoPtr_GetScoreForBadge_Public_Single_PlayeStyleBadges_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlayerBadgeScores>.NativeClassPtr, 100673393);
@@ -239,6 +254,71 @@ namespace DraraRel
             set
             {
                 *(Single*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Decisive)) = value;
+            }
+        }
+
+        public unsafe float AppliedTheoryScore
+        {
+            get
+            {
+                var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AppliedTheoryScore));
+                return *(Single*)ptr;
+            }
+            set
+            {
+                *(Single*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AppliedTheoryScore)) = value;
+            }
+        }
+
+        public unsafe float PositionalMasteryScore
+        {
+            get
+            {
+                var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PositionalMasteryScore));
+                return *(Single*)ptr;
+            }
+            set
+            {
+                *(Single*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PositionalMasteryScore)) = value;
+            }
+        }
+
+        public unsafe float SacrificeScore
+        {
+            get
+            {
+                var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SacrificeScore));
+                return *(Single*)ptr;
+            }
+            set
+            {
+                *(Single*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SacrificeScore)) = value;
+            }
+        }
+
+        public unsafe float OutOfTheBoxScore
+        {
+            get
+            {
+                var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OutOfTheBoxScore));
+                return *(Single*)ptr;
+            }
+            set
+            {
+                *(Single*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OutOfTheBoxScore)) = value;
+            }
+        }
+
+        public unsafe float DeepPrepScore
+        {
+            get
+            {
+                var ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DeepPrepScore));
+                return *(Single*)ptr;
+            }
+            set
+            {
+                *(Single*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DeepPrepScore)) = value;
             }
         }
     }

@@ -15,6 +15,14 @@ public sealed unsafe class ScoreData : Il2CppSystem.ValueType
 
     private static readonly IntPtr NativeFieldInfoPtr_TeamBadgeScores;
 
+    private static readonly IntPtr NativeFieldInfoPtr_PlayerAScores;
+
+    private static readonly IntPtr NativeFieldInfoPtr_PlayerBScores;
+
+    private static readonly IntPtr NativeFieldInfoPtr_PairScores;
+
+    private static readonly IntPtr NativeFieldInfoPtr_TeamScores;
+
     static ScoreData()
     {
         // Binds to the native ScoreData class in Assembly-CSharp by namespace and name, so
@@ -25,6 +33,10 @@ public sealed unsafe class ScoreData : Il2CppSystem.ValueType
         NativeFieldInfoPtr_PlayerBadgeScores = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ScoreData>.NativeClassPtr, "PlayerBadgeScores");
         NativeFieldInfoPtr_PairBadgeScores = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ScoreData>.NativeClassPtr, "PairBadgeScores");
         NativeFieldInfoPtr_TeamBadgeScores = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ScoreData>.NativeClassPtr, "TeamBadgeScores");
+        NativeFieldInfoPtr_PlayerAScores = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ScoreData>.NativeClassPtr, "PlayerAScores");
+        NativeFieldInfoPtr_PlayerBScores = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ScoreData>.NativeClassPtr, "PlayerBScores");
+        NativeFieldInfoPtr_PairScores = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ScoreData>.NativeClassPtr, "PairScores");
+        NativeFieldInfoPtr_TeamScores = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ScoreData>.NativeClassPtr, "TeamScores");
     }
 
     /// <summary>
@@ -108,4 +120,61 @@ public sealed unsafe class ScoreData : Il2CppSystem.ValueType
         }
     }
 
+    public Il2CppReferenceArray<PlayerBadgeScores> PlayerAScores
+    {
+        get
+        {
+            IntPtr obj = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayerAScores));
+            IntPtr intPtr = *(IntPtr*)(void*)obj;
+            return (intPtr == (nint)0) ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<PlayerBadgeScores>>(intPtr);
+        }
+        set
+        {
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayerAScores)), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public Il2CppReferenceArray<PlayerBadgeScores> PlayerBScores
+    {
+        get
+        {
+            IntPtr obj = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayerBScores));
+            IntPtr intPtr = *(IntPtr*)(void*)obj;
+            return (intPtr == (nint)0) ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<PlayerBadgeScores>>(intPtr);
+        }
+        set
+        {
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PlayerBScores)), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public Il2CppReferenceArray<PairBadgeScores> PairScores
+    {
+        get
+        {
+            IntPtr obj = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PairScores));
+            IntPtr intPtr = *(IntPtr*)(void*)obj;
+            return (intPtr == (nint)0) ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<PairBadgeScores>>(intPtr);
+        }
+        set
+        {
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PairScores)), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public TeamBadgeScores TeamScores
+    {
+        get
+        {
+            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TeamScores));
+            return *(TeamBadgeScores*)(void*)intPtr;
+        }
+        set
+        {
+            *(TeamBadgeScores*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TeamScores)) = value;
+        }
+    }
 }
