@@ -6,6 +6,200 @@ namespace DraraRel.MenuSystem;
 
 public partial class Menu<T> : Menu where T : Menu<T>
 {
+	private static readonly nint NativeFieldInfoPtr_kSfx;
+
+	private static readonly nint NativeFieldInfoPtr__Instance_k__BackingField;
+
+	private static readonly nint NativeFieldInfoPtr_m_shortcutsCofiguration;
+
+	private static readonly nint NativeFieldInfoPtr_m_ShowBackground;
+
+	private static readonly nint NativeFieldInfoPtr_m_ShowBlurBackground;
+
+	private static readonly nint NativeFieldInfoPtr_m_BackgroundImages;
+
+	private static readonly nint NativeFieldInfoPtr_m_titleLocalisationID;
+
+	private static readonly nint NativeFieldInfoPtr_m_subtitleLocalisationID;
+
+	private static readonly nint NativeFieldInfoPtr_m_navigationEntryPoint;
+
+	private static readonly nint NativeFieldInfoPtr_m_menuManager;
+
+	private static readonly nint NativeFieldInfoPtr_m_currentMainPlayer;
+
+	private static readonly nint NativeFieldInfoPtr_m_currentDeviceType;
+
+	private static readonly nint NativeFieldInfoPtr_m_menuButtonList;
+
+	private static readonly nint NativeFieldInfoPtr_m_tabMenuButtonList;
+
+	private static readonly nint NativeFieldInfoPtr_m_currentSelectable;
+
+	private static readonly nint NativeFieldInfoPtr_m_dummyEvent;
+
+	private static readonly nint NativeFieldInfoPtr_m_tabIndex;
+
+	private static readonly nint NativeFieldInfoPtr_m_blockMouseOver;
+
+	private static readonly nint NativeFieldInfoPtr_m_blockButtonUpdated;
+
+	private static readonly nint NativeFieldInfoPtr_m_popupPresent;
+
+	private static readonly nint NativeFieldInfoPtr_m_selectHoldCoroutine;
+
+	private static readonly nint NativeFieldInfoPtr_m_arrowHoldCoroutine;
+
+	private static readonly nint NativeFieldInfoPtr_m_wasOutOfFocus;
+
+	private static readonly nint NativeFieldInfoPtr_m_menuNarrationComplete;
+
+	private static readonly nint NativeFieldInfoPtr_m_isClosing;
+
+	private static readonly nint NativeFieldInfoPtr__Group_k__BackingField;
+
+	private static readonly nint NativeFieldInfoPtr_m_waitToUpdate;
+
+	private static readonly nint NativeFieldInfoPtr_waitForRealTimeSec;
+
+	private static readonly nint NativeFieldInfoPtr_swapIsDisconnected;
+
+	private static readonly nint NativeFieldInfoPtr_waitBeforHold;
+
+	private static readonly nint NativeFieldInfoPtr_secondsToWaitBeforeMakingTheStepShorter;
+
+	private static readonly nint NativeFieldInfoPtr_descresStep;
+
+	private static readonly nint NativeFieldInfoPtr_minWaitTimeAllowed;
+
+	private static readonly nint NativeFieldInfoPtr_waitNavigationBeforHold;
+
+	private static readonly nint NativeMethodInfoPtr_get_Instance_Public_Static_get_T_0;
+
+	private static readonly nint NativeMethodInfoPtr_set_Instance_Private_Static_set_Void_T_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_BlockButtonUpdated_Public_Virtual_get_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_set_BlockButtonUpdated_Public_Virtual_set_Void_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_PopupVisible_Public_get_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_Group_Public_get_Int32_0;
+
+	private static readonly nint NativeMethodInfoPtr_set_Group_Protected_set_Void_Int32_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_CurrentMainPlayer_Public_get_GamePlayer_0;
+
+	private static readonly nint NativeMethodInfoPtr_set_CurrentMainPlayer_Public_set_Void_GamePlayer_0;
+
+	private static readonly nint NativeMethodInfoPtr_GetMenuController_Public_Boolean_byref_LocalController_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_NavigationEntryPoint_Public_get_Selectable_0;
+
+	private static readonly nint NativeMethodInfoPtr_set_NavigationEntryPoint_Public_set_Void_Selectable_0;
+
+	private static readonly nint NativeMethodInfoPtr_IsGroup_Public_Virtual_Boolean_Int32_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_isClosing_Protected_get_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_Awake_Protected_Virtual_New_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_OnEnable_Protected_Virtual_New_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_WaitToCheckSortcuts_Protected_IEnumerator_0;
+
+	private static readonly nint NativeMethodInfoPtr_Animate_Protected_Virtual_New_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_MenuInit_Protected_Virtual_New_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_Activate_Public_Virtual_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_EnableShortcuts_Protected_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_SetTabIndex_Protected_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_SetMenuTitle_Protected_Virtual_New_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_RefreshMenuButtonList_Protected_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_SetSelectableIcon_Protected_Virtual_New_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_SetSelectableIcon_Protected_Virtual_New_Void_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_RefreshMenuButtonList_Protected_Void_List_1_Selectable_0;
+
+	private static readonly nint NativeMethodInfoPtr_ResetShortcutNavigation_Protected_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_Update_Protected_Virtual_New_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_FocusCheck_Private_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_Initialise_Protected_Virtual_New_Void_Il2CppReferenceArray_1_Object_0;
+
+	private static readonly nint NativeMethodInfoPtr_Entered_Protected_Virtual_New_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_NarrateMenuEnter_Protected_Virtual_New_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_CustomiseMenuNarration_Protected_Virtual_New_Void_List_1_String_0;
+
+	private static readonly nint NativeMethodInfoPtr_GetShortcutNarration_Protected_Virtual_New_Void_List_1_String_0;
+
+	private static readonly nint NativeMethodInfoPtr_OnClose_Protected_Virtual_New_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_Open_Public_Static_T_Il2CppReferenceArray_1_Object_0;
+
+	private static readonly nint NativeMethodInfoPtr_OpenFromPrefab_Public_Virtual_Menu_Il2CppReferenceArray_1_Object_0;
+
+	private static readonly nint NativeMethodInfoPtr_Close_Public_Static_Void_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_OnBackButtonPressed_Public_Virtual_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_HostChanged_Public_Virtual_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_SetPlayer_Public_Virtual_New_Void_GamePlayer_0;
+
+	private static readonly nint NativeMethodInfoPtr_GetPlayer_Public_Virtual_GamePlayer_0;
+
+	private static readonly nint NativeMethodInfoPtr_CursorOvercheck_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_MouseCast_Private_Collider2D_GamePlayer_0;
+
+	private static readonly nint NativeMethodInfoPtr_LocalControllerSelectUp_Private_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_EnableNavigationMode_Protected_Void_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_IsUsingNavigationMode_Public_Virtual_New_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_GetCurrentSelectable_Public_Virtual_New_Selectable_0;
+
+	private static readonly nint NativeMethodInfoPtr_SetCurrentSelectable_Public_Virtual_New_Void_Selectable_0;
+
+	private static readonly nint NativeMethodInfoPtr_UnselectCurrentSelectable_Protected_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_ButtonsBelongs_Protected_Boolean_Selectable_0;
+
+	private static readonly nint NativeMethodInfoPtr_ButtonsCanBeHold_Private_Boolean_Selectable_0;
+
+	private static readonly nint NativeMethodInfoPtr_ButtonClickCalls_Protected_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_PlayerOverButton_Protected_Void_Boolean_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_HasInteractableButton_Protected_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_PlayerMoved_Private_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_OnPhotonSerializeView_Public_Virtual_Final_New_Void_PhotonStream_PhotonMessageInfo_0;
+
+	private static readonly nint NativeMethodInfoPtr_OnDisable_Protected_Virtual_New_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_OnDestroy_Protected_Virtual_New_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_SetClosing_Public_Virtual_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_IgnoreTransition_Public_Virtual_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Runs once per closed generic Menu&lt;T&gt;, so each T gets its own native class pointer and
 	/// its own set of field and method handles. Every member that calls into native code depends on

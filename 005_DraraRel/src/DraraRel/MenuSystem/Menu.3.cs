@@ -49,7 +49,7 @@ public partial class Menu<T> : Menu where T : Menu<T>
             IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Instance_k__BackingField, &value);
             // The static value is an object pointer, not a field pointer or boxed value type,
             // hence both flags false.
-            return IL2CPP.PointerToValueGeneric<T>(value, isFieldPointer: false, valueTypeWrapperType: false);
+            return IL2CPP.PointerToValueGeneric<T>(value, isFieldPointer: false, valueTypeWouldBeBoxed: false);
         }
     }
 

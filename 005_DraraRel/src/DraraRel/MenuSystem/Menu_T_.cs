@@ -137,6 +137,47 @@ namespace DraraRel.MenuSystem
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
+		/// <summary>
+		/// The form the managed menus override (MainMenu, SaveSlotsMenu, DeviceSelectionMenu): the parameters
+		/// go on to the native Initialise as a native object array, in the same order.
+		/// </summary>
+		protected virtual void Initialise(params object[] parameters)
+		{
+			Initialise(new Il2CppReferenceArray<Il2CppSystem.Object>(Array.ConvertAll(parameters ?? new object[0], p => (Il2CppSystem.Object)p)));
+		}
+
+		protected virtual unsafe void Awake()
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr intPtr;
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Menu<T>.NativeMethodInfoPtr_Awake_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		}
+
+		protected virtual unsafe void OnEnable()
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr intPtr;
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Menu<T>.NativeMethodInfoPtr_OnEnable_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		}
+
+		protected virtual unsafe void Animate()
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr intPtr;
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Menu<T>.NativeMethodInfoPtr_Animate_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		}
+
+		protected virtual unsafe void MenuInit()
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr intPtr;
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Menu<T>.NativeMethodInfoPtr_MenuInit_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		}
+
 		public virtual unsafe void Entered()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -165,6 +206,22 @@ namespace DraraRel.MenuSystem
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(narrationList);
 			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Menu<T>.NativeMethodInfoPtr_CustomiseMenuNarration_Protected_Virtual_New_Void_List_1_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		}
+
+		/// <summary>
+		/// The form the managed menus override: the lines go to the native CustomiseMenuNarration in a native
+		/// list, and the list it leaves comes back into narrationList.
+		/// </summary>
+		protected virtual void CustomiseMenuNarration(System.Collections.Generic.List<string> narrationList)
+		{
+			List<string> nativeList = new List<string>();
+			nativeList.AddRange(narrationList);
+			CustomiseMenuNarration(nativeList);
+			narrationList.Clear();
+			for (int i = 0; i < nativeList.Count; i++)
+			{
+				narrationList.Add(nativeList[i]);
+			}
 		}
 
 		/// <summary>
