@@ -2,7 +2,6 @@ using System;
 using DraraRel;
 using DraraRel.IO;
 using DraraRel.Online;
-using DraraRel.Profiles;
 using Photon.Pun;
 using UnityEngine;
 

@@ -109,6 +109,29 @@ namespace DraraRel
             private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
 
             private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
+            /// <summary>
+            /// Resolves the iterator class nested in MainGame by its native name, then its fields and
+            /// methods by name (no metadata tokens are known for them).
+            /// </summary>
+            static _WaitForJoinToComplete_d__258()
+            {
+                Il2CppClassPointerStore<MainGame._WaitForJoinToComplete_d__258>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<MainGame>.NativeClassPtr, "<WaitForJoinToComplete>d__258");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<MainGame._WaitForJoinToComplete_d__258>.NativeClassPtr);
+                MainGame._WaitForJoinToComplete_d__258.NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MainGame._WaitForJoinToComplete_d__258>.NativeClassPtr, "<>1__state");
+                MainGame._WaitForJoinToComplete_d__258.NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MainGame._WaitForJoinToComplete_d__258>.NativeClassPtr, "<>2__current");
+                MainGame._WaitForJoinToComplete_d__258.NativeFieldInfoPtr__frame_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MainGame._WaitForJoinToComplete_d__258>.NativeClassPtr, "<frame>5__2");
+                MainGame._WaitForJoinToComplete_d__258.NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MainGame._WaitForJoinToComplete_d__258>.NativeClassPtr, false, ".ctor", "System.Void", "System.Int32");
+                MainGame._WaitForJoinToComplete_d__258.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MainGame._WaitForJoinToComplete_d__258>.NativeClassPtr, false, "System.IDisposable.Dispose", "System.Void");
+                MainGame._WaitForJoinToComplete_d__258.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MainGame._WaitForJoinToComplete_d__258>.NativeClassPtr, false, "MoveNext", "System.Boolean");
+                MainGame._WaitForJoinToComplete_d__258.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MainGame._WaitForJoinToComplete_d__258>.NativeClassPtr, false, "System.Collections.Generic.IEnumerator<System.Object>.get_Current", "System.Object");
+                MainGame._WaitForJoinToComplete_d__258.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MainGame._WaitForJoinToComplete_d__258>.NativeClassPtr, false, "System.Collections.IEnumerator.Reset", "System.Void");
+                MainGame._WaitForJoinToComplete_d__258.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MainGame._WaitForJoinToComplete_d__258>.NativeClassPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object");
+            }
+
+            public _WaitForJoinToComplete_d__258(IntPtr pointer) : base(pointer)
+            {
+            }
         }
 
         /// <summary>

@@ -10,6 +10,34 @@ public partial class MainGame : MonoBehaviourPun
 {
 	public sealed partial class _SceneUnloadCoroutine_d__317 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___1__state;
+
+		private static readonly IntPtr NativeFieldInfoPtr___2__current;
+
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+		private static readonly IntPtr NativeFieldInfoPtr__asyncOps_5__2;
+
+		private static readonly IntPtr NativeFieldInfoPtr__loops_5__3;
+
+		private static readonly IntPtr NativeFieldInfoPtr__i_5__4;
+
+		private static readonly IntPtr NativeFieldInfoPtr__complete_5__5;
+
+		private static readonly IntPtr NativeFieldInfoPtr__loadAlwaysAvailableDataCoroutine_5__6;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
 		/// <summary>
 		/// Coroutine step marker kept by the runtime's iterator; values come from the native
 		/// MoveNext, so writing it here changes which step runs next.

@@ -4,14 +4,10 @@ using Photon;
 
 using Il2CppInterop.Common.Attributes;
 using InControl;
-using MyScrollView;
-using OhGosh;
-using RTL;
-using SpiderDot;
-using Xsapi;
-using OpusPhotonVoice;
 using Tobii.Gaming;
 using QRCoder;
+using DraraRel.IO;
+using DraraRel.UI;
 
 namespace DraraRel
 {
@@ -520,5 +516,143 @@ namespace DraraRel
 				return ptr4;
 			}
 		}
+
+		/// <summary>
+		/// The engine sends Start once before the first frame's Update; this runs the native Start body.
+		/// </summary>
+		[CallerCount(0)]
+		public unsafe void Start()
+		{
+			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr ptr;
+			IntPtr* ptr2 = null;
+			IntPtr ptr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MainGame.NativeMethodInfoPtr_Start_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
+			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
+		}
+
+		/// <summary>
+		/// The engine sends Update every frame; this runs the native Update body.
+		/// </summary>
+		[CallerCount(0)]
+		public unsafe void Update()
+		{
+			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr ptr;
+			IntPtr* ptr2 = null;
+			IntPtr ptr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MainGame.NativeMethodInfoPtr_Update_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
+			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
+		}
+
+		/// <summary>
+		/// Resolves the native MainGame class, then its fields and methods by name and signature (no
+		/// metadata tokens are known for them).
+		/// </summary>
+		static MainGame()
+		{
+			Il2CppInterop.Runtime.Il2CppClassPointerStore<MainGame>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "DraraRel", "MainGame");
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<MainGame>.NativeClassPtr);
+			MainGame.NativeFieldInfoPtr_m_returnError = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<MainGame>.NativeClassPtr, "m_returnError");
+			MainGame.NativeFieldInfoPtr__sceneUnloadCoroutineCoroutine = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<MainGame>.NativeClassPtr, "_sceneUnloadCoroutineCoroutine");
+			MainGame.NativeFieldInfoPtr__PostEpisodeReset_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<MainGame>.NativeClassPtr, "<PostEpisodeReset>k__BackingField");
+			MainGame.NativeMethodInfoPtr_get_Overrides_Public_get_OverrideHandler_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<MainGame>.NativeClassPtr, false, "get_Overrides", "DraraRel.UI.OverrideHandler");
+			MainGame.NativeMethodInfoPtr_set_Overrides_Private_set_Void_OverrideHandler_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<MainGame>.NativeClassPtr, false, "set_Overrides", "System.Void", "DraraRel.UI.OverrideHandler");
+			MainGame.NativeMethodInfoPtr_get_Initialised_Public_Static_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<MainGame>.NativeClassPtr, false, "get_Initialised", "System.Boolean");
+			MainGame.NativeMethodInfoPtr_get_PlayerSelector_Public_get_PhotonPlayerSelector_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<MainGame>.NativeClassPtr, false, "get_PlayerSelector", "DraraRel.PhotonPlayerSelector");
+			MainGame.NativeMethodInfoPtr_get_OnlinePlay_Public_Static_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<MainGame>.NativeClassPtr, false, "get_OnlinePlay", "System.Boolean");
+			MainGame.NativeMethodInfoPtr_get_IsOnlineClient_Public_Static_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<MainGame>.NativeClassPtr, false, "get_IsOnlineClient", "System.Boolean");
+			MainGame.NativeMethodInfoPtr_get_IsOnlineHost_Public_Static_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<MainGame>.NativeClassPtr, false, "get_IsOnlineHost", "System.Boolean");
+			MainGame.NativeMethodInfoPtr_get_IsHost_Public_Static_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<MainGame>.NativeClassPtr, false, "get_IsHost", "System.Boolean");
+			MainGame.NativeMethodInfoPtr_get_LocalMainPlayer_Public_Static_get_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<MainGame>.NativeClassPtr, false, "get_LocalMainPlayer", "System.Int32");
+			MainGame.NativeMethodInfoPtr_get_LocalNarrationPlayer_Public_Static_get_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<MainGame>.NativeClassPtr, false, "get_LocalNarrationPlayer", "System.Int32");
+			MainGame.NativeMethodInfoPtr_get_NarrationPlayerControlType_Public_Static_get_EInputDeviceType_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<MainGame>.NativeClassPtr, false, "get_NarrationPlayerControlType", "DraraRel.EInputDeviceType");
+			MainGame.NativeMethodInfoPtr_get_MainPlayer_Public_Static_get_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<MainGame>.NativeClassPtr, false, "get_MainPlayer", "System.Int32");
+			MainGame.NativeMethodInfoPtr_get_ExploreMode_Public_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<MainGame>.NativeClassPtr, false, "get_ExploreMode", "System.Boolean");
+			MainGame.NativeMethodInfoPtr_get_PausePlayer_Public_Static_get_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<MainGame>.NativeClassPtr, false, "get_PausePlayer", "System.Int32");
+			MainGame.NativeMethodInfoPtr_get_BroadcastMode_Public_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<MainGame>.NativeClassPtr, false, "get_BroadcastMode", "System.Boolean");
+			MainGame.NativeMethodInfoPtr_get_NativeTouchMode_Public_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<MainGame>.NativeClassPtr, false, "get_NativeTouchMode", "System.Boolean");
+			MainGame.NativeMethodInfoPtr_get_XCloudTouch_Public_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<MainGame>.NativeClassPtr, false, "get_XCloudTouch", "System.Boolean");
+			MainGame.NativeMethodInfoPtr_get_NativeTouchPlayer_Public_get_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<MainGame>.NativeClassPtr, false, "get_NativeTouchPlayer", "System.Int32");
+			MainGame.NativeMethodInfoPtr_get_OnlineMode_Public_Static_get_EOnlineMode_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<MainGame>.NativeClassPtr, false, "get_OnlineMode", "DraraRel.EOnlineMode");
+			MainGame.NativeMethodInfoPtr_BootStrapInEditor_Public_Static_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<MainGame>.NativeClassPtr, false, "BootStrapInEditor", "System.Void");
+			MainGame.NativeMethodInfoPtr_get_SaveState_Public_get_SaveGame_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<MainGame>.NativeClassPtr, false, "get_SaveState", "DraraRel.IO.SaveGame");
+			MainGame.NativeMethodInfoPtr_set_SaveState_Public_set_Void_SaveGame_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<MainGame>.NativeClassPtr, false, "set_SaveState", "System.Void", "DraraRel.IO.SaveGame");
+			MainGame.NativeMethodInfoPtr_get_LockSave_Public_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<MainGame>.NativeClassPtr, false, "get_LockSave", "System.Boolean");
+			MainGame.NativeMethodInfoPtr_ValidateSave_Public_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<MainGame>.NativeClassPtr, false, "ValidateSave", "System.Boolean");
+			MainGame.NativeMethodInfoPtr_Awake_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<MainGame>.NativeClassPtr, false, "Awake", "System.Void");
+			MainGame.NativeMethodInfoPtr_OnApplicationQuit_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<MainGame>.NativeClassPtr, false, "OnApplicationQuit", "System.Void");
+			MainGame.NativeMethodInfoPtr_OnDestroy_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<MainGame>.NativeClassPtr, false, "OnDestroy", "System.Void");
+			MainGame.NativeMethodInfoPtr_Start_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<MainGame>.NativeClassPtr, false, "Start", "System.Void");
+			MainGame.NativeMethodInfoPtr_Update_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<MainGame>.NativeClassPtr, false, "Update", "System.Void");
+			MainGame.NativeMethodInfoPtr_get_GuiCamera_Public_get_Camera_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<MainGame>.NativeClassPtr, false, "get_GuiCamera", "UnityEngine.Camera");
+			MainGame.NativeMethodInfoPtr_get_VideoCamera_Public_get_Camera_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<MainGame>.NativeClassPtr, false, "get_VideoCamera", "UnityEngine.Camera");
+		}
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_returnError;
+
+		private static readonly IntPtr NativeFieldInfoPtr__sceneUnloadCoroutineCoroutine;
+
+		private static readonly IntPtr NativeFieldInfoPtr__PostEpisodeReset_k__BackingField;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_Overrides_Public_get_OverrideHandler_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_set_Overrides_Private_set_Void_OverrideHandler_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_Initialised_Public_Static_get_Boolean_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_PlayerSelector_Public_get_PhotonPlayerSelector_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_OnlinePlay_Public_Static_get_Boolean_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_IsOnlineClient_Public_Static_get_Boolean_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_IsOnlineHost_Public_Static_get_Boolean_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_IsHost_Public_Static_get_Boolean_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_LocalMainPlayer_Public_Static_get_Int32_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_LocalNarrationPlayer_Public_Static_get_Int32_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_NarrationPlayerControlType_Public_Static_get_EInputDeviceType_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_MainPlayer_Public_Static_get_Int32_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_ExploreMode_Public_get_Boolean_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_PausePlayer_Public_Static_get_Int32_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_BroadcastMode_Public_get_Boolean_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_NativeTouchMode_Public_get_Boolean_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_XCloudTouch_Public_get_Boolean_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_NativeTouchPlayer_Public_get_Int32_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_OnlineMode_Public_Static_get_EOnlineMode_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_BootStrapInEditor_Public_Static_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_SaveState_Public_get_SaveGame_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_set_SaveState_Public_set_Void_SaveGame_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_LockSave_Public_get_Boolean_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_ValidateSave_Public_Boolean_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Awake_Private_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_OnApplicationQuit_Private_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_OnDestroy_Private_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_GuiCamera_Public_get_Camera_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_VideoCamera_Public_get_Camera_0;
 	}
 }
