@@ -29,6 +29,19 @@ public partial class AkImageSourceSettings : global::System.IDisposable {
     global::System.GC.SuppressFinalize(this);
   }
 
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr != global::System.IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          AkImageSourceSettingsPINVOKE.delete_AkImageSourceSettings(swigCPtr);
+        }
+        swigCPtr = global::System.IntPtr.Zero;
+      }
+      global::System.GC.SuppressFinalize(this);
+    }
+  }
+
   public AkImageSourceParams params_ {
     set {
       AkImageSourceSettingsPINVOKE.AkImageSourceSettings_params__set(swigCPtr, AkImageSourceParams.getCPtr(value));

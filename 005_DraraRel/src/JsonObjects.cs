@@ -31,7 +31,7 @@ public class WaqlArgs : Args
     /// <summary>
     /// null! only silences nullable warnings; the constructor always assigns the value.
     /// </summary>
-    public string waql { get; set; } = null!;
+    public string waql = null!;
 }
 
 [Serializable]
@@ -44,7 +44,7 @@ public class ArgsObject : Args
     /// <summary>
     /// The @ prefix lets the C# keyword serve as the member name; the name itself is "object".
     /// </summary>
-    public string @object { get; set; } = null!;
+    public string @object = null!;
 }
 
 [Serializable]
@@ -55,8 +55,8 @@ public class ArgsRename : Args
         @object = objectId;
         this.value = value;
     }
-    public string @object { get; set; } = null!;
-    public string value { get; set; } = null!;
+    public string @object = null!;
+    public string value = null!;
 }
 
 [Serializable]
@@ -66,7 +66,7 @@ public class ArgsDisplayName : Args
     {
         this.displayName = displayName;
     }
-    public string displayName { get; set; } = null!;
+    public string displayName = null!;
 }
 
 [Serializable]
@@ -77,8 +77,8 @@ public class ArgsCommand : Args
         command = c;
         objects = objectIds;
     }
-    public Il2CppStringArray objects { get; set; } = null!;
-    public string command { get; set; } = null!;
+    public Il2CppStringArray objects = null!;
+    public string command = null!;
 }
 
 [Serializable]
@@ -87,6 +87,6 @@ public class ArgsPlay : Args
     /// <summary>
     /// Without a constructor, action starts as null and transport as 0 until set.
     /// </summary>
-    public string action { get; set; }
-    public int transport { get; set; }
+    public string action;
+    public int transport;
 }
