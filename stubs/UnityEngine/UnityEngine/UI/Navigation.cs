@@ -15,4 +15,13 @@ public class Navigation : Il2CppSystem.ValueType
 	public Navigation()
 	{
 	}
+
+	public enum Mode
+	{
+		None = 0,
+		Horizontal = 1,
+		Vertical = 2,
+		Automatic = 3,
+		Explicit = 4
+	}
 }
