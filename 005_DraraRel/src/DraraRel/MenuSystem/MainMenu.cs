@@ -92,7 +92,7 @@ namespace DraraRel.MenuSystem
             }
         }
 
-        protected override void Initialise(params object[] parameters)
+        public override void Initialise(params object[] parameters)
         {
             if (Plat_CheckInstalledDLCBundles != null)
                 Plat_CheckInstalledDLCBundles(this);
@@ -184,7 +184,7 @@ namespace DraraRel.MenuSystem
             m_popUP = popUp;
         }
 
-        protected override void MenuInit()
+        public override void MenuInit()
         {
             base.MenuInit();
 
@@ -224,7 +224,7 @@ namespace DraraRel.MenuSystem
             OpenSaveSlotForMulti();
         }
 
-        protected override void CustomiseMenuNarration(List<string> narrationList)
+        public override void CustomiseMenuNarration(List<string> narrationList)
         {
             if (m_saveImage.GetComponent<TextMeshProUGUI>().IsActive())
                 narrationList.Add("Continue from last save");
@@ -330,7 +330,7 @@ namespace DraraRel.MenuSystem
             StartCoroutine("FadeIn");
         }
 
-        protected override void OnEnable()
+        public override void OnEnable()
         {
             SwitchToCapVolume();
             base.OnEnable();
@@ -385,7 +385,7 @@ namespace DraraRel.MenuSystem
             }
         }
 
-        protected override void Animate()
+        public override void Animate()
         {
             if (m_continueBT.activeSelf)
                 HideSavedData();

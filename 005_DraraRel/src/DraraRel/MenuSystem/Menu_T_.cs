@@ -141,12 +141,12 @@ namespace DraraRel.MenuSystem
 		/// The form the managed menus override (MainMenu, SaveSlotsMenu, DeviceSelectionMenu): the parameters
 		/// go on to the native Initialise as a native object array, in the same order.
 		/// </summary>
-		protected virtual void Initialise(params object[] parameters)
+		public virtual void Initialise(params object[] parameters)
 		{
 			Initialise(new Il2CppReferenceArray<Il2CppSystem.Object>(Array.ConvertAll(parameters ?? new object[0], p => (Il2CppSystem.Object)p)));
 		}
 
-		protected virtual unsafe void Awake()
+		public virtual unsafe void Awake()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr;
@@ -154,7 +154,7 @@ namespace DraraRel.MenuSystem
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
-		protected virtual unsafe void OnEnable()
+		public virtual unsafe void OnEnable()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr;
@@ -162,7 +162,7 @@ namespace DraraRel.MenuSystem
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
-		protected virtual unsafe void Animate()
+		public virtual unsafe void Animate()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr;
@@ -170,7 +170,7 @@ namespace DraraRel.MenuSystem
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
-		protected virtual unsafe void MenuInit()
+		public virtual unsafe void MenuInit()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr;
@@ -212,7 +212,7 @@ namespace DraraRel.MenuSystem
 		/// The form the managed menus override: the lines go to the native CustomiseMenuNarration in a native
 		/// list, and the list it leaves comes back into narrationList.
 		/// </summary>
-		protected virtual void CustomiseMenuNarration(System.Collections.Generic.List<string> narrationList)
+		public virtual void CustomiseMenuNarration(System.Collections.Generic.List<string> narrationList)
 		{
 			List<string> nativeList = new List<string>();
 			nativeList.AddRange(narrationList);
