@@ -145,4 +145,45 @@ public class StoryTests
 		Assert.Equal(new[] { "new" }, mine.GetBeats(1, 0));
 		Assert.False(mine.Integrate(theirs));
 	}
+
+	private static PlayerBadgeScores Player(string id, float appliedTheory, float positionalMastery, float sacrifice, float outOfTheBox, float deepPrep) =>
+		new PlayerBadgeScores { PlayerId = id, AppliedTheoryScore = appliedTheory, PositionalMasteryScore = positionalMastery, SacrificeScore = sacrifice, OutOfTheBoxScore = outOfTheBox, DeepPrepScore = deepPrep };
+
+	private static PairBadgeScores Pair(string a, string b, float score, PlayeStyleBadges badge, float badgeScore) =>
+		new PairBadgeScores { PlayerA = a, PlayerB = b, Score = score, HighestAndLowestBadges = new BadgeAward.PlayerBadgeToScore(badge, badgeScore) };
+
+	// Job 22: the badges handed out at the end of an episode.
+	[Fact]
+	public void BadgeAward_awards_player_badges_without_conflicts_pair_badges_and_the_team_badge()
+	{
+		ScoreData scores = new ScoreData
+		{
+			PlayerAScores = new[] { Player("p1", 1f, 5f, 3f, 0f, 0f), Player("p2", 0f, 4f, 0f, 0f, 2f) },
+			PlayerBScores = new[] { Player("p3", 0f, 0f, 0f, 0f, 0f) },
+			PairScores = new[] { Pair("p1", "p2", 3f, PlayeStyleBadges.SoulMates, 2.5f), Pair("p1", "p3", -1f, PlayeStyleBadges.Nemeses, 9f) },
+			TeamScores = new TeamBadgeScores { Soulmates = 1f, Pacifists = 2f, DebateSquad = 6f }
+		};
+
+		BadgeAwardData awarded = BadgeAward.AwardAll(scores);
+
+		// p1 and p2 both lead with PositionalMastery: p1 steps past it and past Sacrifice (ranked after p2's badge) to AppliedTheory.
+		Assert.Equal(new[] { ("p1", PlayeStyleBadges.AppliedTheory), ("p2", PlayeStyleBadges.PositionalMastery) },
+			awarded.PlayerABadgeData.ToArray().Select(p => (p.PlayerId, p.playeStyleBadge)));
+		Assert.Equal(PlayeStyleBadges.AppliedTheory, awarded.PlayerBBagdeData[0].playeStyleBadge);
+		// Two pairs: the highest and the lowest; a pair scoring nothing gets no badge.
+		Assert.Equal(new[] { ("p1", "p2", (PairBadges)PlayeStyleBadges.SoulMates, 2.5f), ("p1", "p3", PairBadges.None, 0f) },
+			awarded.PairBadgeData.ToArray().Select(p => (p.PlayerA, p.PlayerB, p.Badge, p.Score)));
+		// DebateSquad's 6 stands out from the other scores (gap 4 over a mean gap of 1.2), so the next highest is awarded.
+		Assert.Equal((TeamBadges.Pacifists, 2f), (awarded.TeamBadgeData.Badge, awarded.TeamBadgeData.Score));
+	}
+
+	[Fact]
+	public void BadgeAward_rates_every_pair_once_there_are_three_pairs_or_more()
+	{
+		Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<PairBadgeScores> pairs = new[]
+		{
+			Pair("a", "b", 1f, PlayeStyleBadges.SoulMates, 1f), Pair("a", "c", 2f, PlayeStyleBadges.SoulMates, 2f), Pair("b", "c", 0f, PlayeStyleBadges.Nemeses, 3f)
+		};
+		Assert.Equal(new[] { 1f, 2f, 0f }, BadgeAward.AwardPairBadges(pairs).ToArray().Select(p => p.Score));
+	}
 }

@@ -271,7 +271,8 @@ public abstract partial class BadgeAward : Il2CppSystem.Object
     [HideFromIl2Cpp]
     public static Il2CppSystem.Collections.Generic.List<PlayerAndBadge> AwardPlayerBadges(Il2CppReferenceArray<PlayerBadgeScores> scores)
     {
-        Il2CppReferenceArray<PlayerBadgeData> playerBadgeData = new(scores.Length);
+        // The size as a long: an int picks the (IntPtr) wrapping constructor.
+        Il2CppReferenceArray<PlayerBadgeData> playerBadgeData = new((long)scores.Length);
         
         // Collect all highest player badges
         ScoreMode scoreMode = GetScoreModeFromNumPlayers(scores.Length);
