@@ -33,12 +33,12 @@ public class CreditsHeader : UIBehaviour, ILayoutElement, ILayoutController
 		}
 	}
 
-	protected override void OnEnable()
+	public override void OnEnable()
 	{
 		this.SetDirty();
 	}
 
-	protected override void OnDisable()
+	public override void OnDisable()
 	{
 		this.m_tracker.Clear();
 	}
@@ -55,12 +55,12 @@ public class CreditsHeader : UIBehaviour, ILayoutElement, ILayoutController
 		// Only the first min(slots, data sections) are filled. With 4 slots and 6 sections, the
 		// last 2 sections are dropped. With 6 slots and 4 sections, the last 2 slots keep their
 		// previous content.
-		int num = Math.Min(this.m_sections.Length, header.Sections.Length);
+		int num = Math.Min(this.m_sections.Length, header.Sections.Count);
 		for (int num2 = 0; num2 != num; num2++)
 		{
 			this.m_sections[num2].Init(header.Sections[num2]);
 		}
-		this.Header.text = header.Text;
+		this.Header.text = header.Name;
 	}
 
 	public virtual void SetLayoutHorizontal()

@@ -29,14 +29,14 @@ public class CreditsSection : UIBehaviour, ILayoutElement, ILayoutSelfController
 	
 	public RectTransform RectTransform => m_rectTransform ??= GetComponent<RectTransform>();
 
-	protected override void OnEnable()
+	public override void OnEnable()
 	{
 		
 		base.OnEnable();
 		this.SetDirty();
 	}
 
-	protected override void OnDisable()
+	public override void OnDisable()
 	{
 		base.OnDisable();
 		m_tracker.Clear();
