@@ -1,0 +1,208 @@
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+
+public partial class AkSoundEnginePINVOKE : Il2CppSystem.Object
+{
+	static AkSoundEnginePINVOKE()
+	{
+		Il2CppClassPointerStore<AkSoundEnginePINVOKE>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "AkSoundEnginePINVOKE");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<AkSoundEnginePINVOKE>.NativeClassPtr);
+		AkSoundEnginePINVOKE.NativeMethodInfoPtr_CSharp_kMaxDiffraction_get_Public_Static_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AkSoundEnginePINVOKE>.NativeClassPtr, false, "CSharp_kMaxDiffraction_get", "System.Single");
+		AkSoundEnginePINVOKE.NativeMethodInfoPtr_CSharp_kDiffractionMaxEdges_get_Public_Static_UInt32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AkSoundEnginePINVOKE>.NativeClassPtr, false, "CSharp_kDiffractionMaxEdges_get", "System.UInt32");
+		AkSoundEnginePINVOKE.NativeMethodInfoPtr_CSharp_kDiffractionMaxPaths_get_Public_Static_UInt32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AkSoundEnginePINVOKE>.NativeClassPtr, false, "CSharp_kDiffractionMaxPaths_get", "System.UInt32");
+		AkSoundEnginePINVOKE.NativeMethodInfoPtr_CSharp_kPortalToPortalDiffractionMaxPaths_get_Public_Static_UInt32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AkSoundEnginePINVOKE>.NativeClassPtr, false, "CSharp_kPortalToPortalDiffractionMaxPaths_get", "System.UInt32");
+		AkSoundEnginePINVOKE.NativeMethodInfoPtr_CSharp_new_AkSpatialAudioInitSettings_Public_Static_IntPtr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AkSoundEnginePINVOKE>.NativeClassPtr, false, "CSharp_new_AkSpatialAudioInitSettings", "System.IntPtr");
+		AkSoundEnginePINVOKE.NativeMethodInfoPtr_CSharp_new_AkImageSourceSettings__SWIG_0_Public_Static_IntPtr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AkSoundEnginePINVOKE>.NativeClassPtr, false, "CSharp_new_AkImageSourceSettings__SWIG_0", "System.IntPtr");
+		AkSoundEnginePINVOKE.NativeMethodInfoPtr_CSharp_new_AkExtent__SWIG_0_Public_Static_IntPtr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AkSoundEnginePINVOKE>.NativeClassPtr, false, "CSharp_new_AkExtent__SWIG_0", "System.IntPtr");
+		AkSoundEnginePINVOKE.NativeMethodInfoPtr_CSharp_new_AkTriangle__SWIG_0_Public_Static_IntPtr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AkSoundEnginePINVOKE>.NativeClassPtr, false, "CSharp_new_AkTriangle__SWIG_0", "System.IntPtr");
+		AkSoundEnginePINVOKE.NativeMethodInfoPtr_CSharp_AkTriangle_GetSizeOf_Public_Static_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AkSoundEnginePINVOKE>.NativeClassPtr, false, "CSharp_AkTriangle_GetSizeOf", "System.Int32");
+		AkSoundEnginePINVOKE.NativeMethodInfoPtr_CSharp_new_AkAcousticSurface_Public_Static_IntPtr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AkSoundEnginePINVOKE>.NativeClassPtr, false, "CSharp_new_AkAcousticSurface", "System.IntPtr");
+		AkSoundEnginePINVOKE.NativeMethodInfoPtr_CSharp_AkAcousticSurface_GetSizeOf_Public_Static_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AkSoundEnginePINVOKE>.NativeClassPtr, false, "CSharp_AkAcousticSurface_GetSizeOf", "System.Int32");
+		AkSoundEnginePINVOKE.NativeMethodInfoPtr_CSharp_AkReflectionPathInfo_GetSizeOf_Public_Static_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AkSoundEnginePINVOKE>.NativeClassPtr, false, "CSharp_AkReflectionPathInfo_GetSizeOf", "System.Int32");
+		AkSoundEnginePINVOKE.NativeMethodInfoPtr_CSharp_new_AkReflectionPathInfo_Public_Static_IntPtr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AkSoundEnginePINVOKE>.NativeClassPtr, false, "CSharp_new_AkReflectionPathInfo", "System.IntPtr");
+		AkSoundEnginePINVOKE.NativeMethodInfoPtr_CSharp_AkDiffractionPathInfo_GetSizeOf_Public_Static_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AkSoundEnginePINVOKE>.NativeClassPtr, false, "CSharp_AkDiffractionPathInfo_GetSizeOf", "System.Int32");
+		AkSoundEnginePINVOKE.NativeMethodInfoPtr_CSharp_new_AkDiffractionPathInfo_Public_Static_IntPtr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AkSoundEnginePINVOKE>.NativeClassPtr, false, "CSharp_new_AkDiffractionPathInfo", "System.IntPtr");
+		AkSoundEnginePINVOKE.NativeMethodInfoPtr_CSharp_new_AkRoomParams__SWIG_0_Public_Static_IntPtr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AkSoundEnginePINVOKE>.NativeClassPtr, false, "CSharp_new_AkRoomParams__SWIG_0", "System.IntPtr");
+		AkSoundEnginePINVOKE.NativeMethodInfoPtr_CSharp_ClearImageSources__SWIG_2_Public_Static_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AkSoundEnginePINVOKE>.NativeClassPtr, false, "CSharp_ClearImageSources__SWIG_2", "System.Int32");
+		AkSoundEnginePINVOKE.NativeMethodInfoPtr_CSharp_ResetStochasticEngine_Public_Static_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AkSoundEnginePINVOKE>.NativeClassPtr, false, "CSharp_ResetStochasticEngine", "System.Int32");
+		AkSoundEnginePINVOKE.NativeMethodInfoPtr_CSharp_GetDeviceIDFromName_Public_Static_UInt32_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AkSoundEnginePINVOKE>.NativeClassPtr, false, "CSharp_GetDeviceIDFromName", "System.UInt32", "System.String");
+		AkSoundEnginePINVOKE.NativeMethodInfoPtr_CSharp_AkChannelConfig_Object_Public_Static_IntPtr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AkSoundEnginePINVOKE>.NativeClassPtr, false, "CSharp_AkChannelConfig_Object", "System.IntPtr");
+		AkSoundEnginePINVOKE.NativeMethodInfoPtr_CSharp_GetWindowsDeviceCount__SWIG_1_Public_Static_UInt32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AkSoundEnginePINVOKE>.NativeClassPtr, false, "CSharp_GetWindowsDeviceCount__SWIG_1", "System.UInt32");
+		AkSoundEnginePINVOKE.NativeMethodInfoPtr_CSharp_new_AkThreadProperties_Public_Static_IntPtr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AkSoundEnginePINVOKE>.NativeClassPtr, false, "CSharp_new_AkThreadProperties", "System.IntPtr");
+		AkSoundEnginePINVOKE.NativeMethodInfoPtr_CSharp_SetErrorLogger__SWIG_0_Public_Static_Void_ErrorLoggerInteropDelegate_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AkSoundEnginePINVOKE>.NativeClassPtr, false, "CSharp_SetErrorLogger__SWIG_0", "System.Void", "AkLogger/ErrorLoggerInteropDelegate");
+		AkSoundEnginePINVOKE.NativeMethodInfoPtr_CSharp_SetErrorLogger__SWIG_1_Public_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AkSoundEnginePINVOKE>.NativeClassPtr, false, "CSharp_SetErrorLogger__SWIG_1", "System.Void");
+		AkSoundEnginePINVOKE.NativeMethodInfoPtr_CSharp_SetAudioInputCallbacks_Public_Static_Void_AudioSamplesInteropDelegate_AudioFormatInteropDelegate_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AkSoundEnginePINVOKE>.NativeClassPtr, false, "CSharp_SetAudioInputCallbacks", "System.Void", "AkAudioInputManager/AudioSamplesInteropDelegate", "AkAudioInputManager/AudioFormatInteropDelegate");
+		AkSoundEnginePINVOKE.NativeMethodInfoPtr_CSharp_new_AkCommunicationSettings_Public_Static_IntPtr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AkSoundEnginePINVOKE>.NativeClassPtr, false, "CSharp_new_AkCommunicationSettings", "System.IntPtr");
+		AkSoundEnginePINVOKE.NativeMethodInfoPtr_CSharp_new_AkChannelConfig__SWIG_0_Public_Static_IntPtr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AkSoundEnginePINVOKE>.NativeClassPtr, false, "CSharp_new_AkChannelConfig__SWIG_0", "System.IntPtr");
+		AkSoundEnginePINVOKE.NativeMethodInfoPtr_CSharp_new_AkImageSourceParams__SWIG_0_Public_Static_IntPtr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AkSoundEnginePINVOKE>.NativeClassPtr, false, "CSharp_new_AkImageSourceParams__SWIG_0", "System.IntPtr");
+		AkSoundEnginePINVOKE.NativeMethodInfoPtr_CSharp_kDefaultMaxPathLength_get_Public_Static_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AkSoundEnginePINVOKE>.NativeClassPtr, false, "CSharp_kDefaultMaxPathLength_get", "System.Single");
+		AkSoundEnginePINVOKE.NativeMethodInfoPtr_CSharp_kDefaultDiffractionMaxEdges_get_Public_Static_UInt32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AkSoundEnginePINVOKE>.NativeClassPtr, false, "CSharp_kDefaultDiffractionMaxEdges_get", "System.UInt32");
+		AkSoundEnginePINVOKE.NativeMethodInfoPtr_CSharp_kDefaultDiffractionMaxPaths_get_Public_Static_UInt32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AkSoundEnginePINVOKE>.NativeClassPtr, false, "CSharp_kDefaultDiffractionMaxPaths_get", "System.UInt32");
+		AkSoundEnginePINVOKE.NativeMethodInfoPtr_CSharp_AkMIDIPost_GetSizeOf_Public_Static_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AkSoundEnginePINVOKE>.NativeClassPtr, false, "CSharp_AkMIDIPost_GetSizeOf", "System.Int32");
+		AkSoundEnginePINVOKE.NativeMethodInfoPtr_CSharp_new_AkMIDIPost_Public_Static_IntPtr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AkSoundEnginePINVOKE>.NativeClassPtr, false, "CSharp_new_AkMIDIPost", "System.IntPtr");
+		AkSoundEnginePINVOKE.NativeMethodInfoPtr_CSharp_new_AkSerializedCallbackHeader_Public_Static_IntPtr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AkSoundEnginePINVOKE>.NativeClassPtr, false, "CSharp_new_AkSerializedCallbackHeader", "System.IntPtr");
+		AkSoundEnginePINVOKE.NativeMethodInfoPtr_CSharp_new_AkCallbackInfo_Public_Static_IntPtr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AkSoundEnginePINVOKE>.NativeClassPtr, false, "CSharp_new_AkCallbackInfo", "System.IntPtr");
+		AkSoundEnginePINVOKE.NativeMethodInfoPtr_CSharp_new_AkEventCallbackInfo_Public_Static_IntPtr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AkSoundEnginePINVOKE>.NativeClassPtr, false, "CSharp_new_AkEventCallbackInfo", "System.IntPtr");
+		AkSoundEnginePINVOKE.NativeMethodInfoPtr_CSharp_new_AkMIDIEventCallbackInfo_Public_Static_IntPtr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AkSoundEnginePINVOKE>.NativeClassPtr, false, "CSharp_new_AkMIDIEventCallbackInfo", "System.IntPtr");
+		AkSoundEnginePINVOKE.NativeMethodInfoPtr_CSharp_new_AkMarkerCallbackInfo_Public_Static_IntPtr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AkSoundEnginePINVOKE>.NativeClassPtr, false, "CSharp_new_AkMarkerCallbackInfo", "System.IntPtr");
+		AkSoundEnginePINVOKE.NativeMethodInfoPtr_CSharp_new_AkDurationCallbackInfo_Public_Static_IntPtr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AkSoundEnginePINVOKE>.NativeClassPtr, false, "CSharp_new_AkDurationCallbackInfo", "System.IntPtr");
+		AkSoundEnginePINVOKE.NativeMethodInfoPtr_CSharp_new_AkDynamicSequenceItemCallbackInfo_Public_Static_IntPtr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AkSoundEnginePINVOKE>.NativeClassPtr, false, "CSharp_new_AkDynamicSequenceItemCallbackInfo", "System.IntPtr");
+		AkSoundEnginePINVOKE.NativeMethodInfoPtr_CSharp_new_AkMIDIEvent_tNoteOnOff_Public_Static_IntPtr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AkSoundEnginePINVOKE>.NativeClassPtr, false, "CSharp_new_AkMIDIEvent_tNoteOnOff", "System.IntPtr");
+		AkSoundEnginePINVOKE.NativeMethodInfoPtr_CSharp_new_AkMusicSyncCallbackInfo_Public_Static_IntPtr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AkSoundEnginePINVOKE>.NativeClassPtr, false, "CSharp_new_AkMusicSyncCallbackInfo", "System.IntPtr");
+		AkSoundEnginePINVOKE.NativeMethodInfoPtr_CSharp_new_AkMusicPlaylistCallbackInfo_Public_Static_IntPtr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AkSoundEnginePINVOKE>.NativeClassPtr, false, "CSharp_new_AkMusicPlaylistCallbackInfo", "System.IntPtr");
+		AkSoundEnginePINVOKE.NativeMethodInfoPtr_CSharp_new_AkBankCallbackInfo_Public_Static_IntPtr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AkSoundEnginePINVOKE>.NativeClassPtr, false, "CSharp_new_AkBankCallbackInfo", "System.IntPtr");
+		AkSoundEnginePINVOKE.NativeMethodInfoPtr_CSharp_new_AkMonitoringCallbackInfo_Public_Static_IntPtr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AkSoundEnginePINVOKE>.NativeClassPtr, false, "CSharp_new_AkMonitoringCallbackInfo", "System.IntPtr");
+		AkSoundEnginePINVOKE.NativeMethodInfoPtr_CSharp_new_AkAudioInterruptionCallbackInfo_Public_Static_IntPtr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AkSoundEnginePINVOKE>.NativeClassPtr, false, "CSharp_new_AkAudioInterruptionCallbackInfo", "System.IntPtr");
+		AkSoundEnginePINVOKE.NativeMethodInfoPtr_CSharp_new_AkAudioSourceChangeCallbackInfo_Public_Static_IntPtr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AkSoundEnginePINVOKE>.NativeClassPtr, false, "CSharp_new_AkAudioSourceChangeCallbackInfo", "System.IntPtr");
+		AkSoundEnginePINVOKE.NativeMethodInfoPtr_CSharp_AkCallbackSerializer_Init_Public_Static_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AkSoundEnginePINVOKE>.NativeClassPtr, false, "CSharp_AkCallbackSerializer_Init", "System.Int32");
+		AkSoundEnginePINVOKE.NativeMethodInfoPtr_CSharp_AkCallbackSerializer_Term_Public_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AkSoundEnginePINVOKE>.NativeClassPtr, false, "CSharp_AkCallbackSerializer_Term", "System.Void");
+		AkSoundEnginePINVOKE.NativeMethodInfoPtr_CSharp_AkCallbackSerializer_Lock_Public_Static_IntPtr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AkSoundEnginePINVOKE>.NativeClassPtr, false, "CSharp_AkCallbackSerializer_Lock", "System.IntPtr");
+		AkSoundEnginePINVOKE.NativeMethodInfoPtr_CSharp_AkCallbackSerializer_Unlock_Public_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AkSoundEnginePINVOKE>.NativeClassPtr, false, "CSharp_AkCallbackSerializer_Unlock", "System.Void");
+		AkSoundEnginePINVOKE.NativeMethodInfoPtr_CSharp_new_AkCallbackSerializer_Public_Static_IntPtr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AkSoundEnginePINVOKE>.NativeClassPtr, false, "CSharp_new_AkCallbackSerializer", "System.IntPtr");
+		AkSoundEnginePINVOKE.NativeMethodInfoPtr_CSharp_GetTimeStamp_Public_Static_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AkSoundEnginePINVOKE>.NativeClassPtr, false, "CSharp_GetTimeStamp", "System.Int32");
+		AkSoundEnginePINVOKE.NativeMethodInfoPtr_CSharp_MonitorStreamMgrTerm_Public_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AkSoundEnginePINVOKE>.NativeClassPtr, false, "CSharp_MonitorStreamMgrTerm", "System.Void");
+		AkSoundEnginePINVOKE.NativeMethodInfoPtr_CSharp_new_AkMIDIEvent_tCc_Public_Static_IntPtr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AkSoundEnginePINVOKE>.NativeClassPtr, false, "CSharp_new_AkMIDIEvent_tCc", "System.IntPtr");
+		AkSoundEnginePINVOKE.NativeMethodInfoPtr_CSharp_new_AkPositioningInfo_Public_Static_IntPtr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AkSoundEnginePINVOKE>.NativeClassPtr, false, "CSharp_new_AkPositioningInfo", "System.IntPtr");
+		AkSoundEnginePINVOKE.NativeMethodInfoPtr_CSharp_AkObjectInfo_GetSizeOf_Public_Static_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AkSoundEnginePINVOKE>.NativeClassPtr, false, "CSharp_AkObjectInfo_GetSizeOf", "System.Int32");
+		AkSoundEnginePINVOKE.NativeMethodInfoPtr_CSharp_new_AkObjectInfo_Public_Static_IntPtr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AkSoundEnginePINVOKE>.NativeClassPtr, false, "CSharp_new_AkObjectInfo", "System.IntPtr");
+		AkSoundEnginePINVOKE.NativeMethodInfoPtr_CSharp_new_AkMIDIEvent_tPitchBend_Public_Static_IntPtr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AkSoundEnginePINVOKE>.NativeClassPtr, false, "CSharp_new_AkMIDIEvent_tPitchBend", "System.IntPtr");
+		AkSoundEnginePINVOKE.NativeMethodInfoPtr_CSharp_new_AkMIDIEvent_tNoteAftertouch_Public_Static_IntPtr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AkSoundEnginePINVOKE>.NativeClassPtr, false, "CSharp_new_AkMIDIEvent_tNoteAftertouch", "System.IntPtr");
+		AkSoundEnginePINVOKE.NativeMethodInfoPtr_CSharp_new_AkMIDIEvent_tChanAftertouch_Public_Static_IntPtr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AkSoundEnginePINVOKE>.NativeClassPtr, false, "CSharp_new_AkMIDIEvent_tChanAftertouch", "System.IntPtr");
+		AkSoundEnginePINVOKE.NativeMethodInfoPtr_CSharp_new_AkMIDIEvent_tProgramChange_Public_Static_IntPtr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AkSoundEnginePINVOKE>.NativeClassPtr, false, "CSharp_new_AkMIDIEvent_tProgramChange", "System.IntPtr");
+		AkSoundEnginePINVOKE.NativeMethodInfoPtr_CSharp_new_AkMIDIEvent_tWwiseCmd_Public_Static_IntPtr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AkSoundEnginePINVOKE>.NativeClassPtr, false, "CSharp_new_AkMIDIEvent_tWwiseCmd", "System.IntPtr");
+		AkSoundEnginePINVOKE.NativeMethodInfoPtr_CSharp_new_AkMIDIEvent_Public_Static_IntPtr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AkSoundEnginePINVOKE>.NativeClassPtr, false, "CSharp_new_AkMIDIEvent", "System.IntPtr");
+	}
+
+	public AkSoundEnginePINVOKE(IntPtr pointer) : base(pointer)
+	{
+	}
+
+	private static readonly IntPtr NativeMethodInfoPtr_CSharp_kMaxDiffraction_get_Public_Static_Single_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CSharp_kDiffractionMaxEdges_get_Public_Static_UInt32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CSharp_kDiffractionMaxPaths_get_Public_Static_UInt32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CSharp_kPortalToPortalDiffractionMaxPaths_get_Public_Static_UInt32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CSharp_new_AkSpatialAudioInitSettings_Public_Static_IntPtr_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CSharp_new_AkImageSourceSettings__SWIG_0_Public_Static_IntPtr_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CSharp_new_AkExtent__SWIG_0_Public_Static_IntPtr_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CSharp_new_AkTriangle__SWIG_0_Public_Static_IntPtr_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CSharp_AkTriangle_GetSizeOf_Public_Static_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CSharp_new_AkAcousticSurface_Public_Static_IntPtr_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CSharp_AkAcousticSurface_GetSizeOf_Public_Static_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CSharp_AkReflectionPathInfo_GetSizeOf_Public_Static_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CSharp_new_AkReflectionPathInfo_Public_Static_IntPtr_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CSharp_AkDiffractionPathInfo_GetSizeOf_Public_Static_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CSharp_new_AkDiffractionPathInfo_Public_Static_IntPtr_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CSharp_new_AkRoomParams__SWIG_0_Public_Static_IntPtr_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CSharp_ClearImageSources__SWIG_2_Public_Static_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CSharp_ResetStochasticEngine_Public_Static_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CSharp_GetDeviceIDFromName_Public_Static_UInt32_String_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CSharp_AkChannelConfig_Object_Public_Static_IntPtr_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CSharp_GetWindowsDeviceCount__SWIG_1_Public_Static_UInt32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CSharp_new_AkThreadProperties_Public_Static_IntPtr_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CSharp_SetErrorLogger__SWIG_0_Public_Static_Void_ErrorLoggerInteropDelegate_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CSharp_SetErrorLogger__SWIG_1_Public_Static_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CSharp_SetAudioInputCallbacks_Public_Static_Void_AudioSamplesInteropDelegate_AudioFormatInteropDelegate_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CSharp_new_AkCommunicationSettings_Public_Static_IntPtr_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CSharp_new_AkChannelConfig__SWIG_0_Public_Static_IntPtr_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CSharp_new_AkImageSourceParams__SWIG_0_Public_Static_IntPtr_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CSharp_kDefaultMaxPathLength_get_Public_Static_Single_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CSharp_kDefaultDiffractionMaxEdges_get_Public_Static_UInt32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CSharp_kDefaultDiffractionMaxPaths_get_Public_Static_UInt32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CSharp_AkMIDIPost_GetSizeOf_Public_Static_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CSharp_new_AkMIDIPost_Public_Static_IntPtr_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CSharp_new_AkSerializedCallbackHeader_Public_Static_IntPtr_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CSharp_new_AkCallbackInfo_Public_Static_IntPtr_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CSharp_new_AkEventCallbackInfo_Public_Static_IntPtr_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CSharp_new_AkMIDIEventCallbackInfo_Public_Static_IntPtr_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CSharp_new_AkMarkerCallbackInfo_Public_Static_IntPtr_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CSharp_new_AkDurationCallbackInfo_Public_Static_IntPtr_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CSharp_new_AkDynamicSequenceItemCallbackInfo_Public_Static_IntPtr_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CSharp_new_AkMIDIEvent_tNoteOnOff_Public_Static_IntPtr_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CSharp_new_AkMusicSyncCallbackInfo_Public_Static_IntPtr_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CSharp_new_AkMusicPlaylistCallbackInfo_Public_Static_IntPtr_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CSharp_new_AkBankCallbackInfo_Public_Static_IntPtr_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CSharp_new_AkMonitoringCallbackInfo_Public_Static_IntPtr_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CSharp_new_AkAudioInterruptionCallbackInfo_Public_Static_IntPtr_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CSharp_new_AkAudioSourceChangeCallbackInfo_Public_Static_IntPtr_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CSharp_AkCallbackSerializer_Init_Public_Static_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CSharp_AkCallbackSerializer_Term_Public_Static_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CSharp_AkCallbackSerializer_Lock_Public_Static_IntPtr_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CSharp_AkCallbackSerializer_Unlock_Public_Static_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CSharp_new_AkCallbackSerializer_Public_Static_IntPtr_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CSharp_GetTimeStamp_Public_Static_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CSharp_MonitorStreamMgrTerm_Public_Static_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CSharp_new_AkMIDIEvent_tCc_Public_Static_IntPtr_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CSharp_new_AkPositioningInfo_Public_Static_IntPtr_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CSharp_AkObjectInfo_GetSizeOf_Public_Static_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CSharp_new_AkObjectInfo_Public_Static_IntPtr_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CSharp_new_AkMIDIEvent_tPitchBend_Public_Static_IntPtr_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CSharp_new_AkMIDIEvent_tNoteAftertouch_Public_Static_IntPtr_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CSharp_new_AkMIDIEvent_tChanAftertouch_Public_Static_IntPtr_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CSharp_new_AkMIDIEvent_tProgramChange_Public_Static_IntPtr_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CSharp_new_AkMIDIEvent_tWwiseCmd_Public_Static_IntPtr_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CSharp_new_AkMIDIEvent_Public_Static_IntPtr_0;
+}
