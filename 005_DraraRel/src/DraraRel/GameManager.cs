@@ -30,5 +30,26 @@ namespace DraraRel
         {
             return GameManager.ms_instance;
         }
+
+        /// <summary>
+        /// What the running game allows.
+        /// </summary>
+        public static GameState m_gameState = new GameState();
+
+        /// <summary>
+        /// The scene's encounter system (null when the scene has none).
+        /// </summary>
+        public static CharacterEncounterSystem GetCharacterEncounterSystem()
+        {
+            return UnityEngine.Object.FindObjectOfType<CharacterEncounterSystem>();
+        }
+
+        /// <summary>
+        /// The scene's exposure system (null when the scene has none).
+        /// </summary>
+        public static AdaptiveExposureSystem GetAdaptiveExposureSystem()
+        {
+            return UnityEngine.Object.FindObjectOfType<AdaptiveExposureSystem>();
+        }
     }
 }

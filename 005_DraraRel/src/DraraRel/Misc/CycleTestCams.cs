@@ -176,6 +176,28 @@ namespace DraraRel.Misc
         }
 
         /// <summary>
+        /// Shows only the camera at index and holds it for m_delay; its one shot is the post shot taken when the
+        /// hold runs out. Past the last camera, all are hidden and m_delay runs once more before quitting.
+        /// </summary>
+        void SetCurrentTestCam(int index)
+        {
+            m_index = index;
+            for (var i = 0; i < m_testCams.Count; i++) m_testCams[i].SetActive(i == index);
+            m_timer = m_delay;
+            m_postScreenshotDelay = 1;
+        }
+
+        /// <summary>
+        /// The platform, then the camera's number from its name (the name itself when it has none), then
+        /// "-post" for a post shot.
+        /// </summary>
+        string GetFileName(GameObject cam, bool post)
+        {
+            var index = GetCamIndex(cam);
+            return $"{GetPlatformName()}-{(index >= 0 ? index.ToString() : cam.name)}{(post ? "-post" : "")}";
+        }
+
+        /// <summary>
         /// Returns true when no CycleTestCams is in the scene, so callers never wait without one.
         /// </summary>
         public static bool WaitForCamCycle()
