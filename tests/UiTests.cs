@@ -1,6 +1,9 @@
 using System;
 using System.Linq;
 using DraraRel;
+using DraraRel.UI;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Host;
 using UnityEngine;
 using Xunit;
 
@@ -38,5 +41,21 @@ public class UiTests
 		Assert.Throws<NullReferenceException>(() => glyphs.ToArray());
 		data.ClearData();
 		Assert.Equal("z", new string(glyphs.ToArray()));
+	}
+
+	// Job 27 (part): the choice-effect subclass's adrenaline hooks reach the game's native effect with their arguments.
+	[Fact]
+	public void DemoChoiceUIEffects_adrenaline_start_and_update_cross_with_position_duration_and_progress()
+	{
+		Vector2 position = default;
+		float duration = 0f, progress = 0f;
+		NativeRuntime.Register<DemoChoiceUIEffects>("StartAdrenalineEffect", call => { position = call.Value<Vector2>(0); duration = call.Value<float>(1); return IntPtr.Zero; });
+		NativeRuntime.Register<DemoChoiceUIEffects>("UpdateAdrenalineEffect", call => { progress = call.Value<float>(0); return IntPtr.Zero; });
+		ChoiceUIEffectBase effects = new DemoChoiceUIEffects();
+
+		effects.StartAdrenalineEffect(new Vector2(0.25f, 0.75f), 3f);
+		effects.UpdateAdrenalineEffect(0.5f);
+
+		Assert.Equal((0.25f, 0.75f, 3f, 0.5f), (position.x, position.y, duration, progress));
 	}
 }

@@ -22,6 +22,14 @@ namespace DraraRel
             StartScreenHint
         }
 
+        protected ChoiceUIEffectBase()
+        {
+        }
+
+        protected ChoiceUIEffectBase(System.IntPtr pointer) : base(pointer)
+        {
+        }
+
         protected int m_overridePlayer;
 
         /// <summary>

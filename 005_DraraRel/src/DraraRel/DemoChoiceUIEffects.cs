@@ -451,6 +451,27 @@ public class DemoChoiceUIEffects : global::DraraRel.ChoiceUIEffectBase
 
     }
 
+    public override unsafe void StartAdrenalineEffect(Vector2 position, float duration)
+    {
+        Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+        Unsafe.SkipInit(out nint exception);
+        void** ptr = stackalloc void*[2];
+        *ptr = &position;
+        ptr[1] = &duration;
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_StartAdrenalineEffect_Public_Virtual_Void_Vector2_Single_0), Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), ptr, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+
+    public override unsafe void UpdateAdrenalineEffect(float progress)
+    {
+        Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+        Unsafe.SkipInit(out nint exception);
+        void** ptr = stackalloc void*[1];
+        *ptr = &progress;
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_UpdateAdrenalineEffect_Public_Virtual_Void_Single_0), Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), ptr, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 144733, XrefRangeEnd = 144749, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public override unsafe void CompleteAdrenalineEffect()
