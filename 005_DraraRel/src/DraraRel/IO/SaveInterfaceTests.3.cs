@@ -6,6 +6,23 @@ public partial class SaveInterfaceTests : MonoBehaviour
 {
     public sealed partial class _Test_StoryBeatIntegration_d__29 : Il2CppSystem.Object
     {
+        private static readonly nint NativeFieldInfoPtr___4__this;
+
+        private static readonly nint NativeFieldInfoPtr__test2_5__2;
+
+        static _Test_StoryBeatIntegration_d__29()
+        {
+            Il2CppInterop.Runtime.Il2CppClassPointerStore<_Test_StoryBeatIntegration_d__29>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<SaveInterfaceTests>.NativeClassPtr, "<Test_StoryBeatIntegration>d__29");
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<_Test_StoryBeatIntegration_d__29>.NativeClassPtr);
+            NativeFieldInfoPtr___4__this = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<_Test_StoryBeatIntegration_d__29>.NativeClassPtr, "<>4__this");
+            NativeFieldInfoPtr__test2_5__2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<_Test_StoryBeatIntegration_d__29>.NativeClassPtr, "<test2>5__2");
+        }
+
+        public _Test_StoryBeatIntegration_d__29(nint pointer)
+            : base(pointer)
+        {
+        }
+
         public unsafe SaveInterfaceTests __4__this
         {
             get

@@ -9,6 +9,19 @@ public partial class SaveInterfaceTests : MonoBehaviour
 {
 	public sealed partial class _Save_d__44 : Il2CppSystem.Object
 	{
+		private static readonly nint NativeFieldInfoPtr___1__state;
+		private static readonly nint NativeFieldInfoPtr___2__current;
+		private static readonly nint NativeFieldInfoPtr___4__this;
+		private static readonly nint NativeFieldInfoPtr_game;
+		private static readonly nint NativeFieldInfoPtr_type;
+		private static readonly nint NativeFieldInfoPtr_userId;
+		private static readonly nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+		private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+		private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+		private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+		private static readonly nint NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+
 		public unsafe Il2CppSystem.Object System_Collections_IEnumerator_Current
 		{
 			[CallerCount(2)]

@@ -8,6 +8,64 @@ using System;
 namespace DraraRel.IO;
 public partial class SaveInterfaceTests : UnityEngine.MonoBehaviour
 {
+	private static readonly IntPtr NativeFieldInfoPtr_TEST_SAVE_NAME;
+	private static readonly IntPtr NativeFieldInfoPtr_TIME_OUT_FRAME;
+	private static readonly IntPtr NativeFieldInfoPtr_USER1;
+	private static readonly IntPtr NativeFieldInfoPtr_USER1_SLOT;
+	private static readonly IntPtr NativeFieldInfoPtr_USER2;
+	private static readonly IntPtr NativeFieldInfoPtr_USER2_SLOT;
+	private static readonly IntPtr NativeFieldInfoPtr_USER3;
+	private static readonly IntPtr NativeFieldInfoPtr_USER3_SLOT;
+	private static readonly IntPtr NativeFieldInfoPtr_m_complete;
+	private static readonly IntPtr NativeFieldInfoPtr_m_enumResult;
+	private static readonly IntPtr NativeFieldInfoPtr_m_frames;
+	private static readonly IntPtr NativeFieldInfoPtr_m_initRoutine;
+	private static readonly IntPtr NativeFieldInfoPtr_m_loadResult;
+	private static readonly IntPtr NativeFieldInfoPtr_m_mainTest;
+	private static readonly IntPtr NativeFieldInfoPtr_m_opComplete;
+	private static readonly IntPtr NativeFieldInfoPtr_m_startTimestamp;
+	private static readonly IntPtr NativeFieldInfoPtr_m_started;
+	private static readonly IntPtr NativeFieldInfoPtr_m_status;
+	private static readonly IntPtr NativeFieldInfoPtr_m_testIsFinished;
+	private static readonly IntPtr NativeFieldInfoPtr_ms_type;
+	private static readonly IntPtr NativeMethodInfoPtr_CheckpointSaveTest_Public_IEnumerator_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Complete_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_CopySlotToEmpty_Public_IEnumerator_0;
+	private static readonly IntPtr NativeMethodInfoPtr_CopySlotToExisting_Public_IEnumerator_0;
+	private static readonly IntPtr NativeMethodInfoPtr_DeleteCallback_Private_Void_EStatus_0;
+	private static readonly IntPtr NativeMethodInfoPtr_DeleteSlot_Private_IEnumerator_Int32_UInt64_0;
+	private static readonly IntPtr NativeMethodInfoPtr_DeleteSlot_Public_IEnumerator_0;
+	private static readonly IntPtr NativeMethodInfoPtr_EnumerateCallback_Private_Void_List_1_SaveInfo_EStatus_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Enumerate_Private_IEnumerator_UInt64_SaveFilter_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetStoryBeatTest_Private_SaveGame_String_Int32_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_LoadCallback_Private_Void_SaveGame_EStatus_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Load_Private_IEnumerator_UInt64_SaveInfo_0;
+	private static readonly IntPtr NativeMethodInfoPtr_MetaDataEntries_Private_Int32_UInt64_0;
+	private static readonly IntPtr NativeMethodInfoPtr_MultiSaveTest_Public_IEnumerator_0;
+	private static readonly IntPtr NativeMethodInfoPtr_MultiUserProfiles_Public_IEnumerator_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnDestroy_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OpComplete_Public_Void_EStatus_0;
+	private static readonly IntPtr NativeMethodInfoPtr_RegisterUsers_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_RestartSystem_Private_IEnumerator_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SaveAndLoadAutoSave_Public_IEnumerator_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Save_Private_IEnumerator_SaveGame_ESaveType_UInt64_0;
+	private static readonly IntPtr NativeMethodInfoPtr_StartTest_Private_Coroutine_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_StoryBeatIntegration_Public_IEnumerator_0;
+	private static readonly IntPtr NativeMethodInfoPtr_StoryBeatsAreUnlocked_Public_IEnumerator_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Test_AutoSaveSlots_Private_IEnumerator_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Test_CopySlotToExisting_Private_IEnumerator_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Test_CopySlot_Public_IEnumerator_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Test_DeleteSlot_Private_IEnumerator_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Test_MultiSave_Private_IEnumerator_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Test_MultiUserProfiles_Private_IEnumerator_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Test_StoryBeatIntegration_Private_IEnumerator_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Test_StoryBeatTest_Private_IEnumerator_0;
+	private static readonly IntPtr NativeMethodInfoPtr_UnityEngine_TestTools_IMonoBehaviourTest_get_IsTestFinished_Private_Virtual_Final_New_get_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__Test_MultiSave_b__31_0_Private_Void_EStatus_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
 	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 225238, XrefRangeEnd = 225241, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe global::Il2CppSystem.Collections.IEnumerator MultiUserProfiles()
