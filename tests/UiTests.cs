@@ -1,10 +1,13 @@
 using System;
 using System.Linq;
 using DraraRel;
+using DraraRel.CrowdPlay;
+using DraraRel.Localization;
 using DraraRel.UI;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Host;
 using UnityEngine;
+using UnityEngine.UI;
 using Xunit;
 
 namespace Game.Tests;
@@ -57,5 +60,63 @@ public class UiTests
 		effects.UpdateAdrenalineEffect(0.5f);
 
 		Assert.Equal((0.25f, 0.75f, 3f, 0.5f), (position.x, position.y, duration, progress));
+	}
+
+	private static CrowdPlayUserDisplay Banner()
+	{
+		PlayerLoopStandIn.Reset();
+		PlayerLoopStandIn.FrameLength = 0.1f;
+		var display = new GameObject("crowd play banner").AddComponent<CrowdPlayUserDisplay>();
+		display.m_users = new Il2CppSystem.Collections.Generic.List<string>();
+		display.m_text = new GameObject("text").AddComponent<Text>();
+		display.m_secondary = new GameObject("secondary").AddComponent<Text>();
+		display.m_backgroundImage = new GameObject("background").AddComponent<Image>();
+		return display;
+	}
+
+	// Job 28: voters de-duplicated; the banner goes idle -> scroll -> display -> idle with the last two names.
+	[Fact]
+	public void CrowdPlayUserDisplay_repeat_voter_ignored_and_banner_scrolls_then_displays_the_last_two()
+	{
+		NativeRuntime.Register<Localizer>("Translate", call => NativeRuntime.NewString("<" + call.String(0) + ">"));
+		NativeRuntime.Register<CrowdPlayUtil>("GetLocalisedName", call => NativeRuntime.NewString(call.String(0).ToUpperInvariant()));
+		var display = Banner();
+		display.m_scrollAmount = 0.3f;
+		display.m_displayTime = 0.25f;
+
+		foreach (string user in new[] { "ann", "bob", "ann" })
+		{
+			display.CrowdPlayVote(user);
+		}
+		PlayerLoopStandIn.Frame();
+
+		Assert.Equal(2, display.m_users.Count);
+		Assert.Equal(CrowdPlayUserDisplay.EMode.EScrolling, display.m_mode);
+		Assert.Equal("BOB<ui.crowdplay.segment1>", display.m_text.text);
+		Assert.Equal("<ui.crowdplay.segment2>ANN<ui.crowdplay.segment3>", display.m_secondary.text);
+		for (int i = 0; i < 10 && display.m_mode == CrowdPlayUserDisplay.EMode.EScrolling; i++)
+		{
+			PlayerLoopStandIn.Frame();
+		}
+		Assert.Equal(CrowdPlayUserDisplay.EMode.EDisplaying, display.m_mode);
+		Assert.Equal(display.m_initPos.y - 160f, display.transform.localPosition.y, 3);
+		Assert.Equal(1f, display.m_text.color.a);
+		PlayerLoopStandIn.Run(3);
+		Assert.Equal(CrowdPlayUserDisplay.EMode.EIdle, display.m_mode);
+	}
+
+	[Fact]
+	public void CrowdPlayUserDisplay_timer_running_out_clears_the_parent_options_up_down_flag()
+	{
+		var display = Banner();
+		display.m_parent = new MainOptionGraphic();
+		display.ResetOption();
+		Assert.True(display.m_parent.m_upDownAvailable);
+
+		display.m_timer = 0.05f;
+		PlayerLoopStandIn.Frame();
+
+		Assert.False(display.m_parent.m_upDownAvailable);
+		Assert.Equal(0f, display.m_timer);
 	}
 }

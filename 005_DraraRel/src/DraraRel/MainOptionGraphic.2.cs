@@ -9,6 +9,94 @@ namespace DraraRel
 {
     public partial class MainOptionGraphic : BaseOptionGraphic
     {
+        private static readonly IntPtr NativeFieldInfoPtr_GetIndexNarration;
+        private static readonly IntPtr NativeFieldInfoPtr_GetViewedIndex;
+        private static readonly IntPtr NativeFieldInfoPtr_OnCrowdPlayVote;
+        private static readonly IntPtr NativeFieldInfoPtr_ScaleUp;
+        private static readonly IntPtr NativeFieldInfoPtr_SelectionPulse;
+        private static readonly IntPtr NativeFieldInfoPtr_m_AdrenalineRadiusDistanceThreshold;
+        private static readonly IntPtr NativeFieldInfoPtr_m_ComponentController;
+        private static readonly IntPtr NativeFieldInfoPtr_m_CurrentEmptyDock;
+        private static readonly IntPtr NativeFieldInfoPtr_m_CurrentMax;
+        private static readonly IntPtr NativeFieldInfoPtr_m_FlashingCoroutine;
+        private static readonly IntPtr NativeFieldInfoPtr_m_HotSpotFadeTime;
+        private static readonly IntPtr NativeFieldInfoPtr_m_canNarrate;
+        private static readonly IntPtr NativeFieldInfoPtr_m_completeSelectionEvent;
+        private static readonly IntPtr NativeFieldInfoPtr_m_completeSelectionSFXEvent;
+        private static readonly IntPtr NativeFieldInfoPtr_m_crowdPlayUI;
+        private static readonly IntPtr NativeFieldInfoPtr_m_defaultScale;
+        private static readonly IntPtr NativeFieldInfoPtr_m_dockSFX;
+        private static readonly IntPtr NativeFieldInfoPtr_m_hotSpotChoiceCollider;
+        private static readonly IntPtr NativeFieldInfoPtr_m_mainChoiceCollider;
+        private static readonly IntPtr NativeFieldInfoPtr_m_narrationText;
+        private static readonly IntPtr NativeFieldInfoPtr_m_optionText;
+        private static readonly IntPtr NativeFieldInfoPtr_m_optionVisualController;
+        private static readonly IntPtr NativeFieldInfoPtr_m_overScale;
+        private static readonly IntPtr NativeFieldInfoPtr_m_panel;
+        private static readonly IntPtr NativeFieldInfoPtr_m_upDownAvailable;
+        private static readonly IntPtr NativeFieldInfoPtr_m_pulseScale;
+        private static readonly IntPtr NativeFieldInfoPtr_m_selectionCoroutine;
+        private static readonly IntPtr NativeFieldInfoPtr_m_setupCoroutine;
+        private static readonly IntPtr NativeFieldInfoPtr_m_textComponents;
+        private static readonly IntPtr NativeFieldInfoPtr_m_undockSFX;
+        private static readonly IntPtr NativeFieldInfoPtr_m_validationPulseSFXEvent;
+        private static readonly IntPtr NativeFieldInfoPtr_ms_waitForEndOfFrame;
+        private static readonly IntPtr NativeMethodInfoPtr_CompleteSelectionCoroutine_Private_IEnumerator_0;
+        private static readonly IntPtr NativeMethodInfoPtr_CompleteSelection_Public_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ConvertFromWorldToNormCoords_Public_Virtual_Vector3_Vector3_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ConvertToWorld_Public_Virtual_Vector2_Vector2_0;
+        private static readonly IntPtr NativeMethodInfoPtr_CrowdPlayVote_Public_Virtual_Void_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_DeadlockFade_Public_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_DisablePanel_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Dock_Public_Virtual_Void_Int32_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_DraraRel_Sanitising_IComponentSanitiser_Sanitise_Private_Virtual_Final_New_Void_ISceneSanitiser_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ExtractNarrationText_Private_String_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_FadeOnEnd_Public_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_FinalFade_Private_IEnumerator_0;
+        private static readonly IntPtr NativeMethodInfoPtr_FlashCoroutine_Private_IEnumerator_Single_Single_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Flash_Public_Virtual_Void_Single_Single_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetNewDockAnimation_Protected_Virtual_BaseDockAnimation_Int32_Int32_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetProjectedCentre_Public_Virtual_Vector2_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetSlotPosition_Protected_Virtual_Vector3_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetUndockPosition_Public_Virtual_Vector2_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Hide_Public_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_InAdrenalineModeArea_Public_Virtual_Boolean_Vector2_Single_0;
+        private static readonly IntPtr NativeMethodInfoPtr_NarrateOption_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_NarrateText_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OnEnable_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OnEnter_Public_Virtual_Void_Int32_Vector2_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OnFaded_Public_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OnInactive_Public_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OnLeave_Public_Virtual_Void_Int32_Vector2_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OnPlayerDockChange_Public_Virtual_Void_Int32_Int32_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_OverOption_Public_Virtual_EOptionCollideResult_Vector2_0;
+        private static readonly IntPtr NativeMethodInfoPtr_PlaySfx_Private_Void_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_RefreshColliders_Public_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ResetOption_Protected_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Revert_Public_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ScaleToDefault_Private_IEnumerator_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ScaleUpOption_Private_IEnumerator_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Select_Public_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SetComponentsVisibility_Private_Void_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SetComponents_Private_IEnumerator_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SetCrowdPlayEnabled_Public_Virtual_Void_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SetDocks_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SetLogic_Public_Virtual_Void_OptionLogic_BaseOption_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SetOptionText_Public_Virtual_Void_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SetTextComponents_Private_Void_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SetVisibility_Private_Void_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_StopFlash_Public_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_StopSelectionPulse_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Undock_Public_Virtual_Void_Int32_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_UpdateSizeLogic_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Update_Public_Virtual_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_GetChoiceCollider_Private_get_Collider_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_GetDockList_Private_get_List_1_DockingStationColourController_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_controllerNarration_Private_get_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_selectionPulseCoroutine_Private_IEnumerator_0;
+
         static MainOptionGraphic()
         {
             // Binds the managed type to the native class by assembly, namespace and name. Every
@@ -23,6 +111,7 @@ namespace DraraRel
             // native class, the handle is left unresolved, and the property using it fails only
             // when it is first read or written.
             NativeFieldInfoPtr_m_panel = IL2CPP.GetIl2CppField(classPtr, "m_panel");
+            NativeFieldInfoPtr_m_upDownAvailable = IL2CPP.GetIl2CppField(classPtr, "m_upDownAvailable");
             NativeFieldInfoPtr_m_HotSpotFadeTime = IL2CPP.GetIl2CppField(classPtr, "m_HotSpotFadeTime");
             NativeFieldInfoPtr_m_mainChoiceCollider = IL2CPP.GetIl2CppField(classPtr, "m_mainChoiceCollider");
             NativeFieldInfoPtr_m_hotSpotChoiceCollider = IL2CPP.GetIl2CppField(classPtr, "m_hotSpotChoiceCollider");

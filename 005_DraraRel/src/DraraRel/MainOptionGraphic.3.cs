@@ -385,6 +385,19 @@ namespace DraraRel
 			}
 		}
 
+		public unsafe bool m_upDownAvailable
+		{
+			get
+			{
+				return *(bool*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MainOptionGraphic.NativeFieldInfoPtr_m_upDownAvailable));
+			}
+			set
+			{
+				IntPtr intPtr = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MainOptionGraphic.NativeFieldInfoPtr_m_upDownAvailable));
+				*(bool*)((void*)intPtr) = value;
+			}
+		}
+
 		public unsafe bool m_canNarrate
 		{
 			get

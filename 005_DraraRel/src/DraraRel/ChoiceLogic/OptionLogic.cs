@@ -683,7 +683,7 @@ namespace DraraRel.ChoiceLogic
                 // of a raw pointer store, so the collector sees the new reference. A plain store
                 // could leave the collector unaware that this object now holds it. A null value
                 // stores a zero reference.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)(void*)ptr + (int)IL2CPP.il2cpp_field_get_offset(OptionLogic.NativeFieldInfoPtr_NarrateOption)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)(void*)ptr + (int)IL2CPP.il2cpp_field_get_offset(OptionLogic.NativeFieldInfoPtr_NarrateOption)), IL2CPP.Il2CppObjectBaseToPtr(DelegateSupport.ConvertDelegate<Il2CppSystem.Action>(value)));
             }
         }
 

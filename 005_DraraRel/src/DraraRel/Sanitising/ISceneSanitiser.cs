@@ -80,6 +80,18 @@ public class ISceneSanitiser : Il2CppObjectBase
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
+	private static readonly IntPtr NativeMethodInfoPtr_Add_Public_Abstract_Virtual_New_Void_Object_0;
+
+	public virtual unsafe void Add(UnityEngine.Object obj)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr intPtr = default(IntPtr);
+		void** ptr = stackalloc void*[1];
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(obj);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Add_Public_Abstract_Virtual_New_Void_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
+
 	static ISceneSanitiser()
 	{
 		// Unlike Issue, no class initializer is run here; only the class pointer and method
@@ -97,6 +109,7 @@ public class ISceneSanitiser : Il2CppObjectBase
 		NativeMethodInfoPtr_Issue_Public_Abstract_Virtual_New_Void_String_ETargetTeam_IIssueFixer_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ISceneSanitiser>.NativeClassPtr, 100680708);
 		NativeMethodInfoPtr_Issue_Public_Abstract_Virtual_New_Void_String_Object_ETargetTeam_IIssueFixer_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ISceneSanitiser>.NativeClassPtr, 100680709);
 		NativeMethodInfoPtr_Issue_Public_Abstract_Virtual_New_Void_String_Object_ETargetTeam_IIssueFixer_ESeverity_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ISceneSanitiser>.NativeClassPtr, 100680710);
+		NativeMethodInfoPtr_Add_Public_Abstract_Virtual_New_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ISceneSanitiser>.NativeClassPtr, false, "Add", "System.Void", "UnityEngine.Object");
 	}
 
 	/// <summary>
