@@ -659,6 +659,27 @@ public class ChoiceUIEffects : ChoiceUIEffectBase
 		return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr2);
 	}
 
+	public override unsafe void StartAdrenalineEffect(Vector2 position, float duration)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IntPtr intPtr = default(IntPtr);
+		void** ptr = stackalloc void*[2];
+		*ptr = &position;
+		ptr[1] = &duration;
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_StartAdrenalineEffect_Public_Virtual_Void_Vector2_Single_0), ((Il2CppObjectBase)this).Pointer, ptr, out intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
+
+	public override unsafe void UpdateAdrenalineEffect(float progress)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IntPtr intPtr = default(IntPtr);
+		void** ptr = stackalloc void*[1];
+		*ptr = &progress;
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_UpdateAdrenalineEffect_Public_Virtual_Void_Single_0), ((Il2CppObjectBase)this).Pointer, ptr, out intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
+
 	/// <summary>
 	/// Ends the adrenaline effect through virtual lookup. The start and update entry points have
 	/// bound handles in the static constructor but are not exposed as methods here.
