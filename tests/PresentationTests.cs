@@ -1,13 +1,17 @@
 using System;
 using System.IO;
 using System.Linq;
+using Cinemachine;
 using DraraRel;
+using DraraRel.CinemachineExtensions;
 using DraraRel.Debugging;
 using DraraRel.Environment;
+using DraraRel.Flashbacks;
 using DraraRel.ThrowAway;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Host;
 using Il2CppInterop.Runtime.Injection;
+using RenderHeads.Media.AVProMovieCapture;
 using InControl;
 using TMPro;
 using UnityEngine;
@@ -319,5 +323,149 @@ public class PresentationTests
 		UnityEngine.Object.Destroy(cam.gameObject);
 		PlayerLoopStandIn.Frame();
 		Assert.Equal(new Vector2(3f, top - 10f), rt.anchoredPosition);
+	}
+
+	// Job 43: flashback capture over part 008's movie capture.
+	[Fact]
+	public void FlashbackCapture_makes_one_recorder_starts_and_stops_it_and_drops_it_when_disabled()
+	{
+		PlayerLoopStandIn.Reset();
+		System.Collections.Generic.List<(string, IntPtr)> capture = new();
+		NativeRuntime.Register<CaptureBase>("Internal_StartCapture", call => { capture.Add(("start", call.Instance)); return IntPtr.Zero; });
+		NativeRuntime.Register<CaptureBase>("StopCapture", call => { capture.Add(("stop", call.Instance)); return IntPtr.Zero; });
+		string dir = Path.Combine(Path.GetTempPath(), "flashbacks");
+
+		FlashbackOTron.EnableFlashbackCapture(dir);
+		CaptureFromScreen recorder = FlashbackRecorder.ms_internalVidCapture;
+		FlashbackOTron.EnableFlashbackCapture(dir);
+		FlashbackRecorder.StartCapture("ep1_flashback");
+		FlashbackRecorder.StopCapture();
+
+		Assert.Same(recorder, FlashbackRecorder.ms_internalVidCapture);
+		Assert.Single(GameObject.FindObjectsOfType<CaptureFromScreen>());
+		Assert.True(FlashbackRecorder.CanRecord && FlashbackRecorder.FlashbackRecorderActive);
+		Assert.Equal(dir, FlashbackRecorder.ms_captureDirectory);
+		Assert.Equal(new[] { ("start", recorder.Pointer), ("stop", recorder.Pointer) }, capture);
+
+		FlashbackOTron.DisableFlashbackCapture();
+		Assert.False(recorder.gameObject);
+		Assert.False(FlashbackRecorder.CanRecord || FlashbackRecorder.FlashbackRecorderActive);
+		FlashbackOTron.EnableFlashbackCapture(dir);
+		Assert.NotSame(recorder, FlashbackRecorder.ms_internalVidCapture);
+		FlashbackOTron.DisableFlashbackCapture();
+	}
+
+	// Job 49: the remote debug console.
+	[Fact]
+	public void RemoteController_passes_log_messages_on_with_their_kind_and_cycles_its_windows()
+	{
+		PlayerLoopStandIn.Reset();
+		UnityEngine.EventSystems.EventSystem events = new GameObject("EventSystem").AddComponent<UnityEngine.EventSystems.EventSystem>();
+		GameObject go = new GameObject("Remote");
+		go.SetActive(false);
+		RemoteController remote = go.AddComponent<RemoteController>();
+		remote.m_uiWindow = new GameObject("Ui");
+		remote.m_consoleWindow = new GameObject("Console");
+		remote.m_consoleWindow.AddComponent<RectTransform>().sizeDelta = new Vector2(400, 600);
+		remote.m_logText = Add<UnityEngine.UI.Text>("Log");
+		remote.m_MsgLogType = SmallPartsTests.Native<NetMessageType>();
+		System.Collections.Generic.List<string> logged = new();
+		remote.OnRemoteLog = logged.Add;
+		go.SetActive(true);
+		PlayerLoopStandIn.Frame();
+
+		// The sample line is 40 high plus 4 of spacing: 600 / 44 gives 13 lines.
+		Assert.Equal(13, remote.m_maxLogLines);
+		Assert.False(remote.m_uiWindow.activeSelf || remote.m_consoleWindow.activeSelf);
+		Assert.Equal(255, RemoteController.DEFAULT_GROUP);
+
+		NetMessageString line = SmallPartsTests.Native<NetMessageString>();
+		line.value = "Level loaded" + (char)DebuggertronShared.EMessageType.Log;
+		Assert.False(remote.HandleMessage(null, SmallPartsTests.Native<NetMessageType>(), line));
+		Assert.Empty(logged);
+		Assert.True(remote.HandleMessage(null, remote.m_MsgLogType, line));
+		Assert.True(remote.HandleMessage(null, remote.m_MsgLogType, SmallPartsTests.Native<NetMessage>()));
+		Assert.Equal(new[] { "Level loaded" }, logged);
+		Assert.Equal(DebuggertronShared.EMessageType.Log, remote.LastMessageType);
+
+		events.SetSelectedGameObject(go);
+		remote.CycleMode();
+		Assert.Equal((true, false, null), (remote.m_uiWindow.activeSelf, remote.m_consoleWindow.activeSelf, events.currentSelectedGameObject));
+		Assert.Equal("Gj|{U^", remote.m_logText.text);
+		remote.CycleMode();
+		Assert.Equal((false, true, ""), (remote.m_uiWindow.activeSelf, remote.m_consoleWindow.activeSelf, remote.m_logText.text));
+		remote.CycleMode();
+		Assert.Equal((RemoteController.EMode.Cycle, false, true), (remote.m_mode, remote.m_uiWindow.activeSelf, remote.m_consoleWindow.activeSelf));
+		remote.CycleMode();
+		Assert.Equal((RemoteController.EMode.Both, true, true), (remote.m_mode, remote.m_uiWindow.activeSelf, remote.m_consoleWindow.activeSelf));
+	}
+
+	// Job 45: camera lights and the blend helper (DemoCharactersManager stays out of the build, see the csproj).
+	[Fact]
+	public void LightsActivator_boosts_far_cameras_resolves_scene_refs_and_lights_only_for_key_1_cameras()
+	{
+		PlayerLoopStandIn.Reset();
+		CinemachineBrain brain = Add<CinemachineBrain>("Brain");
+		CinemachineVirtualCamera far = Add<CinemachineVirtualCamera>("Far");
+		far.gameObject.AddComponent<CameraNameDisplay>().distanceFromSubject = 20f;
+		CinemachineVirtualCamera near = Add<CinemachineVirtualCamera>("Near");
+		near.gameObject.AddComponent<CameraNameDisplay>().distanceFromSubject = 15f;
+		Light lamp = Add<Light>("Lamp");
+		DecalObject decal = Add<DecalObject>("Decal");
+		CrossSceneRefRegistry registry = Add<CrossSceneRefRegistry>("Registry");
+		registry.LookupTable = new Il2CppSystem.Collections.Generic.Dictionary<int, Transform>();
+		registry.LookupTable.Add(1, lamp.transform);
+		System.Collections.Generic.List<string> asked = new();
+		NativeRuntime.Register<SceneDirector>("GetCrossSceneRefRegistryForScene", call => { asked.Add(call.String(0)); return call.String(0) == "Scenes/Ep1" ? registry.Pointer : IntPtr.Zero; });
+
+		GameObject go = new GameObject("Lights");
+		go.SetActive(false);
+		LightsActivatorController lights = go.AddComponent<LightsActivatorController>();
+		lights.brain = brain;
+		lights.m_virtualCamera = new() { far, near };
+		lights.m_lights = new() { lamp };
+		lights.m_decals = new() { decal };
+		lights.CameraDic[far.gameObject] = new LightsActivatorController.CrossRefData { CrossSceneReferenceKey = 1, ScenePath = "Scenes/Ep1" };
+		lights.CameraDic[near.gameObject] = new LightsActivatorController.CrossRefData { CrossSceneReferenceKey = 7, ScenePath = "Scenes/Ep1" };
+		lights.CameraDic[lamp.gameObject] = new LightsActivatorController.CrossRefData { CrossSceneReferenceKey = 2, ScenePath = "Scenes/Gone" };
+		LightsActivatorController.CrossRefData cleared = new LightsActivatorController.CrossRefData { CrossSceneReferenceKey = 1, ScenePath = "Scenes/Cleared" };
+		cleared.ClearCrossSceneRef();
+		lights.CameraDic[decal.gameObject] = cleared;
+		string log = Logged(() => go.SetActive(true));
+
+		Assert.Equal((21, 10), (far.m_Priority, near.m_Priority));
+		Assert.Equal(new[] { "Scenes/Ep1", "Scenes/Gone" }, asked);
+		Assert.Equal(new[] { "Found cross scene reference", "Deregistered reference for cross scene light activator", "Destination scene registry not found. Scene name: Scenes/Gone" },
+			log.Replace("\r", "").Split('\n', StringSplitOptions.RemoveEmptyEntries));
+
+		brain.m_CameraActivatedEvent.Invoke(near, far);
+		Assert.False(lamp.gameObject.activeSelf || decal.gameObject.activeSelf);
+		brain.m_CameraActivatedEvent.Invoke(far, near);
+		Assert.True(lamp.gameObject.activeSelf && decal.gameObject.activeSelf);
+		brain.m_CameraActivatedEvent.Invoke(null, far);
+		Assert.True(lamp.gameObject.activeSelf);
+
+		// The blend helper: Reset holds the brain where it is; its blend camera is never set by any code, so storing throws.
+		brain.SetCameraOverride(0, new CameraState { RawPosition = new Vector3(1, 2, 3), RawOrientation = Quaternion.identity }, default, 1f, 0f, 0f);
+		CameraBlendManager.Reset();
+		Assert.Equal(new Vector3(1, 2, 3), CameraBlendManager.GetState().RawPosition);
+		Assert.Throws<NullReferenceException>(() => CameraBlendManager.StoreFinalPosition());
+	}
+
+	// Job 44 (the part in the build): the automatic photo capture the timeline tracks drive.
+	[Fact]
+	public void PolaroidAutoCapture_hands_the_folder_and_story_tree_picture_name_to_the_native_controller()
+	{
+		System.Collections.Generic.List<string> native = new();
+		NativeRuntime.Register<PolaroidAutoCaptureController>("SetCaptureDirectory", call => { native.Add("dir " + call.String(0)); return IntPtr.Zero; });
+		NativeRuntime.Register<PolaroidAutoCaptureController>("CaptureStoryTreePic", call => { native.Add("pic " + call.String(0)); return IntPtr.Zero; });
+		NativeRuntime.Register<PolaroidAutoCaptureController>("get_CaptureEnabled", call => NativeRuntime.Box(native.Count > 0));
+
+		Assert.False(PolaroidAutoCaptureController.CaptureEnabled);
+		PolaroidAutoCaptureController.SetCaptureDirectory("/tmp/polaroids");
+		PolaroidAutoCaptureController.CaptureStoryTreePic("ep1_tree");
+
+		Assert.Equal(new[] { "dir /tmp/polaroids", "pic ep1_tree" }, native);
+		Assert.True(PolaroidAutoCaptureController.CaptureEnabled);
 	}
 }
