@@ -157,7 +157,7 @@ public class OverridesUIPanel : UnityEngine.MonoBehaviour
         // There is one argument slot, on the stack, and it only has to live until the synchronous
         // invoke returns.
         nint* intPtr = stackalloc nint[1];
-        *intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(touchOverrideCallback);
+        *intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(Il2CppInterop.Runtime.DelegateSupport.ConvertDelegate<Il2CppSystem.Action>(touchOverrideCallback));
         nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(OverridesUIPanel.NativeMethodInfoPtr_SetTouchOverrideCallback_Internal_Void_UnityAction_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
