@@ -518,32 +518,6 @@ namespace DraraRel
 		}
 
 		/// <summary>
-		/// The engine sends Start once before the first frame's Update; this runs the native Start body.
-		/// </summary>
-		[CallerCount(0)]
-		public unsafe void Start()
-		{
-			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr;
-			IntPtr* ptr2 = null;
-			IntPtr ptr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MainGame.NativeMethodInfoPtr_Start_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
-			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
-		}
-
-		/// <summary>
-		/// The engine sends Update every frame; this runs the native Update body.
-		/// </summary>
-		[CallerCount(0)]
-		public unsafe void Update()
-		{
-			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr ptr;
-			IntPtr* ptr2 = null;
-			IntPtr ptr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MainGame.NativeMethodInfoPtr_Update_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
-			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
-		}
-
-		/// <summary>
 		/// Resolves the native MainGame class, then its fields and methods by name and signature (no
 		/// metadata tokens are known for them).
 		/// </summary>
@@ -581,8 +555,6 @@ namespace DraraRel
 			MainGame.NativeMethodInfoPtr_Awake_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<MainGame>.NativeClassPtr, false, "Awake", "System.Void");
 			MainGame.NativeMethodInfoPtr_OnApplicationQuit_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<MainGame>.NativeClassPtr, false, "OnApplicationQuit", "System.Void");
 			MainGame.NativeMethodInfoPtr_OnDestroy_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<MainGame>.NativeClassPtr, false, "OnDestroy", "System.Void");
-			MainGame.NativeMethodInfoPtr_Start_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<MainGame>.NativeClassPtr, false, "Start", "System.Void");
-			MainGame.NativeMethodInfoPtr_Update_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<MainGame>.NativeClassPtr, false, "Update", "System.Void");
 			MainGame.NativeMethodInfoPtr_get_GuiCamera_Public_get_Camera_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<MainGame>.NativeClassPtr, false, "get_GuiCamera", "UnityEngine.Camera");
 			MainGame.NativeMethodInfoPtr_get_VideoCamera_Public_get_Camera_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<MainGame>.NativeClassPtr, false, "get_VideoCamera", "UnityEngine.Camera");
 		}
@@ -646,10 +618,6 @@ namespace DraraRel
 		private static readonly IntPtr NativeMethodInfoPtr_OnApplicationQuit_Private_Void_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr_OnDestroy_Private_Void_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr_get_GuiCamera_Public_get_Camera_0;
 
