@@ -19,6 +19,13 @@ namespace DraraRel
         private static GameManager ms_instance;
 
         /// <summary>
+        /// This device's settings in the game, and the ones the menus use.
+        /// </summary>
+        public static DeviceSettingsData deviceSettings = new DeviceSettingsData();
+
+        public static DeviceSettingsData menuDeviceSettings = new DeviceSettingsData();
+
+        /// <summary>
         /// The game manager made last is the one GetInstance hands out (null before one is made).
         /// </summary>
         public GameManager()

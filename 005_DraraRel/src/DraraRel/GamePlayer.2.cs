@@ -223,7 +223,7 @@ public partial class GamePlayer : global::Photon.Pun.MonoBehaviourPunCallbacks
 
 	[global::Il2CppInterop.Common.Attributes.CallerCount(3)]
 	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 70414, RefRangeEnd = 70417, XrefRangeStart = 70414, XrefRangeEnd = 70414, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe void SetCursorOverride(global::DraraRel.ICursorOverride overrider)
+	public unsafe void SetCursorOverride(global::ICursorOverride overrider)
 	{
 		global::System.IntPtr self = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		global::System.IntPtr* ptr = stackalloc global::System.IntPtr[1];
@@ -235,7 +235,7 @@ public partial class GamePlayer : global::Photon.Pun.MonoBehaviourPunCallbacks
 
 	[global::Il2CppInterop.Common.Attributes.CallerCount(4)]
 	[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 70417, RefRangeEnd = 70421, XrefRangeStart = 70417, XrefRangeEnd = 70417, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe bool RemoveCursorOverride(global::DraraRel.ICursorOverride overrider)
+	public unsafe bool RemoveCursorOverride(global::ICursorOverride overrider)
 	{
 		global::System.IntPtr self = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		global::System.IntPtr* ptr = stackalloc global::System.IntPtr[1];
@@ -378,5 +378,22 @@ public partial class GamePlayer : global::Photon.Pun.MonoBehaviourPunCallbacks
 		global::System.IntPtr value = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLastDelta_Public_Vector2_0, self, (void**)null, out exception);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(global::UnityEngine.Vector2*)(nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(value);
+	}
+
+	public unsafe float ProportionThroughDockingAnimation()
+	{
+		global::System.IntPtr self = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		global::System.IntPtr exception;
+		global::System.IntPtr value = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProportionThroughDockingAnimation_Public_Single_0, self, (void**)null, out exception);
+		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+		return *(float*)(nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(value);
+	}
+
+	private unsafe void UpdateCursorPos()
+	{
+		global::System.IntPtr self = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		global::System.IntPtr exception;
+		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateCursorPos_Private_Void_0, self, (void**)null, out exception);
+		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 }

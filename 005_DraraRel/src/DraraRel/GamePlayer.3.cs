@@ -337,7 +337,7 @@ namespace DraraRel
                 throw new global::System.NullReferenceException("This Il2CppObjectBase is null.");
             }
             void** ptr = stackalloc void*[1];
-            *ptr = (void*)((profile == null) ? IntPtr.Zero : ((Il2CppObjectBase)profile).Pointer);
+            *ptr = (void*)((profile == null) ? IntPtr.Zero : ((Il2CppObjectBase)(object)profile).Pointer);
             IntPtr nativeMethodInfoPtr_AssignProfile_Public_Void_Profile_ = GamePlayer.NativeMethodInfoPtr_AssignProfile_Public_Void_Profile_0;
             IntPtr pointer = ((Il2CppObjectBase)this).Pointer;
             void** ptr2 = (void**)ptr;

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using Photon.Pun;
-using TaskManagement;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.Playables;
@@ -15,11 +14,9 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using UnityEngine.SceneManagement;
 using DraraRel.ChoiceLogic;
-using DraraRel.DiscoverableLogic;
 using static DraraRel.DebugHacks;
 using TMPro;
 using UnityEngine.UI;
-using DraraRel.SubtitleLogic;
 
 namespace DraraRel
 {
@@ -38,7 +35,7 @@ namespace DraraRel
             -1 => KeyboardControl, 
             -2 => MouseControl, 
             _ => null
-        } ?? Input.ActiveDevice).DeviceType;
+        } ?? InputManager.ActiveDevice).DeviceType();
 
 		public string DeviceTypeName
 		{
@@ -86,12 +83,12 @@ namespace DraraRel
                     // JoystickId is not numeric.
                     if (!Controller.InputIsVirtual)
                     {
-                        InputDevice device = Input.GetDevice(int.Parse(Controller.JoystickId));
+                        InputDevice device = InputManager.Devices.ElementAtOrDefault(int.Parse(Controller.JoystickId));
                         text = ((device != null) ? device.Name : null);
                     }
                     PC_Controls.UseMouseType pC_UserMouseType = PC_UsingLegacyInput
                         ? PC_Controls.UseMouseType.UsingLegacyInput
-                        : ReInput.controllers.mouse.UseMouseType;
+                        : (PC_Controls.UseMouseType)ReInput.controllers.mouse.UseMouseType;
                     // The mouse mode has the last word over the joystick name. With
                     // NoMouseOrCursor the text becomes null, so the default label is returned.
                     switch (pC_UserMouseType)
@@ -161,7 +158,7 @@ namespace DraraRel
 			}
 		}
 
-		public EOptionCollideResult OptionCollideType { get; private set; } = EOptionCollideResult.None;
+		public EOptionCollideResult OptionCollideType { get; private set; } = EOptionCollideResult.NotOver;
 
 		public OptionLogic OptionOver
 		{
@@ -178,12 +175,12 @@ namespace DraraRel
 				{
 					if (value != null && _optionOver != null)
 					{
-						LogPlayerError(this, "Assigning a collision from option \"" + _optionOver.ReferredGameObject.name + "\" to option \"" + value.gameObject.name + "\".");
+						LogPlayerError(this, "Assigning a collision from option \"" + _optionOver.ReferredGameObject.name + "\" to option \"" + value.ReferredGameObject.name + "\".");
 					}
 					_optionOver = value;
 					if (value == null)
 					{
-						OptionCollideType = EOptionCollideResult.None;
+						OptionCollideType = EOptionCollideResult.NotOver;
 					}
 					if (RegistrationStatus != ERegistrationStatus.Finished)
 					{
@@ -266,7 +263,7 @@ namespace DraraRel
 			[HideFromIl2Cpp]
 			get
 			{
-				return _IgnoreNextDisconnection;
+				return _IgnoreNextDisconnection_k__BackingField;
 			}
 		}
 
@@ -414,6 +411,74 @@ namespace DraraRel
 				return text == (string)PV.InstantiationData[0];
 			}
 			return false;
+		}
+
+		// How far the player has come through registration; the player counts as registered once it is Finished.
+		public enum ERegistrationStatus
+		{
+			NotStarted,
+			Finished
+		}
+
+		public ERegistrationStatus RegistrationStatus { get; set; }
+
+		// The name a player object carries until it is registered and renamed to its view ID.
+		public string DynamicNetworkPlayerID { get; set; }
+
+		public bool IsNetworkDisconnected { get; set; }
+
+		public GamePlayer AllocatedGamePlayer { get; set; }
+
+		public LocalClient AllocatedNetworkPlayer { get; set; }
+
+		public bool IsMainMentalGamePlayer { get; set; }
+
+		public bool IsDraraRelSharedUI { get; set; }
+
+		public MappingContext CurrentMappingContext { get; set; }
+
+		public MappingContext CurrentMappingContext_BeforeAnimation { get; set; }
+
+		public InputDevice KeyboardControl { get; set; }
+
+		public InputDevice MouseControl { get; set; }
+
+		public KeyPressInfo LastKeyPressInfo { get; set; }
+
+		// A cursor update asked for this frame (cleared by ResetPromises) and the one asked for last frame.
+		public bool PromiseUpdateCursorPer { get; set; }
+
+		public bool PerformUpdateCursorPer { get; set; }
+
+		public PhotonView PV => photonView;
+
+		public LocalController Controller => GetLocalController();
+
+		[HideFromIl2Cpp]
+		public void ResetPromises()
+		{
+			PromiseUpdateCursorPer = false;
+		}
+
+		// Takes the client the native player holds.
+		[HideFromIl2Cpp]
+		public unsafe void LinkToCurrentClient()
+		{
+			IntPtr exception;
+			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Client_Public_get_LocalClient_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+			Client = (intPtr == IntPtr.Zero) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<LocalClient>(intPtr);
+		}
+
+		// Links the player to a network player's client (none for null), handing it to the native player too.
+		[HideFromIl2Cpp]
+		public void LinkToNetworkManager(LocalClient networkPlayer)
+		{
+			if (networkPlayer != null)
+			{
+				AssignClient(networkPlayer);
+				Client = networkPlayer;
+			}
 		}
     }
 }

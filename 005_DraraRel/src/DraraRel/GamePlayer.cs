@@ -5,7 +5,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using InControl;
 using Photon.Pun;
-using SimpleJSON;
 using UnityEngine;
 
 namespace DraraRel;

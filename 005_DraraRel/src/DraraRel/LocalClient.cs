@@ -8,7 +8,7 @@ namespace DraraRel;
 /// state of its own, so each access shows the native object as it is at that moment. Each access
 /// also requires that the wrapped pointer still refers to a live native object.
 /// </summary>
-public class LocalClient : Il2CppSystem.Object
+public partial class LocalClient : Il2CppSystem.Object
 {
     /// <summary>
     /// Field handles are resolved once, by name, in the static constructor. They stay zero until

@@ -1198,6 +1198,45 @@ namespace DraraRel
         }
         
         // Constructors
+        private static readonly IntPtr NativeMethodInfoPtr_get_UserIndex_Public_get_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_InputIsVirtual_Public_get_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_JoystickId_Public_get_String_0;
+
+        public unsafe int UserIndex
+        {
+            get
+            {
+                IntPtr exception;
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UserIndex_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
+                return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
+            }
+        }
+
+        public unsafe bool InputIsVirtual
+        {
+            get
+            {
+                IntPtr exception;
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InputIsVirtual_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
+                return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
+            }
+        }
+
+        public unsafe string JoystickId
+        {
+            get
+            {
+                IntPtr exception;
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_JoystickId_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
+                return IL2CPP.Il2CppStringToManaged(intPtr);
+            }
+        }
+
         static LocalController()
         {
             // The class pointer is stored before anything else because every lookup below reads it
@@ -1209,6 +1248,9 @@ namespace DraraRel
             // static state exists before the first wrapper call can touch it. It needs the class
             // pointer from the line above, so the two lines cannot swap.
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<LocalController>.NativeClassPtr);
+            LocalController.NativeMethodInfoPtr_get_UserIndex_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LocalController>.NativeClassPtr, false, "get_UserIndex", "System.Int32");
+            LocalController.NativeMethodInfoPtr_get_InputIsVirtual_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LocalController>.NativeClassPtr, false, "get_InputIsVirtual", "System.Boolean");
+            LocalController.NativeMethodInfoPtr_get_JoystickId_Public_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LocalController>.NativeClassPtr, false, "get_JoystickId", "System.String");
             // Fields are found by their exact native names, including the m_ prefix and casing.
             // Renaming a wrapper property below does not touch these strings. Changing a string
             // breaks the offset that the matching accessor adds to the object pointer.

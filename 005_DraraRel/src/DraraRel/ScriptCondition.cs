@@ -69,7 +69,7 @@ public class ScriptCondition : MonoBehaviour
 		void** ptr = stackalloc void*[1];
 		// Unlike this, the list is not null-checked, so a null list reaches the native method as a
 		// zero pointer.
-		ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(variables);
+		ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(variables);
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetVariables_Public_Virtual_New_Void_List_1_BaseVariable_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}

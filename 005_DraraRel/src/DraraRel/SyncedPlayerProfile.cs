@@ -772,6 +772,20 @@ public class SyncedPlayerProfile : MonoBehaviourPunCallbacks
 
 	private static readonly IntPtr NativeMethodInfoPtr__NameIsSanitised_b__50_0_Private_Void_Boolean_String_0;
 
+	private static readonly IntPtr NativeMethodInfoPtr_set_NodeState_Public_set_Void_QteEventInfo_0;
+
+	public unsafe QteEventInfo NodeState
+	{
+		set
+		{
+			IntPtr* ptr = stackalloc IntPtr[1];
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+			IntPtr exception;
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_NodeState_Public_set_Void_QteEventInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+		}
+	}
+
 	static SyncedPlayerProfile()
 	{
 		// The class pointer must be resolved first, because every field and method lookup below is
@@ -779,6 +793,7 @@ public class SyncedPlayerProfile : MonoBehaviourPunCallbacks
 		// touched.
 		Il2CppClassPointerStore<SyncedPlayerProfile>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "DraraRel", "SyncedPlayerProfile");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SyncedPlayerProfile>.NativeClassPtr);
+		SyncedPlayerProfile.NativeMethodInfoPtr_set_NodeState_Public_set_Void_QteEventInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SyncedPlayerProfile>.NativeClassPtr, false, "set_NodeState", "System.Void", "DraraRel.QteEventInfo");
 		NativeFieldInfoPtr_m_state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SyncedPlayerProfile>.NativeClassPtr, "m_state");
 		NativeFieldInfoPtr_m_backUpState = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SyncedPlayerProfile>.NativeClassPtr, "m_backUpState");
 		NativeFieldInfoPtr_m_photonView = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SyncedPlayerProfile>.NativeClassPtr, "m_photonView");

@@ -83,7 +83,7 @@ public class SyncedPlayerProfileState : Il2CppSystem.Object
 			// pointer write, so the collector sees the new reference; a plain store could let the
 			// assigned array be collected while still referenced. Assigning null stores a zero
 			// pointer.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(field: (IntPtr)((byte*)(void*)intPtr + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_photonClientID)), obj: intPtr, target: IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(targetAddress: (IntPtr)((byte*)(void*)intPtr + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_photonClientID)), obj: intPtr, val: IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -116,7 +116,7 @@ public class SyncedPlayerProfileState : Il2CppSystem.Object
 			// The managed string is converted to a new native string before the barrier store, so
 			// later changes on the managed side never reach the field; null is stored as a zero
 			// pointer.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(field: (IntPtr)((byte*)(void*)intPtr + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_platformUserTag)), obj: intPtr, target: IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(targetAddress: (IntPtr)((byte*)(void*)intPtr + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_platformUserTag)), obj: intPtr, val: IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 
@@ -130,7 +130,7 @@ public class SyncedPlayerProfileState : Il2CppSystem.Object
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(field: (IntPtr)((byte*)(void*)intPtr + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_playfabEntityKey)), obj: intPtr, target: IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(targetAddress: (IntPtr)((byte*)(void*)intPtr + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_playfabEntityKey)), obj: intPtr, val: IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 
@@ -144,7 +144,7 @@ public class SyncedPlayerProfileState : Il2CppSystem.Object
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(field: (IntPtr)((byte*)(void*)intPtr + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_name)), obj: intPtr, target: IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(targetAddress: (IntPtr)((byte*)(void*)intPtr + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_name)), obj: intPtr, val: IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 
@@ -158,7 +158,7 @@ public class SyncedPlayerProfileState : Il2CppSystem.Object
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(field: (IntPtr)((byte*)(void*)intPtr + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_initial)), obj: intPtr, target: IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(targetAddress: (IntPtr)((byte*)(void*)intPtr + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_initial)), obj: intPtr, val: IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 
@@ -172,7 +172,7 @@ public class SyncedPlayerProfileState : Il2CppSystem.Object
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(field: (IntPtr)((byte*)(void*)intPtr + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_profileID)), obj: intPtr, target: IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(targetAddress: (IntPtr)((byte*)(void*)intPtr + (nuint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_profileID)), obj: intPtr, val: IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 

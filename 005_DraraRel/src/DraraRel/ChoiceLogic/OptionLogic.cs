@@ -515,6 +515,19 @@ namespace DraraRel.ChoiceLogic
             return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
 
+        private static readonly IntPtr NativeMethodInfoPtr_get_ReferredGameObject_Public_get_GameObject_0;
+
+        public unsafe UnityEngine.GameObject ReferredGameObject
+        {
+            get
+            {
+                IntPtr intPtr;
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(OptionLogic.NativeMethodInfoPtr_get_ReferredGameObject_Public_get_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<UnityEngine.GameObject>(intPtr2) : null;
+            }
+        }
+
         static OptionLogic()
         {
             // The class pointer must be stored first, because every field and method lookup below
@@ -524,6 +537,7 @@ namespace DraraRel.ChoiceLogic
             // NOT_FOUND and MAX_DOCKED return their initialized values and not uninitialized
             // storage.
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<OptionLogic>.NativeClassPtr);
+            OptionLogic.NativeMethodInfoPtr_get_ReferredGameObject_Public_get_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<OptionLogic>.NativeClassPtr, false, "get_ReferredGameObject", "UnityEngine.GameObject");
             // Fields are looked up by their native names, including the compiler-style backing
             // field name for Time. A renamed native field breaks the matching accessor below.
             OptionLogic.NativeFieldInfoPtr_EMPTY = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionLogic>.NativeClassPtr, "EMPTY");
@@ -683,7 +697,7 @@ namespace DraraRel.ChoiceLogic
                 // of a raw pointer store, so the collector sees the new reference. A plain store
                 // could leave the collector unaware that this object now holds it. A null value
                 // stores a zero reference.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)(void*)ptr + (int)IL2CPP.il2cpp_field_get_offset(OptionLogic.NativeFieldInfoPtr_NarrateOption)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)(void*)ptr + (int)IL2CPP.il2cpp_field_get_offset(OptionLogic.NativeFieldInfoPtr_NarrateOption)), IL2CPP.Il2CppObjectBaseToPtr(value == null ? null : DelegateSupport.ConvertDelegate<Il2CppSystem.Action>(value)));
             }
         }
 
