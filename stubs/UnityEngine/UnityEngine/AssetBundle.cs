@@ -17,6 +17,15 @@ public class AssetBundle : Object
 	/// <summary>The engine's cache for loading bundles, in KB.</summary>
 	public static int memoryBudgetKB { get; set; }
 
+	/// <summary>Opens the bundle file at the path: a blank placeholder named after the file, or null when there is no such file.</summary>
+	public static AssetBundleCreateRequest LoadFromFileAsync(string path) => new AssetBundleCreateRequest { assetBundle = System.IO.File.Exists(path) ? new AssetBundle { name = System.IO.Path.GetFileName(path) } : null };
+
+	/// <summary>A blank placeholder bundle holds no assets.</summary>
+	public string[] GetAllAssetNames() => new string[0];
+
+	/// <summary>Loads an asset of the bundle: a blank placeholder named after it.</summary>
+	public AssetBundleRequest LoadAssetAsync(string name, Type type) => new AssetBundleRequest { asset = new Object { name = name } };
+
 	/// <summary>Closes the bundle; its assets go with it when unloadAllLoadedObjects is set (placeholders here, so the bundle alone).</summary>
 	public void Unload(bool unloadAllLoadedObjects) => Destroy(this);
 

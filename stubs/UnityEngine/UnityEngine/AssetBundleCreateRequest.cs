@@ -9,4 +9,10 @@ public class AssetBundleCreateRequest : AsyncOperation
 		: base(pointer)
 	{
 	}
+
+	public AssetBundleCreateRequest()
+	{
+	}
+
+	public AssetBundle assetBundle { get; internal set; }
 }

@@ -9,4 +9,10 @@ public class AssetBundleRequest : AsyncOperation
 		: base(pointer)
 	{
 	}
+
+	public AssetBundleRequest()
+	{
+	}
+
+	public Object asset { get; internal set; }
 }

@@ -63,6 +63,12 @@ public static class SceneManager
 		sceneLoaded?.Invoke(scene, mode);
 	}
 
+	public static Scene LoadScene(string sceneName, LoadSceneParameters parameters)
+	{
+		LoadScene(sceneName, parameters.loadSceneMode);
+		return new Scene(Loaded.Count);
+	}
+
 	public static AsyncOperation LoadSceneAsync(string sceneName) => LoadSceneAsync(sceneName, LoadSceneMode.Single);
 
 	public static AsyncOperation LoadSceneAsync(string sceneName, LoadSceneMode mode)
