@@ -414,4 +414,36 @@ public sealed class GameAssetHandle : Il2CppSystem.ValueType
         /// </summary>
         internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_GetAsset_Public_T_0, Il2CppClassPointerStore<GameAssetHandle>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
     }
+
+    /// <summary>
+    /// The handle GameAssetManager hands out for an asset (hash, place in its asset table); the
+    /// hash is the native backing field, the table places and the opened bundle are the manager's own.
+    /// </summary>
+    public GameAssetHandle(uint hash, int assetIndex) : this()
+    {
+        _InternalAssetHash_k__BackingField = hash;
+        AssetIndex = assetIndex;
+    }
+
+    public uint Hash
+    {
+        get => _InternalAssetHash_k__BackingField;
+        set => _InternalAssetHash_k__BackingField = value;
+    }
+
+    public int AssetIndex { get; set; }
+
+    public int AssetSetIndex { get; set; }
+
+    public UnityEngine.AssetBundle BundleRef { get; set; }
+
+    /// <summary>
+    /// The handle of nothing: named "NULL", with its hash, and no place in the asset table.
+    /// </summary>
+    public static GameAssetHandle NULL_HANDLE()
+    {
+        GameAssetHandle handle = new GameAssetHandle(GameAssetManager.NULL_HANDLE_HASH, -1);
+        handle._AssetName_k__BackingField = GameAssetManager.NULL_HANDLE_NAME;
+        return handle;
+    }
 }

@@ -8,7 +8,7 @@ namespace DraraRel
 {
 	public sealed partial class GameAssetManager : MonoBehaviour
 	{
-		public sealed partial class GameAssetManagementData : Il2CppSystem.Object
+		public sealed partial class GameAssetManagementData : UnloadingGameAssetManagementData
 		{
 			/// <summary>
 			/// Packed uint read straight from native object memory at the field offset resolved in
@@ -137,6 +137,106 @@ namespace DraraRel
 				IntPtr exc;
 				IL2CPP.il2cpp_runtime_invoke(GameAssetManager.GameAssetManagementData.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
+			}
+
+			/// <summary>
+			/// The managed side (GameAssetManager.4.cs): one asset (a sub bundle of a set), keyed by
+			/// the hash of its name, with the assets it shares a bundle with.
+			/// </summary>
+			public void Initialize(string assetName, uint hash, uint parentSetHash, int assetIndex, int setIndex)
+			{
+				this.AssetName = assetName;
+				this.Hash = hash;
+				this.ParentGameAssetSetHash = parentSetHash;
+				this.MainBundle = new GameAssetHandle(hash, assetIndex);
+				this.MainBundle._AssetName_k__BackingField = assetName;
+				this.MainBundle.AssetSetIndex = setIndex;
+				this.LoadStatus = GameAssetManager.LoadStatus.NotLoaded;
+			}
+
+			public uint AssetHash => this.Hash;
+
+			public System.Type AssetType { get; set; } = typeof(UnityEngine.Object);
+
+			public AssetBundle BundleRef => this.MainBundle.BundleRef;
+
+			public int ReferenceCount
+			{
+				get => this.RefCount;
+				set => this.RefCount = value;
+			}
+
+			public bool ForceLoad { get; set; }
+
+			public bool ForcedLoadOperation { get; set; }
+
+			/// <summary>
+			/// The bundle is not kept open for this asset once it is loaded.
+			/// </summary>
+			public bool UnloadBundle { get; set; }
+
+			/// <summary>
+			/// The assets whose cached dependencies name this one: they are filled in with it.
+			/// </summary>
+			public System.Collections.Generic.List<GameAssetManagementData> DependentAssets { get; } = new System.Collections.Generic.List<GameAssetManagementData>();
+
+			public System.Collections.Generic.List<GameAssetManagementData> CachedAssetDependencies { get; private set; }
+
+			public void SetReferenceCount(int count)
+			{
+				this.RefCount = count;
+			}
+
+			/// <summary>
+			/// An asset is being requested while its load runs or its data is loaded.
+			/// </summary>
+			public bool IsBeingRequested()
+			{
+				return this.LoadStatus == GameAssetManager.LoadStatus.Loading || this.LoadStatus == GameAssetManager.LoadStatus.Loaded;
+			}
+
+			public void SetCachedAssetDependencies(System.Collections.Generic.List<GameAssetManagementData> dependencies)
+			{
+				this.CachedAssetDependencies = dependencies;
+				foreach (GameAssetManagementData dependency in dependencies)
+				{
+					if (dependency != this && !dependency.DependentAssets.Contains(this))
+					{
+						dependency.DependentAssets.Add(this);
+					}
+				}
+			}
+
+			public AssetBundleRequest GetBundleRef()
+			{
+				return this.LoadRequest;
+			}
+
+			/// <summary>
+			/// The asset can be filled in once a real object was delivered and its own load request
+			/// from the bundle has finished.
+			/// </summary>
+			public bool CanInitializeFromBundle(UnityEngine.Object asset)
+			{
+				return !asset.IsNullReferenceOrNull() && this.LoadRequest != null && this.LoadRequest.isDone;
+			}
+
+			/// <summary>
+			/// Loads the asset from its opened bundle and hands it to the manager, which fills in it and
+			/// its dependents. False (retried later) while the bundle is not open.
+			/// </summary>
+			public bool BeginLoadAssetBundleAndAssetWithDependencies()
+			{
+				if (this.BundleRef == null)
+				{
+					return false;
+				}
+				this.LoadStatus = GameAssetManager.LoadStatus.Loading;
+				this.ForcedLoadOperation = this.ForceLoad;
+				this.LoadRequest = this.BundleRef.LoadAssetAsync(this.AssetName, this.AssetType);
+				GameAssetManager.Instance.OnFinishLoadAssetFromGameAssetSet(this.LoadRequest.asset, this.AssetName, this.ParentGameAssetSetHash, this.Hash, this.AssetType);
+				this.SetRequestCompleted();
+				return true;
 			}
 
 			static GameAssetManagementData()

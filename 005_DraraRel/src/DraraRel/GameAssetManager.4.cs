@@ -9,7 +9,7 @@ using Object = UnityEngine.Object;
 namespace DraraRel;
 #nullable enable
 
-public sealed partial class GameAssetManager : MonoBehaviour, ILoggable
+public sealed partial class GameAssetManager : MonoBehaviour
 {
     public static int SimultaneousBackgroundLoads = 50;
 
@@ -259,7 +259,7 @@ public sealed partial class GameAssetManager : MonoBehaviour, ILoggable
 
     public bool IsGameAssetSetHandleValid(GameAssetSetHandle set)
     {
-        return set != null && set.SetIndex >= 0 && set.SetIndex < this._setManagementData.Count;
+        return set is not null && set.SetIndex >= 0 && set.SetIndex < this._setManagementData.Count;
     }
 
     public bool IsGameAssetSetBeenSimulated(GameAssetSetHandle set)
@@ -396,7 +396,7 @@ public sealed partial class GameAssetManager : MonoBehaviour, ILoggable
         Object? result;
         // Filtered objects read as not loaded even when their data exists; ActiveQualitySet must
         // be set before this is called.
-        if (!this.IsAssetHandleValid(asset) || this.ActiveQualitySet!.IsFilteredObject(this._assetManagementData[asset.AssetIndex].MainBundle.AssetName))
+        if (!this.IsAssetHandleValid(asset) || this.ActiveQualitySet!.Value.IsFilteredObject(this._assetManagementData[asset.AssetIndex].MainBundle.AssetName))
         {
             result = null;
         }
@@ -414,7 +414,7 @@ public sealed partial class GameAssetManager : MonoBehaviour, ILoggable
     /// </summary>
     private GameAssetSetHandle LoadGameAssetSetInternal(string assetBundleName, bool keepAlive, bool backgroundOnly)
     {
-        GameAssetSetData data = this.ActiveQualitySet!.GetGameAssetSetData(assetBundleName);
+        GameAssetSetData data = this.ActiveQualitySet!.Value.GetGameAssetSetData(assetBundleName);
         assetBundleName = GameAssetManager.FixAssetBundlePathFormatting(data!.SetAssetPath);
         uint hash = GameAssetManager.CalculateHash(assetBundleName, 0U);
         GameAssetSetHandle gameAssetSetHandle = new GameAssetSetHandle(hash, 0);
@@ -976,7 +976,7 @@ public sealed partial class GameAssetManager : MonoBehaviour, ILoggable
             {
                 list!.Add(gameAssetManagementData);
             }
-            else if (this.ActiveQualitySet is not null && !this.ActiveQualitySet.IsFilteredObject(gameAssetManagementData.MainBundle.AssetName))
+            else if (this.ActiveQualitySet is not null && !this.ActiveQualitySet.Value.IsFilteredObject(gameAssetManagementData.MainBundle.AssetName))
             {
                 assetBundle2.Unload(true);
             }
@@ -1103,6 +1103,49 @@ public sealed partial class GameAssetManager : MonoBehaviour, ILoggable
             this._initialized = true;
             this._lastLogTime = 0f;
         }
+    }
+
+    /// <summary>
+    /// 32-bit FNV-1a of the name, started from the seed: sets and assets are keyed by it, so the same
+    /// name always gives the same hash.
+    /// </summary>
+    public static uint CalculateHash(string name, uint seed = 0U)
+    {
+        uint hash = 2166136261U ^ seed;
+        foreach (char c in name ?? string.Empty)
+        {
+            hash = (hash ^ c) * 16777619U;
+        }
+        return hash;
+    }
+
+    /// <summary>
+    /// Counts the sets that finished loading against all sets requested and not unloaded.
+    /// </summary>
+    private void Internal_GetLoadingStatus(out int loadedCount, out int requestedCount)
+    {
+        loadedCount = this._setManagementData.Count((GameAssetSetManagementData s) => s.LoadStatus == LoadStatus.Loaded);
+        requestedCount = this._setManagementData.Count((GameAssetSetManagementData s) => s.LoadStatus == LoadStatus.Loading || s.LoadStatus == LoadStatus.Loaded);
+    }
+
+    /// <summary>
+    /// Releases an asset whose request completed or whose bundle is open: its object, load request and
+    /// bundle are dropped and it reads Unloaded. An asset still waiting on its load stays queued.
+    /// </summary>
+    private bool TryUnloadAssetIfLoaded(uint hash, ref float timeToNextUnloadCheck)
+    {
+        GameAssetManagementData? data = this._assetManagementData.Find((GameAssetManagementData a) => a.Hash == hash);
+        if (data is null || (!data.IsRequestCompleted() && data.BundleRef == null))
+        {
+            return false;
+        }
+        data.Asset = null;
+        data.LoadRequest = null;
+        data.InternalUnloadSetBundle(this.UseLowIO());
+        data.ResetState();
+        data.LoadStatus = LoadStatus.Unloaded;
+        timeToNextUnloadCheck = Time.timeSinceLevelLoad;
+        return true;
     }
 
     private List<GameAssetSetManagementData> _setManagementData = new List<GameAssetSetManagementData>();

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
@@ -13,7 +14,7 @@ namespace DraraRel;
 
 public sealed partial class GameAssetManager : MonoBehaviour
 {
-	public sealed partial class GameAssetSetManagementData : Il2CppSystem.Object
+	public sealed partial class GameAssetSetManagementData : UnloadingGameAssetManagementData
 	{
 		public unsafe GameAssetManager ParentManager
 		{
@@ -497,7 +498,7 @@ public sealed partial class GameAssetManager : MonoBehaviour
 		}
 	}
 
-	public sealed partial class GameAssetManagementData : Il2CppSystem.Object
+	public sealed partial class GameAssetManagementData : UnloadingGameAssetManagementData
 	{
 		/// <summary>
 		/// These field and method pointers describe the per-asset record, which holds the parent
@@ -516,5 +517,128 @@ public sealed partial class GameAssetManager : MonoBehaviour
 		private static readonly nint NativeFieldInfoPtr_LoadRequest;
 
 		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+	}
+
+	/// <summary>
+	/// The managed side (GameAssetManager.4.cs): a set is its main bundle plus the sub bundles beside
+	/// it (files named "&lt;set&gt;_..." in the same search location), opened together.
+	/// </summary>
+	public sealed partial class GameAssetSetManagementData
+	{
+		private System.Collections.Generic.List<AssetBundleCreateRequest> _openRequests;
+
+		private System.Collections.Generic.List<string> _bundleNames;
+
+		public GameAssetSetManagementData() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GameAssetSetManagementData>.NativeClassPtr))
+		{
+		}
+
+		public new System.Collections.Generic.List<GameAssetManagementData> SubBundles { get; } = new System.Collections.Generic.List<GameAssetManagementData>();
+
+		public int ReferenceCount
+		{
+			get => this.RefCount;
+			set => this.RefCount = value;
+		}
+
+		public bool KeepAlive { get; private set; }
+
+		public EDataLoadPriority AssetLoadPriorityOverride { get; set; }
+
+		/// <summary>
+		/// Share of the set's bundles opened so far.
+		/// </summary>
+		public float Progress { get; private set; }
+
+		protected override System.Collections.Generic.List<UnloadingGameAssetManagementData> UnloadingSubBundles()
+		{
+			return this.SubBundles.ConvertAll((GameAssetManagementData s) => (UnloadingGameAssetManagementData)s);
+		}
+
+		public void SetReferenceCount(int count)
+		{
+			this.RefCount = count;
+		}
+
+		/// <summary>
+		/// A new set holds the one reference of the request that made it and waits to be loaded.
+		/// </summary>
+		public void Initialize(string assetBundleName, uint hash, bool keepAlive)
+		{
+			this.GameAssetSetName = assetBundleName;
+			this.Hash = hash;
+			this.KeepAlive = keepAlive;
+			this.MainBundle = new GameAssetHandle(hash, -1);
+			this.MainBundle._AssetName_k__BackingField = assetBundleName;
+			this.MainBundle.AssetSetIndex = GameAssetManager.Instance._setManagementData.IndexOf(this);
+			this.ReferenceCount = 1;
+			this.LoadStatus = GameAssetManager.LoadStatus.NotLoaded;
+		}
+
+		public bool IsReadyToProceed()
+		{
+			return this.LoadStatus == GameAssetManager.LoadStatus.Loaded;
+		}
+
+		/// <summary>
+		/// Opens the set's bundles, one call a frame until all are open (false: the manager keeps the
+		/// set queued), then hands them to the manager. A set found in no search location is listed as
+		/// failed to load.
+		/// </summary>
+		public bool BeginLoadGameAssetSet()
+		{
+			GameAssetManager manager = GameAssetManager.Instance;
+			if (this._openRequests == null)
+			{
+				string directory = manager._bundlePathLookup.FirstOrDefault((string d) => System.IO.File.Exists(System.IO.Path.Combine(d, this.GameAssetSetName)));
+				if (directory == null)
+				{
+					if (!manager._failedToLoadSets.Contains(this.Hash))
+					{
+						manager._failedToLoadSets.Add(this.Hash);
+					}
+					this.LoadStatus = GameAssetManager.LoadStatus.FailedToLoad;
+					return false;
+				}
+				manager._failedToLoadSets.Remove(this.Hash);
+				this.LoadStatus = GameAssetManager.LoadStatus.Loading;
+				string setFile = System.IO.Path.GetFileName(this.GameAssetSetName);
+				this._bundleNames = new System.Collections.Generic.List<string> { this.GameAssetSetName };
+				this._bundleNames.AddRange(System.IO.Directory.GetFiles(directory, setFile + "_*").Select(System.IO.Path.GetFileName).OrderBy((string n) => n, System.StringComparer.Ordinal));
+				this._openRequests = this._bundleNames.Select((string n) => AssetBundle.LoadFromFileAsync(System.IO.Path.Combine(directory, n))).ToList();
+				this.SubBundles.Clear();
+				int setIndex = manager._setManagementData.IndexOf(this);
+				foreach (string name in this._bundleNames)
+				{
+					uint hash = GameAssetManager.CalculateHash(name);
+					GameAssetManagementData data = manager._assetManagementData.Find((GameAssetManagementData a) => a.Hash == hash);
+					if (data == null)
+					{
+						data = new GameAssetManagementData();
+						manager._assetManagementData.Add(data);
+						data.Initialize(name, hash, this.Hash, manager._assetManagementData.Count - 1, setIndex);
+					}
+					data.ResetState();
+					data.LoadStatus = GameAssetManager.LoadStatus.Loading;
+					if (name != this.GameAssetSetName)
+					{
+						this.SubBundles.Add(data);
+					}
+					if (!manager._assetsQueuedForLoad.Contains(hash))
+					{
+						manager._assetsQueuedForLoad.Add(hash);
+					}
+				}
+			}
+			this.Progress = (float)this._openRequests.Count((AssetBundleCreateRequest r) => r.isDone) / this._openRequests.Count;
+			if (this.Progress < 1f)
+			{
+				return false;
+			}
+			System.Collections.Generic.List<AssetBundle> bundles = this._openRequests.Select((AssetBundleCreateRequest r) => r.assetBundle).ToList();
+			this._openRequests = null;
+			manager.OnFinishGameAssetSetLoad(this._bundleNames, bundles, this.GameAssetSetName, this.Hash);
+			return true;
+		}
 	}
 }

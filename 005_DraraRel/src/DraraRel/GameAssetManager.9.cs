@@ -14,6 +14,8 @@ public sealed partial class GameAssetManager : MonoBehaviour
         Loaded,
         PreparingToUnload,
         Unloading,
-        FailedToLoad
+        FailedToLoad,
+        NoState,
+        Unloaded
     }
 }

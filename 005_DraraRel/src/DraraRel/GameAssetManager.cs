@@ -266,5 +266,24 @@ namespace DraraRel
 		private static readonly IntPtr NativeMethodInfoPtr_LoadingProgress_Public_Static_Single_Int32_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		/// <summary>
+		/// No piece had the static constructor: the class and the handles of the proxies still built (GameAssetManager.3.cs,
+		/// .5.cs) are looked up by name and signature; the members GameAssetManager.4.cs implements need none.
+		/// </summary>
+		static GameAssetManager()
+		{
+			Il2CppClassPointerStore<GameAssetManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "DraraRel", "GameAssetManager");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<GameAssetManager>.NativeClassPtr);
+			NativeFieldInfoPtr__Instance_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameAssetManager>.NativeClassPtr, "<Instance>k__BackingField");
+			NativeFieldInfoPtr__ActiveQualitySet_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameAssetManager>.NativeClassPtr, "<ActiveQualitySet>k__BackingField");
+			NativeMethodInfoPtr_ProcessSceneAsyncOpCommands_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameAssetManager>.NativeClassPtr, false, "ProcessSceneAsyncOpCommands", "System.Void");
+			NativeMethodInfoPtr_FixAssetBundlePathFormatting_Public_Static_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameAssetManager>.NativeClassPtr, false, "FixAssetBundlePathFormatting", "System.String", "System.String");
+			NativeMethodInfoPtr_GetQualityCollectionBundlePathFromBundlePath_Private_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameAssetManager>.NativeClassPtr, false, "GetQualityCollectionBundlePathFromBundlePath", "System.String", "System.String");
+			NativeMethodInfoPtr_AllBundlesIndexed_Private_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameAssetManager>.NativeClassPtr, false, "AllBundlesIndexed", "System.Boolean");
+			NativeMethodInfoPtr_DraraRel_CustomLogger_ILoggable_DebugGUI_Private_Virtual_Final_New_Void_GUIStyle_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameAssetManager>.NativeClassPtr, false, "DraraRel.CustomLogger.ILoggable.DebugGUI", "System.Void", "UnityEngine.GUIStyle");
+			NativeMethodInfoPtr_FixPathForAssetInBundleFormatting_Private_Static_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameAssetManager>.NativeClassPtr, false, "FixPathForAssetInBundleFormatting", "System.String", "System.String");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameAssetManager>.NativeClassPtr, false, ".ctor", "System.Void");
+		}
 	}
 }

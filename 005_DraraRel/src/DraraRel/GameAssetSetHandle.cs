@@ -492,5 +492,23 @@ namespace DraraRel
                 Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr))
             }))));
         }
+    
+        /// <summary>
+        /// The handle GameAssetManager hands out for a set (hash, place in its set table); the hash is
+        /// the native backing field, the table place the manager's own.
+        /// </summary>
+        public GameAssetSetHandle(uint hash, int setIndex) : this()
+        {
+            _InternalSetHash_k__BackingField = hash;
+            SetIndex = setIndex;
+        }
+
+        public uint Hash
+        {
+            get => _InternalSetHash_k__BackingField;
+            set => _InternalSetHash_k__BackingField = value;
+        }
+
+        public int SetIndex { get; set; }
     }
 }

@@ -130,6 +130,88 @@ namespace DraraRel
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
+			/// <summary>
+			/// The managed side (GameAssetManager.4.cs): set and asset data are both unloaded through
+			/// this base. A node is Completed once nothing under it still needs unloading.
+			/// </summary>
+			public enum EUnloadingState
+			{
+				Initial,
+				Completed
+			}
+
+			public EUnloadingState State { get; set; }
+
+			public uint Hash { get; protected set; }
+
+			/// <summary>
+			/// The handle of the node's own bundle (its name, hash, set place and opened bundle).
+			/// </summary>
+			public GameAssetHandle MainBundle { get; protected set; }
+
+			public GameAssetManager.LoadStatus LoadStatus { get; set; } = GameAssetManager.LoadStatus.NoState;
+
+			public bool AwaitingUnloadFromLowIO { get; set; }
+
+			public float TimeToNextUnloadCheck { get; set; }
+
+			public bool RequestCompleted { get; set; }
+
+			public bool RanForOneFrame { get; private set; }
+
+			/// <summary>
+			/// The nodes under this one; only a set has any.
+			/// </summary>
+			public System.Collections.Generic.List<UnloadingGameAssetManagementData> SubBundles => this.UnloadingSubBundles();
+
+			protected virtual System.Collections.Generic.List<UnloadingGameAssetManagementData> UnloadingSubBundles()
+			{
+				return new System.Collections.Generic.List<UnloadingGameAssetManagementData>();
+			}
+
+			public void SetRanForOneFrame(bool ran)
+			{
+				this.RanForOneFrame = ran;
+			}
+
+			public bool IsRequestCompleted()
+			{
+				return this.RequestCompleted;
+			}
+
+			public void SetRequestCompleted()
+			{
+				this.RequestCompleted = true;
+				this.LoadStatus = GameAssetManager.LoadStatus.Loaded;
+			}
+
+			public void SetBundleRef(AssetBundle bundle)
+			{
+				this.MainBundle.BundleRef = bundle;
+			}
+
+			/// <summary>
+			/// Back to the state of a node not yet loaded, ready to be unloaded or loaded again.
+			/// </summary>
+			public void ResetState()
+			{
+				this.State = EUnloadingState.Initial;
+				this.RequestCompleted = false;
+			}
+
+			/// <summary>
+			/// Closes the node's bundle. Outside low IO mode the objects loaded from it go too (the
+			/// fast, unsafe unload); in low IO mode they stay so nothing has to be read again.
+			/// </summary>
+			public void InternalUnloadSetBundle(bool useLowIO)
+			{
+				if (this.MainBundle.BundleRef != null)
+				{
+					this.MainBundle.BundleRef.Unload(!useLowIO);
+				}
+				this.MainBundle.BundleRef = null;
+			}
+
 			static UnloadingGameAssetManagementData()
 			{
 				Il2CppClassPointerStore<GameAssetManager.UnloadingGameAssetManagementData>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<GameAssetManager>.NativeClassPtr, "UnloadingGameAssetManagementData");
