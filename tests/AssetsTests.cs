@@ -150,4 +150,95 @@ public class AssetsTests
 		Assert.False(gameplay.Started || gameplay.Complete);
 		Assert.Equal(new[] { "Episode.Awake", "Episode.Start", "Episode.OnEnable" }, Part.Log);
 	}
+
+	// Jobs 4, 5: GameAssetManager on a GameObject, its path formatting (a native method) answered by the host.
+	private static GameAssetManager NewAssetManager()
+	{
+		PlayerLoopStandIn.Reset();
+		GameAssetManager.LowIoRequired = false;
+		NativeRuntime.Register<GameAssetManager>("FixAssetBundlePathFormatting", call => NativeRuntime.NewString(call.String(0).Replace('\\', '/').ToLowerInvariant()));
+		GameAssetManager manager = new GameObject("GameAssetManager").AddComponent<GameAssetManager>();
+		manager.ActiveQualitySet = new GameAssetSetQualityCollection { QualityName = "ep1_StdDef", QualityBundles = new[] { "Bundles/ep1_StdDef" } };
+		return manager;
+	}
+
+	// Job 4: sets are keyed by the quality's path, repeat requests add references, unloads drop them (clamped at 0) and queue the set.
+	[Fact]
+	public void GameAssetManager_LoadGameAssetSet_counts_references_and_UnloadGameAssetSet_queues_the_set_at_zero()
+	{
+		GameAssetManager manager = NewAssetManager();
+		NativeRuntime.ClearCalls();
+
+		GameAssetSetHandle set = manager.LoadGameAssetSet("ep1");
+		GameAssetSetHandle again = manager.LoadGameAssetSet("ep1_StdDef");
+		GameAssetSetHandle other = manager.LoadGameAssetSet("menu");
+
+		Assert.Contains(NativeRuntime.Calls, c => c.MethodName == "FixAssetBundlePathFormatting");
+		Assert.Equal(GameAssetManager.CalculateHash("bundles/ep1_stddef"), set.Hash);
+		Assert.Equal((set.SetIndex, set.Hash), (again.SetIndex, again.Hash));
+		Assert.Equal(1, other.SetIndex);
+		Assert.Equal(GameAssetManager.LoadStatus.NotLoaded, manager.GetLoadStatusOfGameAssetSet(set));
+		Assert.Equal(GameAssetManager.LoadStatus.NoState, manager.GetLoadStatusOfGameAssetSet(new GameAssetSetHandle(set.Hash, 5)));
+
+		manager.UnloadGameAssetSet(set);
+		Assert.False(manager.HaveBundlesToUnload());
+		manager.UnloadGameAssetSet(again);
+		Assert.True(manager.HaveBundlesToUnload());
+		manager.UnloadGameAssetSet(set);
+		manager.LoadGameAssetSet("ep1");
+		Assert.False(manager.HaveBundlesToUnload());
+		Assert.True(manager.WaitingOnBackgroundLoadOfGameAssetSet(set));
+		Assert.Equal(0f, manager.GetBackgroundLoadProgress(set));
+	}
+
+	[Fact]
+	public void GameAssetManager_StopBackgroundLoading_only_stops_a_loading_or_loaded_set_and_low_IO_unloads_wait_in_the_queue()
+	{
+		GameAssetManager manager = NewAssetManager();
+		GameAssetSetHandle set = manager.LoadGameAssetSet("ep1");
+		manager.LoadGameAssetSet("ep1");
+
+		Assert.False(manager.StopBackgroundLoading(set));
+		Assert.False(manager.HaveBundlesToUnload());
+
+		GameAssetManager.LowIoRequired = true;
+		manager.UnloadGameAssetSet(set);
+		manager.UnloadGameAssetSet(set);
+		Assert.True(manager.HaveBundlesToUnload());
+		manager.LoadGameAssetSet("ep1");
+		Assert.False(manager.HaveBundlesToUnload());
+		GameAssetManager.LowIoRequired = false;
+	}
+
+	// Job 5: an asset whose sub bundle the set doesn't have yet gives the NULL handle and puts the set back in the load queue.
+	[Fact]
+	public void GameAssetManager_LoadAssetFromGameAssetSet_without_the_sub_bundle_gives_the_NULL_handle_and_requeues_the_set()
+	{
+		GameAssetManager manager = NewAssetManager();
+		GameAssetSetHandle set = manager.LoadGameAssetSet("ep1");
+		manager.UnloadGameAssetSet(set);
+		Assert.True(manager.HaveBundlesToUnload());
+
+		GameAssetHandle asset = manager.LoadAssetFromGameAssetSet(set, "chars", EDataLoadPriority.HighestPriority);
+
+		Assert.False(manager.HaveBundlesToUnload());
+		Assert.Equal((GameAssetManager.NULL_HANDLE_HASH, -1), (asset.Hash, asset.AssetIndex));
+		Assert.False(manager.IsAssetHandleValid(asset));
+		Assert.Null(manager.GetLoadedAsset(asset));
+		Assert.Equal(-1, manager.GetRefCountOfAsset(asset));
+	}
+
+	[Fact]
+	public void GameAssetManager_LoadSceneAsync_reuses_a_started_operation_and_UnloadSceneAsync_only_looks_it_up()
+	{
+		GameAssetManager manager = NewAssetManager();
+
+		AsyncOperation first = manager.LoadSceneAsync("Episode1", UnityEngine.SceneManagement.LoadSceneMode.Additive);
+		AsyncOperation second = manager.LoadSceneAsync("Episode1", UnityEngine.SceneManagement.LoadSceneMode.Additive);
+
+		Assert.Same(first, second);
+		Assert.Same(first, manager.UnloadSceneAsync("Episode1"));
+		Assert.Null(manager.UnloadSceneAsync("Episode2"));
+		Assert.True(UnityEngine.SceneManagement.SceneManager.GetSceneByName("Episode1").isLoaded);
+	}
 }
