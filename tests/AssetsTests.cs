@@ -210,6 +210,23 @@ public class AssetsTests
 		GameAssetManager.LowIoRequired = false;
 	}
 
+	// Job 4's Update: scene operations go to the host each frame; queues wait while background loading is not active (nothing in the code turns it on).
+	[Fact]
+	public void GameAssetManager_Update_hands_scene_operations_to_the_host_and_leaves_queues_while_background_loading_is_off()
+	{
+		GameAssetManager manager = NewAssetManager();
+		GameAssetSetHandle set = manager.LoadGameAssetSet("ep1");
+		manager.UnloadGameAssetSet(set);
+		NativeRuntime.ClearCalls();
+
+		PlayerLoopStandIn.Run(2);
+
+		Assert.Equal(2, NativeRuntime.Calls.Count(c => c.MethodName == "ProcessSceneAsyncOpCommands"));
+		Assert.False(manager.BackgroundLoadingActive);
+		Assert.True(manager.HaveBundlesToUnload());
+		Assert.Equal(GameAssetManager.LoadStatus.NotLoaded, manager.GetLoadStatusOfGameAssetSet(set));
+	}
+
 	// Job 5: an asset whose sub bundle the set doesn't have yet gives the NULL handle and puts the set back in the load queue.
 	[Fact]
 	public void GameAssetManager_LoadAssetFromGameAssetSet_without_the_sub_bundle_gives_the_NULL_handle_and_requeues_the_set()
