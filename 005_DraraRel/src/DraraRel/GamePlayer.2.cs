@@ -305,6 +305,18 @@ public partial class GamePlayer : global::Photon.Pun.MonoBehaviourPunCallbacks
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
+	public unsafe int PlayerId
+	{
+		get
+		{
+			global::System.IntPtr self = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			global::System.IntPtr exception;
+			global::System.IntPtr value = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PlayerId_Public_get_Int32_0, self, (void**)null, out exception);
+			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+			return *(int*)(nint)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(value);
+		}
+	}
+
 	public unsafe int Index
 	{
 		[global::Il2CppInterop.Common.Attributes.CallerCount(0)]

@@ -104,6 +104,7 @@ namespace DraraRel
 			GamePlayer.NativeMethodInfoPtr_GetCursorSpeedMultiplier_Public_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GamePlayer>.NativeClassPtr, 100671593);
 			GamePlayer.NativeMethodInfoPtr_Start_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GamePlayer>.NativeClassPtr, 100671594);
 			GamePlayer.NativeMethodInfoPtr_get_Index_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GamePlayer>.NativeClassPtr, 100671595);
+			GamePlayer.NativeMethodInfoPtr_get_PlayerId_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GamePlayer>.NativeClassPtr, false, "get_PlayerId", "System.Int32");
 			GamePlayer.NativeMethodInfoPtr_get_Overrides_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GamePlayer>.NativeClassPtr, 100671596);
 			GamePlayer.NativeMethodInfoPtr_set_Overrides_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GamePlayer>.NativeClassPtr, 100671597);
 			GamePlayer.NativeMethodInfoPtr_get_GenTimer_Public_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GamePlayer>.NativeClassPtr, 100671598);

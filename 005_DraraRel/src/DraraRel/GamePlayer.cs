@@ -168,6 +168,8 @@ public partial class GamePlayer : MonoBehaviourPunCallbacks
 
 	private static readonly IntPtr NativeMethodInfoPtr_DockingAnimationComplete_Public_Boolean_0;
 
+	private static readonly IntPtr NativeMethodInfoPtr_get_PlayerId_Public_get_Int32_0;
+
 	private static readonly IntPtr NativeMethodInfoPtr_IsOverUiElement_Public_Boolean_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr_CursorSlowsOverUI_Public_Boolean_0;

@@ -419,6 +419,20 @@ namespace DraraRel
 			private static readonly IntPtr NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_GamePlayer_AsyncCallback_Object_0;
 
 			private static readonly IntPtr NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0;
+
+			static PlayerEventDelegate()
+			{
+				Il2CppClassPointerStore<PlayerEventDelegate>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PhotonInterface>.NativeClassPtr, "PlayerEventDelegate");
+				IntPtr classPointer = Il2CppClassPointerStore<PlayerEventDelegate>.NativeClassPtr;
+				NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0 = IL2CPP.GetIl2CppMethod(classPointer, false, ".ctor", "System.Void", "System.Object", "System.IntPtr");
+				NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_GamePlayer_0 = IL2CPP.GetIl2CppMethod(classPointer, false, "Invoke", "System.Void", "DraraRel.GamePlayer");
+				NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_GamePlayer_AsyncCallback_Object_0 = IL2CPP.GetIl2CppMethod(classPointer, false, "BeginInvoke", "System.IAsyncResult", "DraraRel.GamePlayer", "System.AsyncCallback", "System.Object");
+				NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0 = IL2CPP.GetIl2CppMethod(classPointer, false, "EndInvoke", "System.Void", "System.IAsyncResult");
+			}
+
+			public PlayerEventDelegate(IntPtr pointer) : base(pointer)
+			{
+			}
 		}
 	}
 }
