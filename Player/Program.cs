@@ -27,6 +27,7 @@ public static class Program
 		new GameObject("NetworkInit").AddComponent<NetworkInit>();
 		new GameObject("PlatformManager").AddComponent<PlatformManager>();
 		WWiseStartup.InitWwise();
+		new GameObject("MainGame").AddComponent<MainGame>();
 		PlayerLoopStandIn.Run(frames);
 	}
 }

@@ -21,6 +21,8 @@ public class StartTests
 
 		string[] boot = NativeRuntime.Calls.Where(c => c.ClassName == "DraraRel.Bootstrap").Select(c => c.MethodName).ToArray();
 		Assert.Equal(new[] { "_ctor", "Awake", "Start", "Update", "Update", "Update" }, boot);
+		string[] main = NativeRuntime.Calls.Where(c => c.ClassName == "DraraRel.MainGame").Select(c => c.MethodName).ToArray();
+		Assert.Equal(new[] { "Awake" }, main);
 	}
 
 	[Fact]
