@@ -157,5 +157,36 @@ public class OnlineTests
 		Assert.Equal("************ Starting core log", lines[0]);
 		Assert.Equal("StartOnlineSession.........isHost:True      localPlayer:#1     teamMemberIds:1,3", lines[5]);
 	}
-}
 
+	// Job 55: PhotonInterface, room by code. The host's part turns the code into the room name, hosts, and on joining
+	// its episode-availability check refuses: it calls back the game's FailedToJoinRoomDelegate with EDontHaveEpisode.
+	[Fact]
+	public unsafe void PhotonInterface_room_by_code_crosses_and_join_without_the_episode_is_refused()
+	{
+		NativeRuntime.ClearCalls();
+		PhotonInterface photon = new GameObject("photon").AddComponent<PhotonInterface>();
+		var reasons = new List<PhotonInterface.EFailedToJoinReason>();
+		photon.OnFailedToJoinRoom = (Action<PhotonInterface.EFailedToJoinReason>)reasons.Add;
+		string codeSeen = null;
+		NativeRuntime.Register<PhotonInterface>("CodeToRoomName", call => { codeSeen = call.String(0); return NativeRuntime.NewString("room_" + codeSeen.ToUpperInvariant()); });
+		NativeRuntime.Register<PhotonInterface>("StartHostGame", call => NativeRuntime.Box(call.Instance == photon.Pointer));
+		NativeRuntime.Register<PhotonInterface>("StartJoinGame", call =>
+		{
+			var reason = PhotonInterface.EFailedToJoinReason.EDontHaveEpisode;
+			IntPtr failed = call.This<PhotonInterface>().OnFailedToJoinRoom.Pointer;
+			void** args = stackalloc void*[1];
+			args[0] = &reason;
+			NativeRuntime.Invoke(NativeRuntime.MethodOf(typeof(PhotonInterface.FailedToJoinRoomDelegate), "Invoke"), failed, args, out _);
+			return IntPtr.Zero;
+		});
+
+		Assert.Equal("room_AB3K", PhotonInterface.CodeToRoomName("ab3k"));
+		Assert.Equal("ab3k", codeSeen);
+		Assert.True(photon.StartHostGame());
+		photon.StartJoinGame();
+
+		Assert.Equal(new[] { PhotonInterface.EFailedToJoinReason.EDontHaveEpisode }, reasons);
+		Assert.Equal(new[] { "Awake", "CodeToRoomName", "StartHostGame", "StartJoinGame" },
+			NativeRuntime.Calls.Where(c => c.ClassName.EndsWith("PhotonInterface")).Select(c => c.MethodName).ToArray());
+	}
+}
