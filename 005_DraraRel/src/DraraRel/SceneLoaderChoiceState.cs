@@ -7,7 +7,7 @@ namespace DraraRel
     /// Choice state that carries a scene path and loading helper for IContentScene callers; every
     /// lifecycle override only defers to ChoiceState.
     /// </summary>
-    public class SceneLoaderChoiceState : ChoiceState, IContentScene
+    public class SceneLoaderChoiceState : ChoiceState
     {
         public string m_scenePath;
         public SceneLoadHelper m_sceneHelper;
@@ -52,12 +52,12 @@ namespace DraraRel
             return base.GetTime();
         }
 
-        void IContentScene.SetScenePath(string scenePath)
+        public virtual void SetScenePath(string scenePath)
         {
             m_scenePath = scenePath;
         }
 
-        string IContentScene.GetSceneName()
+        public virtual string GetSceneName()
         {
             // Unity's overloaded bool test treats a destroyed helper as false, so a stale
             // reference yields a null name rather than throwing.
@@ -68,12 +68,12 @@ namespace DraraRel
             return null;
         }
 
-        void IContentScene.SetSceneHelper(SceneLoadHelper sceneHelper)
+        public virtual void SetSceneHelper(SceneLoadHelper sceneHelper)
         {
             m_sceneHelper = sceneHelper;
         }
 
-        bool IContentScene.StateStarted()
+        public virtual bool StateStarted()
         {
             // Reports the base state's running flag, so this is true only between StartState and
             // StopState.

@@ -1,4 +1,3 @@
-using Articy.DraraRel;
 using UnityEngine;
 
 namespace DraraRel;
