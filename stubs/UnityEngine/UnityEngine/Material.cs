@@ -13,4 +13,9 @@ public class Material : Object
 	public Material()
 	{
 	}
+
+	public Material(Material source)
+	{
+		name = source.name;
+	}
 }
