@@ -47,6 +47,10 @@ public sealed partial class StoryTreeManager : MonoBehaviour
 			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c__DisplayClass136_0>.NativeClassPtr, 100676712);
 		}
 
+		private static readonly IntPtr NativeFieldInfoPtr_bounds;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 		public __c__DisplayClass136_0(IntPtr pointer)
 			: base(pointer)
 		{

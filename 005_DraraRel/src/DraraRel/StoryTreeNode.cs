@@ -869,6 +869,72 @@ public class StoryTreeNode : MonoBehaviour
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
+    public unsafe string id
+    {
+        get
+        {
+            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(StoryTreeNode.NativeFieldInfoPtr_id)));
+        }
+    }
+    /// <summary>
+    /// The native list is copied into a fresh managed list on each read.
+    /// </summary>
+    public unsafe System.Collections.Generic.List<string> narrationText
+    {
+        get
+        {
+            IntPtr ptr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(StoryTreeNode.NativeFieldInfoPtr_narrationText));
+            if (ptr == IntPtr.Zero)
+            {
+                return null;
+            }
+            Il2CppSystem.Collections.Generic.List<string> list = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<string>>(ptr);
+            System.Collections.Generic.List<string> result = new System.Collections.Generic.List<string>();
+            for (int i = 0; i < list.Count; i++)
+            {
+                result.Add(list[i]);
+            }
+            return result;
+        }
+    }
+    public unsafe StoryNodeState state
+    {
+        get
+        {
+            return *(StoryNodeState*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(StoryTreeNode.NativeFieldInfoPtr_state));
+        }
+    }
+    public unsafe Il2CppSystem.Object pastEvent
+    {
+        get
+        {
+            IntPtr ptr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(StoryTreeNode.NativeFieldInfoPtr_pastEvent));
+            return (!(ptr == IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Object>(ptr) : null);
+        }
+    }
+    public unsafe TelemetryRating telemetryRating
+    {
+        get
+        {
+            return *(TelemetryRating*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(StoryTreeNode.NativeFieldInfoPtr_telemetryRating));
+        }
+    }
+    public unsafe bool shouldShowTelemetry
+    {
+        get
+        {
+            return *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(StoryTreeNode.NativeFieldInfoPtr_shouldShowTelemetry));
+        }
+    }
+    public unsafe Sprite highlightDetailedIcon
+    {
+        get
+        {
+            IntPtr ptr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(StoryTreeNode.NativeFieldInfoPtr_highlightDetailedIcon));
+            return (!(ptr == IntPtr.Zero) ? Il2CppObjectPool.Get<Sprite>(ptr) : null);
+        }
+    }
+
     #region NativeFunctions
     /// <summary>
     /// Resolves the native class, runs its static initialiser, then caches every field and method
@@ -879,6 +945,13 @@ public class StoryTreeNode : MonoBehaviour
     static StoryTreeNode() {
         Il2CppClassPointerStore<StoryTreeNode>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "DraraRel", "StoryTreeNode");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<StoryTreeNode>.NativeClassPtr);
+        NativeFieldInfoPtr_id = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StoryTreeNode>.NativeClassPtr, "id");
+        NativeFieldInfoPtr_narrationText = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StoryTreeNode>.NativeClassPtr, "narrationText");
+        NativeFieldInfoPtr_state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StoryTreeNode>.NativeClassPtr, "state");
+        NativeFieldInfoPtr_pastEvent = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StoryTreeNode>.NativeClassPtr, "pastEvent");
+        NativeFieldInfoPtr_telemetryRating = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StoryTreeNode>.NativeClassPtr, "telemetryRating");
+        NativeFieldInfoPtr_shouldShowTelemetry = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StoryTreeNode>.NativeClassPtr, "shouldShowTelemetry");
+        NativeFieldInfoPtr_highlightDetailedIcon = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StoryTreeNode>.NativeClassPtr, "highlightDetailedIcon");
         NativeFieldInfoPtr_m_nodeType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StoryTreeNode>.NativeClassPtr, "m_nodeType");
         NativeFieldInfoPtr_m_beatID = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StoryTreeNode>.NativeClassPtr, "m_beatID");
         NativeFieldInfoPtr_m_beatStringId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StoryTreeNode>.NativeClassPtr, "m_beatStringId");
@@ -954,6 +1027,13 @@ public class StoryTreeNode : MonoBehaviour
     private static readonly IntPtr NativeFieldInfoPtr_m_beatID;
     private static readonly IntPtr NativeFieldInfoPtr_m_beatStringId;
     private static readonly IntPtr NativeFieldInfoPtr_m_image;
+    private static readonly IntPtr NativeFieldInfoPtr_id;
+    private static readonly IntPtr NativeFieldInfoPtr_narrationText;
+    private static readonly IntPtr NativeFieldInfoPtr_state;
+    private static readonly IntPtr NativeFieldInfoPtr_pastEvent;
+    private static readonly IntPtr NativeFieldInfoPtr_telemetryRating;
+    private static readonly IntPtr NativeFieldInfoPtr_shouldShowTelemetry;
+    private static readonly IntPtr NativeFieldInfoPtr_highlightDetailedIcon;
     private static readonly IntPtr NativeFieldInfoPtr_m_isCheckpoint;
     private static readonly IntPtr NativeFieldInfoPtr_m_checkpointID;
     private static readonly IntPtr NativeFieldInfoPtr_m_conditionalVariable;

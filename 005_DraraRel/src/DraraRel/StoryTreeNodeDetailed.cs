@@ -343,6 +343,45 @@ public partial class StoryTreeNodeDetailed : MonoBehaviour
 		}
 	}
 
+	/// <summary>
+	/// The same colour with only its alpha replaced.
+	/// </summary>
+	private static Color FadeColor(Color colour, float alpha)
+	{
+		colour.a = alpha;
+		return colour;
+	}
+
+	/// <summary>
+	/// Tints the node image. With greyScale set it draws with this node's grey-scale copy of the
+	/// material, otherwise with the material it started with.
+	/// </summary>
+	private void SetImagesColour(Color colour, bool greyScale)
+	{
+		m_image.color = colour;
+		m_image.material = greyScale ? GetGreyScaleMaterialInstance() : m_originalMaterial;
+	}
+
+	/// <summary>
+	/// Picks the layout for one or two title lines and one or two replay lines, and applies its
+	/// heights and centres to the panel, the glow and the replay background.
+	/// </summary>
+	private void UpdatePanelSize(int titleLineCount, int replayLineCount)
+	{
+		LineSettings settings = titleLineCount > 1
+			? (replayLineCount > 1 ? m_double_title_double_replay_values : m_double_title_single_replay_values)
+			: (replayLineCount > 1 ? m_single_title_double_replay_values : m_single_title_single_replay_values);
+		SetHeightAndCenter(m_highlight_panel.rectTransform, settings.m_panelHeight, settings.m_panelCenter);
+		SetHeightAndCenter(m_highlight_glow.rectTransform, settings.m_glowHeight, settings.m_glowCenter);
+		SetHeightAndCenter(m_replay_background.rectTransform, settings.m_replayBgHeight, settings.m_replayCenter);
+	}
+
+	private static void SetHeightAndCenter(RectTransform rect, int height, int center)
+	{
+		rect.sizeDelta = new Vector2(rect.sizeDelta.x, height);
+		rect.anchoredPosition = new Vector2(rect.anchoredPosition.x, center);
+	}
+
 	public IEnumerator ApplyReplaySize()
 	{
 		// Waits one frame, so the reset happens after the frame in which UpdateVisuals first ran.
