@@ -1,11 +1,17 @@
 using System.Linq;
 using DraraRel;
+using DraraRel.Localization;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Host;
+using TMPro;
+using UnityEngine;
+using UnityEngine.UI;
 using Xunit;
 using Il2CppList = Il2CppSystem.Collections.Generic;
 
 namespace Game.Tests;
 
-// 005's badge and story jobs (JOBS.md 22-25; 25 is still out of the build), run through the game's own code.
+// 005's badge and story jobs (JOBS.md 22-25), run through the game's own code.
 public class StoryTests
 {
 	private static EpisodesBadgesData Episode(int episode, params (string id, float score)[] badges)
@@ -185,5 +191,57 @@ public class StoryTests
 			Pair("a", "b", 1f, PlayeStyleBadges.SoulMates, 1f), Pair("a", "c", 2f, PlayeStyleBadges.SoulMates, 2f), Pair("b", "c", 0f, PlayeStyleBadges.Nemeses, 3f)
 		};
 		Assert.Equal(new[] { 1f, 2f, 0f }, BadgeAward.AwardPairBadges(pairs).ToArray().Select(p => p.Score));
+	}
+	private static unsafe void SetField<T>(StoryTreeNode node, string name, T value) where T : unmanaged
+	{
+		*(T*)(node.Pointer + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StoryTreeNode>.NativeClassPtr, name))) = value;
+	}
+
+	// Job 25: the detailed story-tree node. A failed node with a GOOD rating and no past event: title from the
+	// node's id, failed colours, telemetry text, locked state; hover is ignored in tutorial mode; restart only from current.
+	[Fact]
+	public void StoryTreeNodeDetailed_shows_state_colours_and_telemetry_and_restarts_only_from_current()
+	{
+		bool tutorial = true;
+		NativeRuntime.Register<Localizer>("Translate", call => NativeRuntime.NewString("title of " + call.String(0)));
+		NativeRuntime.Register<TutorialManager>("get_TutorialModeEnabled", call => NativeRuntime.Box(tutorial));
+		StoryTreeNode node = new StoryTreeNode();
+		SetField(node, "id", IL2CPP.ManagedStringToIl2Cpp("beat_7"));
+		SetField(node, "narrationText", new Il2CppList.List<string>().Pointer);
+		SetField(node, "state", StoryNodeState.Failed);
+		SetField(node, "telemetryRating", TelemetryRating.GOOD);
+		SetField(node, "shouldShowTelemetry", true);
+
+		StoryTreeNodeDetailed detailed = new GameObject("node").AddComponent<StoryTreeNodeDetailed>();
+		Image frame = detailed.gameObject.AddComponent<Image>();
+		Image Img(string name) => new GameObject(name).AddComponent<Image>();
+		(detailed.m_image, detailed.m_highlight_panel, detailed.m_highlight_glow, detailed.m_telemetry_icon) = (Img("image"), Img("panel"), Img("glow"), Img("icon"));
+		(detailed.m_locked_icon, detailed.m_locked_fill) = (Img("lock"), Img("fill"));
+		detailed.m_center = new GameObject("center").transform;
+		detailed.m_scaling_root = new GameObject("scaling").transform;
+		detailed.m_title_text = new GameObject("title").AddComponent<TextMeshProUGUI>();
+		detailed.m_telemetry_text = new GameObject("telemetry").AddComponent<TextMeshProUGUI>();
+
+		detailed.UpdateVisuals(node);
+
+		Assert.Equal("title of beat_7", detailed.m_title_text.text);
+		Assert.Equal(new Color(1f, 0.2764706f, 0.027450982f), frame.color);
+		Assert.Equal(new Color(67f / 85f, 0.23137255f, 0.0627451f), detailed.m_highlight_panel.color);
+		Assert.Equal("GOOD", detailed.m_telemetry_text.text);
+		Assert.True(detailed.m_telemetry_icon.gameObject.activeSelf);
+		Assert.Equal(StoryTreeNodeState.Locked, detailed.NodeState);
+
+		detailed.OnHoverOver();
+		Assert.Equal(Vector3.one, detailed.m_center.localScale);
+		tutorial = false;
+		detailed.OnHoverOver();
+		Assert.Equal(Vector3.one * 1.12f, detailed.m_center.localScale);
+		Assert.Equal(0f, detailed.m_locked_icon.color.a);
+
+		detailed.SetPreviousVisuals();
+		Assert.False(detailed.CanRestartFromHere);
+		detailed.SetCurrentVisuals();
+		Assert.True(detailed.CanRestartFromHere);
+		Assert.Equal(Vector3.zero, detailed.m_scaling_root.localScale);
 	}
 }
