@@ -56,10 +56,7 @@ internal static class StandIn
 	/// <summary>A native array holding the items (a struct, reference or string array by the item type).</summary>
 	internal static Il2CppArrayBase<T> Array<T>(T[] items)
 	{
-		System.Type arrayType = typeof(T) == typeof(string) ? typeof(Il2CppStringArray)
-			: typeof(Il2CppObjectBase).IsAssignableFrom(typeof(T)) ? typeof(Il2CppReferenceArray<>).MakeGenericType(typeof(T))
-			: typeof(Il2CppStructArray<>).MakeGenericType(typeof(T));
-		return (Il2CppArrayBase<T>)Activator.CreateInstance(arrayType, new object[] { items });
+		return (Il2CppArrayBase<T>)Activator.CreateInstance(Il2CppArrayBase<T>.ArrayType, new object[] { items });
 	}
 
 	/// <summary>The items of a native collection whose wrapper holds them in memory (none for others).</summary>

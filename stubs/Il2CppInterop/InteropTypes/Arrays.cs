@@ -96,11 +96,13 @@ public abstract class Il2CppArrayBase<T> : Il2CppArrayBase, IList<T>, IReadOnlyL
 		{
 			return null;
 		}
-		Type type = typeof(T) == typeof(string) ? typeof(Il2CppStringArray)
-			: typeof(Il2CppObjectBase).IsAssignableFrom(typeof(T)) ? typeof(Il2CppReferenceArray<>).MakeGenericType(typeof(T))
-			: typeof(Il2CppStructArray<>).MakeGenericType(typeof(T));
-		return (Il2CppArrayBase<T>)Activator.CreateInstance(type, pointer);
+		return (Il2CppArrayBase<T>)Activator.CreateInstance(ArrayType, pointer);
 	}
+
+	/// <summary>The array type that holds T: strings, references or values.</summary>
+	internal static Type ArrayType => typeof(T) == typeof(string) ? typeof(Il2CppStringArray)
+		: typeof(Il2CppObjectBase).IsAssignableFrom(typeof(T)) ? typeof(Il2CppReferenceArray<>).MakeGenericType(typeof(T))
+		: typeof(Il2CppStructArray<>).MakeGenericType(typeof(T));
 
 	public static implicit operator T[](Il2CppArrayBase<T> arr) => arr?.ToArray();
 }
