@@ -42,7 +42,14 @@ public sealed class GameObject : Object
 	public GameObject(string name, params Type[] components)
 		: this(name)
 	{
-		foreach (Type t in components)
+		// A RectTransform, or a UI component (which needs one), takes the place of the new object's plain Transform, as
+		// the engine does.
+		if (components.Any(t => t == typeof(RectTransform) || typeof(EventSystems.UIBehaviour).IsAssignableFrom(t)))
+		{
+			RemoveComponent(transform);
+			AddComponent<RectTransform>();
+		}
+		foreach (Type t in components.Where(t => t != typeof(RectTransform)))
 		{
 			AddComponent(t);
 		}

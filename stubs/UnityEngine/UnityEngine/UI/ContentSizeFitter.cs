@@ -15,4 +15,15 @@ public class ContentSizeFitter : UIBehaviour
 	public ContentSizeFitter()
 	{
 	}
+
+	public enum FitMode
+	{
+		Unconstrained,
+		MinSize,
+		PreferredSize
+	}
+
+	public FitMode horizontalFit { get; set; }
+
+	public FitMode verticalFit { get; set; }
 }
