@@ -8,7 +8,7 @@ namespace DraraRel
     public class CreditsData : ScriptableObject
     {
         [Serializable]
-        public class Header
+        public class Header : Il2CppSystem.Object
         {
             public int TitleCard;
             public string Name;
@@ -51,7 +51,7 @@ namespace DraraRel
         }
 
         [Serializable]
-        public class Section
+        public class Section : Il2CppSystem.Object
         {
             public string Name;
             public List<SubSection> SubSections = new List<SubSection>();
@@ -89,7 +89,7 @@ namespace DraraRel
         }
 
         [Serializable]
-        public class SubSection
+        public class SubSection : Il2CppSystem.Object
         {
             public string Name;
             public List<string> Names = new List<string>();
@@ -122,7 +122,7 @@ namespace DraraRel
         }
 
         [Serializable]
-        public class BackgroundImage
+        public class BackgroundImage : Il2CppSystem.Object
         {
             public Sprite Image;
             public float RelativeVelocity;

@@ -1,13 +1,10 @@
 using DraraRel.Audio;
-using DraraRel.AvatarSystem;
-using DraraRel.InventorySystem;
-using DraraRel.Serialisation;
 using TMPro;
 using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
-using DraraRel.Extensions;
+using static DraraRel.CreditsData;
 
 namespace DraraRel.MenuSystem;
 
@@ -48,7 +45,7 @@ public class CreditsSection : UIBehaviour, ILayoutElement, ILayoutSelfController
 	{
 		m_shouldCheckVisibility = shouldCheckVisibility;
 		if (Header != null)
-			Header.text = section.Header;
+			Header.text = section.Name;
 
 		if (section.SubSections == null)
 			return;
@@ -56,8 +53,8 @@ public class CreditsSection : UIBehaviour, ILayoutElement, ILayoutSelfController
 		// Only a first sub-section with no sub-heading and at least one name counts as a first
 		// section. Otherwise the array gets one extra slot, and the loop below starts writing at
 		// index 1.
-		m_firstSection = !section.SubSections[0].SubHead.HasValue && section.SubSections[0].Names.Length > 0;
-		m_subSections = new CreditsSubSection[section.SubSections.Length + (m_firstSection ? 0 : 1)];
+		m_firstSection = string.IsNullOrEmpty(section.SubSections[0].Name) && section.SubSections[0].Names.Count > 0;
+		m_subSections = new CreditsSubSection[section.SubSections.Count + (m_firstSection ? 0 : 1)];
 
 		// Spacing is a fraction of screen height, truncated to whole pixels. For example, 0.02 ×
 		// 1080 = 21.6 gives 21.
@@ -90,7 +87,7 @@ public class CreditsSection : UIBehaviour, ILayoutElement, ILayoutSelfController
 
 		m_subSections[0] = firstSubSection;
 
-		for (int subsectionIndex = 0; subsectionIndex < section.SubSections.Length; subsectionIndex++)
+		for (int subsectionIndex = 0; subsectionIndex < section.SubSections.Count; subsectionIndex++)
 		{
 			SubSection subSect = section.SubSections[subsectionIndex];
 

@@ -75,6 +75,19 @@ namespace DraraRel.MenuSystem
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
+		/// <summary>
+		/// Makes a sub-section named name under parent and fills it with subSection (Awake and OnEnable run as the
+		/// component is added, Init after).
+		/// </summary>
+		public static CreditsSubSection Create(Transform parent, string name, CreditsData.SubSection subSection)
+		{
+			GameObject gameObject = new GameObject(name);
+			gameObject.transform.SetParent(parent);
+			CreditsSubSection created = gameObject.AddComponent<CreditsSubSection>();
+			created.Init(subSection);
+			return created;
+		}
+
 		// Token: 0x0600148E RID: 5262 RVA: 0x000F1110 File Offset: 0x000EF310
 		[CallerCount(2)]
 		[CachedScanResults(RefRangeStart = 171952, RefRangeEnd = 171954, XrefRangeStart = 171940, XrefRangeEnd = 171952, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
