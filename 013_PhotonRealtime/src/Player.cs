@@ -11,6 +11,8 @@ public class Player : Il2CppSystem.Object
 
 	private static readonly IntPtr NativeMethodInfoPtr_GetStringDetails_Public_String_0;
 
+	private static readonly IntPtr NativeMethodInfoPtr_get_CustomProperties_Public_get_Hashtable_0;
+
 	public unsafe int ActorNumber
 	{
 		get
@@ -31,6 +33,16 @@ public class Player : Il2CppSystem.Object
 		}
 	}
 
+	public unsafe ExitGames.Client.Photon.Hashtable CustomProperties
+	{
+		get
+		{
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CustomProperties_Public_get_Hashtable_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			return result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<ExitGames.Client.Photon.Hashtable>(result);
+		}
+	}
+
 	public unsafe string GetStringDetails()
 	{
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetStringDetails_Public_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
@@ -46,6 +58,7 @@ public class Player : Il2CppSystem.Object
 		NativeMethodInfoPtr_get_ActorNumber_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Player>.NativeClassPtr, false, "get_ActorNumber", "System.Int32");
 		NativeMethodInfoPtr_get_IsMasterClient_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Player>.NativeClassPtr, false, "get_IsMasterClient", "System.Boolean");
 		NativeMethodInfoPtr_GetStringDetails_Public_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Player>.NativeClassPtr, false, "GetStringDetails", "System.String");
+		NativeMethodInfoPtr_get_CustomProperties_Public_get_Hashtable_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Player>.NativeClassPtr, false, "get_CustomProperties", "ExitGames.Client.Photon.Hashtable");
 	}
 
 	public Player(IntPtr pointer)
