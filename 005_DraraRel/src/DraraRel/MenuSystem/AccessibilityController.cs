@@ -1,9 +1,7 @@
 using System;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using DraraRel.GameplaySerialisation;
 using DraraRel.MenuSystem;
 using Il2CppSystem.Collections.Generic;
-using DraraRel.Localisation;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
@@ -569,8 +567,8 @@ namespace DraraRel.MenuSystem
             // Creates a new native string on every call from the managed message id.
             args[0] = IL2CPP.ManagedStringToIl2Cpp(messageId);
             // A null callback becomes a null native reference; the call does not throw.
-            args[1] = IL2CPP.Il2CppObjectBaseToPtr(yesAction);
-            args[2] = IL2CPP.Il2CppObjectBaseToPtr(popupClosedAction);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(DelegateSupport.ConvertDelegate<Il2CppSystem.Action>(yesAction));
+            args[2] = IL2CPP.Il2CppObjectBaseToPtr(DelegateSupport.ConvertDelegate<Il2CppSystem.Action>(popupClosedAction));
             InvokeNative(NativeMethodInfoPtr_ShowStandardPopup_Private_Void_String_UnityAction_UnityAction_0, (void**)args);
         }
         
@@ -582,8 +580,8 @@ namespace DraraRel.MenuSystem
             // "no" callback rather than a close callback.
             IntPtr* args = stackalloc IntPtr[3];
             args[0] = IL2CPP.ManagedStringToIl2Cpp(messageId);
-            args[1] = IL2CPP.Il2CppObjectBaseToPtr(yesAction);
-            args[2] = IL2CPP.Il2CppObjectBaseToPtr(noAction);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(DelegateSupport.ConvertDelegate<Il2CppSystem.Action>(yesAction));
+            args[2] = IL2CPP.Il2CppObjectBaseToPtr(DelegateSupport.ConvertDelegate<Il2CppSystem.Action>(noAction));
             InvokeNative(NativeMethodInfoPtr_ShowPopup_Public_Void_String_UnityAction_UnityAction_0, (void**)args);
         }
         

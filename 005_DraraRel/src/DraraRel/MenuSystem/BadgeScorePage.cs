@@ -19,7 +19,7 @@ namespace DraraRel.MenuSystem
 
 		[CallerCount(1)]
 		[CachedScanResults(RefRangeStart = 209357, RefRangeEnd = 209358, XrefRangeStart = 209249, XrefRangeEnd = 209357, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public unsafe void SetPanels(global::Il2CppSystem.Collections.Generic.List<global::BadgeScore> _badges, global::GameBadgeList _datalist)
+		public unsafe void SetPanels(global::Il2CppSystem.Collections.Generic.List<global::DraraRel.BadgeScore> _badges, global::GameBadgeList _datalist)
 		{
 			// Throws before any arguments are built if this wrapper no longer points at a native
 			// object, so the native method never receives a null receiver.
@@ -360,7 +360,7 @@ namespace DraraRel.MenuSystem
 
 			[CallerCount(0)]
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 209248, XrefRangeEnd = 209249, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-			public unsafe bool _SetPanels_b__3(global::BadgeScore x)
+			public unsafe bool _SetPanels_b__3(global::DraraRel.BadgeScore x)
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr;

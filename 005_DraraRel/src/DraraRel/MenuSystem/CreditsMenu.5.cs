@@ -108,6 +108,32 @@ namespace DraraRel.MenuSystem
 					*(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BackgroundScrollImage.NativeFieldInfoPtr_NormalizedEndPosition)) = value;
 				}
 			}
+
+			static BackgroundScrollImage()
+			{
+				Il2CppClassPointerStore<CreditsMenu.BackgroundScrollImage>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<CreditsMenu>.NativeClassPtr, "BackgroundScrollImage");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CreditsMenu.BackgroundScrollImage>.NativeClassPtr);
+				NativeFieldInfoPtr_Image = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CreditsMenu.BackgroundScrollImage>.NativeClassPtr, "Image");
+				NativeFieldInfoPtr_RelativeVelocity = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CreditsMenu.BackgroundScrollImage>.NativeClassPtr, "RelativeVelocity");
+				NativeFieldInfoPtr_AlphaMultiplier = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CreditsMenu.BackgroundScrollImage>.NativeClassPtr, "AlphaMultiplier");
+				NativeFieldInfoPtr_NormalizedStartPosition = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CreditsMenu.BackgroundScrollImage>.NativeClassPtr, "NormalizedStartPosition");
+				NativeFieldInfoPtr_NormalizedEndPosition = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CreditsMenu.BackgroundScrollImage>.NativeClassPtr, "NormalizedEndPosition");
+			}
+
+			public BackgroundScrollImage(IntPtr pointer)
+				: base(pointer)
+			{
+			}
+
+			private static readonly IntPtr NativeFieldInfoPtr_Image;
+
+			private static readonly IntPtr NativeFieldInfoPtr_RelativeVelocity;
+
+			private static readonly IntPtr NativeFieldInfoPtr_AlphaMultiplier;
+
+			private static readonly IntPtr NativeFieldInfoPtr_NormalizedStartPosition;
+
+			private static readonly IntPtr NativeFieldInfoPtr_NormalizedEndPosition;
 		}
 
 		public class PopulateData : Il2CppSystem.Object

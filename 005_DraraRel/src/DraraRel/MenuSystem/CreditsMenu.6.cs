@@ -10,7 +10,6 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem;
 using Il2CppSystem.Collections;
 using Il2CppSystem.Collections.Generic;
-using DraraRel.Tools;
 using TMPro;
 using UnityEngine;
 using UnityEngine.UI;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
 using InControl;
-using GameDataEditor;
 using Steamworks;
 using I2.Loc;
 using TMPro;

@@ -16,17 +16,9 @@ using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.SceneManagement;
-using DraraRel.Anim;
 using DraraRel.Data;
-using DraraRel.Events;
-using DraraRel.Gameplay;
-using DraraRel.Gameplay.UI;
-using DraraRel.Interactions;
 using DraraRel.MenuSystem;
-using DraraRel.Net;
 using DraraRel.Platforms;
-using DraraRel.Platforms.GDK;
-using DraraRel.Networking;
 
 namespace DraraRel.MenuSystem
 {
@@ -224,7 +216,7 @@ namespace DraraRel.MenuSystem
                     // Reference fields must be written through the GC write barrier so the native
                     // collector sees the new reference; a plain pointer store could let the
                     // referenced object be collected or moved under it.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, fieldPtr, objectPointer);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)fieldPtr, objectPointer);
                 }
             }
 
@@ -245,7 +237,7 @@ namespace DraraRel.MenuSystem
                     var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     var fieldPtr = (IntPtr*)((nint)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
                     var objectPointer = IL2CPP.Il2CppObjectBaseToPtr(value);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, fieldPtr, objectPointer);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)fieldPtr, objectPointer);
                 }
             }
         }
@@ -329,7 +321,7 @@ namespace DraraRel.MenuSystem
                     var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     var fieldPtr = (IntPtr*)((nint)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_inviteDecision));
                     var objectPointer = IL2CPP.Il2CppObjectBaseToPtr(value);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, fieldPtr, objectPointer);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)fieldPtr, objectPointer);
                 }
             }
 
@@ -346,13 +338,36 @@ namespace DraraRel.MenuSystem
                     var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     var fieldPtr = (IntPtr*)((nint)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
                     var objectPointer = IL2CPP.Il2CppObjectBaseToPtr(value);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, fieldPtr, objectPointer);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)fieldPtr, objectPointer);
                 }
             }
         }
 
         public sealed partial class _SetInviteMetadata_d__85 : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr___2__current;
+
+            private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+            private static readonly IntPtr NativeFieldInfoPtr__season_5__2;
+
+            private static readonly IntPtr NativeFieldInfoPtr__episode_5__3;
+
+            static _SetInviteMetadata_d__85()
+            {
+                Il2CppClassPointerStore<_SetInviteMetadata_d__85>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<GuestLobbyMenu>.NativeClassPtr, "<SetInviteMetadata>d__85");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_SetInviteMetadata_d__85>.NativeClassPtr);
+                NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_SetInviteMetadata_d__85>.NativeClassPtr, "<>2__current");
+                NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_SetInviteMetadata_d__85>.NativeClassPtr, "<>4__this");
+                NativeFieldInfoPtr__season_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_SetInviteMetadata_d__85>.NativeClassPtr, "<season>5__2");
+                NativeFieldInfoPtr__episode_5__3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_SetInviteMetadata_d__85>.NativeClassPtr, "<episode>5__3");
+            }
+
+            public _SetInviteMetadata_d__85(IntPtr pointer)
+                : base(pointer)
+            {
+            }
+
             /// <summary>
             /// The value the native iterator last yielded; null when the field holds a zero
             /// pointer.
@@ -370,7 +385,7 @@ namespace DraraRel.MenuSystem
                     var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     var fieldPtr = (IntPtr*)((nint)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
                     var objectPointer = IL2CPP.Il2CppObjectBaseToPtr(value);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, fieldPtr, objectPointer);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)fieldPtr, objectPointer);
                 }
             }
 
@@ -387,7 +402,7 @@ namespace DraraRel.MenuSystem
                     var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     var fieldPtr = (IntPtr*)((nint)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
                     var objectPointer = IL2CPP.Il2CppObjectBaseToPtr(value);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, fieldPtr, objectPointer);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr)fieldPtr, objectPointer);
                 }
             }
 

@@ -18,5 +18,12 @@ namespace DraraRel.MenuSystem
             : base(pointer)
         {
         }
+
+        /// <summary>
+        /// Which language setting a LanguageSettingSelectable stands for; held natively, no value is named from managed code.
+        /// </summary>
+        public enum LanguageSettingType
+        {
+        }
     }
 }

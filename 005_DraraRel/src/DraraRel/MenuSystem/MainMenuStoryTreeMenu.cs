@@ -233,9 +233,9 @@ public class MainMenuStoryTreeMenu : Menu<MainMenuStoryTreeMenu>
 		// The three slots must match the native parameter order: overwrite, new save, explore.
 		// Reordering them would wire each callback to the wrong pop-up choice.
 		IntPtr* ptr = stackalloc IntPtr[3];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(_overwriteCallBack);
-		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(_newSaveCallBack);
-		ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(_exploreCallBack);
+		*ptr = IL2CPP.Il2CppObjectBaseToPtr(DelegateSupport.ConvertDelegate<Il2CppSystem.Action>(_overwriteCallBack));
+		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(DelegateSupport.ConvertDelegate<Il2CppSystem.Action>(_newSaveCallBack));
+		ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(DelegateSupport.ConvertDelegate<Il2CppSystem.Action>(_exploreCallBack));
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SaveOverridePopUp_Public_Void_UnityAction_UnityAction_UnityAction_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}

@@ -3,7 +3,6 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
 using DraraRel;
 using UnityEngine;
-using CustomGoKart;
 using UnityEngine.UI;
 using TMPro;
 using Photon.Pun;

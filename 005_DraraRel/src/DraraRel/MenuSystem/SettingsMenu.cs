@@ -552,7 +552,7 @@ public class SettingsMenu : PauseSubMenu<SettingsMenu>
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(onConfirmRestoreWithoutApply);
+		*ptr = IL2CPP.Il2CppObjectBaseToPtr(DelegateSupport.ConvertDelegate<Il2CppSystem.Action>(onConfirmRestoreWithoutApply));
 		// A null UnityAction is passed through as IntPtr.Zero, because Il2CppObjectBaseToPtr does
 		// not throw on null.
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowRestoreLastSettingWithoutApplyWarningPopupIfNeeded_Public_Void_UnityAction_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
@@ -1500,7 +1500,7 @@ public class SettingsMenu : PauseSubMenu<SettingsMenu>
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onConfirmRestoreWithoutApply)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onConfirmRestoreWithoutApply)), IL2CPP.Il2CppObjectBaseToPtr(DelegateSupport.ConvertDelegate<Il2CppSystem.Action>(value)));
 			}
 		}
 	}

@@ -15,6 +15,20 @@ public partial class TeamPlayStyleMenu : GameStatsMenu<TeamPlayStyleMenu>
 {
 	public sealed partial class _RoleTitleAnimation_d__50 : Il2CppSystem.Object
 	{
+		private static readonly nint NativeFieldInfoPtr__t_5__3;
+
+		static _RoleTitleAnimation_d__50()
+		{
+			Il2CppClassPointerStore<_RoleTitleAnimation_d__50>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<TeamPlayStyleMenu>.NativeClassPtr, "<RoleTitleAnimation>d__50");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_RoleTitleAnimation_d__50>.NativeClassPtr);
+			NativeFieldInfoPtr__t_5__3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_RoleTitleAnimation_d__50>.NativeClassPtr, "<t>5__3");
+		}
+
+		public _RoleTitleAnimation_d__50(IntPtr pointer)
+			: base(pointer)
+		{
+		}
+
 		public unsafe float _t_5__3
 		{
 			get

@@ -1,0 +1,87 @@
+using System;
+using System.Linq;
+using DraraRel;
+using DraraRel.MenuSystem;
+using ExitGames.Client.Photon;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Host;
+using Il2CppInterop.Runtime.Runtime;
+using Photon.Pun;
+using Photon.Realtime;
+using UnityEngine;
+using Xunit;
+
+namespace Game.Tests;
+
+// 005's other menus that derive Menu<T> (JOBS.md 15, 16): out of tests.csproj's compile until Menu<T> and MenuManager
+// come into 005's build with the menus of all three menu areas.
+public class MenusOtherMenuTests
+{
+	private static T Native<T>() where T : Il2CppSystem.Object => Il2CppObjectPool.Get<T>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr));
+
+	private static unsafe void SetStatic<T>(string field, IntPtr value) =>
+		IL2CPP.il2cpp_field_static_set_value(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<T>.NativeClassPtr, field), &value);
+
+	// Job 15: Quit leaves the lobby group, marks the main menu disconnected before changing to it, leaves one base state
+	// for the pause state to remove, clears the local player's properties and disconnects from Photon.
+	[Fact]
+	public void PlayerDisconnected_quit_goes_to_the_main_menu_state_clears_properties_and_disconnects()
+	{
+		ListLobbyMenu lobby = new GameObject("Lobby").AddComponent<ListLobbyMenu>();
+		lobby.m_groupID = "group-1";
+		MainMenuSuccessState mainMenu = new GameObject("MainMenu").AddComponent<MainMenuSuccessState>();
+		mainMenu.m_connectedToMasterServer = true;
+		InGamePauseState pause = new GameObject("Pause").AddComponent<InGamePauseState>();
+		SetStatic<ListLobbyMenu>("s_instance", lobby.Pointer);
+		SetStatic<MainMenuSuccessState>("s_instance", mainMenu.Pointer);
+		SetStatic<InGamePauseState>("s_instance", pause.Pointer);
+		Hashtable properties = Native<Hashtable>();
+		properties.Add(new Il2CppSystem.Object(), new Il2CppSystem.Object());
+		PhotonNetwork.LocalPlayer = Native<Player>();
+		NativeRuntime.Register<Player>("get_CustomProperties", call => properties.Pointer);
+		(IntPtr state, bool connected) changed = default;
+		NativeRuntime.Register<BaseStateMachine>("ChangeState", call => { changed = (call.Arg(0), mainMenu.m_connectedToMasterServer); return IntPtr.Zero; });
+		int disconnects = PhotonNetwork.Disconnects;
+
+		new GameObject("Disconnected").AddComponent<PlayerDisconnectedMenu>().OnQuitPressed();
+
+		Assert.Null(lobby.m_groupID);
+		Assert.Equal((mainMenu.Pointer, false), changed);
+		Assert.Equal(1, pause.m_pendingBaseStateRemovals);
+		Assert.Equal(0, properties.Count);
+		Assert.Equal(disconnects + 1, PhotonNetwork.Disconnects);
+	}
+
+	// Job 16: the instruction texts follow the device wording and whether the screen is split; setting the player closes
+	// the menu through the menu system.
+	[Fact]
+	public void DeviceSelection_texts_follow_device_and_split_screen_and_setting_the_player_closes()
+	{
+		GameData data = Native<GameData>();
+		GameDataProfile profile = Native<GameDataProfile>();
+		unsafe
+		{
+			*(IntPtr*)(data.Pointer + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameData>.NativeClassPtr, "m_gameDataProfile"))) = profile.Pointer;
+		}
+		SetStatic<GameData>("m_instance", data.Pointer);
+
+		PlayerOptions.m_splitScreenConfiguration = SplitScreenConfiguration.None;
+		profile.keyboardAndMouseInstructionType = true;
+		Assert.Equal(("Use a mouse to steer the tank", "Use a controller to steer the tank"), (DeviceSelectionMenu.m_mouseInstructionText, DeviceSelectionMenu.m_controllerInstructionText));
+		PlayerOptions.m_splitScreenConfiguration = (SplitScreenConfiguration)1;
+		profile.keyboardAndMouseInstructionType = false;
+		Assert.Equal(("Touch WSAD keys to steer your tank", "Use a touch controller to drive your tank"), (DeviceSelectionMenu.m_mouseInstructionText, DeviceSelectionMenu.m_mobileInstructionText));
+		PlayerOptions.m_splitScreenConfiguration = SplitScreenConfiguration.None;
+
+		GameObject go = new GameObject("DeviceSelection");
+		go.SetActive(false);
+		DeviceSelectionMenu menu = go.AddComponent<DeviceSelectionMenu>();
+		menu.m_MousePanel = new GameObject("Mouse");
+		menu.m_mobilePanel = new GameObject("Mobile");
+		menu.m_ControllerPanel = new GameObject("Controller");
+		NativeRuntime.ClearCalls();
+		menu.SetPlayer(null);
+		Assert.False(menu.m_MousePanel.activeSelf || menu.m_mobilePanel.activeSelf || menu.m_ControllerPanel.activeSelf);
+		Assert.Contains(NativeRuntime.Calls, c => c.ClassName == "MenuSystemManager" && c.MethodName == "CloseMenu");
+	}
+}
