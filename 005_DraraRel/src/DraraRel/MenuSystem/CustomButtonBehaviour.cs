@@ -15,6 +15,7 @@ using UnityEngine.UI;
 using UnityEngine.Rendering;
 using UnityEngine.UI.Extensions;
 using Object = UnityEngine.Object;
+using DraraRel.UI;
 
 namespace DraraRel.MenuSystem;
 

@@ -4,6 +4,7 @@ using DraraRel;
 using TMPro;
 using UnityEngine;
 using UnityEngine.UI;
+using DraraRel.UI;
 
 namespace DraraRel.MenuSystem
 {

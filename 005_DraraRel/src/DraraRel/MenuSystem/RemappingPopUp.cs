@@ -8,6 +8,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 using UnityEngine.Events;
+using DraraRel.UI;
 
 namespace DraraRel.MenuSystem;
 

@@ -8,6 +8,7 @@ using System;
 using System.Runtime.CompilerServices;
 using UnityEngine;
 using UnityEngine.UI;
+using DraraRel.UI;
 
 namespace DraraRel.MenuSystem;
 

@@ -5,6 +5,7 @@ using Il2CppInterop.Runtime.Runtime;
 using TMPro;
 using UnityEngine;
 using UnityEngine.UI;
+using DraraRel.UI;
 
 namespace DraraRel.MenuSystem;
 

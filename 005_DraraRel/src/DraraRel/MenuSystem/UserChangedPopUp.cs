@@ -8,6 +8,7 @@ using UnityEngine;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.InteropTypes;
+using DraraRel.UI;
 #nullable enable
 namespace DraraRel.MenuSystem
 {

@@ -8,6 +8,7 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppMicrosoft.Xbox.Services.Xal;
 using UnityEngine;
 using UnityEngine.UI;
+using DraraRel.UI;
 
 namespace DraraRel.MenuSystem;
 
