@@ -13,4 +13,10 @@ public class PlayerAction : Il2CppSystem.Object
 	public PlayerAction()
 	{
 	}
+
+	/// <summary>Whether the action's control is held this frame (no hardware is read: what a test or device sets).</summary>
+	public bool IsPressed { get; set; }
+
+	/// <summary>Whether the action's control went down this frame.</summary>
+	public bool WasPressed { get; set; }
 }
