@@ -1,5 +1,3 @@
-using UIExtensions;
-
 namespace DraraRel.MenuSystem;
 public class IButtonNarrationContext : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
 {

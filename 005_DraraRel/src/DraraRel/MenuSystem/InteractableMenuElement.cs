@@ -25,6 +25,15 @@ namespace DraraRel.MenuSystem
         public bool m_narrating;
         public float waitNavigationBeforHold;
         public Selectable newSelectable;
+
+        public InteractableMenuElement(IntPtr pointer)
+            : base(pointer)
+        {
+        }
+
+        public InteractableMenuElement()
+        {
+        }
         
         public virtual void OnEnable()
         {

@@ -576,7 +576,7 @@ namespace DraraRel.MenuSystem
             {
                 var intPtr0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var ptr = intPtr0 + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_doneAction);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr0, ptr, IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr0, ptr, IL2CPP.Il2CppObjectBaseToPtr(DelegateSupport.ConvertDelegate<Il2CppSystem.Action>(value)));
             }
         }
         

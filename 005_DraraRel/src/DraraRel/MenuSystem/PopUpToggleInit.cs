@@ -108,7 +108,7 @@ namespace DraraRel.MenuSystem
 				IntPtr pointer = base.Pointer;
 				// A null value becomes a zero pointer, which clears the field; the getter then
 				// returns null.
-				Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PopUpToggleInit.NativeFieldInfoPtr_Action)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+				Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PopUpToggleInit.NativeFieldInfoPtr_Action)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(Il2CppInterop.Runtime.DelegateSupport.ConvertDelegate<Il2CppSystem.Action<bool>>(value)));
 			}
 		}
 

@@ -63,7 +63,7 @@ public class ProfilePopUpInit : ElementsInit
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Writing null stores a zero pointer, which the getter reads back as null.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (nint)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DoneAction)), (nint)IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (nint)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DoneAction)), (nint)IL2CPP.Il2CppObjectBaseToPtr(DelegateSupport.ConvertDelegate<Il2CppSystem.Action>(value)));
 		}
 	}
 

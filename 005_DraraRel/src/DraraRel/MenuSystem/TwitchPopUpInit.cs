@@ -70,7 +70,7 @@ namespace DraraRel.MenuSystem
                 var pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Assigning null stores a zero pointer, which clears the native field. Only the
                 // owning object must be non-null.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BackAction), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BackAction), IL2CPP.Il2CppObjectBaseToPtr(DelegateSupport.ConvertDelegate<Il2CppSystem.Action>(value)));
             }
         }
         
@@ -93,7 +93,7 @@ namespace DraraRel.MenuSystem
                 var pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The write barrier is required here for the same reason as in the BackAction
                 // setter.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CloseAction), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CloseAction), IL2CPP.Il2CppObjectBaseToPtr(DelegateSupport.ConvertDelegate<Il2CppSystem.Action>(value)));
             }
         }
         
