@@ -6,7 +6,7 @@ using UnityEngine;
 namespace DraraRel
 {
     [Serializable]
-    public class Profile
+    public class Profile : Il2CppSystem.Object
     {
         /// <summary>
         /// LastPlayed is read as DateTime ticks. The "d" short-date format follows the current
@@ -15,6 +15,11 @@ namespace DraraRel
         public string LastPlayedAsNiceString()
         {
             return new DateTime(this.LastPlayed).ToString("d");
+        }
+
+        public Profile(IntPtr pointer)
+            : base(pointer)
+        {
         }
 
         public Profile(string _name, string _id)
