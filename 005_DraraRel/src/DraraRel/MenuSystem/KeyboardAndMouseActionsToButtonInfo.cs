@@ -115,7 +115,7 @@ public class KeyboardAndMouseActionsToButtonInfo : ScriptableObject
             IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
             // The offset is fetched on every access rather than cached; it is fixed for the class,
             // so repeated reads give the same slot.
-            uint num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MouseLeftButton);
+            uint num = (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MouseLeftButton);
             // The slot holds a raw native object pointer at the field's byte offset; a zero slot
             // means the native field is unset and maps to null rather than a wrapper.
             IntPtr intPtr3 = *(IntPtr*)((byte*)intPtr2 + num);
@@ -142,7 +142,7 @@ public class KeyboardAndMouseActionsToButtonInfo : ScriptableObject
             // Same pattern as MouseLeftButton: zero slot reads as null, writes use the write
             // barrier.
             IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            uint num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MouseRightButton);
+            uint num = (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MouseRightButton);
             IntPtr intPtr3 = *(IntPtr*)((byte*)intPtr2 + num);
             return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<ButtonInfo>(intPtr3);
         }
@@ -158,7 +158,7 @@ public class KeyboardAndMouseActionsToButtonInfo : ScriptableObject
         get
         {
             IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            uint num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KeyboardEscape);
+            uint num = (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KeyboardEscape);
             IntPtr intPtr3 = *(IntPtr*)((byte*)intPtr2 + num);
             return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<ButtonInfo>(intPtr3);
         }
@@ -174,7 +174,7 @@ public class KeyboardAndMouseActionsToButtonInfo : ScriptableObject
         get
         {
             IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            uint num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KeyboardReturn);
+            uint num = (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KeyboardReturn);
             IntPtr intPtr3 = *(IntPtr*)((byte*)intPtr2 + num);
             return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<ButtonInfo>(intPtr3);
         }
@@ -190,7 +190,7 @@ public class KeyboardAndMouseActionsToButtonInfo : ScriptableObject
         get
         {
             IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            uint num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KeyboardDelete);
+            uint num = (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KeyboardDelete);
             IntPtr intPtr3 = *(IntPtr*)((byte*)intPtr2 + num);
             return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<ButtonInfo>(intPtr3);
         }
@@ -206,7 +206,7 @@ public class KeyboardAndMouseActionsToButtonInfo : ScriptableObject
         get
         {
             IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            uint num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KeyboardR);
+            uint num = (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KeyboardR);
             IntPtr intPtr3 = *(IntPtr*)((byte*)intPtr2 + num);
             return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<ButtonInfo>(intPtr3);
         }
@@ -222,7 +222,7 @@ public class KeyboardAndMouseActionsToButtonInfo : ScriptableObject
         get
         {
             IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            uint num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KeyboardLeftBracket);
+            uint num = (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KeyboardLeftBracket);
             IntPtr intPtr3 = *(IntPtr*)((byte*)intPtr2 + num);
             return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<ButtonInfo>(intPtr3);
         }
@@ -238,7 +238,7 @@ public class KeyboardAndMouseActionsToButtonInfo : ScriptableObject
         get
         {
             IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            uint num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KeyboardRightBracket);
+            uint num = (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KeyboardRightBracket);
             IntPtr intPtr3 = *(IntPtr*)((byte*)intPtr2 + num);
             return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<ButtonInfo>(intPtr3);
         }
@@ -254,7 +254,7 @@ public class KeyboardAndMouseActionsToButtonInfo : ScriptableObject
         get
         {
             IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            uint num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KeyboardSpace);
+            uint num = (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KeyboardSpace);
             IntPtr intPtr3 = *(IntPtr*)((byte*)intPtr2 + num);
             return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<ButtonInfo>(intPtr3);
         }
@@ -270,7 +270,7 @@ public class KeyboardAndMouseActionsToButtonInfo : ScriptableObject
         get
         {
             IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            uint num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KeyboardS);
+            uint num = (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KeyboardS);
             IntPtr intPtr3 = *(IntPtr*)((byte*)intPtr2 + num);
             return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<ButtonInfo>(intPtr3);
         }
@@ -286,7 +286,7 @@ public class KeyboardAndMouseActionsToButtonInfo : ScriptableObject
         get
         {
             IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            uint num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KeyboardPlus);
+            uint num = (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KeyboardPlus);
             IntPtr intPtr3 = *(IntPtr*)((byte*)intPtr2 + num);
             return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<ButtonInfo>(intPtr3);
         }
@@ -302,7 +302,7 @@ public class KeyboardAndMouseActionsToButtonInfo : ScriptableObject
         get
         {
             IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            uint num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KeyboardMinus);
+            uint num = (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KeyboardMinus);
             IntPtr intPtr3 = *(IntPtr*)((byte*)intPtr2 + num);
             return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<ButtonInfo>(intPtr3);
         }
@@ -318,7 +318,7 @@ public class KeyboardAndMouseActionsToButtonInfo : ScriptableObject
         get
         {
             IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-            uint num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KeyboardT);
+            uint num = (uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KeyboardT);
             IntPtr intPtr3 = *(IntPtr*)((byte*)intPtr2 + num);
             return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<ButtonInfo>(intPtr3);
         }
