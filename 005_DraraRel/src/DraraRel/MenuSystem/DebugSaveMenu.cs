@@ -3,24 +3,12 @@ using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections.Generic;
 using System;
-using Unity.Jobs;
 using UnityEngine;
 using UnityEngine.UI;
-using static DraraRel.MenuSystem.DebugMenu;
 #region game_types
-using Cinema;
-using Collectables;
-using HL;
-using InteriorInterface;
 using DraraRel.IO;
 using static DraraRel.IO.SaveInterface;
-using DraraRel.ModSystem.Internal;
-using DraraRel.Multiplayer;
-using Marvin.Serializables;
-using Slate.ActionClips;
 using Steamworks;
-using UI;
-using Unity.Jobs.LowLevel.Unsafe;
 #endregion
 
 namespace DraraRel.MenuSystem;

@@ -492,7 +492,7 @@ public class GameBookSelectable : CustomSelectables
 			{
 				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Stores the action through the write barrier. Assigning null clears the action.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)(void*)num + (nint)IL2CPP.il2cpp_field_get_offset(GameBookSelectable.ButtonCallbacks.NativeFieldInfoPtr_Download)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)(void*)num + (nint)IL2CPP.il2cpp_field_get_offset(GameBookSelectable.ButtonCallbacks.NativeFieldInfoPtr_Download)), IL2CPP.Il2CppObjectBaseToPtr(DelegateSupport.ConvertDelegate<Il2CppSystem.Delegate>(value)));
 			}
 		}
 
@@ -507,7 +507,7 @@ public class GameBookSelectable : CustomSelectables
 			set
 			{
 				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)(void*)num + (nint)IL2CPP.il2cpp_field_get_offset(GameBookSelectable.ButtonCallbacks.NativeFieldInfoPtr_Buy)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)(void*)num + (nint)IL2CPP.il2cpp_field_get_offset(GameBookSelectable.ButtonCallbacks.NativeFieldInfoPtr_Buy)), IL2CPP.Il2CppObjectBaseToPtr(DelegateSupport.ConvertDelegate<Il2CppSystem.Delegate>(value)));
 			}
 		}
 
@@ -522,7 +522,7 @@ public class GameBookSelectable : CustomSelectables
 			set
 			{
 				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)(void*)num + (nint)IL2CPP.il2cpp_field_get_offset(GameBookSelectable.ButtonCallbacks.NativeFieldInfoPtr_OpenBook)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)(void*)num + (nint)IL2CPP.il2cpp_field_get_offset(GameBookSelectable.ButtonCallbacks.NativeFieldInfoPtr_OpenBook)), IL2CPP.Il2CppObjectBaseToPtr(DelegateSupport.ConvertDelegate<Il2CppSystem.Delegate>(value)));
 			}
 		}
 

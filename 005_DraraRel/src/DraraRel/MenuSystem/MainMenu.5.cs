@@ -262,6 +262,11 @@ namespace DraraRel.MenuSystem
 
         public sealed partial class __c : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr___9;
+            private static readonly IntPtr NativeFieldInfoPtr___9__100_0;
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr__GdkSetUp_b__100_0_Internal_Void_MainMenu_0;
+
             /// <summary>
             /// Static field accessor. The value lives in the class's static storage, not in any
             /// instance, so no object pointer is involved.
