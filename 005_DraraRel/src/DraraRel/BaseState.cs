@@ -13,6 +13,8 @@ namespace DraraRel;
 /// </summary>
 public class BaseState : MonoBehaviour
 {
+	private static readonly IntPtr NativeFieldInfoPtr_isRunning;
+
 	private static readonly IntPtr NativeMethodInfoPtr_StartState_Public_Virtual_New_Void_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr_StopState_Public_Virtual_New_Void_0;
@@ -56,6 +58,30 @@ public class BaseState : MonoBehaviour
 	private static readonly IntPtr NativeMethodInfoPtr_RequiredOnlineSyncMs_Public_Virtual_New_Single_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr_RetainLoadingVideo_Public_Virtual_New_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ForceCleanUp_Public_Virtual_New_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_RestartOnUnpause_Public_Virtual_New_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SupportsTimeSkip_Public_Virtual_New_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_NeedsOnGuiCall_Public_Virtual_New_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_DebugGUI_Public_Virtual_New_Void_GUIStyle_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ProcessBufferedMessage_Public_Virtual_New_Boolean_BufferedMessage_0;
+
+	public unsafe bool isRunning
+	{
+		get
+		{
+			return *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isRunning));
+		}
+		set
+		{
+			*(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isRunning)) = value;
+		}
+	}
 
 	[CallerCount(0)]
 	public virtual unsafe void StartState()
@@ -248,10 +274,67 @@ public class BaseState : MonoBehaviour
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
+	[CallerCount(0)]
+	public virtual unsafe void ForceCleanUp()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ForceCleanUp_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	[CallerCount(0)]
+	public virtual unsafe bool RestartOnUnpause()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_RestartOnUnpause_Public_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
+	}
+
+	[CallerCount(0)]
+	public virtual unsafe bool SupportsTimeSkip()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SupportsTimeSkip_Public_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
+	}
+
+	[CallerCount(0)]
+	public virtual unsafe bool NeedsOnGuiCall()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_NeedsOnGuiCall_Public_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
+	}
+
+	[CallerCount(0)]
+	public virtual unsafe void DebugGUI(GUIStyle style)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* obj = stackalloc IntPtr[1];
+		*obj = IL2CPP.Il2CppObjectBaseToPtr(style);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_DebugGUI_Public_Virtual_New_Void_GUIStyle_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	[CallerCount(0)]
+	public virtual unsafe bool ProcessBufferedMessage(BufferedMessage msg)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* obj = stackalloc IntPtr[1];
+		*obj = IL2CPP.Il2CppObjectBaseToPtr(msg);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ProcessBufferedMessage_Public_Virtual_New_Boolean_BufferedMessage_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
+	}
+
 	static BaseState()
 	{
 		Il2CppClassPointerStore<BaseState>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "DraraRel", "BaseState");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BaseState>.NativeClassPtr);
+		NativeFieldInfoPtr_isRunning = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BaseState>.NativeClassPtr, "isRunning");
 		NativeMethodInfoPtr_StartState_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BaseState>.NativeClassPtr, false, "StartState", "System.Void");
 		NativeMethodInfoPtr_StopState_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BaseState>.NativeClassPtr, false, "StopState", "System.Void");
 		NativeMethodInfoPtr_GetTimeStampedStateChange_Public_Virtual_New_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BaseState>.NativeClassPtr, false, "GetTimeStampedStateChange", "System.Int32");
@@ -274,6 +357,12 @@ public class BaseState : MonoBehaviour
 		NativeMethodInfoPtr_GetPausableTime_Public_Virtual_New_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BaseState>.NativeClassPtr, false, "GetPausableTime", "System.Single");
 		NativeMethodInfoPtr_RequiredOnlineSyncMs_Public_Virtual_New_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BaseState>.NativeClassPtr, false, "RequiredOnlineSyncMs", "System.Single");
 		NativeMethodInfoPtr_RetainLoadingVideo_Public_Virtual_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BaseState>.NativeClassPtr, false, "RetainLoadingVideo", "System.Boolean");
+		NativeMethodInfoPtr_ForceCleanUp_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BaseState>.NativeClassPtr, false, "ForceCleanUp", "System.Void");
+		NativeMethodInfoPtr_RestartOnUnpause_Public_Virtual_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BaseState>.NativeClassPtr, false, "RestartOnUnpause", "System.Boolean");
+		NativeMethodInfoPtr_SupportsTimeSkip_Public_Virtual_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BaseState>.NativeClassPtr, false, "SupportsTimeSkip", "System.Boolean");
+		NativeMethodInfoPtr_NeedsOnGuiCall_Public_Virtual_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BaseState>.NativeClassPtr, false, "NeedsOnGuiCall", "System.Boolean");
+		NativeMethodInfoPtr_DebugGUI_Public_Virtual_New_Void_GUIStyle_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BaseState>.NativeClassPtr, false, "DebugGUI", "System.Void", "UnityEngine.GUIStyle");
+		NativeMethodInfoPtr_ProcessBufferedMessage_Public_Virtual_New_Boolean_BufferedMessage_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BaseState>.NativeClassPtr, false, "ProcessBufferedMessage", "System.Boolean", "DraraRel.BufferedMessage");
 	}
 
 	public BaseState(IntPtr pointer)

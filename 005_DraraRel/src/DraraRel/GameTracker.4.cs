@@ -11,6 +11,12 @@ public partial class GameTracker : UnityEngine.MonoBehaviour
     public sealed partial class __c__DisplayClass36_0: Il2CppSystem.Object
     {
         public __c__DisplayClass36_0(nint pointer) : base(pointer) { }
+
+        private static readonly nint NativeFieldInfoPtr_profileID;
+
+        private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+
+        private static readonly nint NativeMethodInfoPtr__Internal_UpdateQTEState_b__0_Internal_Boolean_QTEPlayerData_0;
         
         public unsafe string profileID
         {

@@ -56,6 +56,28 @@ namespace DraraRel
             }
         }
 
+        public unsafe bool IsSelected
+        {
+            get
+            {
+                return *(byte*)((long)base.Pointer + (long)IL2CPP.il2cpp_field_get_offset(OptionTracker.NativeFieldInfoPtr_IsSelected)) != 0;
+            }
+            set
+            {
+                *(bool*)((long)base.Pointer + (long)IL2CPP.il2cpp_field_get_offset(OptionTracker.NativeFieldInfoPtr_IsSelected)) = value;
+            }
+        }
+
+        [CallerCount(0)]
+        public unsafe string Name()
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr intPtr = IntPtr.Zero;
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(OptionTracker.NativeMethodInfoPtr_Name_Public_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            return IL2CPP.Il2CppStringToManaged(result);
+        }
+
         public unsafe bool IsTimeOut
         {
             get
@@ -114,6 +136,8 @@ namespace DraraRel
             OptionTracker.NativeFieldInfoPtr_OptionId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionTracker>.NativeClassPtr, "OptionId");
             OptionTracker.NativeFieldInfoPtr_Selected = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionTracker>.NativeClassPtr, "Selected");
             OptionTracker.NativeFieldInfoPtr_IsTimeOut = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionTracker>.NativeClassPtr, "IsTimeOut");
+            OptionTracker.NativeFieldInfoPtr_IsSelected = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionTracker>.NativeClassPtr, "IsSelected");
+            OptionTracker.NativeMethodInfoPtr_Name_Public_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<OptionTracker>.NativeClassPtr, false, "Name", "System.String");
             OptionTracker.NativeFieldInfoPtr_CurentlyDockedPlayerIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionTracker>.NativeClassPtr, "CurentlyDockedPlayerIndex");
             OptionTracker.NativeFieldInfoPtr_OptionStateType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionTracker>.NativeClassPtr, "OptionStateType");
             // The constructor is found by metadata token, so the number must match the loaded game
@@ -159,6 +183,10 @@ namespace DraraRel
         private static readonly IntPtr NativeFieldInfoPtr_CurentlyDockedPlayerIndex;
 
         private static readonly IntPtr NativeFieldInfoPtr_OptionStateType;
+
+        private static readonly IntPtr NativeFieldInfoPtr_IsSelected;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Name_Public_String_0;
 
         private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_BaseOption_0;
     }

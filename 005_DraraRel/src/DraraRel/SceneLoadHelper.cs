@@ -354,6 +354,18 @@ public class SceneLoadHelper : MonoBehaviour
             return *(Scene*)((void*)IL2CPP.il2cpp_object_unbox(intPtr));
         }
     }
+    public unsafe string Name
+    {
+        [CallerCount(0)]
+        get
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr ptr;
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SceneLoadHelper.NativeMethodInfoPtr_get_Name_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr);
+            Il2CppException.RaiseExceptionIfNecessary(ptr);
+            return IL2CPP.Il2CppStringToManaged(intPtr);
+        }
+    }
     /// <summary>
     /// Native getter for the count. _loadSceneRefCount reads the field directly instead.
     /// </summary>
@@ -1084,6 +1096,7 @@ public class SceneLoadHelper : MonoBehaviour
         SceneLoadHelper.NativeMethodInfoPtr_LogStatus_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SceneLoadHelper>.NativeClassPtr, 100675998);
         SceneLoadHelper.NativeMethodInfoPtr_UnloadScene_Protected_Boolean_SceneLoadHelper_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SceneLoadHelper>.NativeClassPtr, 100675999);
         SceneLoadHelper.NativeMethodInfoPtr_ValidSceneName_Private_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SceneLoadHelper>.NativeClassPtr, 100676000);
+        SceneLoadHelper.NativeMethodInfoPtr_get_Name_Public_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SceneLoadHelper>.NativeClassPtr, false, "get_Name", "System.String");
         SceneLoadHelper.NativeMethodInfoPtr_StartSceneLoad_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SceneLoadHelper>.NativeClassPtr, 100676001);
         SceneLoadHelper.NativeMethodInfoPtr_StartSceneUnload_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SceneLoadHelper>.NativeClassPtr, 100676002);
         SceneLoadHelper.NativeMethodInfoPtr_BeforeSceneUnload_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SceneLoadHelper>.NativeClassPtr, 100676003);
@@ -1588,6 +1601,8 @@ public class SceneLoadHelper : MonoBehaviour
     private static readonly IntPtr NativeMethodInfoPtr_LogStatus_Private_Void_0;
     private static readonly IntPtr NativeMethodInfoPtr_UnloadScene_Protected_Boolean_SceneLoadHelper_0;
     private static readonly IntPtr NativeMethodInfoPtr_ValidSceneName_Private_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_Name_Public_get_String_0;
     private static readonly IntPtr NativeMethodInfoPtr_StartSceneLoad_Private_Void_0;
     private static readonly IntPtr NativeMethodInfoPtr_StartSceneUnload_Public_Void_0;
     private static readonly IntPtr NativeMethodInfoPtr_BeforeSceneUnload_Private_Void_0;

@@ -1,3 +1,4 @@
+using System;
 using UnityEngine;
 
 namespace DraraRel;
@@ -7,4 +8,12 @@ namespace DraraRel;
 /// </summary>
 public class StoryChunkBase : MonoBehaviour
 {
+	public StoryChunkBase()
+	{
+	}
+
+	public StoryChunkBase(IntPtr pointer)
+		: base(pointer)
+	{
+	}
 }
