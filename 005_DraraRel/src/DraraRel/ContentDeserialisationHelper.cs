@@ -27,7 +27,7 @@ namespace DraraRel
 		{
 		}
 
-		public static unsafe BaseContentSection Deserialise(Il2CppSystem.Collections.Generic.List<ContentSerialisationHelper.SerialisedContent> input)
+		public static unsafe BaseContentSection Deserialise(Il2CppSystem.Collections.Generic.List<SerialisedContent> input)
 		{
 			IntPtr* arguments = stackalloc IntPtr[1];
 			arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(input);
@@ -43,7 +43,7 @@ namespace DraraRel
 			return Il2CppObjectPool.Get<BaseContentSection>(result);
 		}
 
-		public static unsafe BaseContentSection InflateContent(ContentSerialisationHelper.SerialisedContent deflated)
+		public static unsafe BaseContentSection InflateContent(SerialisedContent deflated)
 		{
 			IntPtr* arguments = stackalloc IntPtr[1];
 			// SerialisedContent is a value type natively, so the boxed object is unboxed and a

@@ -5,6 +5,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.Runtime;
 using Photon.Pun;
+using DraraRel.IO;
 using UnityEngine;
 using Collection = Il2CppSystem.Collections.Generic;
 using Object = UnityEngine.Object;

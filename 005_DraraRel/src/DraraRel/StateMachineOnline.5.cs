@@ -5,6 +5,7 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Photon.Pun;
+using DraraRel.IO;
 
 namespace DraraRel
 {

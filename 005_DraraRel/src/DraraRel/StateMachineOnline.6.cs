@@ -5,6 +5,8 @@ namespace DraraRel;
 
 public partial class StateMachineOnline : MonoBehaviourPunCallbacks
 {
+    public delegate void StateMachineTestDelegate();
+
     public delegate void StateMachineTestStateEndDelegate(int state);
 
     public enum ELoadResult
