@@ -5,7 +5,7 @@ using System.Reflection;
 using UnityEngine;
 using UnityEngine.UI;
 using UnityEngine.SceneManagement;
-using QuickTimeLogic;
+using static DraraRel.QuickTimeLogic;
 
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;

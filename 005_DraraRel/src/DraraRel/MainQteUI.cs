@@ -7,8 +7,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 using UnityEngine.UI;
-using QTEMinigame;
-using ControlsUI;
 
 namespace DraraRel;
 

@@ -1,4 +1,5 @@
 using System;
+using DraraRel.UI;
 
 namespace DraraRel;
 

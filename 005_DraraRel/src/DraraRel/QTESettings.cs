@@ -1,7 +1,6 @@
 using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Il2CppDataStructures;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
@@ -177,7 +176,7 @@ public sealed class QTESettings : Il2CppSystem.ValueType
         {
             // This local is left unused; the write below reads the pointer again.
             IntPtr pointer = ((Il2CppObjectBase)this).Pointer;
-            uint num = IL2CPP.il2cpp_field_get_offset(QTESettings.NativeFieldInfoPtr_SinglePlayer);
+            uint num = (uint)IL2CPP.il2cpp_field_get_offset(QTESettings.NativeFieldInfoPtr_SinglePlayer);
             *(sbyte*)((byte*)((Il2CppObjectBase)this).Pointer + (nint)num) = value ? ((sbyte)1) : ((sbyte)0);
         }
     }
@@ -192,7 +191,7 @@ public sealed class QTESettings : Il2CppSystem.ValueType
         set
         {
             IntPtr pointer = ((Il2CppObjectBase)this).Pointer;
-            uint num = IL2CPP.il2cpp_field_get_offset(QTESettings.NativeFieldInfoPtr_CanCutEarly);
+            uint num = (uint)IL2CPP.il2cpp_field_get_offset(QTESettings.NativeFieldInfoPtr_CanCutEarly);
             *(sbyte*)((byte*)((Il2CppObjectBase)this).Pointer + (nint)num) = value ? ((sbyte)1) : ((sbyte)0);
         }
     }
@@ -249,7 +248,7 @@ public sealed class QTESettings : Il2CppSystem.ValueType
         set
         {
             IntPtr pointer = ((Il2CppObjectBase)this).Pointer;
-            uint num = IL2CPP.il2cpp_field_get_offset(QTESettings.NativeFieldInfoPtr_Impossible);
+            uint num = (uint)IL2CPP.il2cpp_field_get_offset(QTESettings.NativeFieldInfoPtr_Impossible);
             *(sbyte*)((byte*)((Il2CppObjectBase)this).Pointer + (nint)num) = value ? ((sbyte)1) : ((sbyte)0);
         }
     }
@@ -264,7 +263,7 @@ public sealed class QTESettings : Il2CppSystem.ValueType
         set
         {
             IntPtr pointer = ((Il2CppObjectBase)this).Pointer;
-            uint num = IL2CPP.il2cpp_field_get_offset(QTESettings.NativeFieldInfoPtr_AlwaysSucceed);
+            uint num = (uint)IL2CPP.il2cpp_field_get_offset(QTESettings.NativeFieldInfoPtr_AlwaysSucceed);
             *(sbyte*)((byte*)((Il2CppObjectBase)this).Pointer + (nint)num) = value ? ((sbyte)1) : ((sbyte)0);
         }
     }

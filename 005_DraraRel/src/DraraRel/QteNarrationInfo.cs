@@ -1,6 +1,5 @@
 using System;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Il2CppDataStructures;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
@@ -103,7 +102,7 @@ public sealed class QteNarrationInfo : Il2CppSystem.ValueType
         set
         {
             IntPtr pointer = ((Il2CppObjectBase)this).Pointer;
-            uint num = IL2CPP.il2cpp_field_get_offset(QteNarrationInfo.NativeFieldInfoPtr_inputNarrationRequired);
+            uint num = (uint)IL2CPP.il2cpp_field_get_offset(QteNarrationInfo.NativeFieldInfoPtr_inputNarrationRequired);
             *(sbyte*)((byte*)((Il2CppObjectBase)this).Pointer + (nint)num) = value ? ((sbyte)1) : ((sbyte)0);
         }
     }

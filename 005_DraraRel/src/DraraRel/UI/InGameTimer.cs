@@ -13,7 +13,7 @@ namespace DraraRel.UI;
 /// Managed wrapper over the native InGameTimer. It holds no state of its own: every property reads
 /// or writes the native object's memory, and every method invokes the native implementation.
 /// </summary>
-public class InGameTimer : BaseGraphicTimer
+public unsafe class InGameTimer : BaseGraphicTimer
 {
 	private static readonly IntPtr NativeFieldInfoPtr_m_componets;
 
@@ -365,7 +365,7 @@ public class InGameTimer : BaseGraphicTimer
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 220299, XrefRangeEnd = 220308, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public override void Start()
+	public unsafe override void Start()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr valueTypePtr;
@@ -443,7 +443,7 @@ public class InGameTimer : BaseGraphicTimer
 
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 220367, XrefRangeEnd = 220373, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[CallerCount(0)]
-	public override void StopTimeEffect()
+	public unsafe override void StopTimeEffect()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr valueTypePtr;

@@ -9,6 +9,13 @@ namespace DraraRel.UI;
 /// </summary>
 public class OverrideHandler : Il2CppSystem.Object
 {
+	/// <summary>
+	/// The handler's override state (OverrideStateInfo.m_state); no value of it is named in managed code.
+	/// </summary>
+	public enum EState
+	{
+	}
+
 	static OverrideHandler()
 	{
 		Il2CppClassPointerStore<OverrideHandler>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "DraraRel.UI", "OverrideHandler");
