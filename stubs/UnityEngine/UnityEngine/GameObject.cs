@@ -84,6 +84,9 @@ public sealed class GameObject : Object
 
 	public bool activeInHierarchy => Own.Active && (transform?.parent == null || transform.parent.gameObject.activeInHierarchy);
 
+	/// <summary>The obsolete name of activeInHierarchy.</summary>
+	public bool active => activeInHierarchy;
+
 	public bool CompareTag(string tag) => Own.Tag == tag;
 
 	public void SetActive(bool value)
