@@ -4,6 +4,8 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using DraraRel.ChoiceLogic;
 using UnityEngine;
+using UnityEngine.UI;
+using DraraRel.UI;
 
 namespace DraraRel
 {
@@ -38,6 +40,46 @@ namespace DraraRel
 		private static readonly IntPtr NativeFieldInfoPtr_m_playersOnOption;
 		private static readonly IntPtr NativeFieldInfoPtr_m_screenPosition;
 		private static readonly IntPtr NativeFieldInfoPtr_kSfx;
+		private static readonly IntPtr NativeFieldInfoPtr_m_root;
+		private static readonly IntPtr NativeFieldInfoPtr_m_background;
+		private static readonly IntPtr NativeFieldInfoPtr_m_homeStatusColour;
+		private static readonly IntPtr NativeFieldInfoPtr_m_awayStatusColour;
+		private static readonly IntPtr NativeFieldInfoPtr_m_homeStatusRingColour;
+		private static readonly IntPtr NativeFieldInfoPtr_m_awayStatusRingColour;
+		private static readonly IntPtr NativeFieldInfoPtr_optionGroup;
+		private static readonly IntPtr NativeFieldInfoPtr_m_maxOptions;
+		private static readonly IntPtr NativeFieldInfoPtr_m_optionID;
+		private static readonly IntPtr NativeFieldInfoPtr_m_optionBaseName;
+		private static readonly IntPtr NativeFieldInfoPtr_m_deadlockImage;
+		private static readonly IntPtr NativeFieldInfoPtr_m_isDeadlocked;
+		private static readonly IntPtr NativeFieldInfoPtr_m_hasMessage;
+		private static readonly IntPtr NativeFieldInfoPtr_m_isForceHidden;
+		private static readonly IntPtr NativeFieldInfoPtr_m_isHighlighted;
+		private static readonly IntPtr NativeFieldInfoPtr_m_isDockingVal;
+		private static readonly IntPtr NativeFieldInfoPtr_m_currentCarousel;
+		private static readonly IntPtr NativeFieldInfoPtr_m_isShiftBack;
+		private static readonly IntPtr NativeFieldInfoPtr_m_isLockedShifted;
+		private static readonly IntPtr NativeFieldInfoPtr_inLockedRange;
+		private static readonly IntPtr NativeFieldInfoPtr_m_optionShift;
+		private static readonly IntPtr NativeFieldInfoPtr_m_actualDeadlockAmount;
+		private static readonly IntPtr NativeFieldInfoPtr_auxiliaryFadeTextOverrideTime;
+		private static readonly IntPtr NativeMethodInfoPtr_set_RaycastTarget_Public_set_Void_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_IsVisible_Public_get_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_IsActive_Public_get_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_CurrentAction_Public_get_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_set_LinkOptionName_Public_set_Void_String_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_TargetRoom_Public_get_Room_0;
+		private static readonly IntPtr NativeMethodInfoPtr_set_MessageText_Public_set_Void_String_0;
+		private static readonly IntPtr NativeMethodInfoPtr_set_MessagePriority_Public_set_Void_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_set_LocalGatewaySfxPlaying_Public_set_Void_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_set_LocalDeadlockSFX_Public_set_Void_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_SetVisible_Public_Void_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_SelfDestruct_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_FlashEffect_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_RevertEffects_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_FadeUpOffset_Public_Void_OptionGroup_Single_0;
+		private static readonly IntPtr NativeMethodInfoPtr_CountLimitTargetCoolDown_Public_Void_TargetOperation_0;
+		private static readonly IntPtr NativeMethodInfoPtr_NameCarousel_Public_Predicate_1_CarouselTargetOption_Int32_0;
 		private static readonly IntPtr NativeMethodInfoPtr_get_Logic_Public_get_OptionLogic_0;
 		private static readonly IntPtr NativeMethodInfoPtr_get_EntryPoint_Public_get_StateEntryPoint_0;
 		private static readonly IntPtr NativeMethodInfoPtr_set_EntryPoint_Public_set_Void_StateEntryPoint_0;
@@ -352,6 +394,18 @@ namespace DraraRel
 		}
 
 		[CallerCount(0)]
+		public virtual unsafe void Flash(float duration, float time)
+		{
+			var mp = NativeMethodInfoPtr_Flash_Public_Abstract_Virtual_New_Void_Single_Single_0;
+			var self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			var args = stackalloc IntPtr[2];
+			args[0] = (IntPtr)(&duration);
+			args[1] = (IntPtr)(&time);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(self, mp), self, (void**)args, out var ex);
+			Il2CppException.RaiseExceptionIfNecessary(ex);
+		}
+
+		[CallerCount(0)]
 		public virtual unsafe void StopFlash()
 		{
 			var mp = NativeMethodInfoPtr_StopFlash_Public_Abstract_Virtual_New_Void_0;
@@ -531,6 +585,487 @@ namespace DraraRel
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
 
+		public unsafe GameObject m_root
+		{
+			get
+			{
+				var pointer = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_root));
+				return (pointer == IntPtr.Zero) ? null : Il2CppObjectPool.Get<GameObject>(pointer);
+			}
+
+			set
+			{
+				var pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_root), IL2CPP.Il2CppObjectBaseToPtr(value));
+			}
+		}
+
+		public unsafe GameObject m_background
+		{
+			get
+			{
+				var pointer = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_background));
+				return (pointer == IntPtr.Zero) ? null : Il2CppObjectPool.Get<GameObject>(pointer);
+			}
+
+			set
+			{
+				var pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_background), IL2CPP.Il2CppObjectBaseToPtr(value));
+			}
+		}
+
+		public unsafe int m_homeStatusColour
+		{
+			get
+			{
+				return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_homeStatusColour));
+			}
+
+			set
+			{
+				*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_homeStatusColour)) = value;
+			}
+		}
+
+		public unsafe int m_awayStatusColour
+		{
+			get
+			{
+				return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_awayStatusColour));
+			}
+
+			set
+			{
+				*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_awayStatusColour)) = value;
+			}
+		}
+
+		public unsafe int m_homeStatusRingColour
+		{
+			get
+			{
+				return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_homeStatusRingColour));
+			}
+
+			set
+			{
+				*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_homeStatusRingColour)) = value;
+			}
+		}
+
+		public unsafe int m_awayStatusRingColour
+		{
+			get
+			{
+				return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_awayStatusRingColour));
+			}
+
+			set
+			{
+				*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_awayStatusRingColour)) = value;
+			}
+		}
+
+		public unsafe OptionGroup optionGroup
+		{
+			get
+			{
+				return *(OptionGroup*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_optionGroup));
+			}
+
+			set
+			{
+				*(OptionGroup*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_optionGroup)) = value;
+			}
+		}
+
+		public unsafe int m_maxOptions
+		{
+			get
+			{
+				return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_maxOptions));
+			}
+
+			set
+			{
+				*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_maxOptions)) = value;
+			}
+		}
+
+		public unsafe int m_optionID
+		{
+			get
+			{
+				return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_optionID));
+			}
+
+			set
+			{
+				*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_optionID)) = value;
+			}
+		}
+
+		public unsafe string m_optionBaseName
+		{
+			get
+			{
+				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_optionBaseName)));
+			}
+
+			set
+			{
+				var pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_optionBaseName), IL2CPP.ManagedStringToIl2Cpp(value));
+			}
+		}
+
+		public unsafe Image m_deadlockImage
+		{
+			get
+			{
+				var pointer = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_deadlockImage));
+				return (pointer == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Image>(pointer);
+			}
+
+			set
+			{
+				var pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_deadlockImage), IL2CPP.Il2CppObjectBaseToPtr(value));
+			}
+		}
+
+		public unsafe bool m_isDeadlocked
+		{
+			get
+			{
+				return *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_isDeadlocked));
+			}
+
+			set
+			{
+				*(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_isDeadlocked)) = value;
+			}
+		}
+
+		public unsafe bool m_hasMessage
+		{
+			get
+			{
+				return *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_hasMessage));
+			}
+
+			set
+			{
+				*(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_hasMessage)) = value;
+			}
+		}
+
+		public unsafe bool m_isForceHidden
+		{
+			get
+			{
+				return *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_isForceHidden));
+			}
+
+			set
+			{
+				*(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_isForceHidden)) = value;
+			}
+		}
+
+		public unsafe bool m_isHighlighted
+		{
+			get
+			{
+				return *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_isHighlighted));
+			}
+
+			set
+			{
+				*(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_isHighlighted)) = value;
+			}
+		}
+
+		public unsafe bool m_isDockingVal
+		{
+			get
+			{
+				return *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_isDockingVal));
+			}
+
+			set
+			{
+				*(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_isDockingVal)) = value;
+			}
+		}
+
+		public unsafe int m_currentCarousel
+		{
+			get
+			{
+				return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_currentCarousel));
+			}
+
+			set
+			{
+				*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_currentCarousel)) = value;
+			}
+		}
+
+		public unsafe bool m_isShiftBack
+		{
+			get
+			{
+				return *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_isShiftBack));
+			}
+
+			set
+			{
+				*(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_isShiftBack)) = value;
+			}
+		}
+
+		public unsafe bool m_isLockedShifted
+		{
+			get
+			{
+				return *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_isLockedShifted));
+			}
+
+			set
+			{
+				*(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_isLockedShifted)) = value;
+			}
+		}
+
+		public unsafe bool inLockedRange
+		{
+			get
+			{
+				return *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_inLockedRange));
+			}
+
+			set
+			{
+				*(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_inLockedRange)) = value;
+			}
+		}
+
+		public unsafe float m_optionShift
+		{
+			get
+			{
+				return *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_optionShift));
+			}
+
+			set
+			{
+				*(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_optionShift)) = value;
+			}
+		}
+
+		public unsafe int m_actualDeadlockAmount
+		{
+			get
+			{
+				return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_actualDeadlockAmount));
+			}
+
+			set
+			{
+				*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_actualDeadlockAmount)) = value;
+			}
+		}
+
+		public unsafe float auxiliaryFadeTextOverrideTime
+		{
+			get
+			{
+				return *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_auxiliaryFadeTextOverrideTime));
+			}
+
+			set
+			{
+				*(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_auxiliaryFadeTextOverrideTime)) = value;
+			}
+		}
+
+		public unsafe bool RaycastTarget
+		{
+			set
+			{
+				var self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				var args = stackalloc IntPtr[1];
+				args[0] = (IntPtr)(&value);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_RaycastTarget_Public_set_Void_Boolean_0, self, (void**)args, out var ex);
+				Il2CppException.RaiseExceptionIfNecessary(ex);
+			}
+		}
+
+		public unsafe bool IsVisible
+		{
+			get
+			{
+				var self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsVisible_Public_get_Boolean_0, self, null, out var ex);
+				Il2CppException.RaiseExceptionIfNecessary(ex);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+			}
+		}
+
+		public unsafe bool IsActive
+		{
+			get
+			{
+				var self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsActive_Public_get_Boolean_0, self, null, out var ex);
+				Il2CppException.RaiseExceptionIfNecessary(ex);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+			}
+		}
+
+		public unsafe int CurrentAction
+		{
+			get
+			{
+				var self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentAction_Public_get_Int32_0, self, null, out var ex);
+				Il2CppException.RaiseExceptionIfNecessary(ex);
+				return *(int*)IL2CPP.il2cpp_object_unbox(result);
+			}
+		}
+
+		public unsafe string LinkOptionName
+		{
+			set
+			{
+				var self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				var args = stackalloc IntPtr[1];
+				args[0] = IL2CPP.ManagedStringToIl2Cpp(value);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_LinkOptionName_Public_set_Void_String_0, self, (void**)args, out var ex);
+				Il2CppException.RaiseExceptionIfNecessary(ex);
+			}
+		}
+
+		public unsafe Room TargetRoom
+		{
+			get
+			{
+				var self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TargetRoom_Public_get_Room_0, self, null, out var ex);
+				Il2CppException.RaiseExceptionIfNecessary(ex);
+				return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Room>(result);
+			}
+		}
+
+		public unsafe string MessageText
+		{
+			set
+			{
+				var self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				var args = stackalloc IntPtr[1];
+				args[0] = IL2CPP.ManagedStringToIl2Cpp(value);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_MessageText_Public_set_Void_String_0, self, (void**)args, out var ex);
+				Il2CppException.RaiseExceptionIfNecessary(ex);
+			}
+		}
+
+		public unsafe int MessagePriority
+		{
+			set
+			{
+				var self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				var args = stackalloc IntPtr[1];
+				args[0] = (IntPtr)(&value);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_MessagePriority_Public_set_Void_Int32_0, self, (void**)args, out var ex);
+				Il2CppException.RaiseExceptionIfNecessary(ex);
+			}
+		}
+
+		public unsafe bool LocalGatewaySfxPlaying
+		{
+			set
+			{
+				var self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				var args = stackalloc IntPtr[1];
+				args[0] = (IntPtr)(&value);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_LocalGatewaySfxPlaying_Public_set_Void_Boolean_0, self, (void**)args, out var ex);
+				Il2CppException.RaiseExceptionIfNecessary(ex);
+			}
+		}
+
+		public unsafe bool LocalDeadlockSFX
+		{
+			set
+			{
+				var self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				var args = stackalloc IntPtr[1];
+				args[0] = (IntPtr)(&value);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_LocalDeadlockSFX_Public_set_Void_Boolean_0, self, (void**)args, out var ex);
+				Il2CppException.RaiseExceptionIfNecessary(ex);
+			}
+		}
+
+		public unsafe void SetVisible(bool visible)
+		{
+			var self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			var args = stackalloc IntPtr[1];
+			args[0] = (IntPtr)(&visible);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetVisible_Public_Void_Boolean_0, self, (void**)args, out var ex);
+			Il2CppException.RaiseExceptionIfNecessary(ex);
+		}
+
+		public unsafe void SelfDestruct()
+		{
+			var self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SelfDestruct_Public_Void_0, self, null, out var ex);
+			Il2CppException.RaiseExceptionIfNecessary(ex);
+		}
+
+		public unsafe void FlashEffect()
+		{
+			var self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FlashEffect_Public_Void_0, self, null, out var ex);
+			Il2CppException.RaiseExceptionIfNecessary(ex);
+		}
+
+		public unsafe void RevertEffects()
+		{
+			var self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RevertEffects_Public_Void_0, self, null, out var ex);
+			Il2CppException.RaiseExceptionIfNecessary(ex);
+		}
+
+		public unsafe void FadeUpOffset(OptionGroup group, float offset)
+		{
+			var self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			var args = stackalloc IntPtr[2];
+			args[0] = (IntPtr)(&group);
+			args[1] = (IntPtr)(&offset);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FadeUpOffset_Public_Void_OptionGroup_Single_0, self, (void**)args, out var ex);
+			Il2CppException.RaiseExceptionIfNecessary(ex);
+		}
+
+		public unsafe void CountLimitTargetCoolDown(TargetOperation operation)
+		{
+			var self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			var args = stackalloc IntPtr[1];
+			args[0] = (IntPtr)(&operation);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CountLimitTargetCoolDown_Public_Void_TargetOperation_0, self, (void**)args, out var ex);
+			Il2CppException.RaiseExceptionIfNecessary(ex);
+		}
+
+		public unsafe Il2CppSystem.Predicate<CarouselTargetOption> NameCarousel(int index)
+		{
+			var self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			var args = stackalloc IntPtr[1];
+			args[0] = (IntPtr)(&index);
+			var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NameCarousel_Public_Predicate_1_CarouselTargetOption_Int32_0, self, (void**)args, out var ex);
+			Il2CppException.RaiseExceptionIfNecessary(ex);
+			return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Predicate<CarouselTargetOption>>(result);
+		}
+
 		/// <summary>
 		/// Static setup runs once, before any member is used. The class pointer must be stored
 		/// first, because the default constructor and every field and method lookup below depend on
@@ -571,6 +1106,46 @@ namespace DraraRel
 			NativeFieldInfoPtr_m_playersOnOption = IL2CPP.GetIl2CppField(classPtr, "m_playersOnOption");
 			NativeFieldInfoPtr_m_screenPosition = IL2CPP.GetIl2CppField(classPtr, "m_screenPosition");
 			NativeFieldInfoPtr_kSfx = IL2CPP.GetIl2CppField(classPtr, "kSfx");
+			NativeFieldInfoPtr_m_root = IL2CPP.GetIl2CppField(classPtr, "m_root");
+			NativeFieldInfoPtr_m_background = IL2CPP.GetIl2CppField(classPtr, "m_background");
+			NativeFieldInfoPtr_m_homeStatusColour = IL2CPP.GetIl2CppField(classPtr, "m_homeStatusColour");
+			NativeFieldInfoPtr_m_awayStatusColour = IL2CPP.GetIl2CppField(classPtr, "m_awayStatusColour");
+			NativeFieldInfoPtr_m_homeStatusRingColour = IL2CPP.GetIl2CppField(classPtr, "m_homeStatusRingColour");
+			NativeFieldInfoPtr_m_awayStatusRingColour = IL2CPP.GetIl2CppField(classPtr, "m_awayStatusRingColour");
+			NativeFieldInfoPtr_optionGroup = IL2CPP.GetIl2CppField(classPtr, "optionGroup");
+			NativeFieldInfoPtr_m_maxOptions = IL2CPP.GetIl2CppField(classPtr, "m_maxOptions");
+			NativeFieldInfoPtr_m_optionID = IL2CPP.GetIl2CppField(classPtr, "m_optionID");
+			NativeFieldInfoPtr_m_optionBaseName = IL2CPP.GetIl2CppField(classPtr, "m_optionBaseName");
+			NativeFieldInfoPtr_m_deadlockImage = IL2CPP.GetIl2CppField(classPtr, "m_deadlockImage");
+			NativeFieldInfoPtr_m_isDeadlocked = IL2CPP.GetIl2CppField(classPtr, "m_isDeadlocked");
+			NativeFieldInfoPtr_m_hasMessage = IL2CPP.GetIl2CppField(classPtr, "m_hasMessage");
+			NativeFieldInfoPtr_m_isForceHidden = IL2CPP.GetIl2CppField(classPtr, "m_isForceHidden");
+			NativeFieldInfoPtr_m_isHighlighted = IL2CPP.GetIl2CppField(classPtr, "m_isHighlighted");
+			NativeFieldInfoPtr_m_isDockingVal = IL2CPP.GetIl2CppField(classPtr, "m_isDockingVal");
+			NativeFieldInfoPtr_m_currentCarousel = IL2CPP.GetIl2CppField(classPtr, "m_currentCarousel");
+			NativeFieldInfoPtr_m_isShiftBack = IL2CPP.GetIl2CppField(classPtr, "m_isShiftBack");
+			NativeFieldInfoPtr_m_isLockedShifted = IL2CPP.GetIl2CppField(classPtr, "m_isLockedShifted");
+			NativeFieldInfoPtr_inLockedRange = IL2CPP.GetIl2CppField(classPtr, "inLockedRange");
+			NativeFieldInfoPtr_m_optionShift = IL2CPP.GetIl2CppField(classPtr, "m_optionShift");
+			NativeFieldInfoPtr_m_actualDeadlockAmount = IL2CPP.GetIl2CppField(classPtr, "m_actualDeadlockAmount");
+			NativeFieldInfoPtr_auxiliaryFadeTextOverrideTime = IL2CPP.GetIl2CppField(classPtr, "auxiliaryFadeTextOverrideTime");
+			NativeMethodInfoPtr_set_RaycastTarget_Public_set_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "set_RaycastTarget", "System.Void", "System.Boolean");
+			NativeMethodInfoPtr_get_IsVisible_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_IsVisible", "System.Boolean");
+			NativeMethodInfoPtr_get_IsActive_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_IsActive", "System.Boolean");
+			NativeMethodInfoPtr_get_CurrentAction_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_CurrentAction", "System.Int32");
+			NativeMethodInfoPtr_set_LinkOptionName_Public_set_Void_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "set_LinkOptionName", "System.Void", "System.String");
+			NativeMethodInfoPtr_get_TargetRoom_Public_get_Room_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_TargetRoom", "DraraRel.UI.Room");
+			NativeMethodInfoPtr_set_MessageText_Public_set_Void_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "set_MessageText", "System.Void", "System.String");
+			NativeMethodInfoPtr_set_MessagePriority_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "set_MessagePriority", "System.Void", "System.Int32");
+			NativeMethodInfoPtr_set_LocalGatewaySfxPlaying_Public_set_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "set_LocalGatewaySfxPlaying", "System.Void", "System.Boolean");
+			NativeMethodInfoPtr_set_LocalDeadlockSFX_Public_set_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "set_LocalDeadlockSFX", "System.Void", "System.Boolean");
+			NativeMethodInfoPtr_SetVisible_Public_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "SetVisible", "System.Void", "System.Boolean");
+			NativeMethodInfoPtr_SelfDestruct_Public_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "SelfDestruct", "System.Void");
+			NativeMethodInfoPtr_FlashEffect_Public_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "FlashEffect", "System.Void");
+			NativeMethodInfoPtr_RevertEffects_Public_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "RevertEffects", "System.Void");
+			NativeMethodInfoPtr_FadeUpOffset_Public_Void_OptionGroup_Single_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "FadeUpOffset", "System.Void", "DraraRel.UI.OptionGroup", "System.Single");
+			NativeMethodInfoPtr_CountLimitTargetCoolDown_Public_Void_TargetOperation_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "CountLimitTargetCoolDown", "System.Void", "DraraRel.UI.TargetOperation");
+			NativeMethodInfoPtr_NameCarousel_Public_Predicate_1_CarouselTargetOption_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "NameCarousel", "System.Predicate<DraraRel.UI.CarouselTargetOption>", "System.Int32");
 			// Methods are resolved by metadata token rather than by name. Each handle only matches
 			// the same build of the native assembly.
 			NativeMethodInfoPtr_get_Logic_Public_get_OptionLogic_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100675167);

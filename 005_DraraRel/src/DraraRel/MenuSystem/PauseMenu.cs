@@ -13,7 +13,7 @@ namespace DraraRel.MenuSystem
     /// reads or writes native memory at a field offset, and every method invokes the native method,
     /// so behaviour lives in the native build.
     /// </summary>
-    public class PauseMenu : PauseSubMenu<PauseMenu>
+    public partial class PauseMenu : PauseSubMenu<PauseMenu>
     {
         /// <summary>
         /// Native field handles are filled once by the static constructor. Every property below

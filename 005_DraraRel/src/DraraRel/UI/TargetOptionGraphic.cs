@@ -1,8 +1,8 @@
 using InControl;
-using DraraRel.ItemAction;
 using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
+using DraraRel.MenuSystem;
 using static UnityEngine.EventSystems.EventTrigger;
 
 namespace DraraRel.UI
