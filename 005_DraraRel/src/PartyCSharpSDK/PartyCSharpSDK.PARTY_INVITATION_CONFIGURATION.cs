@@ -10,6 +10,7 @@ using Il2CppInterop.Runtime.Runtime.VersionSpecific.MethodInfo;
 using Il2CppInterop.Runtime.Startup;
 using System;
 using System.Runtime.CompilerServices;
+using PartyCSharpSDK.Interop;
 
 namespace PartyCSharpSDK;
 

@@ -1,0 +1,6 @@
+namespace PartyCSharpSDK.Interop
+{
+	public enum PARTY_INVITATION_REVOCABILITY
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace PartyCSharpSDK.Interop
+{
+	public enum PARTY_STATE_CHANGE_RESULT
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace PartyCSharpSDK
+{
+	public enum PARTY_AUDIO_OUTPUT_STATE
+	{
+	}
+}

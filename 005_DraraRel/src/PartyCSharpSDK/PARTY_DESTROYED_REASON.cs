@@ -1,0 +1,6 @@
+namespace PartyCSharpSDK
+{
+	public enum PARTY_DESTROYED_REASON
+	{
+	}
+}

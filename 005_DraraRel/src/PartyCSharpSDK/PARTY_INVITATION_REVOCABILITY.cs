@@ -1,0 +1,6 @@
+namespace PartyCSharpSDK
+{
+	public enum PARTY_INVITATION_REVOCABILITY
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace PartyXBLCSharpSDK.Interop
+{
+	public enum PARTY_XBL_STATE_CHANGE_TYPE
+	{
+	}
+}

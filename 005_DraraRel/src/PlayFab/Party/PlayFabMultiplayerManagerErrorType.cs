@@ -1,0 +1,6 @@
+namespace PlayFab.Party
+{
+	public enum PlayFabMultiplayerManagerErrorType
+	{
+	}
+}
