@@ -266,6 +266,12 @@ namespace DraraRel
 			// The method is named _StartGuestLogIn_b__81_0 natively. Its token is resolved like
 			// the rest, and this is the last lookup in the initialiser.
 			GamePlayer.NativeMethodInfoPtr__StartGuestLogIn_b__81_0_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GamePlayer>.NativeClassPtr, 100671727);
+			// The Party player members have no known token, so they are looked up by name and signature.
+			GamePlayer.NativeMethodInfoPtr_AssignNetworkID_Public_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GamePlayer>.NativeClassPtr, false, "AssignNetworkID", "System.Void", "System.String");
+			GamePlayer.NativeMethodInfoPtr_UpdatePlayerID_Public_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GamePlayer>.NativeClassPtr, false, "UpdatePlayerID", "System.Void", "System.String");
+			GamePlayer.NativeMethodInfoPtr_AssignUserName_Public_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GamePlayer>.NativeClassPtr, false, "AssignUserName", "System.Void", "System.String");
+			GamePlayer.NativeMethodInfoPtr_get_PlayfabPlayer_Public_get_PlayFabPlayer_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GamePlayer>.NativeClassPtr, false, "get_PlayfabPlayer", "PlayFab.Party.PlayFabPlayer");
+			GamePlayer.NativeMethodInfoPtr_set_PlayfabPlayer_Public_set_Void_PlayFabPlayer_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GamePlayer>.NativeClassPtr, false, "set_PlayfabPlayer", "System.Void", "PlayFab.Party.PlayFabPlayer");
 		}
 	}
 }

@@ -20,6 +20,53 @@ public unsafe partial class GamePlayer : Photon.Pun.MonoBehaviourPunCallbacks
     {
     }
 
+    public GamePlayer() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GamePlayer>.NativeClassPtr))
+    {
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public void AssignNetworkID(string networkId) => InvokeWithString(NativeMethodInfoPtr_AssignNetworkID_Public_Void_String_0, networkId);
+
+    public void UpdatePlayerID(string playerId) => InvokeWithString(NativeMethodInfoPtr_UpdatePlayerID_Public_Void_String_0, playerId);
+
+    public void AssignUserName(string userName) => InvokeWithString(NativeMethodInfoPtr_AssignUserName_Public_Void_String_0, userName);
+
+    private void InvokeWithString(IntPtr method, string value)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = IL2CPP.ManagedStringToIl2Cpp(value);
+        IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public PlayFab.Party.PlayFabPlayer? PlayfabPlayer
+    {
+        get
+        {
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PlayfabPlayer_Public_get_PlayFabPlayer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<PlayFab.Party.PlayFabPlayer>(result);
+        }
+        set
+        {
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_PlayfabPlayer_Public_set_Void_PlayFabPlayer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+    }
+
+    private static readonly IntPtr NativeMethodInfoPtr_AssignNetworkID_Public_Void_String_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_UpdatePlayerID_Public_Void_String_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_AssignUserName_Public_Void_String_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_PlayfabPlayer_Public_get_PlayFabPlayer_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_set_PlayfabPlayer_Public_set_Void_PlayFabPlayer_0;
+
     // Metadata: System.Action`1<DraraRel.GamePlayer> DraraRel.GamePlayer::Plat_StartLogIn
     public static Il2CppSystem.Action<GamePlayer> Plat_StartLogIn
     {

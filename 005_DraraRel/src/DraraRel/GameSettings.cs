@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+
 namespace DraraRel
 {
     /// <summary>
@@ -8,5 +10,22 @@ namespace DraraRel
         public static GameSettings m_current = new GameSettings();
 
         public bool m_useColoredOmniscienceLights = true;
+
+        public static GameSettings Instance => m_current;
+
+        /// <summary>
+        /// Settings set by name from code (not from the options menus); null for one never set.
+        /// </summary>
+        private readonly Dictionary<string, object> m_manual = new Dictionary<string, object>();
+
+        public object GetManual(string name)
+        {
+            return m_manual.TryGetValue(name, out object value) ? value : null;
+        }
+
+        public void SetManual(string name, object value)
+        {
+            m_manual[name] = value;
+        }
     }
 }

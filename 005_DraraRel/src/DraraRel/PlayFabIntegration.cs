@@ -1,12 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.Text;
-using DraraRel.MoreGameStates;
 using Microsoft.Xbox.Services.Xal;
 using PartyCSharpSDK;
 using PlayFab;
 using PlayFab.ClientModels;
 using PlayFab.Party;
+using Steamworks;
 using UnityEngine;
 using Object = System.Object;
 
@@ -693,6 +693,23 @@ public partial class PlayFabIntegration
         player.PlayfabPlayer = playFabPlayer;
         
         return player;
+    }
+
+    private void Multiplayer_OnChatMessageReceived(Object sender, PlayFabPlayer from, string message, ChatMessageType type)
+    {
+        if (OnMessageRecieved != null)
+        {
+            OnMessageRecieved(GetGamePlayerFromPlayfabPlayer(from), message, type);
+        }
+    }
+
+    private void MultiplayerOnOnFatalError(Object sender, PlayFabMultiplayerManager.FatalErrorType type)
+    {
+        DebugLogger.Log("PlayFab fatal error: " + type);
+        if (OnFatalError != null)
+        {
+            OnFatalError(type);
+        }
     }
 
     private void Multiplayer_OnError(Object sender, PlayFabMultiplayerManagerErrorArgs args)

@@ -286,13 +286,13 @@ public unsafe class PARTY_CHAT_TEXT_RECEIVED_STATE_CHANGE(nint pointer) : PARTY_
         }
 
         private static readonly nint NativeFieldInfoPtr___9__0_0;
-        public static unsafe Il2CppSystem.Func<PartyCSharpSDK.Interop.PARTY_CHAT_CONTROL_HANDLE, PartyCSharpSDK.PARTY_CHAT_CONTROL_HANDLE> __9__0_0
+        public static unsafe Il2CppSystem.Func<global::PartyCSharpSDK.Interop.PARTY_CHAT_CONTROL_HANDLE, global::PartyCSharpSDK.PARTY_CHAT_CONTROL_HANDLE> __9__0_0
         {
             get
             {
                 nint returnValue;
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__0_0, &returnValue);
-                return returnValue == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<PartyCSharpSDK.Interop.PARTY_CHAT_CONTROL_HANDLE, PARTY_CHAT_CONTROL_HANDLE>>(returnValue);
+                return returnValue == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<global::PartyCSharpSDK.Interop.PARTY_CHAT_CONTROL_HANDLE, PARTY_CHAT_CONTROL_HANDLE>>(returnValue);
             }
             set
             {
@@ -301,13 +301,13 @@ public unsafe class PARTY_CHAT_TEXT_RECEIVED_STATE_CHANGE(nint pointer) : PARTY_
         }
 
         private static readonly nint NativeFieldInfoPtr___9__0_1;
-        public static unsafe Il2CppSystem.Func<PartyCSharpSDK.Interop.PARTY_TRANSLATION, PartyCSharpSDK.PARTY_TRANSLATION> __9__0_1
+        public static unsafe Il2CppSystem.Func<global::PartyCSharpSDK.Interop.PARTY_TRANSLATION, global::PartyCSharpSDK.PARTY_TRANSLATION> __9__0_1
         {
             get
             {
                 nint returnValue;
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__0_1, &returnValue);
-                return returnValue == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<PartyCSharpSDK.Interop.PARTY_TRANSLATION, PartyCSharpSDK.PARTY_TRANSLATION>>(returnValue);
+                return returnValue == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<global::PartyCSharpSDK.Interop.PARTY_TRANSLATION, global::PartyCSharpSDK.PARTY_TRANSLATION>>(returnValue);
             }
             set
             {

@@ -19,20 +19,20 @@ namespace PartyCSharpSDK.Interop
         private static readonly IntPtr NativeFieldInfoPtr_network;
 
         [FieldOffset(0)]
-        public readonly PartyCSharpSDK.Interop.PARTY_STATE_CHANGE stateChange;
+        public readonly global::PartyCSharpSDK.Interop.PARTY_STATE_CHANGE stateChange;
 
         [FieldOffset(8)]
-        public readonly PartyCSharpSDK.Interop.PARTY_NETWORK_HANDLE network;
+        public readonly global::PartyCSharpSDK.Interop.PARTY_NETWORK_HANDLE network;
 
         static PARTY_NETWORK_DESCRIPTOR_CHANGED_STATE_CHANGE()
         {
             // The class pointer is stored and initialized before the lookups below, which depend
             // on it.
-            Il2CppClassPointerStore<PartyCSharpSDK.Interop.PARTY_NETWORK_DESCRIPTOR_CHANGED_STATE_CHANGE>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "PartyCSharpSDK.Interop", "PARTY_NETWORK_DESCRIPTOR_CHANGED_STATE_CHANGE");
-            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PartyCSharpSDK.Interop.PARTY_NETWORK_DESCRIPTOR_CHANGED_STATE_CHANGE>.NativeClassPtr);
-            NativeFieldInfoPtr_stateChange = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PartyCSharpSDK.Interop.PARTY_NETWORK_DESCRIPTOR_CHANGED_STATE_CHANGE>.NativeClassPtr, "stateChange");
+            Il2CppClassPointerStore<global::PartyCSharpSDK.Interop.PARTY_NETWORK_DESCRIPTOR_CHANGED_STATE_CHANGE>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "PartyCSharpSDK.Interop", "PARTY_NETWORK_DESCRIPTOR_CHANGED_STATE_CHANGE");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<global::PartyCSharpSDK.Interop.PARTY_NETWORK_DESCRIPTOR_CHANGED_STATE_CHANGE>.NativeClassPtr);
+            NativeFieldInfoPtr_stateChange = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::PartyCSharpSDK.Interop.PARTY_NETWORK_DESCRIPTOR_CHANGED_STATE_CHANGE>.NativeClassPtr, "stateChange");
             // This string must match the runtime's field name exactly.
-            NativeFieldInfoPtr_network = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PartyCSharpSDK.Interop.PARTY_NETWORK_DESCRIPTOR_CHANGED_STATE_CHANGE>.NativeClassPtr, "network");
+            NativeFieldInfoPtr_network = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::PartyCSharpSDK.Interop.PARTY_NETWORK_DESCRIPTOR_CHANGED_STATE_CHANGE>.NativeClassPtr, "network");
         }
     }
 }

@@ -21,10 +21,10 @@ namespace PartyCSharpSDK.Interop
         private static readonly IntPtr NativeFieldInfoPtr_errorDetail;
 
         [FieldOffset(0)]
-        public readonly PartyCSharpSDK.Interop.PARTY_STATE_CHANGE stateChange;
+        public readonly global::PartyCSharpSDK.Interop.PARTY_STATE_CHANGE stateChange;
 
         [FieldOffset(4)]
-        public readonly PartyCSharpSDK.Interop.PARTY_STATE_CHANGE_RESULT result;
+        public readonly global::PartyCSharpSDK.Interop.PARTY_STATE_CHANGE_RESULT result;
 
         [FieldOffset(8)]
         public readonly uint errorDetail;
@@ -32,14 +32,14 @@ namespace PartyCSharpSDK.Interop
         static PARTY_REGIONS_CHANGED_STATE_CHANGE()
         {
             // Stored first because every field lookup below takes this class pointer.
-            Il2CppClassPointerStore<PartyCSharpSDK.Interop.PARTY_REGIONS_CHANGED_STATE_CHANGE>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "PartyCSharpSDK.Interop", "PARTY_REGIONS_CHANGED_STATE_CHANGE");
+            Il2CppClassPointerStore<global::PartyCSharpSDK.Interop.PARTY_REGIONS_CHANGED_STATE_CHANGE>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "PartyCSharpSDK.Interop", "PARTY_REGIONS_CHANGED_STATE_CHANGE");
             // Runs the runtime's class initializer before any of its fields are looked up.
-            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PartyCSharpSDK.Interop.PARTY_REGIONS_CHANGED_STATE_CHANGE>.NativeClassPtr);
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<global::PartyCSharpSDK.Interop.PARTY_REGIONS_CHANGED_STATE_CHANGE>.NativeClassPtr);
             // These name strings must match the runtime's field names; renaming the C# fields does
             // not change them.
-            NativeFieldInfoPtr_stateChange = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PartyCSharpSDK.Interop.PARTY_REGIONS_CHANGED_STATE_CHANGE>.NativeClassPtr, "stateChange");
-            NativeFieldInfoPtr_result = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PartyCSharpSDK.Interop.PARTY_REGIONS_CHANGED_STATE_CHANGE>.NativeClassPtr, "result");
-            NativeFieldInfoPtr_errorDetail = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PartyCSharpSDK.Interop.PARTY_REGIONS_CHANGED_STATE_CHANGE>.NativeClassPtr, "errorDetail");
+            NativeFieldInfoPtr_stateChange = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::PartyCSharpSDK.Interop.PARTY_REGIONS_CHANGED_STATE_CHANGE>.NativeClassPtr, "stateChange");
+            NativeFieldInfoPtr_result = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::PartyCSharpSDK.Interop.PARTY_REGIONS_CHANGED_STATE_CHANGE>.NativeClassPtr, "result");
+            NativeFieldInfoPtr_errorDetail = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::PartyCSharpSDK.Interop.PARTY_REGIONS_CHANGED_STATE_CHANGE>.NativeClassPtr, "errorDetail");
         }
     }
 }

@@ -67,6 +67,16 @@ namespace PlayFab.Party
 			}
 		}
 
+		public unsafe PlayFabMultiplayerManagerErrorMessage ErrorMessage
+		{
+			get
+			{
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PlayFabMultiplayerManagerErrorArgs.NativeMethodInfoPtr_get_ErrorMessage_Public_get_PlayFabMultiplayerManagerErrorMessage_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
+				return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<PlayFabMultiplayerManagerErrorMessage>(intPtr);
+			}
+		}
+
 		public unsafe PlayFabMultiplayerManagerErrorType Type
 		{
 			[CallerCount(0)]
@@ -101,6 +111,8 @@ namespace PlayFab.Party
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PlayFabMultiplayerManagerErrorArgs>.NativeClassPtr);
 			PlayFabMultiplayerManagerErrorArgs.NativeFieldInfoPtr__Code_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayFabMultiplayerManagerErrorArgs>.NativeClassPtr, "<Code>k__BackingField");
 			PlayFabMultiplayerManagerErrorArgs.NativeFieldInfoPtr__Message_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayFabMultiplayerManagerErrorArgs>.NativeClassPtr, "<Message>k__BackingField");
+			// No metadata token is known for this getter, so it is looked up by name and signature.
+			PlayFabMultiplayerManagerErrorArgs.NativeMethodInfoPtr_get_ErrorMessage_Public_get_PlayFabMultiplayerManagerErrorMessage_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayFabMultiplayerManagerErrorArgs>.NativeClassPtr, false, "get_ErrorMessage", "PlayFab.Party.PlayFabMultiplayerManagerErrorMessage");
 			PlayFabMultiplayerManagerErrorArgs.NativeFieldInfoPtr__Type_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayFabMultiplayerManagerErrorArgs>.NativeClassPtr, "<Type>k__BackingField");
 			// Methods are found by metadata token, so these numbers must match the loaded
 			// Assembly-CSharp.dll.
@@ -186,6 +198,8 @@ namespace PlayFab.Party
 		private static readonly IntPtr NativeMethodInfoPtr_set_Message_Protected_set_Void_String_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr_get_Type_Public_get_PlayFabMultiplayerManagerErrorType_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_ErrorMessage_Public_get_PlayFabMultiplayerManagerErrorMessage_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr_set_Type_Protected_set_Void_PlayFabMultiplayerManagerErrorType_0;
 	}

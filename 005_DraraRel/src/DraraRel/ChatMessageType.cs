@@ -1,0 +1,7 @@
+namespace DraraRel
+{
+	public enum ChatMessageType
+	{
+		LobbyChat
+	}
+}

@@ -1,0 +1,9 @@
+namespace DraraRel
+{
+	public enum eServicePlatform
+	{
+		None,
+		XBL,
+		Steam
+	}
+}

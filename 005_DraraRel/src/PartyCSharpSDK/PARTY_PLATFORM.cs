@@ -1,0 +1,7 @@
+namespace PartyCSharpSDK
+{
+	public enum PARTY_PLATFORM
+	{
+		PARTY_PLATFORM_XBOX
+	}
+}
