@@ -3,8 +3,16 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using UnityEngine;
 
 [Serializable]
-public class JsonSerializable
+public class JsonSerializable : Il2CppSystem.Object
 {
+    public JsonSerializable()
+    {
+    }
+
+    public JsonSerializable(IntPtr pointer) : base(pointer)
+    {
+    }
+
     /// <summary>
     /// Any argument object can be passed where a string is expected. It is serialized again on
     /// every conversion, so later changes to its properties show up in the next text.
@@ -18,6 +26,13 @@ public class JsonSerializable
 [Serializable]
 public class Args : JsonSerializable
 {
+    public Args()
+    {
+    }
+
+    public Args(IntPtr pointer) : base(pointer)
+    {
+    }
 
 }
 

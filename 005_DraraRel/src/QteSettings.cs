@@ -40,7 +40,7 @@ public class QteSettings : ScriptableObject
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 2191, XrefRangeEnd = 2195, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public QteSettings() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<QteSettings>.NativeClassPtr))
+	public unsafe QteSettings() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<QteSettings>.NativeClassPtr))
 	{
 		IntPtr intPtr;
 		// Allocation alone does not run the game's constructor, so it is invoked explicitly and

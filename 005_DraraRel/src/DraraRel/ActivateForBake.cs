@@ -74,7 +74,7 @@ public class ActivateForBake : DeactivateOnSave
         // A one-slot argument array. A null parent is passed as 0 rather than rejected.
         nint* intPtr = stackalloc nint[1];
         *intPtr = IL2CPP.Il2CppObjectBaseToPtr(parent);
-        nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DraraRel_Sanitising_IComponentSanitiser_Sanitise_Private_Virtual_Final_New_Void_ISceneSanitiser_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out ex);
+        nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DraraRel_Sanitising_IComponentSanitiser_Sanitise_Private_Virtual_Final_New_Void_ISceneSanitiser_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 

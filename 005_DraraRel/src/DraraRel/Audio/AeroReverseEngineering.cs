@@ -20,6 +20,14 @@ namespace DraraRel.Audio
 
     public partial class StatePlayable : PlayableAsset, ITimelineClipAsset
     {
+        public StatePlayable()
+        {
+        }
+
+        public StatePlayable(System.IntPtr pointer) : base(pointer)
+        {
+        }
+
         public string StateName;
         public uint StateGroup;
         public uint StateID;

@@ -88,7 +88,7 @@ public class PlaceholderSoundPlayer : MonoBehaviour
 			nint obj = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The field holds a native reference, so the store goes through the GC write barrier.
 			// A plain pointer write could leave the collector unaware of the new string.
-			Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(value: Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value), obj: obj, targetAddress: (nint)((byte*)(void*)obj + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_placeholderID)));
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(val: Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value), obj: obj, targetAddress: (nint)((byte*)(void*)obj + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_placeholderID)));
 		}
 	}
 

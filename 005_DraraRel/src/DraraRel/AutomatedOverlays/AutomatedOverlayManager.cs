@@ -34,5 +34,17 @@ namespace DraraRel.AutomatedOverlays
         /// <param name="layerName">The name of the layer. This must strictly match the layer's name and is case-sensitive.</param>
         /// <returns><see langword="true"/> if AODB WOULD like the layer to be drawn IF the resource is not excluded due to shot frame being up.</returns>
         public static bool ShouldShotframeOverlayLayerBeDrawn(string layerName) => Get().ShouldShotframeOverlayLayerBeDrawn_Internal(layerName);
+
+        /// <summary>
+        /// Reads the cached state of the layer; a layer no automated overlay links to is drawn.
+        /// </summary>
+        private bool ShouldShotframeOverlayLayerBeDrawn_Internal(string layerName)
+        {
+            if (m_dataFile == null || m_dataFile.m_linkedLayersState == null || !m_dataFile.m_linkedLayersState.TryGetValue(layerName, out bool drawn))
+            {
+                return true;
+            }
+            return drawn;
+        }
     }
 }

@@ -4,7 +4,7 @@ using UnityEngine;
 
 namespace UnityEngine.Playables;
 
-public abstract class PlayableBehaviour : Il2CppSystem.Object
+public abstract class PlayableBehaviour : Il2CppSystem.Object, IPlayableBehaviour
 {
 	public PlayableBehaviour(IntPtr pointer)
 		: base(pointer)
