@@ -1,4 +1,3 @@
-using BepInEx.Unity.IL2CPP.Utils;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
