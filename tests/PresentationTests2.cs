@@ -1,13 +1,16 @@
+using System;
 using System.Collections.Generic;
 using DraraRel;
 using DraraRel.AutomatedOverlays;
+using Il2CppInterop.Runtime.Host;
 using UnityEngine;
 using UnityEngine.Playables;
 using Xunit;
 
 namespace Game.Tests;
 
-// 005's presentation jobs of session 3 (JOBS.md 6, 44, 45) on the Unity stand-in. In: ChunkTrack, AutomatedOverlayManager (44).
+// 005's presentation jobs of session 3 (JOBS.md 6, 44, 45) on the Unity stand-in. In: ChunkTrack, AutomatedOverlayManager (44),
+// DemoCharactersMixerBehaviour (45).
 public class PresentationTests2
 {
 	// Job 44: the chunk track hands the graph its own mixer, with one input a clip.
@@ -33,5 +36,34 @@ public class PresentationTests2
 		Assert.False(AutomatedOverlayManager.ShouldShotframeOverlayLayerBeDrawn("Rain"));
 		Assert.True(AutomatedOverlayManager.ShouldShotframeOverlayLayerBeDrawn("Fog"));
 		Assert.True(AutomatedOverlayManager.ShouldShotframeOverlayLayerBeDrawn("rain"));
+	}
+
+	// Job 45: the previs mixer registers the game mode of each character clip that has weight this frame, only those.
+	[Fact]
+	public void DemoCharactersMixer_registers_only_weighted_character_clips()
+	{
+		List<IntPtr> registered = new();
+		NativeRuntime.Register<DemoCharactersBehaviour>("RegisterGameModeBehaviour", call => { registered.Add(call.Instance); return IntPtr.Zero; });
+		try
+		{
+			PlayableGraph graph = default;
+			ScriptPlayable<DemoCharactersMixerBehaviour> mixer = ScriptPlayable<DemoCharactersMixerBehaviour>.Create(graph, 3);
+			ScriptPlayable<DemoCharactersBehaviour>[] clips = new ScriptPlayable<DemoCharactersBehaviour>[3];
+			for (int i = 0; i < 3; i++)
+			{
+				clips[i] = ScriptPlayable<DemoCharactersBehaviour>.Create(graph);
+				graph.Connect(clips[i], 0, mixer, i);
+			}
+			((Playable)mixer).SetInputWeight(1, 0.5f);
+			((Playable)mixer).SetInputWeight(2, 1f);
+
+			mixer.GetBehaviour().ProcessFrame(mixer, default, null);
+
+			Assert.Equal(new[] { clips[1].GetBehaviour().Pointer, clips[2].GetBehaviour().Pointer }, registered);
+		}
+		finally
+		{
+			NativeRuntime.Unregister(NativeRuntime.MethodOf(typeof(DemoCharactersBehaviour), "RegisterGameModeBehaviour"));
+		}
 	}
 }

@@ -46,7 +46,17 @@ namespace DraraRel
             DemoCharactersBehaviour.NativeFieldInfoPtr_m_setName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DemoCharactersBehaviour>.NativeClassPtr, "m_setName");
             DemoCharactersBehaviour.NativeMethodInfoPtr_GetSetName_Public_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DemoCharactersBehaviour>.NativeClassPtr, 100670909);
             DemoCharactersBehaviour.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DemoCharactersBehaviour>.NativeClassPtr, 100670910);
+            DemoCharactersBehaviour.NativeMethodInfoPtr_RegisterGameModeBehaviour_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DemoCharactersBehaviour>.NativeClassPtr, false, "RegisterGameModeBehaviour", "System.Void");
         }
+
+        public unsafe void RegisterGameModeBehaviour()
+        {
+            IntPtr intPtr;
+            IL2CPP.il2cpp_runtime_invoke(DemoCharactersBehaviour.NativeMethodInfoPtr_RegisterGameModeBehaviour_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        }
+
+        private static readonly IntPtr NativeMethodInfoPtr_RegisterGameModeBehaviour_Public_Void_0;
 
         public DemoCharactersBehaviour(IntPtr pointer) : base(pointer)
         {

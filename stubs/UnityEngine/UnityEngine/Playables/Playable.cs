@@ -42,4 +42,6 @@ public struct Playable
 	public Playable GetInput(int inputIndex) => GetNode().Inputs[inputIndex].input;
 
 	public float GetInputWeight(int inputIndex) => GetNode().Inputs[inputIndex].weight;
+
+	public void SetInputWeight(int inputIndex, float weight) => GetNode().Inputs[inputIndex] = (GetInput(inputIndex), weight);
 }

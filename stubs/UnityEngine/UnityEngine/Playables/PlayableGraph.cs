@@ -9,4 +9,11 @@ public struct PlayableGraph
 	private uint m_Version;
 
 	public bool IsValid() => m_Handle != IntPtr.Zero;
+
+	public bool Connect(Playable source, int sourceOutputPort, Playable destination, int destinationInputPort)
+	{
+		Playable.Node node = destination.GetNode();
+		node.Inputs[destinationInputPort] = (source, node.Inputs[destinationInputPort].weight);
+		return true;
+	}
 }
