@@ -22,6 +22,11 @@ namespace DraraRel
             return new DateTime(this.LastPlayed).ToString("d");
         }
 
+        public Profile(IntPtr pointer)
+            : base(pointer)
+        {
+        }
+
         public Profile(string _name, string _id)
         {
             this.PlayerName = _name;
