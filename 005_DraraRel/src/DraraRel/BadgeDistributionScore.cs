@@ -2,12 +2,10 @@ using System;
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Il2CppTypes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using As = Il2CppInterop.Runtime.Il2CppObjectBaseExtensions;
 using UnityEngine;
 
 namespace DraraRel

@@ -9,7 +9,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
-using UnityEngine.LowLevel;
 
 namespace DraraRel;
 

@@ -5,7 +5,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppSystem;
-using AgencyModding.Wrappers;
 
 #pragma warning disable CS0108, CS8600, CS8602, CS8603
 

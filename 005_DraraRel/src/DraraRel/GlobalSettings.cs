@@ -1,6 +1,8 @@
 using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
 
 namespace DraraRel
 {
@@ -12,6 +14,9 @@ namespace DraraRel
     public abstract class GlobalSettings : Il2CppSystem.Object
     {
         private static readonly IntPtr NativeFieldInfoPtr_CLICK_SUPPRESS_TIME;
+        private static readonly IntPtr NativeFieldInfoPtr_audioDescriptions;
+        private static readonly IntPtr NativeFieldInfoPtr_screenReader;
+        private static readonly IntPtr NativeFieldInfoPtr_textSettings;
         private static readonly IntPtr NativeFieldInfoPtr_ShuttingDown;
         private static readonly IntPtr NativeFieldInfoPtr_TELEMETRY_ON;
         private static readonly IntPtr NativeFieldInfoPtr_SLOWDOWN_CURSOR_OVER_UI;
@@ -150,6 +155,48 @@ namespace DraraRel
         /// lookup takes it as input. Reordering these lines would resolve fields against an unset
         /// pointer.
         /// </summary>
+        public static unsafe AudioDescriptions audioDescriptions
+        {
+            get
+            {
+                IntPtr intPtr;
+                IL2CPP.il2cpp_field_static_get_value(GlobalSettings.NativeFieldInfoPtr_audioDescriptions, (void*)(&intPtr));
+                return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<AudioDescriptions>(intPtr);
+            }
+            set
+            {
+                IL2CPP.il2cpp_field_static_set_value(GlobalSettings.NativeFieldInfoPtr_audioDescriptions, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+            }
+        }
+
+        public static unsafe ScreenReader screenReader
+        {
+            get
+            {
+                IntPtr intPtr;
+                IL2CPP.il2cpp_field_static_get_value(GlobalSettings.NativeFieldInfoPtr_screenReader, (void*)(&intPtr));
+                return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<ScreenReader>(intPtr);
+            }
+            set
+            {
+                IL2CPP.il2cpp_field_static_set_value(GlobalSettings.NativeFieldInfoPtr_screenReader, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+            }
+        }
+
+        public static unsafe Il2CppReferenceArray<TextAccessibilitySetting> textSettings
+        {
+            get
+            {
+                IntPtr intPtr;
+                IL2CPP.il2cpp_field_static_get_value(GlobalSettings.NativeFieldInfoPtr_textSettings, (void*)(&intPtr));
+                return intPtr == IntPtr.Zero ? null : new Il2CppReferenceArray<TextAccessibilitySetting>(intPtr);
+            }
+            set
+            {
+                IL2CPP.il2cpp_field_static_set_value(GlobalSettings.NativeFieldInfoPtr_textSettings, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+            }
+        }
+
         static GlobalSettings()
         {
             Il2CppClassPointerStore<DraraRel.GlobalSettings>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "DraraRel", "GlobalSettings");
@@ -173,6 +220,9 @@ namespace DraraRel
             GlobalSettings.NativeFieldInfoPtr_STATEMACHINE_PHOTONVIEW_ID = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DraraRel.GlobalSettings>.NativeClassPtr, "STATEMACHINE_PHOTONVIEW_ID");
             GlobalSettings.NativeFieldInfoPtr_ONLINE_ROOM_CODE_LENGTH = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DraraRel.GlobalSettings>.NativeClassPtr, "ONLINE_ROOM_CODE_LENGTH");
             GlobalSettings.NativeFieldInfoPtr_ROOM_CODE_CHARS = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DraraRel.GlobalSettings>.NativeClassPtr, "ROOM_CODE_CHARS");
+            GlobalSettings.NativeFieldInfoPtr_audioDescriptions = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DraraRel.GlobalSettings>.NativeClassPtr, "audioDescriptions");
+            GlobalSettings.NativeFieldInfoPtr_screenReader = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DraraRel.GlobalSettings>.NativeClassPtr, "screenReader");
+            GlobalSettings.NativeFieldInfoPtr_textSettings = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DraraRel.GlobalSettings>.NativeClassPtr, "textSettings");
             GlobalSettings.NativeFieldInfoPtr_REQUIRED_CHOICE_SYNC_MS = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DraraRel.GlobalSettings>.NativeClassPtr, "REQUIRED_CHOICE_SYNC_MS");
             GlobalSettings.NativeFieldInfoPtr_REQUIRED_QTE_SYNC_MS = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DraraRel.GlobalSettings>.NativeClassPtr, "REQUIRED_QTE_SYNC_MS");
             GlobalSettings.NativeFieldInfoPtr_GLOBAL_RESYNC_THRESHOLD_MS = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DraraRel.GlobalSettings>.NativeClassPtr, "GLOBAL_RESYNC_THRESHOLD_MS");

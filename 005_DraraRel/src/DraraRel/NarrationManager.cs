@@ -129,7 +129,7 @@ namespace DraraRel
 				{
 					return true;
 				}
-				TextAccessibilitySetting[] array = GlobalSettings.textSettings;
+				Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<TextAccessibilitySetting> array = GlobalSettings.textSettings;
 				if (array != null)
 				{
 					foreach (TextAccessibilitySetting item in array)
@@ -312,10 +312,10 @@ namespace DraraRel
 			// The map is filled locally and assigned at the end, so readers never see it holding
 			// only one queue.
 			Dictionary<SpeechQueueType, SpeechQueue> val = new Dictionary<SpeechQueueType, SpeechQueue>();
-			SpeechQueue val2 = new SpeechQueue();
+			SpeechQueue val2 = new SpeechQueue(new SpeechStream(m_speechSystemInterop, SpeechQueueType.Narration));
 			gameObject.AddComponent<NativeSpeechSystem>();
 			val.Add(SpeechQueueType.Narration, val2);
-			SpeechQueue val3 = new SpeechQueue();
+			SpeechQueue val3 = new SpeechQueue(new SpeechStream(m_speechSystemInterop, SpeechQueueType.AudioDescription));
 			gameObject.AddComponent<NativeSpeechSystem>();
 			val.Add(SpeechQueueType.AudioDescription, val3);
 			m_speechQueues = val;
@@ -330,7 +330,50 @@ namespace DraraRel
 		{
 			// Every line goes through the pronounceable conversion before it reaches the speech
 			// stream.
-			return SpeechStream.SpeechData.Create(0, StringUtil.Narration.ConvertToPronouncibleString(text));
+			return new SpeechStream.SpeechData
+			{
+				m_text = StringUtil.Narration.ConvertToPronouncibleString(text),
+				m_language = 0
+			};
+		}
+
+		private bool IsSpeechQueueSpeaking(SpeechQueueType queueType)
+		{
+			SpeechQueue queue;
+			return m_speechQueues.TryGetValue(queueType, out queue) && queue.IsSpeaking();
+		}
+
+		private void StopSpeechQueue(SpeechQueueType queueType)
+		{
+			SpeechQueue queue;
+			if (m_speechQueues.TryGetValue(queueType, out queue))
+			{
+				queue.Stop();
+			}
+		}
+
+		private void NarrateText(string text, SpeechQueueType queueType, QueueMode queueMode)
+		{
+			NarrateText(new string[1] { text }, queueType, queueMode);
+		}
+
+		private void NarrateText(string[] allText, SpeechQueueType queueType, QueueMode queueMode)
+		{
+			SpeechQueue queue;
+			// Nothing is spoken before InitTTS has built the queues.
+			if (!m_speechQueues.TryGetValue(queueType, out queue))
+			{
+				return;
+			}
+			SpeechStream.SpeechData[] speechData = CreateSpeechData(allText);
+			if (queueMode == QueueMode.CreateNew)
+			{
+				queue.CreateNewQueue(speechData);
+			}
+			else
+			{
+				queue.AddToQueue(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<SpeechStream.SpeechData>(speechData));
+			}
 		}
 
 		public void ResetNarration()
@@ -339,12 +382,12 @@ namespace DraraRel
 			// Missing queues are skipped, so this does nothing before InitTTS has built them.
 			if (m_speechQueues.TryGetValue(SpeechQueueType.Narration, out val))
 			{
-				val.Clear();
+				val.Reset();
 			}
 			SpeechQueue val2;
 			if (m_speechQueues.TryGetValue(SpeechQueueType.AudioDescription, out val2))
 			{
-				val2.Clear();
+				val2.Reset();
 			}
 		}
 

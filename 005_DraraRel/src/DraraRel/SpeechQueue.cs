@@ -104,6 +104,10 @@ public class SpeechQueue : Il2CppSystem.Object
 
 	private static readonly nint NativeFieldInfoPtr_m_speechQueueStarted;
 
+	private static readonly nint NativeFieldInfoPtr_m_isPaused;
+
+	private static readonly nint NativeMethodInfoPtr_UpdateTimers_Public_Void_Single_0;
+
 	private static readonly nint NativeFieldInfoPtr_m_narrationCompletedCallback;
 
 	private static readonly nint NativeMethodInfoPtr_get_InvalidQueue_Private_get_Boolean_0;
@@ -235,6 +239,29 @@ public class SpeechQueue : Il2CppSystem.Object
 		{
 			((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this))[(nint)IL2CPP.il2cpp_field_get_offset(SpeechQueue.NativeFieldInfoPtr_m_speechQueueStarted)] = (value ? ((byte)1) : ((byte)0));
 		}
+	}
+
+	public unsafe bool m_isPaused
+	{
+		get
+		{
+			return (byte)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this))[(nint)IL2CPP.il2cpp_field_get_offset(SpeechQueue.NativeFieldInfoPtr_m_isPaused)] != 0;
+		}
+		set
+		{
+			((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this))[(nint)IL2CPP.il2cpp_field_get_offset(SpeechQueue.NativeFieldInfoPtr_m_isPaused)] = (value ? ((byte)1) : ((byte)0));
+		}
+	}
+
+	[CallerCount(1)]
+	public unsafe void UpdateTimers(float deltaTime)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr intPtr = default(IntPtr);
+		void** intPtr1 = stackalloc void*[1];
+		*intPtr1 = &deltaTime;
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)SpeechQueue.NativeMethodInfoPtr_UpdateTimers_Public_Void_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr1, out intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
 	public unsafe SpeechQueue.NarrationCompletedCallback m_narrationCompletedCallback
@@ -476,6 +503,8 @@ public class SpeechQueue : Il2CppSystem.Object
 		SpeechQueue.NativeFieldInfoPtr_m_pendingSpeechData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpeechQueue>.NativeClassPtr, "m_pendingSpeechData");
 		SpeechQueue.NativeFieldInfoPtr_m_waitingForQueueId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpeechQueue>.NativeClassPtr, "m_waitingForQueueId");
 		SpeechQueue.NativeFieldInfoPtr_m_speechQueueStarted = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpeechQueue>.NativeClassPtr, "m_speechQueueStarted");
+		SpeechQueue.NativeFieldInfoPtr_m_isPaused = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpeechQueue>.NativeClassPtr, "m_isPaused");
+		SpeechQueue.NativeMethodInfoPtr_UpdateTimers_Public_Void_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpeechQueue>.NativeClassPtr, false, "UpdateTimers", "System.Void", "System.Single");
 		SpeechQueue.NativeFieldInfoPtr_m_narrationCompletedCallback = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpeechQueue>.NativeClassPtr, "m_narrationCompletedCallback");
 		// Tokens follow the declaration order of the native methods. A method that resolves
 		// wrongly shows up only when it is called.

@@ -426,6 +426,18 @@ namespace DraraRel
 			SpeechStream.NativeMethodInfoPtr_Reset_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SpeechStream>.NativeClassPtr, 100674288);
 		}
 
+		[CallerCount(2)]
+		public unsafe SpeechStream(IPlatformSpeechSystemInterop speechSystemInterop, NarrationManager.SpeechQueueType speechQueueType)
+			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SpeechStream>.NativeClassPtr))
+		{
+			IntPtr* args = stackalloc IntPtr[2];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(speechSystemInterop);
+			args[1] = (IntPtr)(&speechQueueType);
+			IntPtr exc;
+			IL2CPP.il2cpp_runtime_invoke(SpeechStream.NativeMethodInfoPtr__ctor_Public_Void_IPlatformSpeechSystemInterop_SpeechQueueType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+		}
+
 		/// <summary>
 		/// Wraps an existing native object at this address. It allocates nothing and runs no native
 		/// constructor.

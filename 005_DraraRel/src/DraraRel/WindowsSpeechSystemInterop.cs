@@ -1,11 +1,13 @@
 using System.Runtime.InteropServices;
-using Wrld;
-using Wrld.Vexation;
+using System;
 
 namespace DraraRel
 {
-    public class WindowsSpeechSystemInterop : SpeechSystem
+    public class WindowsSpeechSystemInterop : IPlatformSpeechSystemInterop
     {
+        public WindowsSpeechSystemInterop(IntPtr pointer) : base(pointer)
+        {
+        }
 
         /// <summary>
         /// Every import uses Cdecl to match the native exports and returns an int status code.
@@ -68,14 +70,14 @@ namespace DraraRel
                 uint streamId);
         }
 
-        public virtual int Init(IPlatformSpeechSystemInterop.LogCallback logCallback)
+        public override int Init(IPlatformSpeechSystemInterop.LogCallback logCallback)
         {
             // Native code keeps this delegate. The caller must hold a reference to it until
             // Shutdown, or the garbage collector may free it while native code can still call it.
             return DraraRel.WindowsSpeechSystemInterop.NaitveMethods.Initialize(logCallback);
         }
 
-        public virtual int Shutdown()
+        public override int Shutdown()
         {
             // Streams are released while the engine is still running. This call's status is
             // dropped, so the caller only sees the result of Shutdown.
@@ -83,7 +85,7 @@ namespace DraraRel
             return NaitveMethods.Shutdown();
         }
 
-        public virtual int Test(string text)
+        public override int Test(string text)
         {
             return NaitveMethods.Test(text);
         }
@@ -91,7 +93,7 @@ namespace DraraRel
         /// <summary>
         /// Releases the streams but leaves the engine initialised.
         /// </summary>
-        public virtual int DestroyAllStream()
+        public override int DestroyAllStream()
         {
             return NaitveMethods.DestroyAllStreams();
         }
