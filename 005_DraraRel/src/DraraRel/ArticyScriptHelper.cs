@@ -1,5 +1,3 @@
-using Articy.Unity;
-using Articy.Unity.Interfaces;
 using UnityEngine;
 
 namespace DraraRel;

@@ -88,7 +88,7 @@ namespace DraraRel
 			return *(bool*)IL2CPP.il2cpp_object_unbox(result).ToPointer();
 		}
 
-		public override unsafe int SerialiseContent(Il2CppSystem.Collections.Generic.List<ContentSerialisationHelper.SerialisedContent> output)
+		public override unsafe int SerialiseContent(Il2CppSystem.Collections.Generic.List<SerialisedContent> output)
 		{
 			IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* arguments = stackalloc IntPtr[1];

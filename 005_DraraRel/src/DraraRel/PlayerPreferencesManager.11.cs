@@ -354,6 +354,42 @@ namespace DraraRel
             }
         }
 
+        public sealed class OnDepthOfFieldKernelSizeChanged : Il2CppSystem.MulticastDelegate
+        {
+            static OnDepthOfFieldKernelSizeChanged()
+            {
+                Il2CppClassPointerStore<OnDepthOfFieldKernelSizeChanged>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PlayerPreferencesManager>.NativeClassPtr, "OnDepthOfFieldKernelSizeChanged");
+            }
+
+            public OnDepthOfFieldKernelSizeChanged(IntPtr pointer) : base(pointer)
+            {
+            }
+        }
+
+        public sealed class OnCursorSizeChanged : Il2CppSystem.MulticastDelegate
+        {
+            static OnCursorSizeChanged()
+            {
+                Il2CppClassPointerStore<OnCursorSizeChanged>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PlayerPreferencesManager>.NativeClassPtr, "OnCursorSizeChanged");
+            }
+
+            public OnCursorSizeChanged(IntPtr pointer) : base(pointer)
+            {
+            }
+        }
+
+        public sealed class OnVoiceChatEnabledStateChanged : Il2CppSystem.MulticastDelegate
+        {
+            static OnVoiceChatEnabledStateChanged()
+            {
+                Il2CppClassPointerStore<OnVoiceChatEnabledStateChanged>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PlayerPreferencesManager>.NativeClassPtr, "OnVoiceChatEnabledStateChanged");
+            }
+
+            public OnVoiceChatEnabledStateChanged(IntPtr pointer) : base(pointer)
+            {
+            }
+        }
+
         public sealed partial class OnScreenSpaceReflectionPresetChanged : Il2CppSystem.MulticastDelegate
         {
             /// <summary>
@@ -367,6 +403,17 @@ namespace DraraRel
             private static readonly IntPtr NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_AsyncCallback_Object_0;
             
             private static readonly IntPtr NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0;
+
+            static OnScreenSpaceReflectionPresetChanged()
+            {
+                Il2CppClassPointerStore<OnScreenSpaceReflectionPresetChanged>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PlayerPreferencesManager>.NativeClassPtr, "OnScreenSpaceReflectionPresetChanged");
+                OnScreenSpaceReflectionPresetChanged.NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<OnScreenSpaceReflectionPresetChanged>.NativeClassPtr, false, ".ctor", "System.Void", "System.Object", "System.IntPtr");
+                OnScreenSpaceReflectionPresetChanged.NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<OnScreenSpaceReflectionPresetChanged>.NativeClassPtr, false, "Invoke", "System.Void");
+            }
+
+            public OnScreenSpaceReflectionPresetChanged(IntPtr pointer) : base(pointer)
+            {
+            }
             
             [CallerCount(0)]
             public unsafe void Invoke()

@@ -10,6 +10,24 @@ namespace DraraRel
     {
         public sealed partial class __c__DisplayClass180_0 : Il2CppSystem.Object
         {
+        	private static readonly IntPtr NativeFieldInfoPtr_potentialResolutions;
+
+        	private static readonly IntPtr NativeFieldInfoPtr_i;
+
+        	private static readonly IntPtr NativeFieldInfoPtr___9__0;
+
+        	private static readonly IntPtr NativeFieldInfoPtr___9__1;
+
+        	private static readonly IntPtr NativeFieldInfoPtr___9__2;
+
+        	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+        	private static readonly IntPtr NativeMethodInfoPtr__GetPotentialResolutions_b__0_Internal_Boolean_Resolution_0;
+
+        	private static readonly IntPtr NativeMethodInfoPtr__GetPotentialResolutions_b__1_Internal_Boolean_Resolution_0;
+
+        	private static readonly IntPtr NativeMethodInfoPtr__GetPotentialResolutions_b__2_Internal_Boolean_Resolution_0;
+
         	/// <summary>
         	/// The native object is allocated first and then the native constructor is run on it,
         	/// so the wrapper never refers to an object that was not initialized.

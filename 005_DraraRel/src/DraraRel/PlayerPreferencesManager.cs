@@ -7,7 +7,6 @@ using Il2CppInterop.Runtime.Runtime;
 using InControl;
 using PlayFab;
 using UnityEngine;
-using UnityEngine.Assertions;
 using UnityEngine.Rendering;
 using UnityEngine.Rendering.PostProcessing;
 
