@@ -881,12 +881,12 @@ namespace DraraRel.Automatron
         /// The getter only wraps the stored pointer. Reading the property never creates a
         /// controller.
         /// </summary>
-        public unsafe global::RemoteController m_controller
+        public unsafe RemoteController m_controller
         {
             get
             {
                 System.IntPtr ptr = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(AutomatronScriptBase.NativeFieldInfoPtr_m_controller));
-                return *(nint*)ptr is nint intPtr && intPtr != 0 ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::RemoteController>(intPtr) : (global::RemoteController)null;
+                return *(nint*)ptr is nint intPtr && intPtr != 0 ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<RemoteController>(intPtr) : (RemoteController)null;
             }
             set
             {
@@ -1161,12 +1161,12 @@ namespace DraraRel.Automatron
             /// <summary>
             /// The args captured for the callback. A zero pointer reads back as null.
             /// </summary>
-            public unsafe global::AutomatronArgs args
+            public unsafe AutomatronArgs args
             {
                 get
                 {
                     System.IntPtr ptr = (System.IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(AutomatronScriptBase.__c__DisplayClass20_0.NativeFieldInfoPtr_args));
-                    return *(nint*)ptr is nint intPtr && intPtr != 0 ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::AutomatronArgs>(intPtr) : (global::AutomatronArgs)null;
+                    return *(nint*)ptr is nint intPtr && intPtr != 0 ? Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<AutomatronArgs>(intPtr) : (AutomatronArgs)null;
                 }
                 set
                 {

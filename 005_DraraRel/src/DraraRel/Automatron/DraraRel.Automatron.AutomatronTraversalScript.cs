@@ -7,6 +7,8 @@ using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
+using DraraRel.IO;
+
 namespace DraraRel.Automatron;
 
 /// <summary>

@@ -6,6 +6,8 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 
+using DraraRel.IO;
+
 namespace DraraRel.Automatron;
 
 /// <summary>

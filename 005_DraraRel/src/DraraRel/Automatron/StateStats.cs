@@ -338,7 +338,7 @@ namespace DraraRel.Automatron
         
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 238433, XrefRangeEnd = 238436, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe void SetFpsStats(global::FpsTracker.FpsStats stats)
+        public unsafe void SetFpsStats(FpsTracker.FpsStats stats)
         {
             IntPtr* ptr = stackalloc IntPtr[1];
             ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(stats);
@@ -348,7 +348,7 @@ namespace DraraRel.Automatron
         
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 238436, XrefRangeEnd = 238439, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe void SetCPUGPUStats(global::GPUCPUTimerTracker.CPUGPUFrameStats stats)
+        public unsafe void SetCPUGPUStats(GPUCPUTimerTracker.CPUGPUFrameStats stats)
         {
             IntPtr* ptr = stackalloc IntPtr[1];
             ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(stats);
@@ -558,7 +558,7 @@ namespace DraraRel.Automatron
             }
         }
         
-        public unsafe global::FpsTracker.FpsStats m_fpsStats
+        public unsafe FpsTracker.FpsStats m_fpsStats
         {
             get
             {
@@ -570,7 +570,7 @@ namespace DraraRel.Automatron
                 }
                 // This returns a wrapper over the native FpsStats object this record points to, or
                 // null if none has been stored.
-                return Il2CppObjectPool.Get<global::FpsTracker.FpsStats>(intPtr);
+                return Il2CppObjectPool.Get<FpsTracker.FpsStats>(intPtr);
             }
             set
             {
@@ -583,7 +583,7 @@ namespace DraraRel.Automatron
             }
         }
         
-        public unsafe global::GPUCPUTimerTracker.CPUGPUFrameStats m_cpugpuTimeStats
+        public unsafe GPUCPUTimerTracker.CPUGPUFrameStats m_cpugpuTimeStats
         {
             get
             {
@@ -595,7 +595,7 @@ namespace DraraRel.Automatron
                 }
                 // This returns a wrapper over the native CPU/GPU timing object, or null if none
                 // has been stored.
-                return Il2CppObjectPool.Get<global::GPUCPUTimerTracker.CPUGPUFrameStats>(intPtr);
+                return Il2CppObjectPool.Get<GPUCPUTimerTracker.CPUGPUFrameStats>(intPtr);
             }
             set
             {
