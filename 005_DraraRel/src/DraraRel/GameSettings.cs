@@ -27,5 +27,11 @@ namespace DraraRel
         {
             m_manual[name] = value;
         }
+
+        /// <summary>True while a game played on this machine is in progress.</summary>
+        public static bool IsCurrentlyInLocalGame()
+        {
+            return Scenario.localData is LocalGame;
+        }
     }
 }
