@@ -8,11 +8,6 @@ namespace DraraRel
     [Serializable]
     public class Profile : Il2CppSystem.Object
     {
-        public Profile(IntPtr pointer)
-            : base(pointer)
-        {
-        }
-
         /// <summary>
         /// LastPlayed is read as DateTime ticks. The "d" short-date format follows the current
         /// culture, so the text varies by locale.
