@@ -1,0 +1,149 @@
+using System;
+using System.Collections.Generic;
+using DraraRel;
+using DraraRel.MenuSystem;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Host;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using InControl;
+using UnityEngine;
+using UnityEngine.UI;
+using Xunit;
+
+namespace Game.Tests;
+
+// A menu built on InteractableMenuElement: it moves to the selectable the element hands it (as Menu<T> does).
+public class NavTestMenu : InteractableMenuElement
+{
+	public override void Navigation(Selectable _sel)
+	{
+		newSelectable = _sel;
+	}
+}
+
+// 005's menu core (JOBS.md 17): InteractableMenuElement's pad navigation on the Unity stand-in, its sounds and the
+// player's inputs crossing to the host.
+public class MenusCoreTests
+{
+	private readonly List<(string Sfx, float Volume, float Pitch)> sounds = new();
+
+	private readonly PlayerInputs inputs = new PlayerInputs();
+
+	private bool local = true;
+
+	public MenusCoreTests()
+	{
+		PlayerLoopStandIn.Reset();
+		AudioHandler.Main = new GameObject("Audio").AddComponent<AudioHandler>();
+		AudioHandler.SFX_MENU_MOVE = "menu_move";
+		AudioHandler.SFX_NARR_WRAPPING = "narr_wrapping";
+		NativeRuntime.Register<AudioHandler>("PlaySFX", call => { sounds.Add((call.String(0), call.Value<float>(1), call.Value<float>(2))); return IntPtr.Zero; });
+		NativeRuntime.Register<TimeForPlayerControl>("IsControlledByLocalPlayer", call => NativeRuntime.Box(local));
+		foreach (string dir in new[] { "GetNavDowndir", "GetNavUpdir", "GetNavRightdir", "GetNavLeftdir" })
+		{
+			NativeRuntime.Register<PlayerInput>(dir, call => NativeRuntime.Box(false));
+		}
+		inputs.ActionUIDown = new PlayerAction();
+		inputs.ActionUILeft = new PlayerAction();
+		inputs.ActionUIRight = new PlayerAction();
+		inputs.ActionUIY = new PlayerAction();
+		inputs.ActionUIA = new PlayerAction();
+		inputs.ActionDown = new PlayerAction();
+		inputs.ActionRightMenu = new PlayerAction();
+		inputs.ActionLeftMenu = new PlayerAction();
+		TimeForPlayerControl.inputs = new Il2CppReferenceArray<PlayerInputs>(new[] { inputs });
+	}
+
+	private NavTestMenu Menu<T>(params string[] names) where T : Selectable
+	{
+		GamePlayer player = new GameObject("Player").AddComponent<GamePlayer>();
+		player.uniqueID = 0;
+		player.inputs = inputs;
+		NativeRuntime.Register("DraraRel", "GamePlayer", "GetPlayerID", call => NativeRuntime.Box(0));
+		NavTestMenu menu = new GameObject("Menu").AddComponent<NavTestMenu>();
+		menu.m_assignedPlayer = player;
+		menu.waitNavigationBeforHold = 0.3f;
+		menu.m_buttons = new List<Selectable>();
+		foreach (string name in names)
+		{
+			GameObject go = new GameObject(name);
+			go.transform.SetParent(menu.transform);
+			T sel = go.AddComponent<T>();
+			if (menu.m_buttons.Count > 0)
+			{
+				menu.m_buttons[^1].selectOnDown = sel;
+				menu.m_buttons[^1].selectOnRight = sel;
+			}
+			menu.m_buttons.Add(sel);
+		}
+		menu.newSelectable = menu.m_buttons[0];
+		return menu;
+	}
+
+	// Job 17: a pad press moves the selection with the move sound; at the end it wraps with the wrap sound (pitch
+	// 0.8 +- 0.05) and stays; an accessible player hears no wrap sound.
+	[Fact]
+	public void Navigation_pad_press_moves_the_selection_and_plays_the_move_then_the_wrap_sound()
+	{
+		NavTestMenu menu = Menu<Button>("A", "B");
+		inputs.ActionUIY.IsPressed = true;
+		PlayerLoopStandIn.Frame();
+		Assert.Equal("B", menu.newSelectable.name);
+		Assert.Equal(("menu_move", 1f, 1f), sounds[0]);
+
+		PlayerLoopStandIn.Frame();
+		Assert.Equal("B", menu.newSelectable.name);
+		Assert.Equal("narr_wrapping", sounds[1].Sfx);
+		Assert.InRange(sounds[1].Pitch, 0.75f, 0.85f);
+
+		menu.m_assignedPlayer.isAccessible = true;
+		PlayerLoopStandIn.Frame();
+		Assert.Equal(2, sounds.Count);
+		PlayerLoopStandIn.Reset();
+	}
+
+	// Holding on a scrollbar repeats the move: first after 0.2 + 0.3 s, then every 0.2 s.
+	[Fact]
+	public void Navigation_hold_repeats_on_scrollbars_after_the_first_delay()
+	{
+		NavTestMenu menu = Menu<Scrollbar>("S1", "S2", "S3", "S4");
+		inputs.ActionUIRight.IsPressed = true;
+		PlayerLoopStandIn.Frame();
+		Assert.Equal("S2", menu.newSelectable.name);
+		inputs.ActionUIRight.IsPressed = false;
+		inputs.ActionRightMenu.IsPressed = true;
+		PlayerLoopStandIn.Run(25);
+		Assert.Equal("S2", menu.newSelectable.name);
+		PlayerLoopStandIn.Run(10);
+		Assert.Equal("S3", menu.newSelectable.name);
+		PlayerLoopStandIn.Run(12);
+		Assert.Equal("S4", menu.newSelectable.name);
+		PlayerLoopStandIn.Reset();
+	}
+
+	// Select clicks the selected button before back is looked at; back runs BackAction with the move sound; a player
+	// not controlled here whose stick is still does nothing.
+	[Fact]
+	public void Navigation_select_clicks_back_goes_back_and_a_remote_player_is_ignored()
+	{
+		NavTestMenu menu = Menu<Button>("A", "B");
+		int clicks = 0, backs = 0;
+		((Button)menu.m_buttons[0]).onClick.AddListener(() => clicks++);
+		menu.BackAction = () => backs++;
+		inputs.ActionDown.IsPressed = true;
+		inputs.ActionLeftMenu.IsPressed = true;
+		PlayerLoopStandIn.Frame();
+		Assert.Equal((1, 0), (clicks, backs));
+
+		inputs.ActionDown.IsPressed = false;
+		PlayerLoopStandIn.Frame();
+		Assert.Equal((1, 1), (clicks, backs));
+		Assert.Equal(("menu_move", 1f, 1f), sounds[^1]);
+
+		local = false;
+		inputs.ActionUIY.IsPressed = true;
+		PlayerLoopStandIn.Frame();
+		Assert.Equal((1, 1, "A"), (clicks, backs, menu.newSelectable.name));
+		PlayerLoopStandIn.Reset();
+	}
+}
