@@ -52,6 +52,7 @@ namespace DraraRel.MenuSystem
             CustomSelectables.NativeFieldInfoPtr_OnDisableUpdate = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomSelectables>.NativeClassPtr, "OnDisableUpdate");
             CustomSelectables.NativeFieldInfoPtr_OnSelectedUpdate = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomSelectables>.NativeClassPtr, "OnSelectedUpdate");
             CustomSelectables.NativeFieldInfoPtr_m_previousInteractableState = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomSelectables>.NativeClassPtr, "m_previousInteractableState");
+            CustomSelectables.NativeFieldInfoPtr_hoverObj = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomSelectables>.NativeClassPtr, "hoverObj");
             // Methods are found by metadata token, not by name. Each token is tied to one method
             // of the native assembly, so these numbers must stay in step with that assembly, or
             // calls reach a different method than the wrapper's name says.
@@ -93,6 +94,20 @@ namespace DraraRel.MenuSystem
             CustomSelectables.NativeMethodInfoPtr_Narrate_Protected_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomSelectables>.NativeClassPtr, 100683508);
             CustomSelectables.NativeMethodInfoPtr_SetNarrating_Public_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomSelectables>.NativeClassPtr, 100683509);
             CustomSelectables.NativeMethodInfoPtr__ctor_Protected_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomSelectables>.NativeClassPtr, 100683510);
+        }
+
+        public static unsafe CustomSelectables hoverObj
+        {
+            get
+            {
+                IntPtr result;
+                IL2CPP.il2cpp_field_static_get_value(CustomSelectables.NativeFieldInfoPtr_hoverObj, (void*)(&result));
+                return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<CustomSelectables>(result);
+            }
+            set
+            {
+                IL2CPP.il2cpp_field_static_set_value(CustomSelectables.NativeFieldInfoPtr_hoverObj, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+            }
         }
 
         public static unsafe string kSfx
@@ -1003,6 +1018,7 @@ namespace DraraRel.MenuSystem
         /// accessors and calls above depend on it being set.
         /// </summary>
         private static readonly IntPtr NativeFieldInfoPtr_kSfx;
+        private static readonly IntPtr NativeFieldInfoPtr_hoverObj;
 
         private static readonly IntPtr NativeFieldInfoPtr_m_collider;
 
