@@ -10,11 +10,6 @@ using TMPro;
 
 using DraraRel.IO;
 using static DraraRel.IO.SaveInterface;
-using DraraRel.EntryPoint;
-using DraraRel.Utility;
-using DraraRel.Localisation;
-
-using Il2CppMOtherbase;
 
 namespace DraraRel.MenuSystem
 {
@@ -35,6 +30,7 @@ namespace DraraRel.MenuSystem
 		public NarrationSettings? m_narrationSettings;
 		public SaveInfo? m_saveInfo;
 		public SaveGame? m_saveGame;
+		public bool m_isSelected;
 
 		public SaveSlotSelectable() : base(ClassInjector.DerivedConstructorPointer<SaveSlotSelectable>())
 		{
@@ -54,7 +50,7 @@ namespace DraraRel.MenuSystem
                     // Assigning a non-null SaveInfo starts a load of that save for this slot;
                     // SaveLoaded is the callback. Setting null starts no load and leaves
                     // m_saveGame as it was.
-                    m_saveGame = IO.Save.LoadFromFileOld(m_saveInfo.SaveName!, m_slotIndex, (SaveGame a, SaveGame.EStatus s) => SaveLoaded(a, s))!;
+                    m_saveGame = IO.Save.LoadFromFileOld(m_saveInfo.m_name!, m_slotIndex, (SaveGame a, EStatus s) => SaveLoaded(a, s))!;
                 }
 			}
 		}
@@ -82,7 +78,7 @@ namespace DraraRel.MenuSystem
 			{
 				// A slot counts as the current save only when both its save name and its slot
 				// index match the autosave; matching on the name alone is not enough.
-				if ((m_saveInfo.SaveName == Save.AutoSave.SaveName) && (m_saveInfo.slotIndex == Save.AutoSave.slotIndex))
+				if ((m_saveInfo.m_name == Save.AutoSave.m_name) && (m_saveInfo.m_slot == Save.AutoSave.m_slot))
 					m_currentSave!.SetActive(true);
 				else
 					m_currentSave!.SetActive(false);
@@ -189,6 +185,16 @@ namespace DraraRel.MenuSystem
                 }
             }
         }
+
+		/// <summary>
+		/// The load started by the SaveInfo setter ends here: a loaded save is kept for this slot, a failed load leaves
+		/// the slot without one.
+		/// </summary>
+		private void SaveLoaded(SaveGame? save, EStatus status)
+		{
+			m_saveGame = status == EStatus.Success ? save : null;
+			m_saveLoaded = m_saveGame != null;
+		}
 
 		public bool OnMobile()
 		{

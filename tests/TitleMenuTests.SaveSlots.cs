@@ -1,0 +1,65 @@
+using System;
+using DraraRel.IO;
+using DraraRel.MenuSystem;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Host;
+using Il2CppInterop.Runtime.Runtime;
+using UnityEngine;
+using Xunit;
+
+namespace Game.Tests;
+
+// Job 13's save slot (SaveSlotSelectable), in the build ahead of SaveSlotsMenu (which waits on the MenuSystem knot and
+// on the types listed in the csproj).
+public class TitleMenuSaveSlotTests
+{
+	private static SaveInterface.SaveInfo Info(string name, int slot) => new SaveInterface.SaveInfo { m_name = name, m_slot = slot };
+
+	// The slot as a loaded menu has it: its marker assigned and its save info set before Awake runs.
+	private static SaveSlotSelectable Slot(int index, SaveInterface.SaveInfo info)
+	{
+		GameObject go = new GameObject("Slot" + index);
+		go.SetActive(false);
+		SaveSlotSelectable slot = go.AddComponent<SaveSlotSelectable>();
+		slot.m_currentSave = new GameObject("Current");
+		slot.m_slotIndex = index;
+		slot.SaveInfo = info;
+		go.SetActive(true);
+		return slot;
+	}
+
+	// Job 13: a slot's save info starts the load of that save for the slot (file name and slot index cross to the host),
+	// and the save that comes back is the slot's.
+	[Fact]
+	public void SaveSlot_save_info_loads_that_save_for_the_slot()
+	{
+		SaveGame loaded = Il2CppObjectPool.Get<SaveGame>(NativeRuntime.NewObject(Il2CppClassPointerStore<SaveGame>.NativeClassPtr));
+		(string, int) asked = default;
+		NativeRuntime.Register<Save>("LoadFromFileOld", call => { asked = (call.String(0), call.Value<int>(1)); return loaded.Pointer; });
+		NativeRuntime.Register<Save>("get_AutoSave", call => Info("Auto.sav", 0).Pointer);
+
+		SaveSlotSelectable slot = Slot(3, Info("Slot3.sav", 7));
+		Assert.Equal(("Slot3.sav", 3), asked);
+		Assert.Same(loaded, slot.SaveGame);
+		Assert.True(slot.DeleteShortcutEnabled());
+
+		slot.ResetSlot();
+		Assert.Null(slot.SaveGame);
+		Assert.False(slot.DeleteShortcutEnabled());
+		UnityEngine.Object.Destroy(slot.gameObject);
+	}
+
+	// A slot is marked as the current save only when both its save's name and its slot match the autosave.
+	[Fact]
+	public void SaveSlot_marked_current_only_when_name_and_slot_match_the_autosave()
+	{
+		SaveInterface.SaveInfo auto = Info("Auto.sav", 2);
+		NativeRuntime.Register<Save>("get_AutoSave", call => auto.Pointer);
+		NativeRuntime.Register<Save>("LoadFromFileOld", call => IntPtr.Zero);
+
+		Assert.True(Slot(2, Info("Auto.sav", 2)).m_currentSave.activeSelf);
+		Assert.False(Slot(1, Info("Auto.sav", 1)).m_currentSave.activeSelf);
+		Assert.False(Slot(2, Info("Other.sav", 2)).m_currentSave.activeSelf);
+		Assert.False(Slot(0, null).m_currentSave.activeSelf);
+	}
+}
