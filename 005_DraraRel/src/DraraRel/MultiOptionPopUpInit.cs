@@ -50,7 +50,7 @@ public class MultiOptionPopUpInit : MenuSystem.PopUpInit
         }
         // Stored through the write barrier so the native GC keeps the delegate alive while this
         // init object holds it.
-        set => IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (System.IntPtr) ((byte*) this.Pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AltAction)), IL2CPP.Il2CppObjectBaseToPtr(value));
+        set => IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (System.IntPtr) ((byte*) this.Pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AltAction)), IL2CPP.Il2CppObjectBaseToPtr(Il2CppInterop.Runtime.DelegateSupport.ConvertDelegate<Il2CppSystem.Action>(value)));
     }
 
     public unsafe string AltActionTextID
