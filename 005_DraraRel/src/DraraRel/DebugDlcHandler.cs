@@ -36,7 +36,7 @@ public class DebugDlcHandler : Il2CppSystem.Object
 			void*[] array = null;
 			// There are no arguments, so the null array becomes a null argument pointer for the
 			// native call.
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateTimer_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)((array == null || array.Length == 0) ? null : Unsafe.AsPointer(ref array[0])), out exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateTimer_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)((array == null || array.Length == 0) ? null : (void*)System.Runtime.InteropServices.Marshal.UnsafeAddrOfPinnedArrayElement(array, 0)), out exc);
 			// A native exception is turned into a managed one here. That has to happen before the
 			// returned pointer is touched.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -56,7 +56,7 @@ public class DebugDlcHandler : Il2CppSystem.Object
 		{
 			IntPtr exc;
 			void*[] array = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)((array == null || array.Length == 0) ? null : Unsafe.AsPointer(ref array[0])), out exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)((array == null || array.Length == 0) ? null : (void*)System.Runtime.InteropServices.Marshal.UnsafeAddrOfPinnedArrayElement(array, 0)), out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -145,7 +145,7 @@ public class DebugDlcHandler : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;
 			void*[] array = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)((array == null || array.Length == 0) ? null : Unsafe.AsPointer(ref array[0])), out exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)((array == null || array.Length == 0) ? null : (void*)System.Runtime.InteropServices.Marshal.UnsafeAddrOfPinnedArrayElement(array, 0)), out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -156,7 +156,7 @@ public class DebugDlcHandler : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;
 			void*[] array = null;
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)((array == null || array.Length == 0) ? null : Unsafe.AsPointer(ref array[0])), out exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)((array == null || array.Length == 0) ? null : (void*)System.Runtime.InteropServices.Marshal.UnsafeAddrOfPinnedArrayElement(array, 0)), out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
@@ -172,7 +172,7 @@ public class DebugDlcHandler : Il2CppSystem.Object
 				void*[] array = null;
 				// Both Current getters call into native code on each read; they do not return a
 				// cached managed value.
-				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)((array == null || array.Length == 0) ? null : Unsafe.AsPointer(ref array[0])), out exc);
+				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)((array == null || array.Length == 0) ? null : (void*)System.Runtime.InteropServices.Marshal.UnsafeAddrOfPinnedArrayElement(array, 0)), out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// A null native result maps to managed null. Any other pointer is wrapped through
 				// the object pool rather than copied.
@@ -187,7 +187,7 @@ public class DebugDlcHandler : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;
 			void*[] array = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)((array == null || array.Length == 0) ? null : Unsafe.AsPointer(ref array[0])), out exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)((array == null || array.Length == 0) ? null : (void*)System.Runtime.InteropServices.Marshal.UnsafeAddrOfPinnedArrayElement(array, 0)), out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -200,7 +200,7 @@ public class DebugDlcHandler : Il2CppSystem.Object
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc;
 				void*[] array = null;
-				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)((array == null || array.Length == 0) ? null : Unsafe.AsPointer(ref array[0])), out exc);
+				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)((array == null || array.Length == 0) ? null : (void*)System.Runtime.InteropServices.Marshal.UnsafeAddrOfPinnedArrayElement(array, 0)), out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return ((void*)ptr == null) ? ((Il2CppSystem.Object)null) : Il2CppObjectPool.Get<Il2CppSystem.Object>(ptr);
 			}
@@ -314,7 +314,7 @@ public class DebugDlcHandler : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;
 			void*[] array = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)((array == null || array.Length == 0) ? null : Unsafe.AsPointer(ref array[0])), out exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)((array == null || array.Length == 0) ? null : (void*)System.Runtime.InteropServices.Marshal.UnsafeAddrOfPinnedArrayElement(array, 0)), out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -325,7 +325,7 @@ public class DebugDlcHandler : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;
 			void*[] array = null;
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)((array == null || array.Length == 0) ? null : Unsafe.AsPointer(ref array[0])), out exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)((array == null || array.Length == 0) ? null : (void*)System.Runtime.InteropServices.Marshal.UnsafeAddrOfPinnedArrayElement(array, 0)), out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
@@ -339,7 +339,7 @@ public class DebugDlcHandler : Il2CppSystem.Object
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc;
 				void*[] array = null;
-				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)((array == null || array.Length == 0) ? null : Unsafe.AsPointer(ref array[0])), out exc);
+				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)((array == null || array.Length == 0) ? null : (void*)System.Runtime.InteropServices.Marshal.UnsafeAddrOfPinnedArrayElement(array, 0)), out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return ((void*)ptr == null) ? ((Il2CppSystem.Object)null) : Il2CppObjectPool.Get<Il2CppSystem.Object>(ptr);
 			}
@@ -352,7 +352,7 @@ public class DebugDlcHandler : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;
 			void*[] array = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)((array == null || array.Length == 0) ? null : Unsafe.AsPointer(ref array[0])), out exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)((array == null || array.Length == 0) ? null : (void*)System.Runtime.InteropServices.Marshal.UnsafeAddrOfPinnedArrayElement(array, 0)), out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -365,7 +365,7 @@ public class DebugDlcHandler : Il2CppSystem.Object
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc;
 				void*[] array = null;
-				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)((array == null || array.Length == 0) ? null : Unsafe.AsPointer(ref array[0])), out exc);
+				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)((array == null || array.Length == 0) ? null : (void*)System.Runtime.InteropServices.Marshal.UnsafeAddrOfPinnedArrayElement(array, 0)), out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return ((void*)ptr == null) ? ((Il2CppSystem.Object)null) : Il2CppObjectPool.Get<Il2CppSystem.Object>(ptr);
 			}
@@ -470,7 +470,7 @@ public class DebugDlcHandler : Il2CppSystem.Object
 		{
 			IntPtr exc;
 			void*[] array = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)((array == null || array.Length == 0) ? null : Unsafe.AsPointer(ref array[0])), out exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)((array == null || array.Length == 0) ? null : (void*)System.Runtime.InteropServices.Marshal.UnsafeAddrOfPinnedArrayElement(array, 0)), out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -481,7 +481,7 @@ public class DebugDlcHandler : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;
 			void*[] array = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OpenPlatformStoreForItem_b__0_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)((array == null || array.Length == 0) ? null : Unsafe.AsPointer(ref array[0])), out exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OpenPlatformStoreForItem_b__0_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)((array == null || array.Length == 0) ? null : (void*)System.Runtime.InteropServices.Marshal.UnsafeAddrOfPinnedArrayElement(array, 0)), out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -611,7 +611,7 @@ public class DebugDlcHandler : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;
 			void*[] array = null;
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DLCNeedsRefreshing_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)((array == null || array.Length == 0) ? null : Unsafe.AsPointer(ref array[0])), out exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DLCNeedsRefreshing_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)((array == null || array.Length == 0) ? null : (void*)System.Runtime.InteropServices.Marshal.UnsafeAddrOfPinnedArrayElement(array, 0)), out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
@@ -623,7 +623,7 @@ public class DebugDlcHandler : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc;
 		void*[] array = null;
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CanRefreshDLC_Public_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)((array == null || array.Length == 0) ? null : Unsafe.AsPointer(ref array[0])), out exc);
+		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CanRefreshDLC_Public_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)((array == null || array.Length == 0) ? null : (void*)System.Runtime.InteropServices.Marshal.UnsafeAddrOfPinnedArrayElement(array, 0)), out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
 	}
@@ -639,7 +639,7 @@ public class DebugDlcHandler : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc;
 		void*[] array = null;
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitDLC_Public_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)((array == null || array.Length == 0) ? null : Unsafe.AsPointer(ref array[0])), out exc);
+		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitDLC_Public_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)((array == null || array.Length == 0) ? null : (void*)System.Runtime.InteropServices.Marshal.UnsafeAddrOfPinnedArrayElement(array, 0)), out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return ((void*)ptr == null) ? ((Il2CppSystem.Collections.IEnumerator)null) : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(ptr);
 	}
@@ -650,7 +650,7 @@ public class DebugDlcHandler : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc;
 		void*[] array = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Init_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)((array == null || array.Length == 0) ? null : Unsafe.AsPointer(ref array[0])), out exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Init_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)((array == null || array.Length == 0) ? null : (void*)System.Runtime.InteropServices.Marshal.UnsafeAddrOfPinnedArrayElement(array, 0)), out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -660,7 +660,7 @@ public class DebugDlcHandler : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc;
 		void*[] array = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Destroy_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)((array == null || array.Length == 0) ? null : Unsafe.AsPointer(ref array[0])), out exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Destroy_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)((array == null || array.Length == 0) ? null : (void*)System.Runtime.InteropServices.Marshal.UnsafeAddrOfPinnedArrayElement(array, 0)), out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -670,7 +670,7 @@ public class DebugDlcHandler : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc;
 		void*[] array = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShutdownDLC_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)((array == null || array.Length == 0) ? null : Unsafe.AsPointer(ref array[0])), out exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShutdownDLC_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)((array == null || array.Length == 0) ? null : (void*)System.Runtime.InteropServices.Marshal.UnsafeAddrOfPinnedArrayElement(array, 0)), out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -681,7 +681,7 @@ public class DebugDlcHandler : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc;
 		void*[] array = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)((array == null || array.Length == 0) ? null : Unsafe.AsPointer(ref array[0])), out exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)((array == null || array.Length == 0) ? null : (void*)System.Runtime.InteropServices.Marshal.UnsafeAddrOfPinnedArrayElement(array, 0)), out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -695,7 +695,7 @@ public class DebugDlcHandler : Il2CppSystem.Object
 		// as a null argument. A non-null list is passed by reference, not copied, so any change
 		// the native side makes to it shows up in the caller's list.
 		void*[] array = new void*[1] { (void*)IL2CPP.Il2CppObjectBaseToPtr(dlcPathsOut) };
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshDLC_Public_Virtual_Final_New_IEnumerator_List_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)((array == null || array.Length == 0) ? null : Unsafe.AsPointer(ref array[0])), out exc);
+		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshDLC_Public_Virtual_Final_New_IEnumerator_List_1_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)((array == null || array.Length == 0) ? null : (void*)System.Runtime.InteropServices.Marshal.UnsafeAddrOfPinnedArrayElement(array, 0)), out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return ((void*)ptr == null) ? ((Il2CppSystem.Collections.IEnumerator)null) : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(ptr);
 	}
@@ -711,7 +711,7 @@ public class DebugDlcHandler : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc;
 		void*[] array = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitDLCState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)((array == null || array.Length == 0) ? null : Unsafe.AsPointer(ref array[0])), out exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitDLCState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)((array == null || array.Length == 0) ? null : (void*)System.Runtime.InteropServices.Marshal.UnsafeAddrOfPinnedArrayElement(array, 0)), out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -726,7 +726,7 @@ public class DebugDlcHandler : Il2CppSystem.Object
 	{
 		IntPtr exc;
 		void*[] array = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)((array == null || array.Length == 0) ? null : Unsafe.AsPointer(ref array[0])), out exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)((array == null || array.Length == 0) ? null : (void*)System.Runtime.InteropServices.Marshal.UnsafeAddrOfPinnedArrayElement(array, 0)), out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

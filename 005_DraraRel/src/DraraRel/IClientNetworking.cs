@@ -5,8 +5,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
-using Multiplayer;
-using PhotonSerializerDataStore;
 
 namespace DraraRel;
 

@@ -31,7 +31,7 @@ namespace DraraRel
 			// before any invocation if the pointer is zero.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr;
-			IL2CPP.il2cpp_runtime_invoke(ServerStateTest.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), IntPtr.Zero.ToPointer(), out intPtr);
+			IL2CPP.il2cpp_runtime_invoke(ServerStateTest.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)IntPtr.Zero.ToPointer(), out intPtr);
 			// A native exception comes back in the out parameter and is rethrown here as a managed
 			// one.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -43,7 +43,7 @@ namespace DraraRel
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr;
-			IL2CPP.il2cpp_runtime_invoke(ServerStateTest.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), IntPtr.Zero.ToPointer(), out intPtr);
+			IL2CPP.il2cpp_runtime_invoke(ServerStateTest.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)IntPtr.Zero.ToPointer(), out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -52,7 +52,7 @@ namespace DraraRel
 		public unsafe ServerStateTest() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ServerStateTest>.NativeClassPtr))
 		{
 			IntPtr intPtr;
-			IL2CPP.il2cpp_runtime_invoke(ServerStateTest.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), IntPtr.Zero.ToPointer(), out intPtr);
+			IL2CPP.il2cpp_runtime_invoke(ServerStateTest.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)IntPtr.Zero.ToPointer(), out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 

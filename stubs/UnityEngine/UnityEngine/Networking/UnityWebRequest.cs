@@ -14,4 +14,13 @@ public class UnityWebRequest : Il2CppSystem.Object
 	public UnityWebRequest()
 	{
 	}
+
+	public enum Result
+	{
+		InProgress,
+		Success,
+		ConnectionError,
+		ProtocolError,
+		DataProcessingError
+	}
 }
