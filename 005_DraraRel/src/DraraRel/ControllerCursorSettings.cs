@@ -7,8 +7,16 @@ namespace DraraRel
     /// Inspector.
     /// </summary>
     [Serializable]
-    public class ControllerCursorSettings
+    public class ControllerCursorSettings : Il2CppSystem.Object
     {
+        public ControllerCursorSettings()
+        {
+        }
+
+        public ControllerCursorSettings(IntPtr pointer) : base(pointer)
+        {
+        }
+
         public float m_sensitivity;
         public float m_acceleration;
         public float m_maxSpeed;
