@@ -19,11 +19,42 @@ public abstract class PostProcessEffectRenderer : Il2CppSystem.Object
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
+	private static readonly IntPtr NativeMethodInfoPtr_Init_Public_Virtual_New_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetCameraFlags_Public_Virtual_New_DepthTextureMode_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Release_Public_Virtual_New_Void_0;
+
+	public unsafe virtual void Init()
+	{
+		IntPtr exc;
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Init_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public unsafe virtual DepthTextureMode GetCameraFlags()
+	{
+		IntPtr exc;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetCameraFlags_Public_Virtual_New_DepthTextureMode_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return *(DepthTextureMode*)IL2CPP.il2cpp_object_unbox(result);
+	}
+
+	public unsafe virtual void Release()
+	{
+		IntPtr exc;
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Release_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
 	static PostProcessEffectRenderer()
 	{
 		Il2CppClassPointerStore<PostProcessEffectRenderer>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.Postprocessing.Runtime.dll", "UnityEngine.Rendering.PostProcessing", "PostProcessEffectRenderer");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PostProcessEffectRenderer>.NativeClassPtr);
 		NativeMethodInfoPtr_Render_Public_Abstract_Virtual_New_Void_PostProcessRenderContext_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PostProcessEffectRenderer>.NativeClassPtr, false, "Render", "System.Void", "UnityEngine.Rendering.PostProcessing.PostProcessRenderContext");
+		NativeMethodInfoPtr_Init_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PostProcessEffectRenderer>.NativeClassPtr, false, "Init", "System.Void");
+		NativeMethodInfoPtr_GetCameraFlags_Public_Virtual_New_DepthTextureMode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PostProcessEffectRenderer>.NativeClassPtr, false, "GetCameraFlags", "UnityEngine.DepthTextureMode");
+		NativeMethodInfoPtr_Release_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PostProcessEffectRenderer>.NativeClassPtr, false, "Release", "System.Void");
 	}
 
 	public PostProcessEffectRenderer(IntPtr pointer)
