@@ -38,6 +38,17 @@ namespace Il2CppSystem
 			return internal_from_handle(IL2CPP.il2cpp_class_get_type(closed));
 		}
 
+		public Reflection.FieldInfo GetField(string name, Reflection.BindingFlags bindingAttr) => Reflection.FieldInfo.For(IL2CPP.GetIl2CppField(Class, name));
+
+		/// <summary>The host method of that name (overloads aside: the host tells methods looked up by name by their argument types).</summary>
+		public Reflection.MethodInfo GetMethod(string name, Reflection.BindingFlags bindingAttr) => new Reflection.MethodInfo(NativeRuntime.GetMethodByName(Class, name, null, null));
+
+		public Reflection.MethodInfo GetMethod(string name, Type[] types) => new Reflection.MethodInfo(NativeRuntime.GetMethodByName(Class, name, null, types.Select(t => t.FullName).ToArray()));
+
+		public Reflection.PropertyInfo GetProperty(string name, Reflection.BindingFlags bindingAttr) => new Reflection.PropertyInfo(GetMethod("get_" + name, bindingAttr));
+
+		public Reflection.ConstructorInfo GetConstructor(Type[] types) => new Reflection.ConstructorInfo(GetMethod(".ctor", types));
+
 		public override string ToString() => FullName;
 	}
 }
@@ -57,6 +68,20 @@ namespace Il2CppSystem.Reflection
 			IntPtr obj = IL2CPP.il2cpp_object_new(NativeRuntime.GetClass("mscorlib", "System.Reflection", "MonoMethod"));
 			*(IntPtr*)(obj + NativeRuntime.ObjectHeaderSize) = method;
 			return obj;
+		}
+
+		/// <summary>Calls the method in the host with the arguments as objects; the result comes back as an object (a value as its box).</summary>
+		public unsafe Object Invoke(Object obj, Object[] parameters)
+		{
+			int count = parameters?.Length ?? 0;
+			IntPtr* args = stackalloc IntPtr[Math.Max(count, 1)];
+			for (int i = 0; i < count; i++)
+			{
+				args[i] = IL2CPP.Il2CppObjectBaseToPtr(parameters[i]);
+			}
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(*(IntPtr*)(Pointer + NativeRuntime.ObjectHeaderSize), IL2CPP.Il2CppObjectBaseToPtr(obj), (void**)args, out IntPtr exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Object>(result);
 		}
 
 		/// <summary>The generic method made for the given type arguments: a method of its own in the host.</summary>
