@@ -78,7 +78,7 @@ namespace DraraRel.MenuSystem
 			{
 				// A slot counts as the current save only when both its save name and its slot
 				// index match the autosave; matching on the name alone is not enough.
-				if ((m_saveInfo.m_name == Save.AutoSave.m_name) && (m_saveInfo.m_slot == Save.AutoSave.m_slot))
+				if ((m_saveInfo.m_name == IO.Save.AutoSave.m_name) && (m_saveInfo.m_slot == IO.Save.AutoSave.m_slot))
 					m_currentSave!.SetActive(true);
 				else
 					m_currentSave!.SetActive(false);
