@@ -83,6 +83,12 @@ namespace DraraRel.MenuSystem
         private bool m_waitForFrame;
         private Vector3 m_initPosition;
         private Vector3 m_endPosition;
+        private List<SaveInfo> m_saves;
+        private bool CanLoadSave;
+        private bool LaunchingStory;
+        private string m_saveEpisodeName;
+        private string status;
+        private static bool m_deviceMinSpecsUserNotified;
 
         public override bool AllowDLCRefreshInMenu
         {
