@@ -517,6 +517,116 @@ public class PopUpMenuMessage : InteractableMenuElement
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
+	private static readonly IntPtr NativeFieldInfoPtr_OnConfirm;
+
+	private static readonly IntPtr NativeMethodInfoPtr_set_MessageTitle_Public_set_Void_String_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_set_Message_Public_set_Void_String_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SetMessageAndShow_Public_Void_String_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Disappear_Public_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SetYesNoMenu_Public_Void_Action_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SetOkayButton_Public_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Dismiss_Public_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SpawnPopUp_Public_PopUpMenuMessage_Transform_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SpawnPopUp_Public_T_Transform_ElementsInit_0;
+
+	public unsafe Il2CppSystem.Action OnConfirm
+	{
+		get
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr intPtr2 = *(IntPtr*)(void*)((nint)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnConfirm));
+			return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Action>(intPtr2);
+		}
+		set
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((nint)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnConfirm)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe string MessageTitle
+	{
+		set
+		{
+			IntPtr intPtr = IL2CPP.ManagedStringToIl2Cpp(value);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_MessageTitle_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr), out var exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+		}
+	}
+
+	public unsafe string Message
+	{
+		set
+		{
+			IntPtr intPtr = IL2CPP.ManagedStringToIl2Cpp(value);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Message_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr), out var exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+		}
+	}
+
+	public unsafe void SetMessageAndShow(string _message)
+	{
+		IntPtr intPtr = IL2CPP.ManagedStringToIl2Cpp(_message);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetMessageAndShow_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr), out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public unsafe void Disappear()
+	{
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Disappear_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public unsafe void SetYesNoMenu(Il2CppSystem.Action _onYes)
+	{
+		IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtr(_onYes);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetYesNoMenu_Public_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr), out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public unsafe void SetOkayButton()
+	{
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetOkayButton_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public unsafe void Dismiss()
+	{
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dismiss_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public unsafe PopUpMenuMessage SpawnPopUp(Transform _parent)
+	{
+		IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtr(_parent);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SpawnPopUp_Public_PopUpMenuMessage_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr), out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return (value != IntPtr.Zero) ? Il2CppObjectPool.Get<PopUpMenuMessage>(value) : null;
+	}
+
+	public unsafe T SpawnPopUp<T>(Transform _parent, ElementsInit _init) where T : PopUpMenuMessage
+	{
+		IntPtr* args = stackalloc IntPtr[2];
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(_parent);
+		args[1] = IL2CPP.Il2CppObjectBaseToPtr(_init);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_SpawnPopUp_Public_T_Transform_ElementsInit_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return (value != IntPtr.Zero) ? Il2CppObjectPool.Get<T>(value) : null;
+	}
+
+	private sealed class MethodInfoStoreGeneric_SpawnPopUp_Public_T_Transform_ElementsInit_0<T>
+	{
+		internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_SpawnPopUp_Public_T_Transform_ElementsInit_0, Il2CppClassPointerStore<PopUpMenuMessage>.NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+	}
+
 	/// <summary>
 	/// Resolves the native class once per process, before any field offset or method pointer is
 	/// needed. The class pointer must be set first, because every later lookup is keyed on it.
@@ -542,6 +652,16 @@ public class PopUpMenuMessage : InteractableMenuElement
 		NativeFieldInfoPtr_m_messageUpdate = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PopUpMenuMessage>.NativeClassPtr, "m_messageUpdate");
 		NativeFieldInfoPtr_m_closing = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PopUpMenuMessage>.NativeClassPtr, "m_closing");
 		NativeFieldInfoPtr_waitForRealTimeSec = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PopUpMenuMessage>.NativeClassPtr, "waitForRealTimeSec");
+		NativeFieldInfoPtr_OnConfirm = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PopUpMenuMessage>.NativeClassPtr, "OnConfirm");
+		NativeMethodInfoPtr_set_MessageTitle_Public_set_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PopUpMenuMessage>.NativeClassPtr, false, "set_MessageTitle", "System.Void", "System.String");
+		NativeMethodInfoPtr_set_Message_Public_set_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PopUpMenuMessage>.NativeClassPtr, false, "set_Message", "System.Void", "System.String");
+		NativeMethodInfoPtr_SetMessageAndShow_Public_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PopUpMenuMessage>.NativeClassPtr, false, "SetMessageAndShow", "System.Void", "System.String");
+		NativeMethodInfoPtr_Disappear_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PopUpMenuMessage>.NativeClassPtr, false, "Disappear", "System.Void");
+		NativeMethodInfoPtr_SetYesNoMenu_Public_Void_Action_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PopUpMenuMessage>.NativeClassPtr, false, "SetYesNoMenu", "System.Void", "System.Action");
+		NativeMethodInfoPtr_SetOkayButton_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PopUpMenuMessage>.NativeClassPtr, false, "SetOkayButton", "System.Void");
+		NativeMethodInfoPtr_Dismiss_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PopUpMenuMessage>.NativeClassPtr, false, "Dismiss", "System.Void");
+		NativeMethodInfoPtr_SpawnPopUp_Public_PopUpMenuMessage_Transform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PopUpMenuMessage>.NativeClassPtr, false, "SpawnPopUp", "DraraRel.MenuSystem.PopUpMenuMessage", "UnityEngine.Transform");
+		NativeMethodInfoPtr_SpawnPopUp_Public_T_Transform_ElementsInit_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PopUpMenuMessage>.NativeClassPtr, true, "SpawnPopUp", "T", "UnityEngine.Transform", "DraraRel.MenuSystem.ElementsInit");
 		// Methods are found by metadata token rather than by name. The tokens only match the game
 		// assembly they were read from, so they must be refreshed whenever that assembly changes.
 		NativeMethodInfoPtr_get_MessageText_Private_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PopUpMenuMessage>.NativeClassPtr, 100681352);
