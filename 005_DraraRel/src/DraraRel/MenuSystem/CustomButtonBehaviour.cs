@@ -55,6 +55,7 @@ public class CustomButtonBehaviour : CustomSelectables
     private static readonly nint NativeFieldInfoPtr_m_fontSizeOriginal;
     private static readonly nint NativeFieldInfoPtr_m_fontMaxSizeOriginal;
     private static readonly nint NativeFieldInfoPtr_m_xboxFontSize;
+    private static readonly nint NativeFieldInfoPtr_onPressed;
     private static readonly nint NativeFieldInfoPtr_m_xboxMaxFontSize;
     private static readonly nint NativeFieldInfoPtr_m_iconRectTransform;
     private static readonly nint NativeFieldInfoPtr_m_platformButton;
@@ -616,6 +617,7 @@ public class CustomButtonBehaviour : CustomSelectables
         NativeFieldInfoPtr_m_fontSizeOriginal = IL2CPP.GetIl2CppField(classPtr, "m_fontSizeOriginal");
         NativeFieldInfoPtr_m_fontMaxSizeOriginal = IL2CPP.GetIl2CppField(classPtr, "m_fontMaxSizeOriginal");
         NativeFieldInfoPtr_m_xboxFontSize = IL2CPP.GetIl2CppField(classPtr, "m_xboxFontSize");
+        NativeFieldInfoPtr_onPressed = IL2CPP.GetIl2CppField(classPtr, "onPressed");
         NativeFieldInfoPtr_m_xboxMaxFontSize = IL2CPP.GetIl2CppField(classPtr, "m_xboxMaxFontSize");
         NativeFieldInfoPtr_m_iconRectTransform = IL2CPP.GetIl2CppField(classPtr, "m_iconRectTransform");
         NativeFieldInfoPtr_m_platformButton = IL2CPP.GetIl2CppField(classPtr, "m_platformButton");
@@ -1054,5 +1056,19 @@ public class CustomButtonBehaviour : CustomSelectables
     {
         get => *(Vector2*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_initSize));
         set => *(Vector2*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_initSize)) = value;
+    }
+
+    public unsafe UnityEngine.Events.UnityEvent onPressed
+    {
+        get
+        {
+            nint objectPtr = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onPressed));
+            return objectPtr == 0 ? null : Il2CppObjectPool.Get<UnityEngine.Events.UnityEvent>(objectPtr);
+        }
+        set
+        {
+            nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_onPressed), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
     }
 }
