@@ -28,6 +28,12 @@ namespace DraraRel
             m_manual[name] = value;
         }
 
+        /// <summary>Applies the options in force to the game (the per-platform settings).</summary>
+        public static void ApplyAllOptionsToGame()
+        {
+            PerPlatformSettings.Apply();
+        }
+
         /// <summary>True while a game played on this machine is in progress.</summary>
         public static bool IsCurrentlyInLocalGame()
         {

@@ -22,7 +22,7 @@ namespace DraraRel.MenuSystem
 	{
 		public void Start()
 		{
-			this.m_DoneBT.onPressed.AddListener(new Action(this.OnDonePressed));
+			this.m_DoneBT.onPressed.AddListener(new UnityEngine.Events.UnityAction(this.OnDonePressed));
 		}
 
 		public override void OnEnable()
