@@ -30,6 +30,8 @@ namespace DraraRel.IO
 
         private static readonly IntPtr NativeMethodInfoPtr_PopulateAsPersistant_Public_Void_0;
 
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Object_Object_Object_0;
+
         [CallerCount(0)]
         public unsafe int SaveSlot
         {
@@ -156,10 +158,27 @@ namespace DraraRel.IO
             NativeMethodInfoPtr_get_LoadedSave_Public_Static_get_SaveGame_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SaveGame>.NativeClassPtr, false, "get_LoadedSave", "DraraRel.IO.SaveGame");
 
             NativeMethodInfoPtr_PopulateAsPersistant_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SaveGame>.NativeClassPtr, false, "PopulateAsPersistant", "System.Void");
+
+            NativeMethodInfoPtr__ctor_Public_Void_Object_Object_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SaveGame>.NativeClassPtr, false, ".ctor", "System.Void", "System.Object", "System.Object", "System.Object");
         }
 
         public SaveGame(IntPtr pointer) : base(pointer)
         {
+        }
+
+        /// <summary>
+        /// A new save of the game data and the story tree (its info and data), as the save slots start play from.
+        /// </summary>
+        public unsafe SaveGame(Il2CppSystem.Object gameData, Il2CppSystem.Object storyTreeInfo, Il2CppSystem.Object storyTreeData)
+            : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SaveGame>.NativeClassPtr))
+        {
+            IntPtr* ptr = stackalloc IntPtr[3];
+            ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(gameData);
+            ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(storyTreeInfo);
+            ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(storyTreeData);
+            IntPtr exc;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Object_Object_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
 }
