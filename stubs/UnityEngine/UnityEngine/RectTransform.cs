@@ -14,6 +14,11 @@ public class RectTransform : Transform
 	{
 	}
 
+	/// <summary>Unity recalculates the rectangle here; the stand-in holds it as set, so there is nothing to update.</summary>
+	public void ForceUpdateRectTransforms()
+	{
+	}
+
 	public Vector2 anchorMin { get; set; } = new(0.5f, 0.5f);
 
 	public Vector2 anchorMax { get; set; } = new(0.5f, 0.5f);

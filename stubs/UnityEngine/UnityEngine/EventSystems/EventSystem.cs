@@ -23,4 +23,6 @@ public class EventSystem : UIBehaviour
 	public bool sendNavigationEvents { get; set; } = true;
 
 	public void SetSelectedGameObject(GameObject selected) => currentSelectedGameObject = selected;
+
+	public void SetSelectedGameObject(GameObject selected, BaseEventData pointer) => currentSelectedGameObject = selected;
 }

@@ -26,4 +26,13 @@ public class Button : Selectable
 			onClick.Invoke();
 		}
 	}
+
+	/// <summary>A submit (pad/keyboard) on an active, interactable button invokes onClick, as a click does.</summary>
+	public virtual void OnSubmit(BaseEventData eventData)
+	{
+		if (IsActive() && IsInteractable())
+		{
+			onClick.Invoke();
+		}
+	}
 }

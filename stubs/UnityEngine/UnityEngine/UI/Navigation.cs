@@ -16,6 +16,16 @@ public class Navigation : Il2CppSystem.ValueType
 	{
 	}
 
+	public Mode mode { get; set; } = Mode.Automatic;
+
+	public Selectable selectOnUp { get; set; }
+
+	public Selectable selectOnDown { get; set; }
+
+	public Selectable selectOnLeft { get; set; }
+
+	public Selectable selectOnRight { get; set; }
+
 	public enum Mode
 	{
 		None = 0,

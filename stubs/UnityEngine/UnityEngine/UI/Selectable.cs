@@ -27,7 +27,7 @@ public class Selectable : UIBehaviour
 
 	public Graphic targetGraphic { get; set; }
 
-	public Navigation navigation { get; set; }
+	public Navigation navigation { get; set; } = new();
 
 	public Selectable selectOnUp { get; set; }
 
