@@ -537,18 +537,22 @@ public class PopUpMenuMessage : InteractableMenuElement
 
 	private static readonly IntPtr NativeMethodInfoPtr_SpawnPopUp_Public_T_Transform_ElementsInit_0;
 
-	public unsafe Il2CppSystem.Action OnConfirm
+	/// <summary>
+	/// The native delegate run on confirm. Read back as a managed action that invokes it (so handlers can be added with
+	/// +=); a managed action set is stored as a native delegate.
+	/// </summary>
+	public unsafe Action OnConfirm
 	{
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr2 = *(IntPtr*)(void*)((nint)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnConfirm));
-			return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Action>(intPtr2);
+			return (intPtr2 == IntPtr.Zero) ? null : new Action(Il2CppObjectPool.Get<Il2CppSystem.Action>(intPtr2).Invoke);
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((nint)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnConfirm)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((nint)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnConfirm)), IL2CPP.Il2CppObjectBaseToPtr(DelegateSupport.ConvertDelegate<Il2CppSystem.Action>(value)));
 		}
 	}
 
