@@ -482,6 +482,54 @@ public class ProfileSelectionPanel : InteractableMenuElement
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
+    private static readonly IntPtr NativeMethodInfoPtr_add_CurrentProfileLoaded_Public_Void_Action_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_remove_CurrentProfileLoaded_Public_Void_Action_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_GetProfileButtonCount_Public_Int32_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_GetProfileButtonAtIndex_Public_Selectable_Int32_0;
+
+    /// <summary>
+    /// Raised once the current profile is loaded; the native event's add/remove take the handler as a native delegate.
+    /// </summary>
+    public event Action CurrentProfileLoaded
+    {
+        add
+        {
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtr(DelegateSupport.ConvertDelegate<Il2CppSystem.Action>(value));
+            unsafe
+            {
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_CurrentProfileLoaded_Public_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr), out IntPtr exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+            }
+        }
+        remove
+        {
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtr(DelegateSupport.ConvertDelegate<Il2CppSystem.Action>(value));
+            unsafe
+            {
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_CurrentProfileLoaded_Public_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr), out IntPtr exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+            }
+        }
+    }
+
+    public unsafe int GetProfileButtonCount()
+    {
+        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetProfileButtonCount_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(int*)IL2CPP.il2cpp_object_unbox(value);
+    }
+
+    public unsafe Selectable GetProfileButtonAtIndex(int _index)
+    {
+        IntPtr intPtr = (IntPtr)(&_index);
+        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetProfileButtonAtIndex_Public_Selectable_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr), out IntPtr exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return (value != IntPtr.Zero) ? Il2CppObjectPool.Get<Selectable>(value) : null;
+    }
+
     /// <summary>
     /// Runs once, before any member of this class is first used. The class pointer has to be
     /// resolved and the class initialised before the field and method lookups below, since every
@@ -495,6 +543,11 @@ public class ProfileSelectionPanel : InteractableMenuElement
         Il2CppClassPointerStore<ProfileSelectionPanel>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "DraraRel.MenuSystem", "ProfileSelectionPanel");
         // Runs the native class's own static initialisation before any native member is touched.
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ProfileSelectionPanel>.NativeClassPtr);
+        // Members the save slot menu uses that have no known token: looked up by name and signature.
+        NativeMethodInfoPtr_add_CurrentProfileLoaded_Public_Void_Action_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ProfileSelectionPanel>.NativeClassPtr, false, "add_CurrentProfileLoaded", "System.Void", "System.Action");
+        NativeMethodInfoPtr_remove_CurrentProfileLoaded_Public_Void_Action_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ProfileSelectionPanel>.NativeClassPtr, false, "remove_CurrentProfileLoaded", "System.Void", "System.Action");
+        NativeMethodInfoPtr_GetProfileButtonCount_Public_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ProfileSelectionPanel>.NativeClassPtr, false, "GetProfileButtonCount", "System.Int32");
+        NativeMethodInfoPtr_GetProfileButtonAtIndex_Public_Selectable_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ProfileSelectionPanel>.NativeClassPtr, false, "GetProfileButtonAtIndex", "UnityEngine.UI.Selectable", "System.Int32");
         // Fields are found by their native names. These strings, not the names of the managed
         // properties, decide which native field each property reads or writes.
         NativeFieldInfoPtr_m_topText = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ProfileSelectionPanel>.NativeClassPtr, "m_topText");
