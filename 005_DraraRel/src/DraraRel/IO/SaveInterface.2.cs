@@ -309,6 +309,32 @@ public partial class SaveInterface : Il2CppSystem.Object
 	/// </summary>
 	[CallerCount(6)]
 	[CachedScanResults(RefRangeStart = 225497, RefRangeEnd = 225503, XrefRangeStart = 225489, XrefRangeEnd = 225497, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	/// <summary>
+	/// No static constructor was generated for this class: it finds the class and looks up, by name and signature, the
+	/// methods called from managed code that no token is known for.
+	/// </summary>
+	static SaveInterface()
+	{
+		Il2CppInterop.Runtime.Il2CppClassPointerStore<SaveInterface>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "DraraRel.IO", "SaveInterface");
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<SaveInterface>.NativeClassPtr);
+		NativeMethodInfoPtr_StartDelete_Public_Static_Boolean_SaveInfo_DeleteCompleteCallback_UInt64_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<SaveInterface>.NativeClassPtr, false, "StartDelete", "System.Boolean", "DraraRel.IO.SaveInterface/SaveInfo", "DraraRel.IO.SaveInterface/DeleteCompleteCallback", "System.UInt64");
+	}
+
+	/// <summary>
+	/// Starts deleting a save; the callback gets the result. False when the delete could not be started.
+	/// </summary>
+	public unsafe static bool StartDelete(SaveInfo info, DeleteCompleteCallback callback, ulong userId)
+	{
+		nint exc = default(nint);
+		nint* parms = stackalloc nint[3];
+		parms[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(info);
+		parms[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(callback);
+		parms[2] = (nint)(&userId);
+		nint val = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartDelete_Public_Static_Boolean_SaveInfo_DeleteCompleteCallback_UInt64_0, 0, (void**)parms, out exc);
+		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+		return *(bool*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(val);
+	}
+
 	public unsafe static bool HasPrimaryUser()
 	{
 		nint exc = default(nint);

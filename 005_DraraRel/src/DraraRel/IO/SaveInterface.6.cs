@@ -22,6 +22,8 @@ public partial class SaveInterface : Il2CppSystem.Object
             SaveInterface.SaveInfo.NativeFieldInfoPtr_m_episode = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "m_episode");
             SaveInterface.SaveInfo.NativeFieldInfoPtr_m_timeStamp = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "m_timeStamp");
             SaveInterface.SaveInfo.NativeFieldInfoPtr_m_path = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "m_path");
+            SaveInterface.SaveInfo.NativeMethodInfoPtr_get_SaveSlot_Public_get_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "get_SaveSlot", "System.Int32");
+            SaveInterface.SaveInfo.NativeMethodInfoPtr_get_ImageData_Public_get_ImageData_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "get_ImageData", "DraraRel.IO.ImageData");
             // Methods are resolved by metadata token rather than by name, so these numbers must
             // match the loaded game binary exactly; a mismatch yields wrong or missing methods.
             SaveInterface.SaveInfo.NativeMethodInfoPtr_NameMatch_Private_Static_Boolean_String_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(classPtr, 100684389);
@@ -35,6 +37,36 @@ public partial class SaveInterface : Il2CppSystem.Object
 
         public SaveInfo(IntPtr pointer) : base(pointer)
         {
+        }
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_SaveSlot_Public_get_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_ImageData_Public_get_ImageData_0;
+
+        /// <summary>
+        /// The slot this save is in, as the native getter reports it.
+        /// </summary>
+        public unsafe int SaveSlot
+        {
+            get
+            {
+                IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SaveSlot_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
+                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+                return *(int*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
+            }
+        }
+
+        /// <summary>
+        /// The save's preview image data, or null when the save has none.
+        /// </summary>
+        public unsafe ImageData ImageData
+        {
+            get
+            {
+                IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ImageData_Public_get_ImageData_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
+                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+                return (result == IntPtr.Zero) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<ImageData>(result);
+            }
         }
 
         /// <summary>

@@ -201,6 +201,47 @@ namespace DraraRel.MenuSystem
 			return Application.isMobilePlatform;
 		}
 
+		/// <summary>True while the event system has this slot selected.</summary>
+		public bool hasFocus => EventSystem.current != null && EventSystem.current.currentSelectedGameObject == gameObject;
+
+		/// <summary>True when the slot holds a save.</summary>
+		public bool CheckExistingSave()
+		{
+			return m_saveInfo != null;
+		}
+
+		/// <summary>
+		/// The scan's result for this slot: its save (which starts that save's load) or none (the slot shows as empty);
+		/// then the current-save marker is set again.
+		/// </summary>
+		public void SetSaveInfo(SaveInfo? info)
+		{
+			SaveInfo = info;
+			if (info == null)
+			{
+				m_saveGame = null;
+				SetAsEmpty();
+			}
+			CheckIfCurrentSave();
+		}
+
+		/// <summary>
+		/// Deletes the slot's save; the callback gets the result (a delete that could not be started reports an error).
+		/// </summary>
+		public void StartDelete(Action<EStatus> onDeleted)
+		{
+			if (!SaveInterface.StartDelete(m_saveInfo!, onDeleted, 0UL))
+			{
+				onDeleted(EStatus.UnknownErr);
+			}
+		}
+
+		/// <summary>A save into this slot completed: the slot loads its save again and sets the current-save marker.</summary>
+		public void OnSaveComplete()
+		{
+			SetSaveInfo(m_saveInfo);
+		}
+
 		public bool DeleteShortcutEnabled()
 		{
 			// Deleting needs an existing save and is never offered on mobile.

@@ -1,9 +1,11 @@
 using System;
 using System.Collections;
+using Il2CppInterop.Runtime;
 using System.Collections.Generic;
 using InControl;
 using DraraRel.AuraIntegration;
 using DraraRel.Helpers;
+using DraraRel.IO;
 using static DraraRel.IO.SaveInterface;
 using DraraRel.Management;
 using Photon.Pun;
@@ -404,7 +406,7 @@ namespace DraraRel.MenuSystem
 		{
 			// This stops any running fade before the result is handled.
 			base.StopAllCoroutines();
-			if (obj != EStatus.Error)
+			if (obj != EStatus.UnknownErr)
 			{
 				if (DraraRelGame.IsOnline)
 				{
@@ -452,7 +454,7 @@ namespace DraraRel.MenuSystem
 			// non-null here.
 			LoadingScreen.Instance.Hide();
 			int saveSlot = SaveGame.LoadedSave.SaveSlot;
-			if (obj != EStatus.Error)
+			if (obj != EStatus.UnknownErr)
 			{
 				this.m_slotsButtons[saveSlot].OnSaveComplete();
 				return;
@@ -632,7 +634,7 @@ namespace DraraRel.MenuSystem
 			{
 				this.m_popUp.Dismiss();
 				AudioManager.PlaySound(this.m_closeMenuSound);
-				if (obj != EStatus.Error)
+				if (obj != EStatus.UnknownErr)
 				{
 					// On success the input update is flagged for the next frame and the list is
 					// rescanned.
@@ -780,6 +782,84 @@ namespace DraraRel.MenuSystem
 		public bool FadingIn = true;
 
 		public bool FadingOut = true;
+
+		public ProfileSelectionPanel m_profileSelect;
+
+		public Button m_deleteButton;
+
+		public Button m_confirmButton;
+
+		public Button m_returnButton;
+
+		public Button m_cancelButton;
+
+		public string m_confirmSelectionSound;
+
+		public string m_closeMenuSound;
+
+		public GameObject m_menuPage;
+
+		[HideInHierarchy]
+		public int m_initialSelected;
+
+		[HideInHierarchy]
+		public SaveSlotSelectable m_deleteSlot;
+
+		[HideInHierarchy]
+		public InCtrl m_assignedCtrl;
+
+		[HideInHierarchy]
+		public bool m_initProfile = true;
+
+		[HideInHierarchy]
+		public bool m_gamePadDetected;
+
+		private static readonly IntPtr NativeMethodInfoPtr_OnSaveLoaded_Private_Void_SaveGame_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_LoadRoom_Private_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_StartGameFromNewSave_Private_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_LoadSceneOptionsWithLocationPointer_Private_Void_0;
+
+		/// <summary>
+		/// The menu's steps after a save is chosen (start play with it, load its room, start a new game, load the scene
+		/// options) run in the native menu: no token is known for them, so they are looked up by name and signature.
+		/// </summary>
+		static SaveSlotsMenu()
+		{
+			Il2CppClassPointerStore<SaveSlotsMenu>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "DraraRel.MenuSystem", "SaveSlotsMenu");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SaveSlotsMenu>.NativeClassPtr);
+			NativeMethodInfoPtr_OnSaveLoaded_Private_Void_SaveGame_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SaveSlotsMenu>.NativeClassPtr, false, "OnSaveLoaded", "System.Void", "DraraRel.IO.SaveGame");
+			NativeMethodInfoPtr_LoadRoom_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SaveSlotsMenu>.NativeClassPtr, false, "LoadRoom", "System.Void");
+			NativeMethodInfoPtr_StartGameFromNewSave_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SaveSlotsMenu>.NativeClassPtr, false, "StartGameFromNewSave", "System.Void");
+			NativeMethodInfoPtr_LoadSceneOptionsWithLocationPointer_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SaveSlotsMenu>.NativeClassPtr, false, "LoadSceneOptionsWithLocationPointer", "System.Void");
+		}
+
+		private unsafe void OnSaveLoaded(SaveGame _saveGame)
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtr(_saveGame);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnSaveLoaded_Private_Void_SaveGame_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr), out IntPtr exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+		}
+
+		private unsafe void LoadRoom()
+		{
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadRoom_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+		}
+
+		private unsafe void StartGameFromNewSave()
+		{
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartGameFromNewSave_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+		}
+
+		private unsafe void LoadSceneOptionsWithLocationPointer()
+		{
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadSceneOptionsWithLocationPointer_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+		}
 
 		/// <summary>
 		/// StoryTreeNewSave is set after the story-tree overwrite prompt. MultiplayerOnline is set

@@ -31,6 +31,11 @@ public class TempSaveSlot : MonoBehaviour
     private static readonly nint NativeMethodInfoPtr_get_NarrationLines_Public_get_List_1_String_0;
     private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
     private static readonly nint NativeMethodInfoPtr__set_SaveInfo_b__8_0_Private_Void_SaveGame_EStatus_0;
+    private static readonly nint NativeFieldInfoPtr_m_clearOnlineSaveButon;
+    private static readonly nint NativeMethodInfoPtr_Init_Public_Void_0;
+    private static readonly nint NativeMethodInfoPtr_SetSaveInfo_Public_Void_SaveInfo_0;
+    private static readonly nint NativeMethodInfoPtr_SetNoSaveInfo_Public_Void_0;
+    private static readonly nint NativeMethodInfoPtr_HandleNoSaveData_Public_Void_0;
     /// <summary>
     /// Runs once before first use. The class pointer must be set before any field or method lookup
     /// below, because each lookup uses it.
@@ -59,6 +64,12 @@ public class TempSaveSlot : MonoBehaviour
         NativeMethodInfoPtr_get_NarrationLines_Public_get_List_1_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<TempSaveSlot>.NativeClassPtr, 100681526);
         NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<TempSaveSlot>.NativeClassPtr, 100681527);
         NativeMethodInfoPtr__set_SaveInfo_b__8_0_Private_Void_SaveGame_EStatus_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<TempSaveSlot>.NativeClassPtr, 100681528);
+        // Members the save slot menu uses that have no known token: looked up by name and signature.
+        NativeFieldInfoPtr_m_clearOnlineSaveButon = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<TempSaveSlot>.NativeClassPtr, "m_clearOnlineSaveButon");
+        NativeMethodInfoPtr_Init_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<TempSaveSlot>.NativeClassPtr, false, "Init", "System.Void");
+        NativeMethodInfoPtr_SetSaveInfo_Public_Void_SaveInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<TempSaveSlot>.NativeClassPtr, false, "SetSaveInfo", "System.Void", "DraraRel.IO.SaveInterface/SaveInfo");
+        NativeMethodInfoPtr_SetNoSaveInfo_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<TempSaveSlot>.NativeClassPtr, false, "SetNoSaveInfo", "System.Void");
+        NativeMethodInfoPtr_HandleNoSaveData_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<TempSaveSlot>.NativeClassPtr, false, "HandleNoSaveData", "System.Void");
     }
 
     public unsafe DraraRel.IO.SaveInterface.SaveInfo SaveInfo
@@ -251,5 +262,39 @@ public class TempSaveSlot : MonoBehaviour
             var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IL2CPP.il2cpp_gc_wbarrier_set_field(__this, IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_saveGame), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
+    }
+
+    public unsafe UnityEngine.UI.Button m_clearOnlineSaveButon
+    {
+        get
+        {
+            nint objectPtr = *(nint*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_clearOnlineSaveButon));
+            return objectPtr == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<UnityEngine.UI.Button>(objectPtr);
+        }
+    }
+
+    public unsafe void Init()
+    {
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Init_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exc);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public unsafe void SetSaveInfo(DraraRel.IO.SaveInterface.SaveInfo _info)
+    {
+        nint intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(_info);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetSaveInfo_Public_Void_SaveInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr), out nint exc);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public unsafe void SetNoSaveInfo()
+    {
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetNoSaveInfo_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exc);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public unsafe void HandleNoSaveData()
+    {
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleNoSaveData_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exc);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 }
