@@ -96,4 +96,26 @@ public class MiscTests
 			Assert.Equal(new[] { "Shown", "Outside" }, spoken.Select(s => s.Single()));
 		});
 	}
+
+	[Fact]
+	public void Audio_descriptions_are_spoken_only_when_on_and_not_turned_off_during_cinematics()
+	{
+		bool enabled = true, offInCinematics = true;
+		NativeRuntime.Register<AudioDescriptions>("get_IsEnabled", call => NativeRuntime.Box(enabled));
+		NativeRuntime.Register<AudioDescriptions>("get_TurnOffDuringCinematics", call => NativeRuntime.Box(offInCinematics));
+		try
+		{
+			Assert.False(NarrationManager.CanNarrateAudioDescription);
+			GlobalSettings.audioDescriptions = Native<AudioDescriptions>();
+			Assert.False(NarrationManager.CanNarrateAudioDescription);
+			offInCinematics = false;
+			Assert.True(NarrationManager.CanNarrateAudioDescription);
+			enabled = false;
+			Assert.False(NarrationManager.CanNarrateAudioDescription);
+		}
+		finally
+		{
+			GlobalSettings.audioDescriptions = null;
+		}
+	}
 }
