@@ -103,7 +103,7 @@ public class XalLoginWindow : MonoBehaviour
 				// Reference fields are stored through the runtime write barrier. A plain pointer
 				// write could let the native collector miss the new reference and free the object
 				// while it is still held.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (void*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(StartLoginState.NativeFieldInfoPtr_onComplete)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(StartLoginState.NativeFieldInfoPtr_onComplete)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 	}
@@ -224,7 +224,7 @@ public class XalLoginWindow : MonoBehaviour
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (void*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(ShowWebViewState.NativeFieldInfoPtr_owner)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(ShowWebViewState.NativeFieldInfoPtr_owner)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -261,7 +261,7 @@ public class XalLoginWindow : MonoBehaviour
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// The managed string is converted into a new native string before it is stored
 				// through the barrier.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (void*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(ShowWebViewState.NativeFieldInfoPtr_startUrl)), IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(ShowWebViewState.NativeFieldInfoPtr_startUrl)), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -276,7 +276,7 @@ public class XalLoginWindow : MonoBehaviour
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (void*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(ShowWebViewState.NativeFieldInfoPtr_finalUrl)), IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(ShowWebViewState.NativeFieldInfoPtr_finalUrl)), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -315,7 +315,7 @@ public class XalLoginWindow : MonoBehaviour
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (void*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(ShowWebViewState.NativeFieldInfoPtr_headers)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(ShowWebViewState.NativeFieldInfoPtr_headers)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -335,7 +335,7 @@ public class XalLoginWindow : MonoBehaviour
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (void*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(ShowWebViewState.NativeFieldInfoPtr_oncomplete)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(ShowWebViewState.NativeFieldInfoPtr_oncomplete)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -355,7 +355,7 @@ public class XalLoginWindow : MonoBehaviour
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (void*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(ShowWebViewState.NativeFieldInfoPtr_cachedSecondHandler)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(ShowWebViewState.NativeFieldInfoPtr_cachedSecondHandler)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 	}
@@ -712,7 +712,7 @@ public class XalLoginWindow : MonoBehaviour
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (void*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(XalLoginWindow.NativeFieldInfoPtr_WebFrame)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(XalLoginWindow.NativeFieldInfoPtr_WebFrame)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -736,7 +736,7 @@ public class XalLoginWindow : MonoBehaviour
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (void*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(XalLoginWindow.NativeFieldInfoPtr_WebViewPrefab)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(XalLoginWindow.NativeFieldInfoPtr_WebViewPrefab)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -756,7 +756,7 @@ public class XalLoginWindow : MonoBehaviour
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (void*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(XalLoginWindow.NativeFieldInfoPtr_CloseButton)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(XalLoginWindow.NativeFieldInfoPtr_CloseButton)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -776,7 +776,7 @@ public class XalLoginWindow : MonoBehaviour
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (void*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(XalLoginWindow.NativeFieldInfoPtr_m_keyboardListener)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(XalLoginWindow.NativeFieldInfoPtr_m_keyboardListener)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -828,7 +828,7 @@ public class XalLoginWindow : MonoBehaviour
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (void*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(XalLoginWindow.NativeFieldInfoPtr_m_finalUrl)), IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(XalLoginWindow.NativeFieldInfoPtr_m_finalUrl)), IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 
@@ -852,7 +852,7 @@ public class XalLoginWindow : MonoBehaviour
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (void*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(XalLoginWindow.NativeFieldInfoPtr_m_onWebViewOperationComplete)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(XalLoginWindow.NativeFieldInfoPtr_m_onWebViewOperationComplete)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

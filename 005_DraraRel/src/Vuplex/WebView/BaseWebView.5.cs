@@ -9,6 +9,20 @@ namespace Vuplex.WebView {
         public sealed partial class __c__DisplayClass132_0 
                : Il2CppSystem.Object  // 0x0
         {
+            private static readonly IntPtr NativeFieldInfoPtr_message;
+
+            static __c__DisplayClass132_0()
+            {
+                Il2CppClassPointerStore<__c__DisplayClass132_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<BaseWebView>.NativeClassPtr, "<>c__DisplayClass132_0");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass132_0>.NativeClassPtr);
+                NativeFieldInfoPtr_message = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass132_0>.NativeClassPtr, "message");
+            }
+
+            public __c__DisplayClass132_0(IntPtr pointer)
+                : base(pointer)
+            {
+            }
+
             public unsafe string message {
                 get {
                     // The field address is the native object address plus the offset the runtime
