@@ -1,12 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using AIs;
-using AssetBundleSystem;
-using Audio;
-using CameraSystem;
-using Electronics;
-using GameLevelSystem;
-using HighlightingSystem;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
@@ -15,24 +8,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.Runtime;
 using InControl;
-using Inventory;
-using ItemStateManagementSystem;
-using Lightmapping_Preset_System;
-using MapEditor;
-using Multiplayer;
-using Particle2DDecalSystem;
-using PhotonSerializerDataStore;
-using PhotonSerializerSystem;
-using PhysicSystem;
-using PlayerPoses;
-using QualitySystem;
-using QuestSystem;
-using Routing;
-using ScreenSpaceReflectionSystem;
-using ShellSystem;
-using UI.DraraRel;
 using UnityEngine;
-using VertexAnimationTools;
 
 namespace DraraRel;
 
