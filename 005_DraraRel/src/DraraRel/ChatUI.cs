@@ -7,7 +7,7 @@ namespace DraraRel;
 
 public sealed class ChatUI : MonoBehaviour
 {
-    public class ChatItemDetails
+    public class ChatItemDetails : Il2CppSystem.Object
     {
         public string PlayerName;
 
