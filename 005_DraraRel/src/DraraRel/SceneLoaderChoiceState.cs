@@ -12,6 +12,18 @@ namespace DraraRel
         public string m_scenePath;
         public SceneLoadHelper m_sceneHelper;
 
+        public SceneLoaderChoiceState()
+        {
+        }
+
+        /// <summary>
+        /// Wraps an existing native object (a subclass's pointer constructor, e.g. InteractionState's).
+        /// </summary>
+        public SceneLoaderChoiceState(System.IntPtr pointer)
+            : base(pointer)
+        {
+        }
+
         public override void Awake()
         {
             base.Awake();
