@@ -11,6 +11,12 @@ public partial class MenuManager : MonoBehaviourPun
 {
     public sealed partial class __c__DisplayClass141_0 : Il2CppSystem.Object
     {
+        private static readonly nint NativeFieldInfoPtr__menu;
+
+        private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+
+        private static readonly nint NativeMethodInfoPtr__RevertBackToSpecificMenu_b__0_Internal_Boolean_Menu_0;
+
         public Il2CppSystem.Type _menu
         {
             get

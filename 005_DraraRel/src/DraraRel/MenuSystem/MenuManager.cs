@@ -12,6 +12,91 @@ namespace DraraRel.MenuSystem
         /// </summary>
         public MenuManager(nint pointer) : base(pointer) { }
 
+        private static readonly nint NativeFieldInfoPtr_INDIVIDUAL_MENU_PHOTON_ID;
+
+        private static readonly nint NativeFieldInfoPtr__SwitchToSplashScreenOnStart_k__BackingField;
+
+        private static readonly nint NativeFieldInfoPtr_m_ContinueGameMenu;
+
+        private static readonly nint NativeFieldInfoPtr_m_DeviceSelectionMenu;
+
+        private static readonly nint NativeFieldInfoPtr_m_GameModeMenu;
+
+        private static readonly nint NativeFieldInfoPtr_m_GuestLobbyMenu;
+
+        private static readonly nint NativeFieldInfoPtr_m_JoinByInviteMenu;
+
+        private static readonly nint NativeFieldInfoPtr_m_MainMenu;
+
+        private static readonly nint NativeFieldInfoPtr_m_MainMenuStoryTreeMenu;
+
+        private static readonly nint NativeFieldInfoPtr_m_NewProfileMenu;
+
+        private static readonly nint NativeFieldInfoPtr_m_PlayerDeviceChangeMenu;
+
+        private static readonly nint NativeFieldInfoPtr_m_ProfilesOverview;
+
+        private static readonly nint NativeFieldInfoPtr_m_SaveSlotsMenu;
+
+        private static readonly nint NativeFieldInfoPtr_m_SelectPlayerProfileMenu;
+
+        private static readonly nint NativeFieldInfoPtr_m_SettingsMenu;
+
+        private static readonly nint NativeFieldInfoPtr_m_TutorialMenu;
+
+        private static readonly nint NativeFieldInfoPtr_m_ViewProfileMenu;
+
+        private static readonly nint NativeFieldInfoPtr_m_adjustGraphicsMenu;
+
+        private static readonly nint NativeFieldInfoPtr_m_extraMenu;
+
+        private static readonly nint NativeFieldInfoPtr_m_gamercardMenu;
+
+        private static readonly nint NativeFieldInfoPtr_m_invitePlayerMenu;
+
+        private static readonly nint NativeFieldInfoPtr_m_languageSettingsMenu;
+
+        private static readonly nint NativeFieldInfoPtr_m_managePlayersMenu;
+
+        private static readonly nint NativeMethodInfoPtr_CreateInstance_Public_T_0;
+
+        private static readonly nint NativeMethodInfoPtr_GetPrefab_Private_T_0;
+
+        /// <summary>
+        /// Resolves the native class and, by name, the handles of the fields and generic methods that the proxy
+        /// members of this piece use.
+        /// </summary>
+        static MenuManager()
+        {
+            Il2CppClassPointerStore<MenuManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "DraraRel.MenuSystem", "MenuManager");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<MenuManager>.NativeClassPtr);
+            NativeFieldInfoPtr_INDIVIDUAL_MENU_PHOTON_ID = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MenuManager>.NativeClassPtr, "INDIVIDUAL_MENU_PHOTON_ID");
+            NativeFieldInfoPtr__SwitchToSplashScreenOnStart_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MenuManager>.NativeClassPtr, "<SwitchToSplashScreenOnStart>k__BackingField");
+            NativeFieldInfoPtr_m_ContinueGameMenu = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MenuManager>.NativeClassPtr, "m_ContinueGameMenu");
+            NativeFieldInfoPtr_m_DeviceSelectionMenu = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MenuManager>.NativeClassPtr, "m_DeviceSelectionMenu");
+            NativeFieldInfoPtr_m_GameModeMenu = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MenuManager>.NativeClassPtr, "m_GameModeMenu");
+            NativeFieldInfoPtr_m_GuestLobbyMenu = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MenuManager>.NativeClassPtr, "m_GuestLobbyMenu");
+            NativeFieldInfoPtr_m_JoinByInviteMenu = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MenuManager>.NativeClassPtr, "m_JoinByInviteMenu");
+            NativeFieldInfoPtr_m_MainMenu = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MenuManager>.NativeClassPtr, "m_MainMenu");
+            NativeFieldInfoPtr_m_MainMenuStoryTreeMenu = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MenuManager>.NativeClassPtr, "m_MainMenuStoryTreeMenu");
+            NativeFieldInfoPtr_m_NewProfileMenu = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MenuManager>.NativeClassPtr, "m_NewProfileMenu");
+            NativeFieldInfoPtr_m_PlayerDeviceChangeMenu = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MenuManager>.NativeClassPtr, "m_PlayerDeviceChangeMenu");
+            NativeFieldInfoPtr_m_ProfilesOverview = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MenuManager>.NativeClassPtr, "m_ProfilesOverview");
+            NativeFieldInfoPtr_m_SaveSlotsMenu = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MenuManager>.NativeClassPtr, "m_SaveSlotsMenu");
+            NativeFieldInfoPtr_m_SelectPlayerProfileMenu = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MenuManager>.NativeClassPtr, "m_SelectPlayerProfileMenu");
+            NativeFieldInfoPtr_m_SettingsMenu = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MenuManager>.NativeClassPtr, "m_SettingsMenu");
+            NativeFieldInfoPtr_m_TutorialMenu = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MenuManager>.NativeClassPtr, "m_TutorialMenu");
+            NativeFieldInfoPtr_m_ViewProfileMenu = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MenuManager>.NativeClassPtr, "m_ViewProfileMenu");
+            NativeFieldInfoPtr_m_adjustGraphicsMenu = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MenuManager>.NativeClassPtr, "m_adjustGraphicsMenu");
+            NativeFieldInfoPtr_m_extraMenu = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MenuManager>.NativeClassPtr, "m_extraMenu");
+            NativeFieldInfoPtr_m_gamercardMenu = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MenuManager>.NativeClassPtr, "m_gamercardMenu");
+            NativeFieldInfoPtr_m_invitePlayerMenu = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MenuManager>.NativeClassPtr, "m_invitePlayerMenu");
+            NativeFieldInfoPtr_m_languageSettingsMenu = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MenuManager>.NativeClassPtr, "m_languageSettingsMenu");
+            NativeFieldInfoPtr_m_managePlayersMenu = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MenuManager>.NativeClassPtr, "m_managePlayersMenu");
+            NativeMethodInfoPtr_CreateInstance_Public_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MenuManager>.NativeClassPtr, true, "CreateInstance", "T");
+            NativeMethodInfoPtr_GetPrefab_Private_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MenuManager>.NativeClassPtr, true, "GetPrefab", "T");
+        }
+
         /// <summary>
         /// Static fields have no owning instance, so the value is copied out through
         /// il2cpp_field_static_get_value into a local of matching size. There is no setter, so
