@@ -4,7 +4,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
-using UnityEngine.Bindings;
 using UnityEngine.Scripting;
 
 namespace DraraRel.Environment;

@@ -74,7 +74,7 @@ namespace DraraRel.ShotFrames
 		}
 		[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
 		[global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 167242, XrefRangeEnd = 167267, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public static unsafe string GetOutfit(global::LogicFlow flow, string charName)
+		public static unsafe string GetOutfit(global::DraraRel.LogicFlow flow, string charName)
 		{
 			global::System.IntPtr exception;
 			global::System.IntPtr* args = stackalloc global::System.IntPtr[2];
