@@ -1,14 +1,14 @@
 using System;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.InteropTypes;
 using UnityEngine;
 
 namespace DraraRel;
 
 /// <summary>
-/// Wrapper over the native object that links references across loaded scenes.
+/// Managed view of the native component that joins references across scenes (PathRefresher and
+/// ExposedReferenceCleaner are built on it); no member of its own is used by the code yet.
 /// </summary>
-public class CrossSceneConnector : Il2CppSystem.Object
+public class CrossSceneConnector : MonoBehaviour
 {
 	static CrossSceneConnector()
 	{
@@ -16,7 +16,8 @@ public class CrossSceneConnector : Il2CppSystem.Object
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CrossSceneConnector>.NativeClassPtr);
 	}
 
-	public CrossSceneConnector(IntPtr pointer) : base(pointer)
+	public CrossSceneConnector(IntPtr pointer)
+		: base(pointer)
 	{
 	}
 }
