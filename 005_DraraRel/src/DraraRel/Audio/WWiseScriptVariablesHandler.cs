@@ -10,10 +10,6 @@ using System.Runtime.CompilerServices;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Common.XrefScans;
-using DraraRel.Audio.AudioStateLists;
-using DraraRel.Audio.WWiseScriptVariables;
-using DraraRel.Episodes;
-using DraraRel.Modding;
 using DraraRel.Sanitising;
 using UnityEngine;
 
