@@ -9,7 +9,6 @@ using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.Runtime;
 using DraraRel;
 using DraraRel.Sanitising;
-using Unity.Timeline;
 using UnityEngine;
 
 namespace DraraRel;

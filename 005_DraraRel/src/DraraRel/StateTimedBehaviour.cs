@@ -7,6 +7,14 @@ namespace DraraRel;
 /// </summary>
 public abstract class StateTimedBehaviour : MonoBehaviour
 {
+    protected StateTimedBehaviour()
+    {
+    }
+
+    protected StateTimedBehaviour(System.IntPtr pointer) : base(pointer)
+    {
+    }
+
     public abstract void StartState();
 
     public abstract void StopState();
