@@ -4,6 +4,7 @@ using DraraRel.MenuSystem;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Host;
 using Il2CppInterop.Runtime.Runtime;
+using TMPro;
 using UnityEngine;
 using Xunit;
 
@@ -61,5 +62,54 @@ public class TitleMenuSaveSlotTests
 		Assert.False(Slot(1, Info("Auto.sav", 1)).m_currentSave.activeSelf);
 		Assert.False(Slot(2, Info("Other.sav", 2)).m_currentSave.activeSelf);
 		Assert.False(Slot(0, null).m_currentSave.activeSelf);
+	}
+
+	// A scan's result for a slot: a save loads into it; none empties it (texts cleared, save dropped, not current).
+	[Fact]
+	public void SaveSlot_scan_result_fills_the_slot_or_empties_it()
+	{
+		SaveGame loaded = Il2CppObjectPool.Get<SaveGame>(NativeRuntime.NewObject(Il2CppClassPointerStore<SaveGame>.NativeClassPtr));
+		NativeRuntime.Register<Save>("LoadFromFileOld", call => loaded.Pointer);
+		NativeRuntime.Register<Save>("get_AutoSave", call => Info("Slot1.sav", 1).Pointer);
+		SaveSlotSelectable slot = Slot(1, null);
+		slot.m_background = new GameObject("Bg").AddComponent<UnityEngine.UI.Image>();
+		slot.m_episodeName = new GameObject("Ep").AddComponent<TextMeshProUGUI>();
+		slot.m_saveName = new GameObject("Name").AddComponent<TextMeshProUGUI>();
+		slot.m_saveDate = new GameObject("Date").AddComponent<TextMeshProUGUI>();
+		slot.m_saveTime = new GameObject("Time").AddComponent<TextMeshProUGUI>();
+
+		slot.SetSaveInfo(Info("Slot1.sav", 1));
+		Assert.Same(loaded, slot.SaveGame);
+		Assert.True(slot.CheckExistingSave());
+		Assert.True(slot.m_currentSave.activeSelf);
+
+		slot.m_saveName.text = "Ann";
+		slot.SetSaveInfo(null);
+		Assert.Null(slot.SaveGame);
+		Assert.False(slot.CheckExistingSave());
+		Assert.Equal(string.Empty, slot.m_saveName.text);
+		Assert.False(slot.m_currentSave.activeSelf);
+	}
+
+	// Deleting a slot's save hands its save info to the host; a delete the host refuses to start reports an error.
+	[Fact]
+	public void SaveSlot_delete_hands_the_save_to_the_host_and_a_refused_delete_reports_an_error()
+	{
+		NativeRuntime.Register<Save>("LoadFromFileOld", call => IntPtr.Zero);
+		NativeRuntime.Register<Save>("get_AutoSave", call => Info("Auto.sav", 0).Pointer);
+		SaveInterface.SaveInfo info = Info("Slot2.sav", 2);
+		SaveSlotSelectable slot = Slot(2, info);
+		SaveInterface.SaveInfo asked = null;
+		NativeRuntime.Register<SaveInterface>("StartDelete", call => { asked = call.Object<SaveInterface.SaveInfo>(0); return NativeRuntime.Box(false); });
+
+		SaveInterface.EStatus? result = null;
+		slot.StartDelete(status => result = status);
+		Assert.Same(info, asked);
+		Assert.Equal(SaveInterface.EStatus.UnknownErr, result);
+
+		result = null;
+		NativeRuntime.Register<SaveInterface>("StartDelete", call => NativeRuntime.Box(true));
+		slot.StartDelete(status => result = status);
+		Assert.Null(result);
 	}
 }
