@@ -10,8 +10,8 @@ namespace DraraRel.Helpers
     public static class ListExtensions
     {
         /// <summary>
-        /// The other item whose key (e.g. its x position) is closest to the key of <paramref name="_from"/>; the first
-        /// such item on a tie, <paramref name="_from"/> itself when the list holds nothing else.
+        /// The item whose key (e.g. its x position) is closest to the key of <paramref name="_from"/> (the first such item
+        /// on a tie; <paramref name="_from"/> itself when the list holds nothing).
         /// </summary>
         public static T GetClosestVertically<T>(this List<T> _list, T _from, Func<T, float> _key) where T : Il2CppSystem.Object
         {
@@ -20,10 +20,6 @@ namespace DraraRel.Helpers
             float from = _key(_from);
             foreach (T item in _list)
             {
-                if (item == _from)
-                {
-                    continue;
-                }
                 float distance = Math.Abs(_key(item) - from);
                 if (distance < best)
                 {
