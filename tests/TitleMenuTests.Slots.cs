@@ -136,4 +136,22 @@ public class TitleMenuSlotsTests
 		Assert.NotNull(failure.OnConfirm);
 		UnityEngine.Object.Destroy(menu.gameObject);
 	}
+
+	// Opening the menu asks the game whether its mod pack differs from the saves' (the check that hides the saves).
+	[Fact]
+	public void SaveSlots_opening_checks_for_a_different_mod_pack()
+	{
+		SaveSlotsMenu menu = Menu();
+		GameEvents.OnAllSavesLoadedEvent(new List<SaveInterface.SaveInfo> { Info("Slot0.sav", 0) }, SaveInterface.EStatus.Success);
+		DraraRelGame game = Il2CppObjectPool.Get<DraraRelGame>(NativeRuntime.NewObject(Il2CppClassPointerStore<DraraRelGame>.NativeClassPtr));
+		NativeRuntime.Register<DraraRelGame>("get_Instance", call => game.Pointer);
+		NativeRuntime.Register<DraraRelGame>("get_HasDifferentModPack", call => NativeRuntime.Box(true));
+		NativeRuntime.Register<SaveGame>("get_NewSinceLoad", call => NativeRuntime.Box(false));
+		NativeRuntime.ClearCalls();
+
+		menu.Initialise();
+		Assert.Contains(NativeRuntime.Calls, c => c.MethodName == "get_HasDifferentModPack" && c.Instance == game.Pointer);
+		Assert.Same(menu.m_slotsButtons[0], menu.m_currentSelectedSlot);
+		UnityEngine.Object.Destroy(menu.gameObject);
+	}
 }
