@@ -1,5 +1,6 @@
 using System;
 using UnityEngine;
+using Il2CppInterop.Runtime;
 
 namespace DraraRel
 {
@@ -15,6 +16,11 @@ namespace DraraRel
 		/// set.
 		/// </summary>
 		public static ColourCorrectionParams DefaultParams => new ColourCorrectionParams();
+
+		/// <summary>
+		/// The proxies read the struct from a native box (il2cpp_value_box of the field): this copies the boxed value.
+		/// </summary>
+		public unsafe ColourCorrectionParams(IntPtr boxed) => this = *(ColourCorrectionParams*)IL2CPP.il2cpp_object_unbox(boxed);
 
 		public LegacyMode Mode;
 

@@ -5,9 +5,6 @@ using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.UI;
-using UnityEngine.CinematicImageEffects;
-using UnityEngine.PostProcessing;
-using Behaviours;
 using DraraRel;
 
 namespace DraraRel

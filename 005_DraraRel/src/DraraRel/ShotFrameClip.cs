@@ -27,14 +27,14 @@ namespace DraraRel
             {
                 // The lookup uses TemplateData.ImageDataId, not this clip's ImageDataId.
                 if (TemplateData != null && ImageDataModule.Instance != null &&
-                    ImageDataModule.Instance.TryFindImageData( TemplateData.ImageDataId, out var shotFrameImageData ) == true)
+                    ImageDataModule.Instance.TryFindImageData( TemplateData.ImageID, out var shotFrameImageData ) == true)
                 {
                     return shotFrameImageData;
                 }
 
                 // The error message shows this clip's ImageDataId. It may differ from the id that
                 // was looked up. Every failure logs and returns null.
-                DebugHelpers.LogError( $"Could not find local image data for {ImageDataIdHex}!" );
+                IN_Debug.LogError( $"Could not find local image data for {ImageDataIdHex}!" );
                 return null;
             }
         }

@@ -1447,6 +1447,27 @@ namespace DraraRel {
                     *(UnityEngine.Rect*)valuePointer = value;
                 }
             }
+            private static readonly IntPtr NativeFieldInfoPtr_position_;
+            public int position
+            {
+                get
+                {
+                    var objectPointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    var returnFieldPointer = (IntPtr)((byte*)objectPointer + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_position_));
+                    return *(int*)returnFieldPointer;
+                }
+            }
+
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_SerializedExtraTextureData_0;
+            public RuntimeExtraTextureData(SerializedExtraTextureData data) : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RuntimeExtraTextureData>.NativeClassPtr))
+            {
+                var args = stackalloc IntPtr[1];
+                args[0] = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(data));
+                IntPtr exc;
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_SerializedExtraTextureData_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exc);
+                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+            }
+
             static RuntimeExtraTextureData() {
                 Il2CppClassPointerStore<RuntimeExtraTextureData>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ShotFrameImageData>.NativeClassPtr, "RuntimeExtraTextureData");
                 Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<RuntimeExtraTextureData>.NativeClassPtr);
@@ -1454,6 +1475,8 @@ namespace DraraRel {
                 NativeFieldInfoPtr_Name_ = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RuntimeExtraTextureData>.NativeClassPtr, "Name");
                 NativeFieldInfoPtr_ID_ = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RuntimeExtraTextureData>.NativeClassPtr, "ID");
                 NativeFieldInfoPtr_Area_ = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RuntimeExtraTextureData>.NativeClassPtr, "Area");
+                NativeFieldInfoPtr_position_ = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RuntimeExtraTextureData>.NativeClassPtr, "position");
+                NativeMethodInfoPtr__ctor_Public_Void_SerializedExtraTextureData_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RuntimeExtraTextureData>.NativeClassPtr, false, ".ctor", "System.Void", "DraraRel.ShotFrameImageData/SerializedExtraTextureData");
             }
 
             public RuntimeExtraTextureData(IntPtr pointer) : base(pointer){}

@@ -27,6 +27,9 @@ namespace DraraRel
         public Texture2D DebugMaskToUse;
         public UnityWebRequest TextureLoadRequest;
         public ShotFrameClipData Data;
+        public Vector2 ShadowScaling;
+        public Vector2 ShadowTranslation;
+        public Vector2? ShadowOffsetParams;
 
         #region Snippet
 		/// <summary>
@@ -54,7 +57,7 @@ namespace DraraRel
 
 		public void AddExtensionTextures(ShotFrameImageData imageData)
 		{
-			foreach (var data in imageData.ExtraTextures)
+			foreach (var data in imageData.ExtensionTextures)
 			{
 				ShotFrameImageData.RuntimeExtraTextureData convertedData = new ShotFrameImageData.RuntimeExtraTextureData(data);
 				ExtensionTextures.Add(convertedData);

@@ -12,5 +12,7 @@ public enum ClipCaps
 	SpeedMultiplier = 8,
 	Blending = 16,
 	AutoScale = 40,
+	// Not a value of the package: the game's clips name it (ShotFrameClip.clipCaps); given a bit of its own.
+	ClipOut = 64,
 	All = -1
 }
