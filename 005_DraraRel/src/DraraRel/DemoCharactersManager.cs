@@ -9,7 +9,7 @@ namespace DraraRel
     /// Awake and Update also run in the editor, so segment lists stay current outside play mode.
     /// </summary>
     [ExecuteInEditMode]
-    public class DemoCharactersManager : MonoBehaviour, ISerializationCallbackReceiver
+    public partial class DemoCharactersManager : MonoBehaviour, ISerializationCallbackReceiver
     {
         public static DemoCharactersManager s_singleton; //singleton
 
@@ -45,39 +45,12 @@ namespace DraraRel
         {
         }
 
-        private void Update()
-        {
-            // Lists are rebuilt from scratch every frame: cleared here, then refilled from every
-            // segment of every set, so a segment dropped from m_sets stops being listed on the
-            // next Update.
-            var DemoCharactersList = FindObjectsOfType<DemoCharactersBehaviour>();
-            foreach(var someDemoChar in DemoCharactersList)
-            {
-                someDemoChar.m_listToAssemble.Clear();
-            }
-            
-            // A character named by several segments gets each of them added, so one behaviour can
-            // hold segments from several sets at once.
-            foreach(var set in m_sets)
-            {
-                foreach(var segment in set.m_clipSegments)
-                {
-                    foreach(var character in segment.CharactersInClip.CharactersList)
-                    {
-                        DemoCharactersBehaviour behave = character.GetCharacterBhvr();
-                        if(behave != null)
-                            behave.m_listToAssemble.Add(segment);
-                    }
-                }
-            }
-        }
-
         public string[] GetSetNamesInternal()
         {
             List<string> names = new List<string>();
             for (int i = 0; i < m_sets.Count; i++)
             {
-                names.Add(m_sets[i].m_setName);
+                names.Add(m_sets[i].m_name);
             }
              return names.ToArray();
         }
@@ -105,11 +78,11 @@ namespace DraraRel
             {
                 if(m_sets[i] == setToTrigger)
                 {
-                    m_sets[i].TriggerSetSegments();
+                    m_sets[i].Activate(true);
                 }
                 else
                 {
-                    m_sets[i].DeactivateCharactersInSet();
+                    m_sets[i].Activate(false);
                 }
             }
         }
@@ -135,7 +108,7 @@ namespace DraraRel
             {
                 // Keeps looping after a match, so with duplicate set names the last one wins; a
                 // null setName throws here.
-                if(setName.Equals(m_sets[i].m_setName))
+                if(setName.Equals(m_sets[i].m_name))
                 {
                     set = m_sets[i];
                 }

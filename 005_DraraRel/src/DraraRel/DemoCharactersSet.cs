@@ -44,9 +44,18 @@ namespace DraraRel
             NativeFieldInfoPtr_m_name = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DemoCharactersSet>.NativeClassPtr, "m_name");
             NativeFieldInfoPtr_m_setRoot = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DemoCharactersSet>.NativeClassPtr, "m_setRoot");
             NativeFieldInfoPtr_m_disableSetInBuild = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DemoCharactersSet>.NativeClassPtr, "m_disableSetInBuild");
-            // Activate is looked up here, but nothing shown calls it.
+            // Activate is looked up here; DemoCharactersManager.TriggerSet calls it.
             NativeMethodInfoPtr_Activate_Public_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DemoCharactersSet>.NativeClassPtr, 100670915);
             NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DemoCharactersSet>.NativeClassPtr, 100670916);
+        }
+
+        [CallerCount(0)]
+        public unsafe void Activate(bool active)
+        {
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = (IntPtr)(&active);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Activate_Public_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         public DemoCharactersSet(IntPtr pointer)
