@@ -1205,6 +1205,27 @@ namespace DraraRel
 			NativeMethodInfoPtr_CrowdPlayVote_Public_Virtual_New_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100675221);
 			NativeMethodInfoPtr_SetCrowdPlayEnabled_Public_Virtual_New_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100675222);
 			NativeMethodInfoPtr_ClearNavigation_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100675223);
+			NativeFieldInfoPtr_TOUCH_ZONE_TIME = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BaseOptionGraphic>.NativeClassPtr, "TOUCH_ZONE_TIME");
+			NativeFieldInfoPtr_graph = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BaseOptionGraphic>.NativeClassPtr, "graph");
+		}
+
+		private static readonly IntPtr NativeFieldInfoPtr_TOUCH_ZONE_TIME;
+		private static readonly IntPtr NativeFieldInfoPtr_graph;
+
+		public static unsafe float TOUCH_ZONE_TIME
+		{
+			get { float value; IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_TOUCH_ZONE_TIME, &value); return value; }
+			set { IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_TOUCH_ZONE_TIME, &value); }
+		}
+
+		public unsafe OptionGraph graph
+		{
+			get
+			{
+				IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_graph));
+				return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<OptionGraph>(intPtr);
+			}
+			set => IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_graph), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 
 		/// <summary>

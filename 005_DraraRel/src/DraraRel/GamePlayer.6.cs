@@ -1,3 +1,6 @@
+using System;
+using Il2CppInterop.Runtime.Runtime;
+using UnityEngine;
 using Il2CppInterop.Runtime;
 using Photon.Pun;
 
@@ -272,6 +275,171 @@ namespace DraraRel
 			GamePlayer.NativeMethodInfoPtr_AssignUserName_Public_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GamePlayer>.NativeClassPtr, false, "AssignUserName", "System.Void", "System.String");
 			GamePlayer.NativeMethodInfoPtr_get_PlayfabPlayer_Public_get_PlayFabPlayer_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GamePlayer>.NativeClassPtr, false, "get_PlayfabPlayer", "PlayFab.Party.PlayFabPlayer");
 			GamePlayer.NativeMethodInfoPtr_set_PlayfabPlayer_Public_set_Void_PlayFabPlayer_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GamePlayer>.NativeClassPtr, false, "set_PlayfabPlayer", "System.Void", "PlayFab.Party.PlayFabPlayer");
+			NativeFieldInfoPtr_m_controller = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GamePlayer>.NativeClassPtr, "m_controller");
+			NativeFieldInfoPtr_m_playerId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GamePlayer>.NativeClassPtr, "m_playerId");
+			NativeFieldInfoPtr_m_optionIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GamePlayer>.NativeClassPtr, "m_optionIndex");
+			NativeFieldInfoPtr_m_movementDelta = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GamePlayer>.NativeClassPtr, "m_movementDelta");
+			NativeFieldInfoPtr_m_movingToDataset = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GamePlayer>.NativeClassPtr, "m_movingToDataset");
+			NativeFieldInfoPtr_m_lastTimeHotspot = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GamePlayer>.NativeClassPtr, "m_lastTimeHotspot");
+			NativeFieldInfoPtr_m_play = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GamePlayer>.NativeClassPtr, "m_play");
+			NativeFieldInfoPtr_m_overrideView = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GamePlayer>.NativeClassPtr, "m_overrideView");
+			NativeFieldInfoPtr_m_decisionIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GamePlayer>.NativeClassPtr, "m_decisionIndex");
+			NativeFieldInfoPtr_worldPosition = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GamePlayer>.NativeClassPtr, "worldPosition");
+			NativeFieldInfoPtr_m_stillTracker_player1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GamePlayer>.NativeClassPtr, "m_stillTracker_player1");
+			NativeFieldInfoPtr_m_overrideClientView = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GamePlayer>.NativeClassPtr, "m_overrideClientView");
+			NativeFieldInfoPtr_m_movement = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GamePlayer>.NativeClassPtr, "m_movement");
+			NativeFieldInfoPtr_m_heldPositions = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GamePlayer>.NativeClassPtr, "m_heldPositions");
+			NativeFieldInfoPtr_m_timeHotspotOver = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GamePlayer>.NativeClassPtr, "m_timeHotspotOver");
+			NativeFieldInfoPtr_m_remainingTouchTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GamePlayer>.NativeClassPtr, "m_remainingTouchTime");
+			NativeFieldInfoPtr_m_perPlayerTouchFails = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GamePlayer>.NativeClassPtr, "m_perPlayerTouchFails");
+			NativeFieldInfoPtr_m_focused = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GamePlayer>.NativeClassPtr, "m_focused");
+		}
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_controller;
+		private static readonly IntPtr NativeFieldInfoPtr_m_playerId;
+		private static readonly IntPtr NativeFieldInfoPtr_m_optionIndex;
+		private static readonly IntPtr NativeFieldInfoPtr_m_movementDelta;
+		private static readonly IntPtr NativeFieldInfoPtr_m_movingToDataset;
+		private static readonly IntPtr NativeFieldInfoPtr_m_lastTimeHotspot;
+		private static readonly IntPtr NativeFieldInfoPtr_m_play;
+		private static readonly IntPtr NativeFieldInfoPtr_m_overrideView;
+		private static readonly IntPtr NativeFieldInfoPtr_m_decisionIndex;
+		private static readonly IntPtr NativeFieldInfoPtr_worldPosition;
+		private static readonly IntPtr NativeFieldInfoPtr_m_stillTracker_player1;
+		private static readonly IntPtr NativeFieldInfoPtr_m_overrideClientView;
+		private static readonly IntPtr NativeFieldInfoPtr_m_movement;
+		private static readonly IntPtr NativeFieldInfoPtr_m_heldPositions;
+		private static readonly IntPtr NativeFieldInfoPtr_m_timeHotspotOver;
+		private static readonly IntPtr NativeFieldInfoPtr_m_remainingTouchTime;
+		private static readonly IntPtr NativeFieldInfoPtr_m_perPlayerTouchFails;
+		private static readonly IntPtr NativeFieldInfoPtr_m_focused;
+
+		public unsafe LocalController m_controller
+		{
+			get
+			{
+				IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_controller));
+				return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<LocalController>(intPtr);
+			}
+			set => IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_controller), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+
+		public unsafe int m_playerId
+		{
+			get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_playerId));
+			set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_playerId)) = value;
+		}
+
+		public unsafe int m_optionIndex
+		{
+			get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_optionIndex));
+			set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_optionIndex)) = value;
+		}
+
+		public unsafe Vector3 m_movementDelta
+		{
+			get => *(Vector3*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_movementDelta));
+			set => *(Vector3*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_movementDelta)) = value;
+		}
+
+		public unsafe Il2CppSystem.Collections.Generic.List<MovementData> m_movingToDataset
+		{
+			get
+			{
+				IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_movingToDataset));
+				return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<MovementData>>(intPtr);
+			}
+			set => IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_movingToDataset), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+
+		public unsafe int m_lastTimeHotspot
+		{
+			get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lastTimeHotspot));
+			set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_lastTimeHotspot)) = value;
+		}
+
+		public unsafe bool m_play
+		{
+			get => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_play));
+			set => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_play)) = value;
+		}
+
+		public unsafe OverrideView m_overrideView
+		{
+			get
+			{
+				IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_overrideView));
+				return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<OverrideView>(intPtr);
+			}
+			set => IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_overrideView), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+
+		public unsafe int m_decisionIndex
+		{
+			get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_decisionIndex));
+			set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_decisionIndex)) = value;
+		}
+
+		public unsafe Vector3 worldPosition
+		{
+			get => *(Vector3*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_worldPosition));
+			set => *(Vector3*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_worldPosition)) = value;
+		}
+
+		public unsafe float m_stillTracker_player1
+		{
+			get => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_stillTracker_player1));
+			set => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_stillTracker_player1)) = value;
+		}
+
+		public unsafe OverrideView m_overrideClientView
+		{
+			get
+			{
+				IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_overrideClientView));
+				return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<OverrideView>(intPtr);
+			}
+			set => IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_overrideClientView), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+
+		public unsafe Vector2 m_movement
+		{
+			get => *(Vector2*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_movement));
+			set => *(Vector2*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_movement)) = value;
+		}
+
+		public unsafe Il2CppSystem.Collections.Generic.List<Vector3> m_heldPositions
+		{
+			get
+			{
+				IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_heldPositions));
+				return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Vector3>>(intPtr);
+			}
+			set => IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_heldPositions), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+
+		public unsafe int m_timeHotspotOver
+		{
+			get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_timeHotspotOver));
+			set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_timeHotspotOver)) = value;
+		}
+
+		public unsafe float m_remainingTouchTime
+		{
+			get => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_remainingTouchTime));
+			set => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_remainingTouchTime)) = value;
+		}
+
+		public unsafe int m_perPlayerTouchFails
+		{
+			get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_perPlayerTouchFails));
+			set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_perPlayerTouchFails)) = value;
+		}
+
+		public unsafe bool m_focused
+		{
+			get => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_focused));
+			set => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_focused)) = value;
 		}
 	}
 }

@@ -1359,6 +1359,39 @@ namespace DraraRel
             NativeMethodInfoPtr_SetRumble_Public_Void_Single_Single_Single_Nullable_1_HapticsTrigger_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LocalController>.NativeClassPtr, 100678773);
             NativeMethodInfoPtr_StopRumble_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LocalController>.NativeClassPtr, 100678774);
             NativeMethodInfoPtr_SetLightColour_Private_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LocalController>.NativeClassPtr, 100678775);
+        	NativeFieldInfoPtr_m_debounceFrames = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LocalController>.NativeClassPtr, "m_debounceFrames");
+        	NativeFieldInfoPtr_m_dualStickControlled = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LocalController>.NativeClassPtr, "m_dualStickControlled");
+        	NativeFieldInfoPtr_m_dockingIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LocalController>.NativeClassPtr, "m_dockingIndex");
+        	NativeFieldInfoPtr_m_hotSpotCounter = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LocalController>.NativeClassPtr, "m_hotSpotCounter");
+        }
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_debounceFrames;
+        private static readonly IntPtr NativeFieldInfoPtr_m_dualStickControlled;
+        private static readonly IntPtr NativeFieldInfoPtr_m_dockingIndex;
+        private static readonly IntPtr NativeFieldInfoPtr_m_hotSpotCounter;
+
+        public unsafe int m_debounceFrames
+        {
+        	get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_debounceFrames));
+        	set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_debounceFrames)) = value;
+        }
+
+        public unsafe bool m_dualStickControlled
+        {
+        	get => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dualStickControlled));
+        	set => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dualStickControlled)) = value;
+        }
+
+        public unsafe int m_dockingIndex
+        {
+        	get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dockingIndex));
+        	set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_dockingIndex)) = value;
+        }
+
+        public unsafe int m_hotSpotCounter
+        {
+        	get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_hotSpotCounter));
+        	set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_hotSpotCounter)) = value;
         }
         
         /// <summary>

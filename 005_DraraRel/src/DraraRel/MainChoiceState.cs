@@ -192,7 +192,7 @@ namespace DraraRel
 
             if (m_optionGraphic == null)
             {
-                m_optionGraphic = Instantiate(ObtainPrefab(m_optionLogic)).GetComponent<OptionGroupGraphic>();
+                m_optionGraphic = Instantiate(ObtainPrefab(m_optionLogic.m_options[0])).GetComponent<OptionGroupGraphic>();
             }
             m_optionGraphic.m_logic = m_optionLogic;
 
@@ -255,7 +255,7 @@ namespace DraraRel
             results.firstOutcomeArgs[3].m_Key = "player_count";
             // Falls back to 1 unless the stored players flag exists and is true.
             int playerCount = 1;
-            if(DataHelper.m_instance.m_storageBool.Contains(AppSettings.ID_SUMMARY_STAT_KEY_prefix + "players") &&
+            if(DataHelper.m_instance.m_storageBool.ContainsKey(AppSettings.ID_SUMMARY_STAT_KEY_prefix + "players") &&
                 DataHelper.m_instance.m_storageBool[AppSettings.ID_SUMMARY_STAT_KEY_prefix + "players"])
             {
                 playerCount = DataHelper.m_instance.m_storageInt[AppSettings.ID_SUMMARY_STAT_KEY_prefix + "players"];
@@ -274,7 +274,7 @@ namespace DraraRel
             optionData.results = results;
 
             //we are the player leader!
-            if(DataHelper.m_instance.m_storageBool.Contains("__triggeredByPlayer"))
+            if(DataHelper.m_instance.m_storageBool.ContainsKey("__triggeredByPlayer"))
             {
                 // Player 4 and any other value share index 3 of the order counter.
                 switch ((EPlayer)DataHelper.m_instance.m_storageInt["__triggeredByPlayer"])
@@ -491,7 +491,7 @@ namespace DraraRel
             if (m_game)
             {
                 //record max beat
-                m_maxBeats = m_optionLogic.m_options.Length * m_optionLogic.m_options.Length;
+                m_maxBeats = m_optionLogic.m_options.Count * m_optionLogic.m_options.Count;
             }
             
             // Collection is enabled only while the choice runs. StopState switches it back to
@@ -538,7 +538,7 @@ namespace DraraRel
                 m_optionLogic.m_crowdPlay = true;
                 m_optionLogic.m_crowdPlayOptionNum = m_crowdPlayId;
             }
-            else if (!m_disableCrowdPlay && m_optionLogic.m_options.Length >= CROWD_PLAY_MIN_PLAYERS &&
+            else if (!m_disableCrowdPlay && m_optionLogic.m_options.Count >= CROWD_PLAY_MIN_PLAYERS &&
                 MasterState.m_instance.m_playerCount >= CROWD_PLAY_MIN_PLAYERS &&
                 AppSettings.crowdPlayer)
             {
@@ -548,7 +548,7 @@ namespace DraraRel
                 List<int> sequencePicks = new List<int>();
 
                 //empty crowd play on first load, and track which things have indices first
-                for (int i = 0; i < m_optionLogic.m_options.Length; i++)
+                for (int i = 0; i < m_optionLogic.m_options.Count; i++)
                 {
                     // Collects the indices of options whose act marked its last crowd pick as the
                     // first alternate.
@@ -579,7 +579,7 @@ namespace DraraRel
                     {
                         // A matching history entry appends the option count, which no option index
                         // can equal. A mismatch appends the history index instead.
-                        sequencePicks.Add(m_optionLogic.m_options.Length);
+                        sequencePicks.Add(m_optionLogic.m_options.Count);
                     }
                     else
                     {
@@ -587,7 +587,7 @@ namespace DraraRel
                     }
                 }
 
-                for(int i = 0; i < m_optionLogic.m_options.Length; ++i)
+                for(int i = 0; i < m_optionLogic.m_options.Count; ++i)
                 {
                     int outVal = (int)((uint)(m_analytics.acts[m_optionLogic.m_options[i].e_actFor].crowdPlaySequences.IndexOf(sequencePicks) + 1) << 16);
                     Debug.Log("EA " + m_optionLogic.m_options[i].e_actFor + " holds sequence " + outVal);
@@ -602,7 +602,7 @@ namespace DraraRel
                     }
                     // An option gets a sequence number only once sequencePicks holds at least as
                     // many entries as there are options. Otherwise it is -1.
-                    m_optionLogic.m_options[i].m_crowdPlaySequenceNumber = sequencePicks.Count >= m_optionLogic.m_options.Length ?
+                    m_optionLogic.m_options[i].m_crowdPlaySequenceNumber = sequencePicks.Count >= m_optionLogic.m_options.Count ?
                         outVal + m_optionLogic.m_options[i].m_subOptId : -1;
                     Debug.Log("PP " + m_optionLogic.m_options[i].e_actFor + " " + m_optionLogic.m_options[i].m_subOptId + " " + (int)m_optionLogic.m_options[i].graph);
                     // phaseID times graph_TOTAL plus graph, so each pair gets its own index while
@@ -631,8 +631,8 @@ namespace DraraRel
             // every start. A time bonus of 0.5 gives a zone list of [z, 0, 0] and a bonus list of
             // [0.5, 0, 1]. A bonus of 0 gives [z, 0] and [0, 1].
             m_settings = m_optionLogic.settings[MasterState.m_instance.m_mirrorState.ObtainDifficultyLevel()];
-            m_settings.decayInteractiveZone = new List<float>(){ MasterState.m_instance.m_mirrorState.m_decayInteractiveZone };
-            m_settings.decayIZTimeBonus = new List<float>() { MasterState.m_instance.m_mirrorState.m_decayIZTimeBonus };
+            m_settings.decayInteractiveZone = new Il2CppSystem.Collections.Generic.List<float>(){ MasterState.m_instance.m_mirrorState.m_decayInteractiveZone };
+            m_settings.decayIZTimeBonus = new Il2CppSystem.Collections.Generic.List<float>() { MasterState.m_instance.m_mirrorState.m_decayIZTimeBonus };
 
             if (m_settings.decayIZTimeBonus[0] > 0f)
             {
@@ -711,7 +711,7 @@ namespace DraraRel
             // Returns true when the movement is treated as standing still, which triggers no state
             // change. Returns false for a real move, which also clears m_lastTimeHotspot and
             // m_perPlayerTouchFails.
-            player.m_movement = new Vector2(player.m_movementDelta.X, player.m_movementDelta.Z);
+            player.m_movement = new Vector2(player.m_movementDelta.x, player.m_movementDelta.z);
 
             if (player.m_optionIndex >= 0 || player.m_decisionIndex >= 0)
             {

@@ -12,6 +12,14 @@ namespace DraraRel
         public string m_scenePath;
         public SceneLoadHelper m_sceneHelper;
 
+        public SceneLoaderChoiceState()
+        {
+        }
+
+        public SceneLoaderChoiceState(System.IntPtr pointer) : base(pointer)
+        {
+        }
+
         public override void Awake()
         {
             base.Awake();

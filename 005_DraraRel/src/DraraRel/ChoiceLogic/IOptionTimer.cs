@@ -34,6 +34,33 @@ public class IOptionTimer : Il2CppObjectBase
 		NativeMethodInfoPtr_Complete = IL2CPP.GetIl2CppMethodByToken(classPtr, 100680055);
 		NativeMethodInfoPtr_IsActive = IL2CPP.GetIl2CppMethodByToken(classPtr, 100680056);
 		NativeMethodInfoPtr_IsVisible = IL2CPP.GetIl2CppMethodByToken(classPtr, 100680057);
+		NativeMethodInfoPtr_get_remaining_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IOptionTimer>.NativeClassPtr, false, "get_remaining", "System.Single");
+		NativeMethodInfoPtr_get_pausable_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IOptionTimer>.NativeClassPtr, false, "get_pausable", "System.Single");
+	}
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_remaining_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_pausable_0;
+
+	public unsafe float remaining
+	{
+		get
+		{
+			void** ptr = null;
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_remaining_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out IntPtr exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return *(float*)IL2CPP.il2cpp_object_unbox(intPtr);
+		}
+	}
+
+	public unsafe float pausable
+	{
+		get
+		{
+			void** ptr = null;
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_pausable_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out IntPtr exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return *(float*)IL2CPP.il2cpp_object_unbox(intPtr);
+		}
 	}
 
 	private unsafe IntPtr InvokeVirtual(IntPtr methodInfo)

@@ -480,6 +480,109 @@ public class OptionGroupGraphic : Il2CppSystem.Object
 		NativeMethodInfoPtr_CheckAllOptionHaveCrowedPlay_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<OptionGroupGraphic>.NativeClassPtr, 100680034);
 		NativeMethodInfoPtr_SetDeadlockOptions_Public_Void_List_1_OptionLogic_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<OptionGroupGraphic>.NativeClassPtr, 100680035);
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<OptionGroupGraphic>.NativeClassPtr, 100680036);
+		NativeFieldInfoPtr_m_optionGraphics = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionGroupGraphic>.NativeClassPtr, "m_optionGraphics");
+		NativeFieldInfoPtr_useParentLogic = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionGroupGraphic>.NativeClassPtr, "useParentLogic");
+		NativeFieldInfoPtr_m_logic = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionGroupGraphic>.NativeClassPtr, "m_logic");
+		NativeFieldInfoPtr_m_alwaysFade = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionGroupGraphic>.NativeClassPtr, "m_alwaysFade");
+		NativeMethodInfoPtr_UpdateChoiceGraphic_OptionLogic_bool_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<OptionGroupGraphic>.NativeClassPtr, false, "UpdateChoiceGraphic", "System.Void", "DraraRel.ChoiceLogic.OptionLogic", "System.Boolean");
+		NativeMethodInfoPtr_UpdateAlwaysFadeOption_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<OptionGroupGraphic>.NativeClassPtr, false, "UpdateAlwaysFadeOption", "System.Void");
+		NativeMethodInfoPtr_StartState_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<OptionGroupGraphic>.NativeClassPtr, false, "StartState", "System.Void");
+		NativeMethodInfoPtr_SetData_StartData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<OptionGroupGraphic>.NativeClassPtr, false, "SetData", "System.Void", "DraraRel.ChoiceLogic.StartData");
+		NativeMethodInfoPtr_RunWaveGeneration_OptionGroupLogic_int_int_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<OptionGroupGraphic>.NativeClassPtr, false, "RunWaveGeneration", "System.Void", "DraraRel.ChoiceLogic.OptionGroupLogic", "System.Int32", "System.Int32");
+		NativeMethodInfoPtr_Obtain_int_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<OptionGroupGraphic>.NativeClassPtr, false, "Obtain", "DraraRel.ChoiceLogic.OptionLogic", "System.Int32");
+	}
+
+	private static readonly IntPtr NativeFieldInfoPtr_m_optionGraphics;
+	private static readonly IntPtr NativeFieldInfoPtr_useParentLogic;
+	private static readonly IntPtr NativeFieldInfoPtr_m_logic;
+	private static readonly IntPtr NativeFieldInfoPtr_m_alwaysFade;
+	private static readonly IntPtr NativeMethodInfoPtr_UpdateChoiceGraphic_OptionLogic_bool_0;
+	private static readonly IntPtr NativeMethodInfoPtr_UpdateAlwaysFadeOption_0;
+	private static readonly IntPtr NativeMethodInfoPtr_StartState_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SetData_StartData_0;
+	private static readonly IntPtr NativeMethodInfoPtr_RunWaveGeneration_OptionGroupLogic_int_int_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Obtain_int_0;
+
+	public unsafe Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<BaseOptionGraphic> m_optionGraphics
+	{
+		get
+		{
+			IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_optionGraphics));
+			return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<BaseOptionGraphic>>(intPtr);
+		}
+		set => IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_optionGraphics), IL2CPP.Il2CppObjectBaseToPtr(value));
+	}
+
+	public unsafe bool useParentLogic
+	{
+		get => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_useParentLogic));
+		set => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_useParentLogic)) = value;
+	}
+
+	public unsafe OptionGroupLogic m_logic
+	{
+		get
+		{
+			IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_logic));
+			return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<OptionGroupLogic>(intPtr);
+		}
+		set => IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_logic), IL2CPP.Il2CppObjectBaseToPtr(value));
+	}
+
+	public unsafe bool m_alwaysFade
+	{
+		get => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_alwaysFade));
+		set => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_alwaysFade)) = value;
+	}
+
+	public unsafe void UpdateChoiceGraphic(OptionLogic option, bool fade)
+	{
+		void** ptr = stackalloc void*[2];
+		ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(option);
+		ptr[1] = &fade;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateChoiceGraphic_OptionLogic_bool_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out IntPtr exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
+	public unsafe void UpdateAlwaysFadeOption()
+	{
+		void** ptr = null;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateAlwaysFadeOption_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out IntPtr exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
+	public unsafe void StartState()
+	{
+		void** ptr = null;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartState_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out IntPtr exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
+	public unsafe void SetData(StartData data)
+	{
+		void** ptr = stackalloc void*[1];
+		ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(data);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetData_StartData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out IntPtr exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
+	public unsafe void RunWaveGeneration(OptionGroupLogic logic, int signalCount, int logGroup)
+	{
+		void** ptr = stackalloc void*[3];
+		ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(logic);
+		ptr[1] = &signalCount;
+		ptr[2] = &logGroup;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RunWaveGeneration_OptionGroupLogic_int_int_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out IntPtr exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
+	public unsafe OptionLogic Obtain(int index)
+	{
+		void** ptr = stackalloc void*[1];
+		ptr[0] = &index;
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Obtain_int_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out IntPtr exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+		return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<OptionLogic>(intPtr);
 	}
 
 	/// <summary>

@@ -3,6 +3,8 @@ using System.Runtime.CompilerServices;
 using Il2CppInterop.Common;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
 using DraraRel;
 using DraraRel.ChoiceLogic;
 using TMPro;
@@ -228,6 +230,335 @@ namespace DraraRel.ChoiceLogic {
 			// added after them would need the next token, 100680227.
 			NativeMethodInfoPtr_SetCursorState_Private_Void_Int32_Boolean_Boolean_0  = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<OptionGroupLogic>.NativeClassPtr, 100680225);
 			NativeMethodInfoPtr_FreezeCursors_Private_Void_Int32_0  = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<OptionGroupLogic>.NativeClassPtr, 100680226);
+			NativeMethodInfoPtr_IsComplete_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<OptionGroupLogic>.NativeClassPtr, false, "IsComplete", "System.Boolean");
+			NativeFieldInfoPtr_logic = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionGroupLogic>.NativeClassPtr, "logic");
+			NativeFieldInfoPtr_m_artificialSetup = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionGroupLogic>.NativeClassPtr, "m_artificialSetup");
+			NativeFieldInfoPtr_m_identicalAttemptGoals = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionGroupLogic>.NativeClassPtr, "m_identicalAttemptGoals");
+			NativeFieldInfoPtr_m_crowdPlay = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionGroupLogic>.NativeClassPtr, "m_crowdPlay");
+			NativeFieldInfoPtr_m_overideTimeLimit = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionGroupLogic>.NativeClassPtr, "m_overideTimeLimit");
+			NativeFieldInfoPtr_m_blockZone = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionGroupLogic>.NativeClassPtr, "m_blockZone");
+			NativeFieldInfoPtr_disableState = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionGroupLogic>.NativeClassPtr, "disableState");
+			NativeFieldInfoPtr_m_choiceOverride = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionGroupLogic>.NativeClassPtr, "m_choiceOverride");
+			NativeFieldInfoPtr_settings = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionGroupLogic>.NativeClassPtr, "settings");
+			NativeFieldInfoPtr_multiplayerState = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionGroupLogic>.NativeClassPtr, "multiplayerState");
+			NativeFieldInfoPtr_m_renderTreeDepth = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionGroupLogic>.NativeClassPtr, "m_renderTreeDepth");
+			NativeFieldInfoPtr_m_index = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionGroupLogic>.NativeClassPtr, "m_index");
+			NativeFieldInfoPtr_m_crowdPlayOptionNum = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionGroupLogic>.NativeClassPtr, "m_crowdPlayOptionNum");
+			NativeFieldInfoPtr_m_centreAndStandStill = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionGroupLogic>.NativeClassPtr, "m_centreAndStandStill");
+			NativeMethodInfoPtr_CalcConsensusAltSolution_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<OptionGroupLogic>.NativeClassPtr, false, "CalcConsensusAltSolution", "System.Int32");
+			NativeFieldInfoPtr_m_useBreakSectionBase = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionGroupLogic>.NativeClassPtr, "m_useBreakSectionBase");
+			NativeFieldInfoPtr_m_breakSectionBaseSpacingDis = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionGroupLogic>.NativeClassPtr, "m_breakSectionBaseSpacingDis");
+			NativeFieldInfoPtr_m_breakSectionBaseDockingDis = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionGroupLogic>.NativeClassPtr, "m_breakSectionBaseDockingDis");
+			NativeFieldInfoPtr_m_reuseEnd = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionGroupLogic>.NativeClassPtr, "m_reuseEnd");
+			NativeFieldInfoPtr_m_reuses = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionGroupLogic>.NativeClassPtr, "m_reuses");
+			NativeFieldInfoPtr_m_reuseNumber = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionGroupLogic>.NativeClassPtr, "m_reuseNumber");
+			NativeFieldInfoPtr_m_reusePreserveData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionGroupLogic>.NativeClassPtr, "m_reusePreserveData");
+			NativeFieldInfoPtr_m_breakSectionBaseScaleBegin = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionGroupLogic>.NativeClassPtr, "m_breakSectionBaseScaleBegin");
+			NativeFieldInfoPtr_m_breakSectionBaseScaleEnd = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionGroupLogic>.NativeClassPtr, "m_breakSectionBaseScaleEnd");
+			NativeFieldInfoPtr_m_objectScaler = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionGroupLogic>.NativeClassPtr, "m_objectScaler");
+			NativeFieldInfoPtr_m_objectScalerPos = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionGroupLogic>.NativeClassPtr, "m_objectScalerPos");
+			NativeFieldInfoPtr_m_objectScalerBegin = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionGroupLogic>.NativeClassPtr, "m_objectScalerBegin");
+			NativeFieldInfoPtr_m_objectScalerEnd = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionGroupLogic>.NativeClassPtr, "m_objectScalerEnd");
+			NativeFieldInfoPtr_m_objectScalerParentIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionGroupLogic>.NativeClassPtr, "m_objectScalerParentIndex");
+			NativeFieldInfoPtr_m_objectScalerScaleType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionGroupLogic>.NativeClassPtr, "m_objectScalerScaleType");
+			NativeFieldInfoPtr_m_objectAligner = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionGroupLogic>.NativeClassPtr, "m_objectAligner");
+			NativeFieldInfoPtr_m_objectAlignerBegin = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionGroupLogic>.NativeClassPtr, "m_objectAlignerBegin");
+			NativeFieldInfoPtr_m_objectAlignerEnd = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionGroupLogic>.NativeClassPtr, "m_objectAlignerEnd");
+			NativeFieldInfoPtr_m_objectAlignerParentIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionGroupLogic>.NativeClassPtr, "m_objectAlignerParentIndex");
+			NativeFieldInfoPtr_m_objectAlignerScaleType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionGroupLogic>.NativeClassPtr, "m_objectAlignerScaleType");
+			NativeFieldInfoPtr_m_customPhaseIndexColour = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionGroupLogic>.NativeClassPtr, "m_customPhaseIndexColour");
+			NativeFieldInfoPtr_m_closeWhenOffScreen = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionGroupLogic>.NativeClassPtr, "m_closeWhenOffScreen");
+		}
+
+		private static readonly IntPtr NativeMethodInfoPtr_IsComplete_0;
+		private static readonly IntPtr NativeFieldInfoPtr_logic;
+		private static readonly IntPtr NativeFieldInfoPtr_m_artificialSetup;
+		private static readonly IntPtr NativeFieldInfoPtr_m_identicalAttemptGoals;
+		private static readonly IntPtr NativeFieldInfoPtr_m_crowdPlay;
+		private static readonly IntPtr NativeFieldInfoPtr_m_overideTimeLimit;
+		private static readonly IntPtr NativeFieldInfoPtr_m_blockZone;
+		private static readonly IntPtr NativeFieldInfoPtr_disableState;
+		private static readonly IntPtr NativeFieldInfoPtr_m_choiceOverride;
+		private static readonly IntPtr NativeFieldInfoPtr_settings;
+		private static readonly IntPtr NativeFieldInfoPtr_multiplayerState;
+		private static readonly IntPtr NativeFieldInfoPtr_m_renderTreeDepth;
+		private static readonly IntPtr NativeFieldInfoPtr_m_index;
+		private static readonly IntPtr NativeFieldInfoPtr_m_crowdPlayOptionNum;
+		private static readonly IntPtr NativeFieldInfoPtr_m_centreAndStandStill;
+		private static readonly IntPtr NativeMethodInfoPtr_CalcConsensusAltSolution_0;
+		private static readonly IntPtr NativeFieldInfoPtr_m_useBreakSectionBase;
+		private static readonly IntPtr NativeFieldInfoPtr_m_breakSectionBaseSpacingDis;
+		private static readonly IntPtr NativeFieldInfoPtr_m_breakSectionBaseDockingDis;
+		private static readonly IntPtr NativeFieldInfoPtr_m_reuseEnd;
+		private static readonly IntPtr NativeFieldInfoPtr_m_reuses;
+		private static readonly IntPtr NativeFieldInfoPtr_m_reuseNumber;
+		private static readonly IntPtr NativeFieldInfoPtr_m_reusePreserveData;
+		private static readonly IntPtr NativeFieldInfoPtr_m_breakSectionBaseScaleBegin;
+		private static readonly IntPtr NativeFieldInfoPtr_m_breakSectionBaseScaleEnd;
+		private static readonly IntPtr NativeFieldInfoPtr_m_objectScaler;
+		private static readonly IntPtr NativeFieldInfoPtr_m_objectScalerPos;
+		private static readonly IntPtr NativeFieldInfoPtr_m_objectScalerBegin;
+		private static readonly IntPtr NativeFieldInfoPtr_m_objectScalerEnd;
+		private static readonly IntPtr NativeFieldInfoPtr_m_objectScalerParentIndex;
+		private static readonly IntPtr NativeFieldInfoPtr_m_objectScalerScaleType;
+		private static readonly IntPtr NativeFieldInfoPtr_m_objectAligner;
+		private static readonly IntPtr NativeFieldInfoPtr_m_objectAlignerBegin;
+		private static readonly IntPtr NativeFieldInfoPtr_m_objectAlignerEnd;
+		private static readonly IntPtr NativeFieldInfoPtr_m_objectAlignerParentIndex;
+		private static readonly IntPtr NativeFieldInfoPtr_m_objectAlignerScaleType;
+		private static readonly IntPtr NativeFieldInfoPtr_m_customPhaseIndexColour;
+		private static readonly IntPtr NativeFieldInfoPtr_m_closeWhenOffScreen;
+
+		public unsafe bool IsComplete()
+		{
+			void** ptr = null;
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsComplete_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out IntPtr exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
+		}
+
+		public unsafe OptionSolver logic
+		{
+			get
+			{
+				IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_logic));
+				return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<OptionSolver>(intPtr);
+			}
+			set => IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_logic), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+
+		public unsafe ArtificialSetup m_artificialSetup
+		{
+			get
+			{
+				IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_artificialSetup));
+				return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<ArtificialSetup>(intPtr);
+			}
+			set => IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_artificialSetup), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+
+		public unsafe bool m_identicalAttemptGoals
+		{
+			get => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_identicalAttemptGoals));
+			set => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_identicalAttemptGoals)) = value;
+		}
+
+		public unsafe bool m_crowdPlay
+		{
+			get => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_crowdPlay));
+			set => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_crowdPlay)) = value;
+		}
+
+		public unsafe float m_overideTimeLimit
+		{
+			get => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_overideTimeLimit));
+			set => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_overideTimeLimit)) = value;
+		}
+
+		public unsafe int m_blockZone
+		{
+			get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_blockZone));
+			set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_blockZone)) = value;
+		}
+
+		public unsafe string disableState
+		{
+			get => IL2CPP.Il2CppStringToManaged(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_disableState)));
+			set => IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_disableState), IL2CPP.ManagedStringToIl2Cpp(value));
+		}
+
+		public unsafe int m_choiceOverride
+		{
+			get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_choiceOverride));
+			set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_choiceOverride)) = value;
+		}
+
+		public unsafe Il2CppSystem.Collections.Generic.List<OptionLogicLevelSettings> settings
+		{
+			get
+			{
+				IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_settings));
+				return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<OptionLogicLevelSettings>>(intPtr);
+			}
+			set => IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_settings), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+
+		public unsafe int multiplayerState
+		{
+			get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_multiplayerState));
+			set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_multiplayerState)) = value;
+		}
+
+		public unsafe int m_renderTreeDepth
+		{
+			get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_renderTreeDepth));
+			set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_renderTreeDepth)) = value;
+		}
+
+		public unsafe int m_index
+		{
+			get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_index));
+			set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_index)) = value;
+		}
+
+		public unsafe int m_crowdPlayOptionNum
+		{
+			get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_crowdPlayOptionNum));
+			set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_crowdPlayOptionNum)) = value;
+		}
+
+		public unsafe int m_centreAndStandStill
+		{
+			get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_centreAndStandStill));
+			set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_centreAndStandStill)) = value;
+		}
+
+		public unsafe int CalcConsensusAltSolution()
+		{
+			void** ptr = null;
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CalcConsensusAltSolution_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out IntPtr exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
+		}
+
+		public unsafe bool m_useBreakSectionBase
+		{
+			get => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_useBreakSectionBase));
+			set => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_useBreakSectionBase)) = value;
+		}
+
+		public unsafe float m_breakSectionBaseSpacingDis
+		{
+			get => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_breakSectionBaseSpacingDis));
+			set => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_breakSectionBaseSpacingDis)) = value;
+		}
+
+		public unsafe float m_breakSectionBaseDockingDis
+		{
+			get => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_breakSectionBaseDockingDis));
+			set => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_breakSectionBaseDockingDis)) = value;
+		}
+
+		public unsafe float m_reuseEnd
+		{
+			get => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_reuseEnd));
+			set => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_reuseEnd)) = value;
+		}
+
+		public unsafe int m_reuses
+		{
+			get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_reuses));
+			set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_reuses)) = value;
+		}
+
+		public unsafe int m_reuseNumber
+		{
+			get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_reuseNumber));
+			set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_reuseNumber)) = value;
+		}
+
+		public unsafe bool m_reusePreserveData
+		{
+			get => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_reusePreserveData));
+			set => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_reusePreserveData)) = value;
+		}
+
+		public unsafe float m_breakSectionBaseScaleBegin
+		{
+			get => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_breakSectionBaseScaleBegin));
+			set => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_breakSectionBaseScaleBegin)) = value;
+		}
+
+		public unsafe float m_breakSectionBaseScaleEnd
+		{
+			get => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_breakSectionBaseScaleEnd));
+			set => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_breakSectionBaseScaleEnd)) = value;
+		}
+
+		public unsafe Transform m_objectScaler
+		{
+			get
+			{
+				IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_objectScaler));
+				return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Transform>(intPtr);
+			}
+			set => IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_objectScaler), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+
+		public unsafe Vector3 m_objectScalerPos
+		{
+			get => *(Vector3*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_objectScalerPos));
+			set => *(Vector3*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_objectScalerPos)) = value;
+		}
+
+		public unsafe float m_objectScalerBegin
+		{
+			get => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_objectScalerBegin));
+			set => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_objectScalerBegin)) = value;
+		}
+
+		public unsafe float m_objectScalerEnd
+		{
+			get => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_objectScalerEnd));
+			set => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_objectScalerEnd)) = value;
+		}
+
+		public unsafe int m_objectScalerParentIndex
+		{
+			get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_objectScalerParentIndex));
+			set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_objectScalerParentIndex)) = value;
+		}
+
+		public unsafe int m_objectScalerScaleType
+		{
+			get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_objectScalerScaleType));
+			set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_objectScalerScaleType)) = value;
+		}
+
+		public unsafe Transform m_objectAligner
+		{
+			get
+			{
+				IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_objectAligner));
+				return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Transform>(intPtr);
+			}
+			set => IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_objectAligner), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+
+		public unsafe float m_objectAlignerBegin
+		{
+			get => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_objectAlignerBegin));
+			set => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_objectAlignerBegin)) = value;
+		}
+
+		public unsafe float m_objectAlignerEnd
+		{
+			get => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_objectAlignerEnd));
+			set => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_objectAlignerEnd)) = value;
+		}
+
+		public unsafe int m_objectAlignerParentIndex
+		{
+			get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_objectAlignerParentIndex));
+			set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_objectAlignerParentIndex)) = value;
+		}
+
+		public unsafe int m_objectAlignerScaleType
+		{
+			get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_objectAlignerScaleType));
+			set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_objectAlignerScaleType)) = value;
+		}
+
+		public unsafe Color m_customPhaseIndexColour
+		{
+			get => *(Color*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_customPhaseIndexColour));
+			set => *(Color*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_customPhaseIndexColour)) = value;
+		}
+
+		public unsafe bool m_closeWhenOffScreen
+		{
+			get => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_closeWhenOffScreen));
+			set => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_closeWhenOffScreen)) = value;
 		}
     }
 }

@@ -13,7 +13,8 @@ public partial class OptionGroupLogic : Il2CppSystem.Object
 	public enum EConsensusType
 	{
 		Majority,
-		Unanimous
+		Unanimous,
+		Average
 	}
 
 	public enum EDeadlockType
@@ -22,7 +23,10 @@ public partial class OptionGroupLogic : Il2CppSystem.Object
 		Classic,
 		RandomAfterDeadlock,
 		NoTimer,
-		RandomOnDeadlock
+		RandomOnDeadlock,
+		Unknown,
+		All,
+		Designated
 	}
 
 	/// <summary>

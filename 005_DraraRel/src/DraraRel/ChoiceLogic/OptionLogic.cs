@@ -618,6 +618,247 @@ namespace DraraRel.ChoiceLogic
             OptionLogic.NativeMethodInfoPtr_GetMinimumDocks_Private_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<OptionLogic>.NativeClassPtr, 100680371);
             OptionLogic.NativeMethodInfoPtr_GetMaximumDocks_Public_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<OptionLogic>.NativeClassPtr, 100680372);
             OptionLogic.NativeMethodInfoPtr_GetConsensusDocks_Public_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<OptionLogic>.NativeClassPtr, 100680373);
+        	NativeFieldInfoPtr_m_useBreakSectionBase = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionLogic>.NativeClassPtr, "m_useBreakSectionBase");
+        	NativeFieldInfoPtr_m_breakSectionBaseSpacingDis = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionLogic>.NativeClassPtr, "m_breakSectionBaseSpacingDis");
+        	NativeFieldInfoPtr_m_breakSectionBaseDockingDis = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionLogic>.NativeClassPtr, "m_breakSectionBaseDockingDis");
+        	NativeFieldInfoPtr_m_reuseEnd = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionLogic>.NativeClassPtr, "m_reuseEnd");
+        	NativeFieldInfoPtr_m_reuses = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionLogic>.NativeClassPtr, "m_reuses");
+        	NativeFieldInfoPtr_m_reuseNumber = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionLogic>.NativeClassPtr, "m_reuseNumber");
+        	NativeFieldInfoPtr_m_reusePreserveData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionLogic>.NativeClassPtr, "m_reusePreserveData");
+        	NativeFieldInfoPtr_m_breakSectionBaseScaleBegin = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionLogic>.NativeClassPtr, "m_breakSectionBaseScaleBegin");
+        	NativeFieldInfoPtr_m_breakSectionBaseScaleEnd = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionLogic>.NativeClassPtr, "m_breakSectionBaseScaleEnd");
+        	NativeFieldInfoPtr_m_objectScaler = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionLogic>.NativeClassPtr, "m_objectScaler");
+        	NativeFieldInfoPtr_m_objectScalerPos = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionLogic>.NativeClassPtr, "m_objectScalerPos");
+        	NativeFieldInfoPtr_m_objectScalerBegin = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionLogic>.NativeClassPtr, "m_objectScalerBegin");
+        	NativeFieldInfoPtr_m_objectScalerEnd = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionLogic>.NativeClassPtr, "m_objectScalerEnd");
+        	NativeFieldInfoPtr_m_objectScalerParentIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionLogic>.NativeClassPtr, "m_objectScalerParentIndex");
+        	NativeFieldInfoPtr_m_objectScalerScaleType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionLogic>.NativeClassPtr, "m_objectScalerScaleType");
+        	NativeFieldInfoPtr_m_objectAligner = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionLogic>.NativeClassPtr, "m_objectAligner");
+        	NativeFieldInfoPtr_m_objectAlignerBegin = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionLogic>.NativeClassPtr, "m_objectAlignerBegin");
+        	NativeFieldInfoPtr_m_objectAlignerEnd = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionLogic>.NativeClassPtr, "m_objectAlignerEnd");
+        	NativeFieldInfoPtr_m_objectAlignerParentIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionLogic>.NativeClassPtr, "m_objectAlignerParentIndex");
+        	NativeFieldInfoPtr_m_objectAlignerScaleType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionLogic>.NativeClassPtr, "m_objectAlignerScaleType");
+        	NativeFieldInfoPtr_m_customPhaseIndexColour = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionLogic>.NativeClassPtr, "m_customPhaseIndexColour");
+        	NativeFieldInfoPtr_m_closeWhenOffScreen = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionLogic>.NativeClassPtr, "m_closeWhenOffScreen");
+        	NativeFieldInfoPtr_e_actFor = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionLogic>.NativeClassPtr, "e_actFor");
+        	NativeFieldInfoPtr_m_subOptId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionLogic>.NativeClassPtr, "m_subOptId");
+        	NativeFieldInfoPtr_graph = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionLogic>.NativeClassPtr, "graph");
+        	NativeFieldInfoPtr_phaseID = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionLogic>.NativeClassPtr, "phaseID");
+        	NativeFieldInfoPtr_m_crowdPlaySequenceNumber = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionLogic>.NativeClassPtr, "m_crowdPlaySequenceNumber");
+        	NativeFieldInfoPtr_m_crowdPlayPhaseIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionLogic>.NativeClassPtr, "m_crowdPlayPhaseIndex");
+        	NativeFieldInfoPtr_m_audioDescription = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionLogic>.NativeClassPtr, "m_audioDescription");
+        }
+
+        private static readonly IntPtr NativeFieldInfoPtr_m_useBreakSectionBase;
+        private static readonly IntPtr NativeFieldInfoPtr_m_breakSectionBaseSpacingDis;
+        private static readonly IntPtr NativeFieldInfoPtr_m_breakSectionBaseDockingDis;
+        private static readonly IntPtr NativeFieldInfoPtr_m_reuseEnd;
+        private static readonly IntPtr NativeFieldInfoPtr_m_reuses;
+        private static readonly IntPtr NativeFieldInfoPtr_m_reuseNumber;
+        private static readonly IntPtr NativeFieldInfoPtr_m_reusePreserveData;
+        private static readonly IntPtr NativeFieldInfoPtr_m_breakSectionBaseScaleBegin;
+        private static readonly IntPtr NativeFieldInfoPtr_m_breakSectionBaseScaleEnd;
+        private static readonly IntPtr NativeFieldInfoPtr_m_objectScaler;
+        private static readonly IntPtr NativeFieldInfoPtr_m_objectScalerPos;
+        private static readonly IntPtr NativeFieldInfoPtr_m_objectScalerBegin;
+        private static readonly IntPtr NativeFieldInfoPtr_m_objectScalerEnd;
+        private static readonly IntPtr NativeFieldInfoPtr_m_objectScalerParentIndex;
+        private static readonly IntPtr NativeFieldInfoPtr_m_objectScalerScaleType;
+        private static readonly IntPtr NativeFieldInfoPtr_m_objectAligner;
+        private static readonly IntPtr NativeFieldInfoPtr_m_objectAlignerBegin;
+        private static readonly IntPtr NativeFieldInfoPtr_m_objectAlignerEnd;
+        private static readonly IntPtr NativeFieldInfoPtr_m_objectAlignerParentIndex;
+        private static readonly IntPtr NativeFieldInfoPtr_m_objectAlignerScaleType;
+        private static readonly IntPtr NativeFieldInfoPtr_m_customPhaseIndexColour;
+        private static readonly IntPtr NativeFieldInfoPtr_m_closeWhenOffScreen;
+        private static readonly IntPtr NativeFieldInfoPtr_e_actFor;
+        private static readonly IntPtr NativeFieldInfoPtr_m_subOptId;
+        private static readonly IntPtr NativeFieldInfoPtr_graph;
+        private static readonly IntPtr NativeFieldInfoPtr_phaseID;
+        private static readonly IntPtr NativeFieldInfoPtr_m_crowdPlaySequenceNumber;
+        private static readonly IntPtr NativeFieldInfoPtr_m_crowdPlayPhaseIndex;
+        private static readonly IntPtr NativeFieldInfoPtr_m_audioDescription;
+
+        public unsafe bool m_useBreakSectionBase
+        {
+        	get => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_useBreakSectionBase));
+        	set => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_useBreakSectionBase)) = value;
+        }
+
+        public unsafe float m_breakSectionBaseSpacingDis
+        {
+        	get => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_breakSectionBaseSpacingDis));
+        	set => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_breakSectionBaseSpacingDis)) = value;
+        }
+
+        public unsafe float m_breakSectionBaseDockingDis
+        {
+        	get => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_breakSectionBaseDockingDis));
+        	set => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_breakSectionBaseDockingDis)) = value;
+        }
+
+        public unsafe float m_reuseEnd
+        {
+        	get => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_reuseEnd));
+        	set => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_reuseEnd)) = value;
+        }
+
+        public unsafe int m_reuses
+        {
+        	get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_reuses));
+        	set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_reuses)) = value;
+        }
+
+        public unsafe int m_reuseNumber
+        {
+        	get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_reuseNumber));
+        	set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_reuseNumber)) = value;
+        }
+
+        public unsafe bool m_reusePreserveData
+        {
+        	get => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_reusePreserveData));
+        	set => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_reusePreserveData)) = value;
+        }
+
+        public unsafe float m_breakSectionBaseScaleBegin
+        {
+        	get => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_breakSectionBaseScaleBegin));
+        	set => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_breakSectionBaseScaleBegin)) = value;
+        }
+
+        public unsafe float m_breakSectionBaseScaleEnd
+        {
+        	get => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_breakSectionBaseScaleEnd));
+        	set => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_breakSectionBaseScaleEnd)) = value;
+        }
+
+        public unsafe Transform m_objectScaler
+        {
+        	get
+        	{
+        		IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_objectScaler));
+        		return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Transform>(intPtr);
+        	}
+        	set => IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_objectScaler), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+
+        public unsafe Vector3 m_objectScalerPos
+        {
+        	get => *(Vector3*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_objectScalerPos));
+        	set => *(Vector3*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_objectScalerPos)) = value;
+        }
+
+        public unsafe float m_objectScalerBegin
+        {
+        	get => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_objectScalerBegin));
+        	set => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_objectScalerBegin)) = value;
+        }
+
+        public unsafe float m_objectScalerEnd
+        {
+        	get => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_objectScalerEnd));
+        	set => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_objectScalerEnd)) = value;
+        }
+
+        public unsafe int m_objectScalerParentIndex
+        {
+        	get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_objectScalerParentIndex));
+        	set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_objectScalerParentIndex)) = value;
+        }
+
+        public unsafe int m_objectScalerScaleType
+        {
+        	get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_objectScalerScaleType));
+        	set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_objectScalerScaleType)) = value;
+        }
+
+        public unsafe Transform m_objectAligner
+        {
+        	get
+        	{
+        		IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_objectAligner));
+        		return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Transform>(intPtr);
+        	}
+        	set => IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_objectAligner), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+
+        public unsafe float m_objectAlignerBegin
+        {
+        	get => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_objectAlignerBegin));
+        	set => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_objectAlignerBegin)) = value;
+        }
+
+        public unsafe float m_objectAlignerEnd
+        {
+        	get => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_objectAlignerEnd));
+        	set => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_objectAlignerEnd)) = value;
+        }
+
+        public unsafe int m_objectAlignerParentIndex
+        {
+        	get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_objectAlignerParentIndex));
+        	set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_objectAlignerParentIndex)) = value;
+        }
+
+        public unsafe int m_objectAlignerScaleType
+        {
+        	get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_objectAlignerScaleType));
+        	set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_objectAlignerScaleType)) = value;
+        }
+
+        public unsafe Color m_customPhaseIndexColour
+        {
+        	get => *(Color*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_customPhaseIndexColour));
+        	set => *(Color*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_customPhaseIndexColour)) = value;
+        }
+
+        public unsafe bool m_closeWhenOffScreen
+        {
+        	get => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_closeWhenOffScreen));
+        	set => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_closeWhenOffScreen)) = value;
+        }
+
+        public unsafe int e_actFor
+        {
+        	get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_e_actFor));
+        	set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_e_actFor)) = value;
+        }
+
+        public unsafe int m_subOptId
+        {
+        	get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_subOptId));
+        	set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_subOptId)) = value;
+        }
+
+        public unsafe DataHelper.GRAPH_ENUM_VALs graph
+        {
+        	get => *(DataHelper.GRAPH_ENUM_VALs*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_graph));
+        	set => *(DataHelper.GRAPH_ENUM_VALs*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_graph)) = value;
+        }
+
+        public unsafe int phaseID
+        {
+        	get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_phaseID));
+        	set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_phaseID)) = value;
+        }
+
+        public unsafe int m_crowdPlaySequenceNumber
+        {
+        	get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_crowdPlaySequenceNumber));
+        	set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_crowdPlaySequenceNumber)) = value;
+        }
+
+        public unsafe int m_crowdPlayPhaseIndex
+        {
+        	get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_crowdPlayPhaseIndex));
+        	set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_crowdPlayPhaseIndex)) = value;
+        }
+
+        public unsafe string m_audioDescription
+        {
+        	get => IL2CPP.Il2CppStringToManaged(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_audioDescription)));
+        	set => IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_audioDescription), IL2CPP.ManagedStringToIl2Cpp(value));
         }
 
         /// <summary>

@@ -18,6 +18,8 @@ namespace DraraRel.ChoiceLogic
 			NativeFieldInfoPtr_m_disableUndock = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionLogicLevelSettings>.NativeClassPtr, "m_disableUndock");
 			NativeFieldInfoPtr_m_unanimousSuccess = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionLogicLevelSettings>.NativeClassPtr, "m_unanimousSuccess");
 			NativeFieldInfoPtr_m_defaultOption = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionLogicLevelSettings>.NativeClassPtr, "m_defaultOption");
+			NativeFieldInfoPtr_decayInteractiveZone = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionLogicLevelSettings>.NativeClassPtr, "decayInteractiveZone");
+			NativeFieldInfoPtr_decayIZTimeBonus = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OptionLogicLevelSettings>.NativeClassPtr, "decayIZTimeBonus");
 		}
 
 		private static readonly IntPtr NativeFieldInfoPtr_m_disableOverride;
@@ -47,5 +49,27 @@ namespace DraraRel.ChoiceLogic
 		/// </summary>
 		[FieldOffset(4)]
 		public int m_defaultOption;
+
+		private static readonly IntPtr NativeFieldInfoPtr_decayInteractiveZone;
+
+		[FieldOffset(8)]
+		private IntPtr m_decayInteractiveZonePtr;
+
+		public Il2CppSystem.Collections.Generic.List<float> decayInteractiveZone
+		{
+			get => m_decayInteractiveZonePtr == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<float>>(m_decayInteractiveZonePtr);
+			set => m_decayInteractiveZonePtr = IL2CPP.Il2CppObjectBaseToPtr(value);
+		}
+
+		private static readonly IntPtr NativeFieldInfoPtr_decayIZTimeBonus;
+
+		[FieldOffset(16)]
+		private IntPtr m_decayIZTimeBonusPtr;
+
+		public Il2CppSystem.Collections.Generic.List<float> decayIZTimeBonus
+		{
+			get => m_decayIZTimeBonusPtr == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<float>>(m_decayIZTimeBonusPtr);
+			set => m_decayIZTimeBonusPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
+		}
 	}
 }

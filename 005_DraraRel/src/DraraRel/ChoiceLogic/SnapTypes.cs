@@ -1,0 +1,7 @@
+namespace DraraRel.ChoiceLogic
+{
+	public enum SnapTypes
+	{
+		InOut
+	}
+}
