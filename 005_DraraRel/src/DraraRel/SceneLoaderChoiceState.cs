@@ -16,7 +16,11 @@ namespace DraraRel
         {
         }
 
-        public SceneLoaderChoiceState(System.IntPtr pointer) : base(pointer)
+        /// <summary>
+        /// Wraps an existing native object (a subclass's pointer constructor, e.g. InteractionState's).
+        /// </summary>
+        public SceneLoaderChoiceState(System.IntPtr pointer)
+            : base(pointer)
         {
         }
 
