@@ -56,15 +56,15 @@ namespace DraraRel
         {
         }
 
-        protected virtual void InitPrefabLinkage()
+        public virtual void InitPrefabLinkage()
         {
         }
 
-        protected virtual void CleanUpPrefabLinkage()
+        public virtual void CleanUpPrefabLinkage()
         {
         }
 
-        protected virtual bool DoChoiceRepositioning()
+        public virtual bool DoChoiceRepositioning()
         {
             return false;
         }
