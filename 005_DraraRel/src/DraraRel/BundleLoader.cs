@@ -152,6 +152,30 @@ namespace DraraRel
 			this.DoAcquire();
 		}
 
+		/// <summary>
+		/// Takes one reference on each named set through the asset manager (the sets stay open until
+		/// ReleaseBundles), then starts loading them in the foreground.
+		/// </summary>
+		private void DoAcquire()
+		{
+			this.m_bundleHandles ??= new List<GameAssetSetHandle>();
+			this.m_bundlesToSkipBackgroundLoadOn ??= new List<string>();
+			foreach (string bundle in this.m_bundles)
+			{
+				this.m_bundleHandles.Add(GameAssetManager.Instance.LoadGameAssetSet(bundle));
+			}
+			this.LoadOpenBundles(false);
+		}
+
+		/// <summary>
+		/// A background load reports its progress through BundleLoadPercentage until every bundle
+		/// has finished; a foreground load reports none.
+		/// </summary>
+		private void LoadOpenBundles(bool background)
+		{
+			this.m_backgroundLoad = background;
+		}
+
 		public float GetBackgroundLoadProgress()
 		{
 			float num = 0f;
@@ -197,10 +221,10 @@ namespace DraraRel
 			this.m_bundlesLoaded = false;
 			foreach (GameAssetSetHandle gameAssetSetHandle in this.m_bundleHandles)
 			{
-				gameAssetSetHandle.Release();
+				GameAssetManager.Instance.UnloadGameAssetSet(gameAssetSetHandle);
 			}
 			this.m_bundleHandles.Clear();
-			this.m_variantsHandle.Release();
+			this.m_variantsHandle?.UnloadAsset();
 			if (this.m_episodeShaders != null)
 			{
 				this.m_episodeShaders.ClearShaderVariants();

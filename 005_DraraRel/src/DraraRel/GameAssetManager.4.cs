@@ -49,7 +49,7 @@ public sealed partial class GameAssetManager : MonoBehaviour
 
     public const bool DO_MESH_UNLOADING = false;
 
-    private static GameAssetManager? Instance { get; set; }
+    internal static GameAssetManager? Instance { get; set; }
 
     public GameAssetSetQualityCollection? ActiveQualitySet { get; set; }
 

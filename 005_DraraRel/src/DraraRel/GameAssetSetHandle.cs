@@ -52,6 +52,8 @@ namespace DraraRel
 
         private static readonly nint NativeMethodInfoPtr_LogBackgroundLoadState_Public_Void_0;
 
+        private static readonly nint NativeMethodInfoPtr_Get_Public_T_Int32_0;
+
         public static unsafe GameAssetSetHandle NullHandle
         {
             [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
@@ -392,6 +394,7 @@ namespace DraraRel
             NativeMethodInfoPtr_op_Equality_Public_Static_Boolean_GameAssetSetHandle_GameAssetSetHandle_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<GameAssetSetHandle>.NativeClassPtr, 100670611);
             NativeMethodInfoPtr_op_Inequality_Public_Static_Boolean_GameAssetSetHandle_GameAssetSetHandle_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<GameAssetSetHandle>.NativeClassPtr, 100670612);
             NativeMethodInfoPtr_LogBackgroundLoadState_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<GameAssetSetHandle>.NativeClassPtr, 100670613);
+            NativeMethodInfoPtr_Get_Public_T_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<GameAssetSetHandle>.NativeClassPtr, true, "Get", "T", "System.Int32");
         }
 
         /// <summary>
@@ -493,6 +496,28 @@ namespace DraraRel
             }))));
         }
     
+        private sealed class MethodInfoStoreGeneric_Get_Public_T_Int32_0<T>
+        {
+            internal static nint Pointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Get_Public_T_Int32_0, Il2CppInterop.Runtime.Il2CppClassPointerStore<GameAssetSetHandle>.NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+            {
+                Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr))
+            }))));
+        }
+
+        /// <summary>
+        /// The set's content at the given place, as T (BundleLoader reads its bundles this way).
+        /// </summary>
+        public unsafe T Get<T>(int index)
+        {
+            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint intPtr = default;
+            void** ptr = stackalloc void*[1];
+            *ptr = &index;
+            nint intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Get_Public_T_Int32_0<T>.Pointer, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) ptr, out intPtr);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            return Il2CppInterop.Runtime.IL2CPP.PointerToValueGeneric<T>(intPtr2, false, true);
+        }
+
         /// <summary>
         /// The handle GameAssetManager hands out for a set (hash, place in its set table); the hash is
         /// the native backing field, the table place the manager's own.

@@ -14,6 +14,11 @@ public class ShaderVariantCollection : Object
 	{
 	}
 
+	/// <summary>Removes every variant from the collection (the stand-in's collections hold none).</summary>
+	public void Clear()
+	{
+	}
+
 	/// <summary>One variant of a shader (a value type, boxed on the host).</summary>
 	public sealed class ShaderVariant : Il2CppSystem.ValueType
 	{

@@ -50,6 +50,16 @@ namespace DraraRel.Environment
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
+		/// <summary>
+		/// Shows the body's contents (native, looked up by name).
+		/// </summary>
+		public unsafe void ShowContents()
+		{
+			IntPtr intPtr;
+			IL2CPP.il2cpp_runtime_invoke(LightingBody.NativeMethodInfoPtr_ShowContents_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		}
+
 		public unsafe bool Active
 		{
 			[CallerCount(0)]
@@ -121,6 +131,7 @@ namespace DraraRel.Environment
 			LightingBody.NativeMethodInfoPtr_FindLightsThatHaveFallenBackToBaked_Private_Void_ISceneSanitiser_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LightingBody>.NativeClassPtr, 100684929);
 			LightingBody.NativeMethodInfoPtr_DraraRel_Sanitising_IComponentSanitiser_Sanitise_Private_Virtual_Final_New_Void_ISceneSanitiser_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LightingBody>.NativeClassPtr, 100684930);
 			LightingBody.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LightingBody>.NativeClassPtr, 100684931);
+			LightingBody.NativeMethodInfoPtr_ShowContents_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LightingBody>.NativeClassPtr, false, "ShowContents", "System.Void");
 		}
 
 		/// <summary>
@@ -195,5 +206,7 @@ namespace DraraRel.Environment
 		private static readonly IntPtr NativeMethodInfoPtr_DraraRel_Sanitising_IComponentSanitiser_Sanitise_Private_Virtual_Final_New_Void_ISceneSanitiser_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_ShowContents_Public_Void_0;
 	}
 }

@@ -1,5 +1,4 @@
 using HarmonyLib;
-using DraraRel.Environment.LightData;
 using DraraRel.Sanitising;
 using DraraRel.Utils;
 using System.Collections.Generic;
@@ -49,13 +48,13 @@ public class LightingStub : MonoBehaviour
 
     public void AddEnvironment(string stub) => m_bakeScenes.Add(stub);
     public bool Contains(string envScene) => m_bakeScenes.Contains(envScene);
-    public Scene GetScene() => m_loader.scene;
+    public Scene GetScene() => m_loader.TargetScene;
     public void SetSceneActive() => SceneManager.SetActiveScene(GetScene());
-    public bool IsLoaded => m_loader.IsLoaded;
-    public bool FullyUnloaded => m_loader.Unloaded;
-    public void Acquire() => m_loader.Acquire();
-    public void Release() => m_loader.Release();
-    public void ForceRelease() => m_loader.ForceRelease();
+    public bool IsLoaded => m_loader.IsSceneLoadedNoDependencies();
+    public bool FullyUnloaded => m_loader.SceneLoadingState == SceneLoadHelper.LoadingState.NotLoaded;
+    public void Acquire() => m_loader.LoadSceneAddRef();
+    public void Release() => m_loader.UnloadSceneRemoveRef();
+    public void ForceRelease() => m_loader.ForceUnload();
 
     /// <summary>
     /// Passing true hides this object and releases every requested bundle once; false shows it and
@@ -64,13 +63,10 @@ public class LightingStub : MonoBehaviour
     public void SetRoot(bool unload)
     {
         gameObject.SetActive(!unload);
-        foreach (var bundle in m_loader.m_requestedBundles)
-        {
-            if (unload)
-                bundle.Release();
-            else
-                bundle.Acquire();
-        }
+        if (unload)
+            m_bundles.ReleaseBundles();
+        else
+            m_bundles.AcquireBundles();
     }
 
     /// <summary>
@@ -98,7 +94,7 @@ public class LightingStub : MonoBehaviour
         return false;
     }
 
-    public void LogState() => Logger.Warn($"{Name} => Exists? {(bool)m_root}, SceneLoaded? {m_loader.IsLoaded}, Unloaded? {m_loader.Unloaded}\nBundles {m_loader.m_requestedBundles.Join()}");
+    public void LogState() => Logger.Warn($"{Name} => Exists? {(bool)m_root}, SceneLoaded? {IsLoaded}, Unloaded? {FullyUnloaded}\nBundles {m_bundles.m_bundles.Join()}");
     public bool BakeSceneExists(string sceneName) => m_bakeScenes.Contains(sceneName);
 
     /// <summary>

@@ -1,0 +1,9 @@
+namespace DraraRel;
+
+/// <summary>
+/// Switches for the game's timing logs.
+/// </summary>
+public static class InstrumentConfig
+{
+	public static bool logBundleLoadTimes;
+}
