@@ -1,0 +1,83 @@
+using System.Collections.Generic;
+using DraraRel;
+using DraraRel.Environment;
+using Il2CppInterop.Runtime.Host;
+using UnityEngine;
+using Xunit;
+
+namespace Game.Tests;
+
+// 005's environment bundles (JOBS.md 6): a lighting stub's BundleLoader takes its sets from GameAssetManager; the native
+// side (the host) answers what each set's bundle has loaded.
+public class BundleTests
+{
+	private static GameAssetManager NewAssetManager()
+	{
+		PlayerLoopStandIn.Reset();
+		GameAssetManager.LowIoRequired = false;
+		NativeRuntime.Register<GameAssetManager>("FixAssetBundlePathFormatting", call => NativeRuntime.NewString(call.String(0).Replace('\\', '/').ToLowerInvariant()));
+		GameAssetManager manager = new GameObject("GameAssetManager").AddComponent<GameAssetManager>();
+		manager.ActiveQualitySet = new GameAssetSetQualityCollection { QualityName = "ep1_StdDef", QualityBundles = new[] { "Bundles/ep1_StdDef" } };
+		return manager;
+	}
+
+	// Job 6: acquire -> background load through the frame loop -> OnBundlesOpened once -> percentage -> release.
+	[Fact]
+	public void LightingStub_bundles_load_in_the_background_open_once_and_are_released()
+	{
+		GameAssetManager manager = NewAssetManager();
+		GameAssetBundle bundle = new GameAssetBundle { AllocationRequest = new AllocationRequest() };
+		NativeRuntime.Register<GameAssetSetHandle>("Get", call => bundle.Pointer);
+		NativeRuntime.Register<AllocationRequest>("GetProgress", call => NativeRuntime.Box(0.25f));
+		LightingStub stub = new GameObject("hall").AddComponent<LightingStub>();
+		BundleLoader loader = stub.m_bundles;
+		loader.m_name = "hall";
+		loader.m_bundles = new List<string> { LightingStub.GetSceneBundleName("hall"), LightingStub.GetDataBundleName("hall") };
+		// The stub's helper object starts inactive; the lighting manager turns it on.
+		loader.gameObject.SetActive(true);
+		int opened = 0;
+		loader.OnBundlesOpened = () => opened++;
+
+		stub.SetRoot(false);
+		loader.StartBackgroundLoad();
+		PlayerLoopStandIn.Frame();
+
+		Assert.Equal(new[] { "environment-hall", "environment-hall-data" }, loader.m_bundles);
+		Assert.Equal(2, loader.BundleHandles.Count);
+		Assert.True(loader.BackgroundLoading);
+		Assert.Equal(0.25f, loader.BundleLoadPercentage);
+		Assert.Equal(0, opened);
+
+		bundle.FinishedLoading = true;
+		PlayerLoopStandIn.Run(2);
+		Assert.Equal(1, opened);
+		Assert.True(loader.BundlesOpened);
+		Assert.Equal(1f, loader.BundleLoadPercentage);
+
+		stub.SetRoot(true);
+		Assert.Empty(loader.BundleHandles);
+		Assert.False(loader.OpenedOrOpening);
+		Assert.True(manager.HaveBundlesToUnload());
+	}
+
+	// A release with nothing acquired does nothing, and a second acquire while open takes no second reference.
+	[Fact]
+	public void BundleLoader_ignores_an_unmatched_release_and_a_repeated_acquire()
+	{
+		GameAssetManager manager = NewAssetManager();
+		GameAssetBundle bundle = new GameAssetBundle();
+		NativeRuntime.Register<GameAssetSetHandle>("Get", call => bundle.Pointer);
+		BundleLoader loader = new GameObject("Lighting").AddComponent<BundleLoader>();
+		loader.m_bundles = new List<string> { "environment-hall" };
+
+		loader.ReleaseBundles();
+		loader.AcquireBundles();
+		loader.AcquireBundles();
+		Assert.Single(loader.BundleHandles);
+
+		loader.ReleaseBundles();
+		loader.ReleaseBundles();
+		Assert.True(manager.HaveBundlesToUnload());
+		Assert.Equal(GameAssetManager.LoadStatus.NotLoaded, manager.GetLoadStatusOfGameAssetSet(new GameAssetSetHandle(GameAssetManager.CalculateHash("environment-hall"), 0)));
+	}
+}
