@@ -1,11 +1,6 @@
 using System;
 using UnityEngine;
-using Networking;
 using Steamworks;
-using Seers.Online;
-using DirtyLib;
-using DirtyLib.Networking;
-using Mirror;
 
 namespace DraraRel
 {

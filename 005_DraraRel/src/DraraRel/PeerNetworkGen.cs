@@ -31,6 +31,8 @@ namespace DraraRel
         private static readonly IntPtr NativeMethodInfoPtr_GetDebugGUIString_Public_Virtual_New_String_0;
         private static readonly IntPtr NativeMethodInfoPtr_DebugGUI_Public_Virtual_Final_New_Void_GUIStyle_0;
         private static readonly IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_CreateBroadcastPacketReceiver_Public_Virtual_New_IBroadcastPacketReceiver_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ConnectByEndpoint_Public_Boolean_EndPoint_String_0;
 
         static PeerNetworkGen()
         {
@@ -64,6 +66,9 @@ namespace DraraRel
             NativeMethodInfoPtr_GetDebugGUIString_Public_Virtual_New_String_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100679214);
             NativeMethodInfoPtr_DebugGUI_Public_Virtual_Final_New_Void_GUIStyle_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100679215);
             NativeMethodInfoPtr__ctor_Protected_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100679216);
+            // No tokens are known for these two, so they are looked up by name and signature.
+            NativeMethodInfoPtr_CreateBroadcastPacketReceiver_Public_Virtual_New_IBroadcastPacketReceiver_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "CreateBroadcastPacketReceiver", "DraraRel.IBroadcastPacketReceiver");
+            NativeMethodInfoPtr_ConnectByEndpoint_Public_Boolean_EndPoint_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ConnectByEndpoint", "System.Boolean", "DraraRel.EndPoint", "System.String");
         }
 
         public PeerNetworkGen(IntPtr pointer) : base(pointer) { }
@@ -209,6 +214,34 @@ namespace DraraRel
             var ret = IL2CPP.il2cpp_runtime_invoke(method, self, null, out returnedException);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnedException);
             return IL2CPP.Il2CppStringToManaged(ret);
+        }
+
+        /// <summary>
+        /// Dispatches through the native virtual table; a zero result is returned as null.
+        /// </summary>
+        public virtual unsafe IBroadcastPacketReceiver CreateBroadcastPacketReceiver()
+        {
+            IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(self, NativeMethodInfoPtr_CreateBroadcastPacketReceiver_Public_Virtual_New_IBroadcastPacketReceiver_0);
+            IntPtr returnedException;
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(method, self, null, out returnedException);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnedException);
+            return ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<IBroadcastPacketReceiver>(ret);
+        }
+
+        /// <summary>
+        /// Connects to the given endpoint with the encryption key; the native side answers whether the connection was made.
+        /// </summary>
+        public unsafe bool ConnectByEndpoint(EndPoint endPoint, string encryptionKey)
+        {
+            IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            void** args = stackalloc void*[2];
+            args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(endPoint);
+            args[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(encryptionKey);
+            IntPtr returnedException;
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConnectByEndpoint_Public_Boolean_EndPoint_String_0, self, args, out returnedException);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnedException);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
         }
 
         public virtual unsafe void DebugGUI(GUIStyle style)

@@ -32,8 +32,13 @@ namespace DraraRel
     /// Wrapper holding story beat mappings and their conditions
     /// </summary>
     [Serializable]
-    public class StoryBeatMappingList
+    public class StoryBeatMappingList : Il2CppSystem.Object
     {
+        public StoryBeatMappingList() { }
+
+        /// <summary>Wraps the native list the StoryBeatMappings proxy hands back.</summary>
+        public StoryBeatMappingList(IntPtr pointer) : base(pointer) { }
+
         /// <summary>All story beat fragment mappings</summary>
         public List<StoryBeatMapping> Mappings { get; set; }
 

@@ -13,6 +13,21 @@ namespace DraraRel
     {
         public sealed partial class _SingleClient_ConnectsSuccessfully_d__34 : Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr___2__current;
+            private static readonly IntPtr NativeFieldInfoPtr_networkType;
+
+            static _SingleClient_ConnectsSuccessfully_d__34()
+            {
+                Il2CppClassPointerStore<_SingleClient_ConnectsSuccessfully_d__34>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<TestServerFunctions>.NativeClassPtr, "<SingleClient_ConnectsSuccessfully>d__34");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_SingleClient_ConnectsSuccessfully_d__34>.NativeClassPtr);
+                NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_SingleClient_ConnectsSuccessfully_d__34>.NativeClassPtr, "<>2__current");
+                NativeFieldInfoPtr_networkType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_SingleClient_ConnectsSuccessfully_d__34>.NativeClassPtr, "networkType");
+            }
+
+            public _SingleClient_ConnectsSuccessfully_d__34(IntPtr pointer) : base(pointer)
+            {
+            }
+
             // Properties
             public unsafe Object __2__current
             {

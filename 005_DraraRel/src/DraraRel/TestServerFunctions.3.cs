@@ -12,6 +12,21 @@ public partial class TestServerFunctions : MonoBehaviour
 	[ObfuscatedName("DraraRel.TestServerFunctions/<ReconnectionTest>d__44")]
 	public sealed partial class _ReconnectionTest_d__44 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___2__current;
+		private static readonly IntPtr NativeFieldInfoPtr_networkType;
+
+		static _ReconnectionTest_d__44()
+		{
+			Il2CppClassPointerStore<_ReconnectionTest_d__44>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<TestServerFunctions>.NativeClassPtr, "<ReconnectionTest>d__44");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_ReconnectionTest_d__44>.NativeClassPtr);
+			NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ReconnectionTest_d__44>.NativeClassPtr, "<>2__current");
+			NativeFieldInfoPtr_networkType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ReconnectionTest_d__44>.NativeClassPtr, "networkType");
+		}
+
+		public _ReconnectionTest_d__44(IntPtr pointer) : base(pointer)
+		{
+		}
+
 		public unsafe Il2CppSystem.Object __2__current
 		{
 			get

@@ -6,6 +6,50 @@ using UnityEngine;
 namespace DraraRel;
 public partial class TestServerFunctions : MonoBehaviour
 {
+    private static readonly nint NativeFieldInfoPtr_ms_networkTypes;
+    private static readonly nint NativeFieldInfoPtr_ms_networkType;
+    private static readonly nint NativeFieldInfoPtr_ms_testType;
+    private static readonly nint NativeFieldInfoPtr_m_ignoreUpdate;
+    private static readonly nint NativeFieldInfoPtr_m_time;
+    private static readonly nint NativeFieldInfoPtr_m_complete;
+    private static readonly nint NativeFieldInfoPtr_m_server;
+    private static readonly nint NativeFieldInfoPtr_m_clients;
+    private static readonly nint NativeFieldInfoPtr_m_broadcastReceiver;
+    private static readonly nint NativeFieldInfoPtr_m_verificationCode;
+    private static readonly nint NativeFieldInfoPtr_m_clientsConnected;
+    private static readonly nint NativeFieldInfoPtr_CONNECTION_TIME;
+    private static readonly nint NativeFieldInfoPtr_m_frames;
+    private static readonly nint NativeFieldInfoPtr_RESPONSE_SEND_AMOUNT;
+    private static readonly nint NativeFieldInfoPtr_m_clientsConnectedTimeStamp;
+    private static readonly nint NativeFieldInfoPtr_m_finalCheckTimeStamp;
+    private static readonly nint NativeMethodInfoPtr_get_IsTestFinished_Public_Virtual_Final_New_get_Boolean_0;
+    private static readonly nint NativeMethodInfoPtr_InitServer_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_InitClients_Private_Void_Int32_0;
+    private static readonly nint NativeMethodInfoPtr_Start_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_FirstFrame_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_Update_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_ClientsConnected_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_AfterShortWait_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_DestroyAllObjects_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_WaitForClientsConnected_Private_IEnumerator_Single_0;
+    private static readonly nint NativeMethodInfoPtr_GetClientsConnected_Private_Int32_0;
+    private static readonly nint NativeMethodInfoPtr_get_Clients_Private_get_Int32_0;
+    private static readonly nint NativeMethodInfoPtr_Test_Reconnection_Private_IEnumerator_0;
+    private static readonly nint NativeMethodInfoPtr_Test_NonExistentServer_Private_IEnumerator_0;
+    private static readonly nint NativeMethodInfoPtr_SingleClient_ConnectsSuccessfully_Public_IEnumerator_NetworkType_0;
+    private static readonly nint NativeMethodInfoPtr_TwoClients_ConnectSuccessfully_Public_IEnumerator_NetworkType_0;
+    private static readonly nint NativeMethodInfoPtr_ThreeClients_ConnectSuccessfully_Public_IEnumerator_NetworkType_0;
+    private static readonly nint NativeMethodInfoPtr_FourClients_ConnectSuccessfully_Public_IEnumerator_NetworkType_0;
+    private static readonly nint NativeMethodInfoPtr_ServerDisconnectionTest_Public_IEnumerator_NetworkType_0;
+    private static readonly nint NativeMethodInfoPtr_ClientDisconnectionTest_Public_IEnumerator_NetworkType_0;
+    private static readonly nint NativeMethodInfoPtr_StateAssignTest_Public_IEnumerator_NetworkType_0;
+    private static readonly nint NativeMethodInfoPtr_TouchSendTest_Public_IEnumerator_NetworkType_0;
+    private static readonly nint NativeMethodInfoPtr_ResponseTest_Public_IEnumerator_NetworkType_0;
+    private static readonly nint NativeMethodInfoPtr_LongMessageTest_Public_IEnumerator_NetworkType_0;
+    private static readonly nint NativeMethodInfoPtr_ReconnectionTest_Public_IEnumerator_NetworkType_0;
+    private static readonly nint NativeMethodInfoPtr_NonExistentServer_Public_IEnumerator_NetworkType_0;
+    private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+    private static readonly nint NativeMethodInfoPtr__InitServer_b__15_0_Private_Boolean_Int32_0;
     /// <summary>
     /// Runs once before any member of this wrapper is used. It resolves the native class and caches
     /// every field and method handle so the property accessors below can read game memory directly.
@@ -395,6 +439,30 @@ public partial class TestServerFunctions : MonoBehaviour
             Il2CppException.RaiseExceptionIfNecessary(num);
             // The native bool comes back boxed, so it has to be unboxed before it can be read.
             return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(num2);
+        }
+
+        static _WaitForClientsConnected_d__28()
+        {
+            Il2CppClassPointerStore<_WaitForClientsConnected_d__28>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<TestServerFunctions>.NativeClassPtr, "<WaitForClientsConnected>d__28");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_WaitForClientsConnected_d__28>.NativeClassPtr);
+            nint classPtr = Il2CppClassPointerStore<_WaitForClientsConnected_d__28>.NativeClassPtr;
+            NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(classPtr, "<>1__state");
+            NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(classPtr, "<>2__current");
+            NativeFieldInfoPtr_timeOut = IL2CPP.GetIl2CppField(classPtr, "timeOut");
+            NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(classPtr, "<>4__this");
+            NativeFieldInfoPtr__start_5__2 = IL2CPP.GetIl2CppField(classPtr, "<start>5__2");
+            // No tokens are known for this iterator's methods, so they are looked up by name and signature.
+            NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, ".ctor", "System.Void", "System.Int32");
+            NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "System.IDisposable.Dispose", "System.Void");
+            NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "MoveNext", "System.Boolean");
+            NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "System.Collections.Generic.IEnumerator<System.Object>.get_Current", "System.Object");
+            NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "System.Collections.IEnumerator.Reset", "System.Void");
+            NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object");
+        }
+
+        public _WaitForClientsConnected_d__28(nint pointer)
+            : base(pointer)
+        {
         }
     }
 
