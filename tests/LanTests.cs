@@ -173,6 +173,36 @@ public class LanTests
 		Assert.Equal(0, client.GetConnectionId());
 	}
 
+	// Job 40: the other controller client. Connect hands its target, as an EndPoint, and its key to the native ConnectByEndpoint (the host's part: a host on this machine answers).
+	[Fact]
+	public void ClientNetworking_connects_to_its_loopback_target_through_an_endpoint_and_its_key()
+	{
+		PlayerLoopStandIn.Reset();
+		var endpoints = new Dictionary<IntPtr, string>();
+		NativeRuntime.Register<EndPoint>("NativeMethodInfoPtr__ctor_Public_Void_String_Int32_0", call => { endpoints[call.Instance] = $"{call.String(0)}:{call.Value<int>(1)}"; return IntPtr.Zero; });
+		var connects = new List<string>();
+		NativeRuntime.Register<PeerNetworkGen>("ConnectByEndpoint", call => { connects.Add($"{endpoints[call.Arg(0)]} {call.String(1)}"); return NativeRuntime.Box(true); });
+		ClientNetworking client = new GameObject("controller").AddComponent<ClientNetworking>();
+		client.m_targetIP = "127.0.0.1";
+		client.m_targetPort = 7777;
+		client.m_encryptionKey = "key";
+
+		Assert.True(client.Connect());
+
+		Assert.Equal(new[] { "127.0.0.1:7777 key" }, connects);
+	}
+
+	[Fact]
+	public void ClientNetworking_refuses_to_start_as_a_server_before_anything_reaches_the_host()
+	{
+		PlayerLoopStandIn.Reset();
+		ClientNetworking client = new GameObject("controller").AddComponent<ClientNetworking>();
+		NativeRuntime.ClearCalls();
+
+		Assert.Equal("Client can not serve.", Assert.Throws<NotSupportedException>(client.StartServer).Message);
+		Assert.Empty(NativeRuntime.Calls);
+	}
+
 	// Job 41: the crossplay invite pipe, through the game's GOG listener (its pipe name and platform data are the host's part).
 	[Fact]
 	public void GOG_invite_listener_writes_its_platform_file_and_hands_a_piped_invite_to_the_callback_after_the_delay()
