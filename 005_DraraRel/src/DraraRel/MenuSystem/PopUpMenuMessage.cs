@@ -94,6 +94,10 @@ public class PopUpMenuMessage : InteractableMenuElement
 
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
+	private static readonly IntPtr NativeMethodInfoPtr_Die_Public_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SetupPopUp_Public_Void_GamePlayer_String_String_String_String_0;
+
 	public unsafe TextLocalise m_titlesText
 	{
 		get
@@ -490,6 +494,34 @@ public class PopUpMenuMessage : InteractableMenuElement
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
+	/// <summary>
+	/// Closes and destroys the pop-up on the native side.
+	/// </summary>
+	public unsafe void Die()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exc = default(IntPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Die_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	/// <summary>
+	/// Sets the pop-up up for a player with its texts; a null player goes across as zero.
+	/// </summary>
+	public unsafe void SetupPopUp(GamePlayer _player, string _title, string _message, string _button, string _heading)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* ptr = stackalloc IntPtr[5];
+		*ptr = IL2CPP.Il2CppObjectBaseToPtr(_player);
+		ptr[1] = IL2CPP.ManagedStringToIl2Cpp(_title);
+		ptr[2] = IL2CPP.ManagedStringToIl2Cpp(_message);
+		ptr[3] = IL2CPP.ManagedStringToIl2Cpp(_button);
+		ptr[4] = IL2CPP.ManagedStringToIl2Cpp(_heading);
+		IntPtr exc = default(IntPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetupPopUp_Public_Void_GamePlayer_String_String_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
 	[Il2CppInterop.Common.Attributes.CallerCount(0)]
 	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe PopUpMenuMessage()
@@ -556,6 +588,10 @@ public class PopUpMenuMessage : InteractableMenuElement
 		NativeMethodInfoPtr_UpdateMessageIfNeeded_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PopUpMenuMessage>.NativeClassPtr, 100681361);
 		NativeMethodInfoPtr_DisplayMessageText_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PopUpMenuMessage>.NativeClassPtr, 100681362);
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PopUpMenuMessage>.NativeClassPtr, 100681363);
+		// No token is known for Die and SetupPopUp (the device-selection menu calls them), so they are looked up by
+		// name and signature.
+		NativeMethodInfoPtr_Die_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PopUpMenuMessage>.NativeClassPtr, false, "Die", "System.Void");
+		NativeMethodInfoPtr_SetupPopUp_Public_Void_GamePlayer_String_String_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PopUpMenuMessage>.NativeClassPtr, false, "SetupPopUp", "System.Void", "DraraRel.GamePlayer", "System.String", "System.String", "System.String", "System.String");
 	}
 
 	/// <summary>
