@@ -74,6 +74,10 @@ public partial class Menu<T> : Menu where T : Menu<T>
 
 	private static readonly nint NativeFieldInfoPtr_waitNavigationBeforHold;
 
+	private static readonly nint NativeFieldInfoPtr_m_player;
+
+	private static readonly nint NativeFieldInfoPtr_m_menuType;
+
 	private static readonly nint NativeMethodInfoPtr_get_Instance_Public_Static_get_T_0;
 
 	private static readonly nint NativeMethodInfoPtr_set_Instance_Private_Static_set_Void_T_0;
@@ -265,6 +269,8 @@ public partial class Menu<T> : Menu where T : Menu<T>
 		NativeFieldInfoPtr_descresStep = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Menu<T>>.NativeClassPtr, "descresStep");
 		NativeFieldInfoPtr_minWaitTimeAllowed = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Menu<T>>.NativeClassPtr, "minWaitTimeAllowed");
 		NativeFieldInfoPtr_waitNavigationBeforHold = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Menu<T>>.NativeClassPtr, "waitNavigationBeforHold");
+		NativeFieldInfoPtr_m_player = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Menu<T>>.NativeClassPtr, "m_player");
+		NativeFieldInfoPtr_m_menuType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Menu<T>>.NativeClassPtr, "m_menuType");
 		// Methods are resolved by metadata token, not by name, because several share a name. These
 		// tokens run in a consecutive sequence. Each is only valid for the same compiled assembly,
 		// so an out-of-step token binds a different method or none.

@@ -207,6 +207,35 @@ public partial class Menu<T> : Menu where T : Menu<T>
     }
 
     /// <summary>
+    /// The player this menu was opened for (DeviceSelectionMenu hands it back to SetPlayer when enabled).
+    /// </summary>
+    public unsafe GamePlayer m_player
+    {
+        get
+        {
+            nint num = *(IntPtr*)(void*)(nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_player));
+            return (num == 0) ? null : Il2CppObjectPool.Get<GamePlayer>(num);
+        }
+        set
+        {
+            nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (nint)((byte*)value2 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_player)), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe MenuType m_menuType
+    {
+        get
+        {
+            return *(MenuType*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_menuType));
+        }
+        set
+        {
+            *(MenuType*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_menuType)) = value;
+        }
+    }
+
+    /// <summary>
     /// The enum is read and written at the width of EInputDeviceType, so that managed enum must
     /// match the native field's underlying size.
     /// </summary>
