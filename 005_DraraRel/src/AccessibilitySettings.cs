@@ -54,6 +54,26 @@ public abstract class AccessibilitySettings : Il2CppSystem.Object
 		return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<GameCursorList>(intPtr2);
 	}
 
+	private static readonly IntPtr NativeFieldInfoPtr_m_hasBeenSetBefore;
+	private static readonly IntPtr NativeMethodInfoPtr_WriteSettings_Public_Static_Void_0;
+
+	public static unsafe bool m_hasBeenSetBefore
+	{
+		get
+		{
+			bool value;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_m_hasBeenSetBefore, &value);
+			return value;
+		}
+	}
+
+	public static unsafe void WriteSettings()
+	{
+		IntPtr exc;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WriteSettings_Public_Static_Void_0, IntPtr.Zero, (void**)null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
 	/// <summary>
 	/// Order matters: the class pointer must be found and the class initialised before field and
 	/// method handles can be looked up from it.
@@ -62,6 +82,8 @@ public abstract class AccessibilitySettings : Il2CppSystem.Object
 	{
 		Il2CppClassPointerStore<AccessibilitySettings>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "AccessibilitySettings");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<AccessibilitySettings>.NativeClassPtr);
+		NativeFieldInfoPtr_m_hasBeenSetBefore = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AccessibilitySettings>.NativeClassPtr, "m_hasBeenSetBefore");
+		NativeMethodInfoPtr_WriteSettings_Public_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AccessibilitySettings>.NativeClassPtr, false, "WriteSettings", "System.Void");
 		AccessibilitySettings.NativeFieldInfoPtr_m_GamesAccessibilityMode = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AccessibilitySettings>.NativeClassPtr, "m_GamesAccessibilityMode");
 		AccessibilitySettings.NativeMethodInfoPtr_get_GameAccessibilityMode_Public_Static_get_AccessibilityMode_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AccessibilitySettings>.NativeClassPtr, 100663699);
 		AccessibilitySettings.NativeMethodInfoPtr_set_GameAccessibilityMode_Public_Static_set_Void_AccessibilityMode_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AccessibilitySettings>.NativeClassPtr, 100663700);

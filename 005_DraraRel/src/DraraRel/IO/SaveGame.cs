@@ -14,6 +14,18 @@ namespace DraraRel.IO
     {
         private static readonly IntPtr NativeMethodInfoPtr_get_SaveSlot_Public_get_Int32_0;
 
+        private static readonly IntPtr NativeMethodInfoPtr_get_LastSaveProfileName_Public_get_SaveType_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_LastSaveLocationDateTime_Public_get_DateTime_0;
+
+        /// <summary>
+        /// Whether a save is a backup copy.
+        /// </summary>
+        public enum EBackupState
+        {
+            None
+        }
+
         private static readonly IntPtr NativeMethodInfoPtr_get_PercentageComplete_Public_get_Single_0;
 
         private static readonly IntPtr NativeMethodInfoPtr_get_CampaignName_Public_get_String_0;
@@ -39,6 +51,34 @@ namespace DraraRel.IO
                 IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SaveSlot_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(int*)IL2CPP.il2cpp_object_unbox(result);
+            }
+        }
+
+        /// <summary>
+        /// The kind of save this game was last written as.
+        /// </summary>
+        public unsafe SaveType LastSaveProfileName
+        {
+            get
+            {
+                IntPtr exc;
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LastSaveProfileName_Public_get_SaveType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                return *(SaveType*)IL2CPP.il2cpp_object_unbox(result);
+            }
+        }
+
+        /// <summary>
+        /// When this game was last saved.
+        /// </summary>
+        public unsafe DateTime LastSaveLocationDateTime
+        {
+            get
+            {
+                IntPtr exc;
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LastSaveLocationDateTime_Public_get_DateTime_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                return *(DateTime*)IL2CPP.il2cpp_object_unbox(result);
             }
         }
 
@@ -154,6 +194,10 @@ namespace DraraRel.IO
             NativeMethodInfoPtr_get_SelectedSave_Public_Static_get_SaveGame_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SaveGame>.NativeClassPtr, false, "get_SelectedSave", "DraraRel.IO.SaveGame");
 
             NativeMethodInfoPtr_get_LoadedSave_Public_Static_get_SaveGame_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SaveGame>.NativeClassPtr, false, "get_LoadedSave", "DraraRel.IO.SaveGame");
+
+            NativeMethodInfoPtr_get_LastSaveProfileName_Public_get_SaveType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SaveGame>.NativeClassPtr, false, "get_LastSaveProfileName", "DraraRel.IO.SaveType");
+
+            NativeMethodInfoPtr_get_LastSaveLocationDateTime_Public_get_DateTime_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SaveGame>.NativeClassPtr, false, "get_LastSaveLocationDateTime", "System.DateTime");
 
             NativeMethodInfoPtr_PopulateAsPersistant_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SaveGame>.NativeClassPtr, false, "PopulateAsPersistant", "System.Void");
         }

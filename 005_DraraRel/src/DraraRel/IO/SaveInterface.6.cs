@@ -118,6 +118,28 @@ public partial class SaveInterface : Il2CppSystem.Object
                 Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, new IntPtr(FieldAddress(NativeFieldInfoPtr_m_path)), Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
+
+        /// <summary>
+        /// The loaded save this info was made for (held by this wrapper; the native info has no such field).
+        /// </summary>
+        public SaveGame _saveData;
+
+        /// <summary>
+        /// The save's file, at the info's path.
+        /// </summary>
+        public System.IO.FileInfo _FileInfo => new System.IO.FileInfo(m_path);
+
+        /// <summary>
+        /// The info of a loaded save: its file and time stamp written into the native info; the backup state is
+        /// the save's own.
+        /// </summary>
+        public SaveInfo(SaveGame saveData, SaveGame.EBackupState backupState, System.IO.FileInfo file, DateTime timeStamp)
+            : this()
+        {
+            _saveData = saveData;
+            m_path = file.FullName;
+            m_timeStamp = new Il2CppSystem.DateTime { dateData = (ulong)timeStamp.Ticks };
+        }
     }
     /// <summary>
     /// Wraps the native delegate the game calls with a status when a save finishes.

@@ -418,6 +418,27 @@ public class EulaPopup : InteractableMenuElement
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
+	private static readonly IntPtr NativeFieldInfoPtr_m_popupPath;
+
+
+	public static unsafe string m_popupPath
+
+	{
+
+		get
+
+		{
+
+			IntPtr value;
+
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_m_popupPath, &value);
+
+			return IL2CPP.Il2CppStringToManaged(value);
+
+		}
+
+	}
+
 	static EulaPopup()
 	{
 		// The class pointer must be set first, because every field and method lookup below is made
@@ -426,6 +447,8 @@ public class EulaPopup : InteractableMenuElement
 		// Runs the native static initialiser before any member is used, so static native state is
 		// ready before the first call.
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<EulaPopup>.NativeClassPtr);
+
+		NativeFieldInfoPtr_m_popupPath = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EulaPopup>.NativeClassPtr, "m_popupPath");
 		// Fields are looked up by name. Renaming a native field breaks this lookup.
 		NativeFieldInfoPtr_m_scrollViewRect = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EulaPopup>.NativeClassPtr, "m_scrollViewRect");
 		NativeFieldInfoPtr_m_textRect = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EulaPopup>.NativeClassPtr, "m_textRect");

@@ -2,20 +2,14 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using AK.Wwise;
-using FMODUnity;
+using DraraRel.IO;
 using static DraraRel.IO.SaveInterface;
-using DraraRel.Shared.DLC;
-using DraraRel.Shared.InControlWrapper;
-using DraraRel.Shared.Progression;
-using DraraRel.Steam;
 using TMPro;
 using UnityEngine;
-using DraraRel.Xal;
 using UnityEngine.Events;
 using UnityEngine.Networking;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
-using XalDotNET;
 using Object = UnityEngine.Object;
 
 namespace DraraRel.MenuSystem
@@ -89,6 +83,22 @@ namespace DraraRel.MenuSystem
         private string m_saveEpisodeName;
         private string status;
         private static bool m_deviceMinSpecsUserNotified;
+        [SerializeField]
+        private GameObject m_pressBT;
+        [SerializeField]
+        private GameObject m_closeAppoloBT;
+        [SerializeField]
+        private RuntimeOptionMenu m_StartMenu;
+        // The confirmation prompts: each names the method of this menu that carries its route out once the
+        // press confirms it (Menu<T>.AddPromptUntilPress).
+        [SerializeField]
+        private string m_QuitPrompt = "QuitConfirmed";
+        [SerializeField]
+        private string _continueGamePrompt = "ContinueGameIfPossible";
+        [SerializeField]
+        private string _newStoryPrompt = "StartNewStoryIfPossible";
+        [SerializeField]
+        private string _connectOnlinePrompt = "ShowConnectingDialog";
 
         public override bool AllowDLCRefreshInMenu
         {
@@ -180,6 +190,12 @@ namespace DraraRel.MenuSystem
             }
         }
 
+        // The missing-episode message: its title and message are texts of the string table by their ids.
+        private void EpisodeMissingPopUpMessage(int titleId, int messageId)
+        {
+            PopUpMessage.CreatePopUpMessage(PopUpType.ON_PRESS, -1, NGUIText.GetText(Core.StringHandling, titleId.ToString()), NGUIText.GetText(Core.StringHandling, messageId.ToString()), NGUIText.GetText(Core.StringHandling, "63"), true, () => InControlInput.UnlockCursor("EpisodeMissingPopUpMessage"));
+        }
+
         private static void LargeButtonsPopUpMessage(string title = "", string message = "", string button1Text = "Okay", UnityAction button1Event = null, string button2Text = "No", UnityAction button2Event = null, string button3Text = "No also", UnityAction button3Event = null)
         {
             if (m_popUP != null)
@@ -243,7 +259,7 @@ namespace DraraRel.MenuSystem
 
         private void SavesEnumerated(List<SaveInfo> saves, EStatus eStatus)
         {
-            if (eStatus != EStatus.OK)
+            if (eStatus != EStatus.Success)
             {
                 m_saves = null;
                 SaveLoaded(null, eStatus);
@@ -590,9 +606,9 @@ namespace DraraRel.MenuSystem
             else
             {
                 if ((fetchFilesResult.filesSortedByDate[0] is SaveGame && (fetchFilesResult.filesSortedByDate[0] as SaveGame).DLCBundlesNames != "") || !(fetchFilesResult.filesSortedByDate[0] is SaveGame))
-                    SaveLoaded(fetchFilesResult.filesSortedByDate[0] as SaveGame, EStatus.OutOfDate);
+                    SaveLoaded(fetchFilesResult.filesSortedByDate[0] as SaveGame, EStatus.Invalid);
                 else
-                    SaveLoaded(fetchFilesResult.filesSortedByDate[0] as SaveGame, EStatus.OK);
+                    SaveLoaded(fetchFilesResult.filesSortedByDate[0] as SaveGame, EStatus.Success);
                 SelectAutomatically();
             }
         }

@@ -1,0 +1,10 @@
+namespace DraraRel.MenuSystem
+{
+	/// <summary>
+	/// The string tables the native text lookup reads (NGUIText.GetText).
+	/// </summary>
+	public enum Core
+	{
+		StringHandling
+	}
+}

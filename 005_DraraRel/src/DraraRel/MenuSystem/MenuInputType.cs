@@ -1,0 +1,10 @@
+namespace DraraRel.MenuSystem
+{
+	/// <summary>
+	/// The input set a menu reads.
+	/// </summary>
+	public enum MenuInputType
+	{
+		Title
+	}
+}
