@@ -379,5 +379,18 @@ public partial class Menu<T> : Menu where T : Menu<T>
 		// The constructor handle is the last token in the sequence and is used when a managed
 		// wrapper creates a new native instance.
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Menu<T>>.NativeClassPtr, 100683596);
+		// The members the title menu calls (Menu.Routes.cs): no tokens are known, so they are looked up by name.
+		NativeMethodInfoPtr_get_ButtonsInteractable_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Menu<T>>.NativeClassPtr, false, "get_ButtonsInteractable", "System.Boolean");
+		NativeMethodInfoPtr_set_ButtonsInteractable_Public_set_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Menu<T>>.NativeClassPtr, false, "set_ButtonsInteractable", "System.Void", "System.Boolean");
+		NativeMethodInfoPtr_get_IsMulti_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Menu<T>>.NativeClassPtr, false, "get_IsMulti", "System.Boolean");
+		NativeFieldInfoPtr_m_PressMeButtonTag = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Menu<T>>.NativeClassPtr, "m_PressMeButtonTag");
+		NativeFieldInfoPtr_m_thisInputType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Menu<T>>.NativeClassPtr, "m_thisInputType");
+		NativeMethodInfoPtr_Select_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Menu<T>>.NativeClassPtr, false, "Select", "System.Void");
+		NativeMethodInfoPtr_Enable_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Menu<T>>.NativeClassPtr, false, "Enable", "System.Void");
+		NativeMethodInfoPtr_Erase_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Menu<T>>.NativeClassPtr, false, "Erase", "System.Void");
+		NativeMethodInfoPtr_UnloadAll_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Menu<T>>.NativeClassPtr, false, "UnloadAll", "System.Void");
+		NativeMethodInfoPtr_SwitchToCapVolume_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Menu<T>>.NativeClassPtr, false, "SwitchToCapVolume", "System.Void");
+		NativeMethodInfoPtr_SelectAutomatically_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Menu<T>>.NativeClassPtr, false, "SelectAutomatically", "System.Void");
+		NativeMethodInfoPtr_DestroyAllCaches_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Menu<T>>.NativeClassPtr, false, "DestroyAllCaches", "System.Void");
 	}
 }

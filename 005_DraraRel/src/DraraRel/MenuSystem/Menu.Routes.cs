@@ -7,7 +7,8 @@ namespace DraraRel.MenuSystem;
 
 /// <summary>
 /// The members of Menu&lt;T&gt; that the title menu calls: routes to other menus and confirmations (kept by this
-/// wrapper), shortcuts, and native calls looked up by name (no tokens are known for them).
+/// wrapper), shortcuts, and native members looked up by name (no tokens are known for them; the handles are
+/// set in the static constructor, Menu.2.cs).
 /// </summary>
 public partial class Menu<T> : Menu where T : Menu<T>
 {
@@ -51,36 +52,50 @@ public partial class Menu<T> : Menu where T : Menu<T>
 		PopUpMessage.CreatePopUpMessage(PopUpType.ON_PRESS_TWO_OPTIONS, -1, "", prompt, "OK", true, () => Invoke(prompt, 0f), "Back", false, null);
 	}
 
+	private static readonly IntPtr NativeMethodInfoPtr_get_ButtonsInteractable_Public_get_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_set_ButtonsInteractable_Public_set_Void_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_IsMulti_Public_get_Boolean_0;
+	private static readonly IntPtr NativeFieldInfoPtr_m_PressMeButtonTag;
+	private static readonly IntPtr NativeFieldInfoPtr_m_thisInputType;
+	private static readonly IntPtr NativeMethodInfoPtr_Select_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Enable_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Erase_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_UnloadAll_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SwitchToCapVolume_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SelectAutomatically_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_DestroyAllCaches_Public_Void_0;
+
 	public unsafe bool ButtonsInteractable
 	{
-		get => *(bool*)IL2CPP.il2cpp_object_unbox(Call(MenuCalls.get_ButtonsInteractable, null));
-		set => Call(MenuCalls.set_ButtonsInteractable, &value);
+		get => *(bool*)IL2CPP.il2cpp_object_unbox(Call(NativeMethodInfoPtr_get_ButtonsInteractable_Public_get_Boolean_0, null));
+		set => Call(NativeMethodInfoPtr_set_ButtonsInteractable_Public_set_Void_Boolean_0, &value);
 	}
 
-	public unsafe bool IsMulti => *(bool*)IL2CPP.il2cpp_object_unbox(Call(MenuCalls.get_IsMulti, null));
+	public unsafe bool IsMulti => *(bool*)IL2CPP.il2cpp_object_unbox(Call(NativeMethodInfoPtr_get_IsMulti_Public_get_Boolean_0, null));
 
-	public unsafe string m_PressMeButtonTag => IL2CPP.Il2CppStringToManaged(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MenuCalls.m_PressMeButtonTag)));
+	public unsafe string m_PressMeButtonTag => IL2CPP.Il2CppStringToManaged(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_PressMeButtonTag)));
 
 	public unsafe MenuInputType m_thisInputType
 	{
-		get => *(MenuInputType*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MenuCalls.m_thisInputType));
-		set => *(MenuInputType*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(MenuCalls.m_thisInputType)) = value;
+		get => *(MenuInputType*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_thisInputType));
+		set => *(MenuInputType*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_thisInputType)) = value;
 	}
 
-	public unsafe void Select() => Call(MenuCalls.Select, null);
+	public unsafe void Select() => Call(NativeMethodInfoPtr_Select_Public_Void_0, null);
 
-	public unsafe void Enable() => Call(MenuCalls.Enable, null);
+	public unsafe void Enable() => Call(NativeMethodInfoPtr_Enable_Public_Void_0, null);
 
-	public unsafe void Erase() => Call(MenuCalls.Erase, null);
+	public unsafe void Erase() => Call(NativeMethodInfoPtr_Erase_Public_Void_0, null);
 
-	public unsafe void UnloadAll() => Call(MenuCalls.UnloadAll, null);
+	public unsafe void UnloadAll() => Call(NativeMethodInfoPtr_UnloadAll_Public_Void_0, null);
 
-	public unsafe void SwitchToCapVolume() => Call(MenuCalls.SwitchToCapVolume, null);
+	public unsafe void SwitchToCapVolume() => Call(NativeMethodInfoPtr_SwitchToCapVolume_Public_Void_0, null);
 
-	public unsafe void SelectAutomatically() => Call(MenuCalls.SelectAutomatically, null);
+	public unsafe void SelectAutomatically() => Call(NativeMethodInfoPtr_SelectAutomatically_Public_Void_0, null);
 
-	public unsafe void DestroyAllCaches() => Call(MenuCalls.DestroyAllCaches, null);
+	public unsafe void DestroyAllCaches() => Call(NativeMethodInfoPtr_DestroyAllCaches_Public_Void_0, null);
 
+	// One call of these members: no argument or one (a value's address), on this menu.
 	private unsafe IntPtr Call(IntPtr method, void* arg)
 	{
 		void** args = stackalloc void*[1];
@@ -89,26 +104,5 @@ public partial class Menu<T> : Menu where T : Menu<T>
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arg == null ? null : args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return result;
-	}
-
-	/// <summary>
-	/// The handles of these members on the native Menu`1 of T, looked up by name once the class is known (on the
-	/// first call, after Menu&lt;T&gt;'s static constructor).
-	/// </summary>
-	private static class MenuCalls
-	{
-		private static readonly IntPtr Class = Il2CppClassPointerStore<Menu<T>>.NativeClassPtr;
-		internal static readonly IntPtr get_ButtonsInteractable = IL2CPP.GetIl2CppMethod(Class, false, "get_ButtonsInteractable", "System.Boolean");
-		internal static readonly IntPtr set_ButtonsInteractable = IL2CPP.GetIl2CppMethod(Class, false, "set_ButtonsInteractable", "System.Void", "System.Boolean");
-		internal static readonly IntPtr get_IsMulti = IL2CPP.GetIl2CppMethod(Class, false, "get_IsMulti", "System.Boolean");
-		internal static readonly IntPtr m_PressMeButtonTag = IL2CPP.GetIl2CppField(Class, "m_PressMeButtonTag");
-		internal static readonly IntPtr m_thisInputType = IL2CPP.GetIl2CppField(Class, "m_thisInputType");
-		internal static readonly IntPtr Select = IL2CPP.GetIl2CppMethod(Class, false, "Select", "System.Void");
-		internal static readonly IntPtr Enable = IL2CPP.GetIl2CppMethod(Class, false, "Enable", "System.Void");
-		internal static readonly IntPtr Erase = IL2CPP.GetIl2CppMethod(Class, false, "Erase", "System.Void");
-		internal static readonly IntPtr UnloadAll = IL2CPP.GetIl2CppMethod(Class, false, "UnloadAll", "System.Void");
-		internal static readonly IntPtr SwitchToCapVolume = IL2CPP.GetIl2CppMethod(Class, false, "SwitchToCapVolume", "System.Void");
-		internal static readonly IntPtr SelectAutomatically = IL2CPP.GetIl2CppMethod(Class, false, "SelectAutomatically", "System.Void");
-		internal static readonly IntPtr DestroyAllCaches = IL2CPP.GetIl2CppMethod(Class, false, "DestroyAllCaches", "System.Void");
 	}
 }
