@@ -1,0 +1,191 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using DraraRel.IO;
+using DraraRel.MenuSystem;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Host;
+using TMPro;
+using UnityEngine;
+using Xunit;
+
+namespace Game.Tests;
+
+// Job 12 (the title screen, MainMenu) and job 10's MainMenu side (the high-def store dialog). Out of tests.csproj's
+// compile with TitleMenuTests.cs until the MenuSystem knot (Menu<T>/MenuManager and all the menus) lands in the build.
+public class TitleMenuMainTests
+{
+	private const BindingFlags Own = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
+
+	private static void Set(object menu, string field, object value) => typeof(MainMenu).GetField(field, Own).SetValue(menu, value);
+
+	private static object Call(MainMenu menu, string method, params object[] args) => typeof(MainMenu).GetMethod(method, Own).Invoke(menu, args);
+
+	private static T Native<T>() => (T)Activator.CreateInstance(typeof(T), IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr));
+
+	private static string Text(GameObject go) => go.GetComponent<TextMeshProUGUI>().text;
+
+	private static GameObject Labelled(string name)
+	{
+		GameObject go = new GameObject(name);
+		go.AddComponent<TextMeshProUGUI>();
+		return go;
+	}
+
+	// The title menu as its scene has it: buttons, the save panel with its texts, the start menu and the popup prefabs.
+	private static MainMenu Menu()
+	{
+		PlayerLoopStandIn.Reset();
+		NativeRuntime.Register<Menu<MainMenu>>("get_IsMulti", call => NativeRuntime.Box(false));
+		NativeRuntime.Register<Narrator>("IsEnabled", call => NativeRuntime.Box(false));
+		NativeRuntime.Register<InControlInput>("AreControllersActive", call => NativeRuntime.Box(false));
+		NativeRuntime.Register<NGUIText>("GetText", call => NativeRuntime.NewString("text " + call.String(1)));
+		NativeRuntime.Register<APIWrapper>("IsSignedIn", call => NativeRuntime.Box(true));
+		PlatformSettings platform = Native<PlatformSettings>();
+		NativeRuntime.Register<PlatformSettings>("get_Inst", call => platform.Pointer);
+		new GameObject("EventSystem").AddComponent<UnityEngine.EventSystems.EventSystem>();
+
+		MainMenu menu = new GameObject("MainMenu").AddComponent<MainMenu>();
+		foreach (string button in new[] { "m_continueBT", "m_startNewBT", "m_debugJoin", "m_quitBT", "m_pressBT", "m_closeAppoloBT" })
+			Set(menu, button, new GameObject(button));
+		GameObject saveImage = Labelled("SaveImage");
+		saveImage.AddComponent<CanvasGroup>();
+		saveImage.AddComponent<RectTransform>();
+		Set(menu, "m_saveImage", saveImage);
+		foreach (string text in new[] { "m_episodeText", "m_episodeName", "m_dateText", "m_playersText" })
+			Set(menu, text, Labelled(text));
+		Set(menu, "m_buttonsGroup", new GameObject("Buttons").AddComponent<CanvasGroup>());
+		Set(menu, "m_StartMenu", new GameObject("StartMenu").AddComponent<RuntimeOptionMenu>());
+		GameObject popUpPrefab = new GameObject("PopUp");
+		new GameObject("Spinner").transform.SetParent(popUpPrefab.transform);
+		Set(null, "m_popUpPrefab", popUpPrefab);
+		GameObject largePopUp = new GameObject("LargeButtonsPopUp");
+		largePopUp.AddComponent<LargeButtonsPopUp>();
+		Set(null, "m_largeButtonPopUpPrefab", largePopUp);
+		Set(null, "m_popUP", null);
+		return menu;
+	}
+
+	private static SaveInterface.SaveInfo Save(string file, DateTime written)
+	{
+		File.WriteAllText(file, "save");
+		File.SetLastWriteTimeUtc(file, written);
+		return new SaveInterface.SaveInfo { m_path = file, _saveData = Native<SaveGame>() };
+	}
+
+	// Job 12: of the saves found, the newest file is the one offered: Continue shown, New hidden, its episode (pretty
+	// name), its file time and its % complete on the save panel.
+	[Fact]
+	public void Title_newest_save_is_continued_with_its_episode_date_and_percentage()
+	{
+		MainMenu menu = Menu();
+		string dir = Directory.CreateTempSubdirectory().FullName;
+		SaveInterface.SaveInfo older = Save(Path.Combine(dir, "a.sav"), new DateTime(2024, 3, 1, 9, 0, 0));
+		SaveInterface.SaveInfo newer = Save(Path.Combine(dir, "b.sav"), new DateTime(2024, 5, 7, 18, 30, 0));
+		NativeRuntime.Register<SaveGame>("get_LoadedEpisodeName", call => NativeRuntime.NewString(call.Instance == newer._saveData.Pointer ? "Episode_2" : "Episode_1"));
+		NativeRuntime.Register<SaveGame>("get_LastSaveProfileName", call => NativeRuntime.Box(SaveType.SAVE));
+		NativeRuntime.Register<SaveGame>("get_PercentageComplete", call => NativeRuntime.Box(call.Instance == newer._saveData.Pointer ? 0.42f : 0.1f));
+		NativeRuntime.Register<LevelName>("GetEpisodePrettyName", call => NativeRuntime.NewString("Pretty " + call.String(0)));
+
+		Call(menu, "SavesEnumerated", new List<SaveInterface.SaveInfo> { older, newer }, SaveInterface.EStatus.Success);
+
+		Assert.True(((GameObject)typeof(MainMenu).GetField("m_continueBT", Own).GetValue(menu)).activeSelf);
+		Assert.False(((GameObject)typeof(MainMenu).GetField("m_startNewBT", Own).GetValue(menu)).activeSelf);
+		Assert.Equal("Pretty Episode_2", Text((GameObject)typeof(MainMenu).GetField("m_episodeText", Own).GetValue(menu)));
+		Assert.Equal("Episode 2", Text((GameObject)typeof(MainMenu).GetField("m_episodeName", Own).GetValue(menu)));
+		Assert.Equal("7/5/24 6:30 PM", Text((GameObject)typeof(MainMenu).GetField("m_dateText", Own).GetValue(menu)));
+		Assert.Equal("42%", Text((GameObject)typeof(MainMenu).GetField("m_playersText", Own).GetValue(menu)));
+	}
+
+	// No save (or a failed scan): New is offered.
+	[Fact]
+	public void Title_without_a_save_offers_a_new_story()
+	{
+		MainMenu menu = Menu();
+		Call(menu, "SavesEnumerated", null, SaveInterface.EStatus.NoFile);
+		Assert.True(((GameObject)typeof(MainMenu).GetField("m_startNewBT", Own).GetValue(menu)).activeSelf);
+	}
+
+	// Job 12: the first entry asks about narration; turning it on writes the setting (1), then the EULA popup's accept
+	// writes it again with the voice-over language and saves the accessibility settings.
+	[Fact]
+	public void Title_first_entry_narration_and_eula_popups_write_settings()
+	{
+		MainMenu menu = Menu();
+		Set(null, "m_firstTimeInMenu", true);
+		Set(null, "m_showEnableNarrationPopup", true);
+		NativeRuntime.Register<MultiplayerMenu>("AllEpisodesPresent", call => NativeRuntime.Box(true));
+		SettingsStore settings = Native<SettingsStore>();
+		NativeRuntime.Register<DraraRel.MenuSystem.Game>("get_Settings", call => settings.Pointer);
+		NativeRuntime.Register<SettingsStore>("readString", call => NativeRuntime.NewString("false"));
+		List<int> narration = new List<int>();
+		NativeRuntime.Register<EnableNarration>("SetInt", call => { narration.Add(call.Value<int>(0)); return IntPtr.Zero; });
+		NativeRuntime.ClearCalls();
+
+		menu.Entered();
+		Assert.Equal(new[] { "text 738", "text 737" }, PopUpMessage.Current.Buttons.Select(b => b.Text));
+		Assert.Equal("text 739", PopUpMessage.Current.Message);
+		PopUpMessage.Current.Buttons[0].Action();
+		Assert.Equal(new[] { 1 }, narration);
+
+		MultiPurposePopUp.Current.OkButton.Action();
+		Assert.Equal(new[] { 1, 1 }, narration);
+		Assert.Contains(NativeRuntime.Calls, c => c.MethodName == "SetGameNarration");
+		Assert.Contains(NativeRuntime.Calls, c => c.MethodName == "WriteSettings");
+	}
+
+	// Job 12: on later entries the minimum-spec check warns once (the stand-in's video card lacks ARGB32).
+	[Fact]
+	public void Title_min_spec_warning_is_shown_once()
+	{
+		MainMenu menu = Menu();
+		Set(null, "m_firstTimeInMenu", false);
+		Set(null, "m_deviceMinSpecsUserNotified", false);
+
+		menu.Entered();
+		LargeButtonsPopUp popUp = ((GameObject)typeof(MainMenu).GetField("m_popUP", Own).GetValue(null)).GetComponent<LargeButtonsPopUp>();
+		Assert.Equal("Your device video card is incompatible.", popUp.Message);
+
+		Set(null, "m_popUP", null);
+		menu.Entered();
+		Assert.Null(typeof(MainMenu).GetField("m_popUP", Own).GetValue(null));
+	}
+
+	// Job 12: Quit asks first; the confirming press quits (recorded by the stand-in, not carried out).
+	[Fact]
+	public void Title_quit_is_confirmed_then_recorded()
+	{
+		MainMenu menu = Menu();
+		int quits = Application.QuitRequests;
+
+		menu.OnQuitPressed();
+		Assert.Equal(quits, Application.QuitRequests);
+		PopUpMessage.Current.Buttons[0].Action();
+		PlayerLoopStandIn.Frame();
+		Assert.Equal(quits + 1, Application.QuitRequests);
+	}
+
+	// Job 10, MainMenu side: the high-def dialog offers the store only outside family share, and the store page is
+	// recorded, not opened; under family share there is just the close button.
+	[Fact]
+	public void Title_high_def_dialog_store_button_only_outside_family_share()
+	{
+		MainMenu menu = Menu();
+		bool familyShare = false;
+		NativeRuntime.Register<PlatformSettings>("SteamFamilyShare", call => NativeRuntime.Box(familyShare));
+		Application.OpenedUrls.Clear();
+
+		menu.ShowHighDefDialog(default, 1);
+		Assert.Equal(2, PopUpMessage.Current.Buttons.Count);
+		PopUpMessage.Current.Buttons[0].Action();
+		Assert.Single(Application.OpenedUrls);
+
+		familyShare = true;
+		Application.OpenedUrls.Clear();
+		menu.ShowHighDefDialog(default, 1);
+		Assert.Equal(new[] { "text 63" }, PopUpMessage.Current.Buttons.Select(b => b.Text));
+		Assert.Empty(Application.OpenedUrls);
+	}
+}
