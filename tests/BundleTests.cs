@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using DraraRel;
 using DraraRel.Environment;
@@ -60,24 +61,43 @@ public class BundleTests
 		Assert.True(manager.HaveBundlesToUnload());
 	}
 
-	// A release with nothing acquired does nothing, and a second acquire while open takes no second reference.
+	// Acquiring waits in the game data manager's queue until its assets are loaded; a second acquire meanwhile, and a
+	// release with nothing acquired, do nothing.
 	[Fact]
-	public void BundleLoader_ignores_an_unmatched_release_and_a_repeated_acquire()
+	public void BundleLoader_acquire_waits_for_the_game_data_and_takes_each_set_once()
 	{
 		GameAssetManager manager = NewAssetManager();
 		GameAssetBundle bundle = new GameAssetBundle();
+		GameDataManager gameData = new GameDataManager();
+		Il2CppSystem.Action queued = null;
 		NativeRuntime.Register<GameAssetSetHandle>("Get", call => bundle.Pointer);
-		BundleLoader loader = new GameObject("Lighting").AddComponent<BundleLoader>();
-		loader.m_bundles = new List<string> { "environment-hall" };
+		NativeRuntime.Register<GameDataManager>("GetInstance", call => gameData.Pointer);
+		NativeRuntime.Register<GameDataManager>("get_HasLoadedAssets", call => NativeRuntime.Box(false));
+		NativeRuntime.Register<GameDataManager>("QueueOperation", call =>
+		{
+			queued = call.Object<Il2CppSystem.Action>(0);
+			return IntPtr.Zero;
+		});
+		try
+		{
+			BundleLoader loader = new GameObject("Lighting").AddComponent<BundleLoader>();
+			loader.m_bundles = new List<string> { "environment-hall" };
 
-		loader.ReleaseBundles();
-		loader.AcquireBundles();
-		loader.AcquireBundles();
-		Assert.Single(loader.BundleHandles);
+			loader.ReleaseBundles();
+			loader.AcquireBundles();
+			Assert.NotNull(queued);
+			Assert.Empty(loader.BundleHandles);
+			loader.AcquireBundles();
+			queued.Invoke();
+			Assert.Single(loader.BundleHandles);
 
-		loader.ReleaseBundles();
-		loader.ReleaseBundles();
-		Assert.True(manager.HaveBundlesToUnload());
-		Assert.Equal(GameAssetManager.LoadStatus.NotLoaded, manager.GetLoadStatusOfGameAssetSet(new GameAssetSetHandle(GameAssetManager.CalculateHash("environment-hall"), 0)));
+			loader.ReleaseBundles();
+			loader.ReleaseBundles();
+			Assert.True(manager.HaveBundlesToUnload());
+		}
+		finally
+		{
+			NativeRuntime.Unregister(NativeRuntime.MethodOf(typeof(GameDataManager), "GetInstance"));
+		}
 	}
 }

@@ -158,8 +158,6 @@ namespace DraraRel
 		/// </summary>
 		private void DoAcquire()
 		{
-			this.m_bundleHandles ??= new List<GameAssetSetHandle>();
-			this.m_bundlesToSkipBackgroundLoadOn ??= new List<string>();
 			foreach (string bundle in this.m_bundles)
 			{
 				this.m_bundleHandles.Add(GameAssetManager.Instance.LoadGameAssetSet(bundle));
@@ -302,10 +300,10 @@ namespace DraraRel
         public List<string> m_bundles;
 
 
-        public List<string> m_bundlesToSkipBackgroundLoadOn;
+        public List<string> m_bundlesToSkipBackgroundLoadOn = new List<string>();
 
 
-        public List<GameAssetSetHandle> m_bundleHandles;
+        public List<GameAssetSetHandle> m_bundleHandles = new List<GameAssetSetHandle>();
 
 		public GameAssetHandle m_variantsHandle;
 
