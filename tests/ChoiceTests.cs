@@ -1,9 +1,12 @@
 using System;
 using System.Linq;
 using DraraRel;
+using DraraRel.ChoiceLogic;
+using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Host;
 using UnityEngine;
+using UnityEngine.Scripting;
 using Xunit;
 
 namespace Game.Tests;
@@ -57,5 +60,111 @@ public class ChoiceTests
 		Assert.Null(state.GetSceneName());
 		Assert.Same(helper, state.GetSceneHelper());
 		Assert.DoesNotContain(NativeRuntime.Calls, c => c.MethodName == "get_Name");
+	}
+
+	private static T New<T>() => Il2CppObjectPool.Get<T>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr));
+
+	// A linked choice over one option group of two options, with the native singletons its start reads.
+	private static LinkedChoiceState ChoiceWorld(params OptionLogic[] options)
+	{
+		NativeRuntime.Register<MirrorState>("ObtainDifficultyLevel", call => NativeRuntime.Box(0));
+		NativeRuntime.Register<DataHelper>("get_Median", call => NativeRuntime.Box(2.5f));
+		AppSettings.ID_SUMMARY_STAT_KEY_prefix = "sum_";
+		DataHelper.players = new Il2CppSystem.Collections.Generic.Dictionary<int, GamePlayer>();
+		DataHelper.m_instance = new GameObject("data").AddComponent<DataHelper>();
+		DataHelper.m_instance.m_storageBool = new Il2CppSystem.Collections.Generic.Dictionary<string, bool>();
+		DataHelper.m_instance.m_storageInt = new Il2CppSystem.Collections.Generic.Dictionary<string, int>();
+		DataHelper.m_saveData = New<SaveData>();
+		DataHelper.m_saveData.m_numberedChoiceHistory = new Il2CppSystem.Collections.Generic.List<Il2CppSystem.Collections.Generic.List<int>>();
+		MasterState.m_instance = new GameObject("master").AddComponent<MasterState>();
+		MasterState.m_instance.m_choiceOverridePlayers = new Il2CppSystem.Collections.Generic.Dictionary<string, int>();
+		MasterState.m_instance.m_mirrorState = new GameObject("mirror").AddComponent<MirrorState>();
+		MasterState.m_instance.m_mirrorState.m_sceneLoader = new GameObject("loader").AddComponent<SceneLoader>();
+		MasterState.m_instance.m_mirrorState.timeFrame = 20f;
+		MasterState.m_instance.m_playerCount = 2;
+		OptionGroupLogic group = New<OptionGroupLogic>();
+		group.disableState = "door";
+		group.m_overideTimeLimit = -1f;
+		group.settings = new Il2CppSystem.Collections.Generic.List<OptionLogicLevelSettings>();
+		group.settings.Add(new OptionLogicLevelSettings());
+		group.logic = New<OptionSolver>();
+		group.m_options = new Il2CppSystem.Collections.Generic.List<OptionLogic>();
+		foreach (OptionLogic option in options)
+		{
+			group.m_options.Add(option);
+		}
+		LinkedChoiceState state = new GameObject("choice").AddComponent<LinkedChoiceState>();
+		state.m_optionLogic = group;
+		state.m_optionGraphic = New<OptionGroupGraphic>();
+		state.m_ramps = New<RampSettings>();
+		return state;
+	}
+
+	// Job 26: a main choice starts an idle timer of the mirror state's time frame, hands its start and analytics
+	// data to the native graphic, narrates a centre choice, and stays incomplete until the post-selection hold ends.
+	[Fact]
+	public void MainChoiceState_starts_times_narrates_and_stops_through_the_host()
+	{
+		LinkedChoiceState state = ChoiceWorld(New<OptionLogic>());
+		float timerLength = -1f;
+		StartData data = null;
+		string[] narration = null;
+		NativeRuntime.Register<IdleTimer>("_ctor_float_0", call => { timerLength = call.Value<float>(0); return IntPtr.Zero; });
+		NativeRuntime.Register<OptionGroupGraphic>("SetData_StartData_0", call => { data = call.Object<StartData>(0); return IntPtr.Zero; });
+		NativeRuntime.Register<MasterState>("SayNarrationEvent_GamePlayer_string_string_0", call => { narration = new[] { call.String(1), call.String(2) }; return IntPtr.Zero; });
+		NativeRuntime.Register<OptionGroupLogic>("IsComplete_0", call => NativeRuntime.Box(true));
+		IntPtr linked = IntPtr.Zero;
+		NativeRuntime.Register<LinkedChoiceState>("NativeMethodInfoPtr_InitPrefabLinkage_Protected_Virtual_Void_0", call => { linked = call.Instance; return IntPtr.Zero; });
+		Strings.AccessibilityLanguages.NewChoiceCentre = "centre choice";
+		NativeRuntime.ClearCalls();
+
+		state.StartState();
+
+		Assert.Equal(20f, timerLength);
+		Assert.IsType<IdleTimer>(state.m_timer);
+		Assert.Equal(new[] { "game_id", "level_choice_id", "mode", "player_count", "game_length (Seconds)" }, data.results.firstOutcomeArgs.Select(a => a.m_Key));
+		Assert.Equal(new[] { state.gameObject.GetInstanceID().ToString(), "none", "flow", "1", "0" }, data.results.firstOutcomeArgs.Select(a => a.m_Value));
+		Assert.Equal("choice-Majority", data.results.m_label);
+		Assert.Equal(2.5f, data.results.median);
+		Assert.Equal(new[] { "C", "centre choice" }, narration);
+		Assert.Equal(GarbageCollector.Mode.Enabled, GarbageCollector.GCMode);
+		Assert.Equal(state.Pointer, linked);
+		Assert.Contains(NativeRuntime.Calls, c => c.MethodName == "StartState" && c.Instance == state.m_optionGraphic.Pointer);
+		Assert.False(state.IsComplete());
+
+		state.StopState();
+		Assert.Equal(GarbageCollector.Mode.Disabled, GarbageCollector.GCMode);
+	}
+
+	// Crowd play numbering: an option is numbered only once the picks cover every option; a history entry equal to
+	// the picks so far extends them by the option count and marks the attempt goals identical.
+	[Fact]
+	public void MainChoiceState_numbers_crowd_play_options_once_the_picks_cover_them()
+	{
+		OptionLogic first = New<OptionLogic>();
+		OptionLogic second = New<OptionLogic>();
+		first.e_actFor = 0;
+		first.m_subOptId = 5;
+		second.e_actFor = 1;
+		second.m_subOptId = 7;
+		LinkedChoiceState state = ChoiceWorld(first, second);
+		state.m_analytics.acts.Add(new ChoiceAnalytics.ActAnalytics { lastCrowdPickFirstAlternate = true });
+		state.m_analytics.acts.Add(new ChoiceAnalytics.ActAnalytics());
+		AppSettings.crowdPlayer = true;
+		try
+		{
+			state.StartState();
+			Assert.True(state.m_optionLogic.m_crowdPlay);
+			Assert.Equal(new[] { -1, -1 }, new[] { first.m_crowdPlaySequenceNumber, second.m_crowdPlaySequenceNumber });
+
+			DataHelper.m_saveData.m_numberedChoiceHistory.Add(new Il2CppSystem.Collections.Generic.List<int> { 0 });
+			state.StartState();
+			Assert.True(state.m_optionLogic.m_identicalAttemptGoals);
+			Assert.Equal(new[] { 5, 7 }, new[] { first.m_crowdPlaySequenceNumber, second.m_crowdPlaySequenceNumber });
+		}
+		finally
+		{
+			AppSettings.crowdPlayer = false;
+		}
 	}
 }
