@@ -167,4 +167,20 @@ public class ChoiceTests
 			AppSettings.crowdPlayer = false;
 		}
 	}
+
+	// Job 56: the crowd play interface is handed the running main choice and lets it go at the end (host-side
+	// voting keeps it in m_current meanwhile).
+	[Fact]
+	public void CrowdPlayChoiceInterface_holds_the_main_choice_between_start_and_end()
+	{
+		LinkedChoiceState state = ChoiceWorld(New<OptionLogic>());
+		NativeRuntime.Register<DraraRel.Twitch.CrowdPlayChoiceInterface>("NativeMethodInfoPtr_StartChoice_Public_Void_MainChoiceState_0", call => { call.This<DraraRel.Twitch.CrowdPlayChoiceInterface>().m_current = call.Object<MainChoiceState>(0); return IntPtr.Zero; });
+		NativeRuntime.Register<DraraRel.Twitch.CrowdPlayChoiceInterface>("NativeMethodInfoPtr_EndChoice_Public_Void_0", call => { call.This<DraraRel.Twitch.CrowdPlayChoiceInterface>().m_current = null; return IntPtr.Zero; });
+		DraraRel.Twitch.CrowdPlayChoiceInterface crowd = new GameObject("twitch").AddComponent<DraraRel.Twitch.CrowdPlayChoiceInterface>();
+
+		crowd.StartChoice(state);
+		Assert.Equal(state.Pointer, crowd.m_current.Pointer);
+		crowd.EndChoice();
+		Assert.Null(crowd.m_current);
+	}
 }
