@@ -136,6 +136,26 @@ public class ChoiceTests
 		Assert.Equal(GarbageCollector.Mode.Disabled, GarbageCollector.GCMode);
 	}
 
+	// Timer kind and length: the start scene closes on a 0.1 s countdown; other choices idle for the option group's
+	// own time limit, where 0 is taken as given rather than falling back to the mirror state's time frame.
+	[Fact]
+	public void MainChoiceState_times_the_start_scene_by_countdown_and_takes_a_zero_limit_as_given()
+	{
+		LinkedChoiceState state = ChoiceWorld(New<OptionLogic>());
+		var lengths = new System.Collections.Generic.List<(string, float)>();
+		NativeRuntime.Register<IdleTimer>("_ctor_float_0", call => { lengths.Add(("idle", call.Value<float>(0))); return IntPtr.Zero; });
+		NativeRuntime.Register<CountdownTimer>("_ctor_float_Action_0", call => { lengths.Add(("countdown", call.Value<float>(0))); return IntPtr.Zero; });
+
+		state.m_isStartScene = true;
+		state.StartState();
+		state.m_isStartScene = false;
+		state.m_optionLogic.m_overideTimeLimit = 0f;
+		state.StartState();
+
+		Assert.Equal(new[] { ("countdown", 0.1f), ("idle", 0f) }, lengths);
+		Assert.IsType<IdleTimer>(state.m_timer);
+	}
+
 	// Crowd play numbering: an option is numbered only once the picks cover every option; a history entry equal to
 	// the picks so far extends them by the option count and marks the attempt goals identical.
 	[Fact]

@@ -2,7 +2,6 @@ using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
-using DraraRel.ChoiceLogic;
 
 namespace DraraRel.ChoiceLogic;
 
