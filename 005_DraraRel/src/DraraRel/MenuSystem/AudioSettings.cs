@@ -11,13 +11,13 @@ namespace DraraRel.MenuSystem
 	/// </summary>
 	public class AudioSettings : Il2CppSystem.Object
 	{
-		private static readonly IntPtr NativeMethodInfoPtr_SetGameNarration_Public_Static_Void_1;
+		private static readonly IntPtr NativeMethodInfoPtr_SetGameNarration_Public_Static_Void_String_0;
 
 		static AudioSettings()
 		{
 			Il2CppClassPointerStore<AudioSettings>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "DraraRel.MenuSystem", "AudioSettings");
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<AudioSettings>.NativeClassPtr);
-			NativeMethodInfoPtr_SetGameNarration_Public_Static_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AudioSettings>.NativeClassPtr, false, "SetGameNarration", "System.Void", "System.String");
+			NativeMethodInfoPtr_SetGameNarration_Public_Static_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AudioSettings>.NativeClassPtr, false, "SetGameNarration", "System.Void", "System.String");
 		}
 
 		public AudioSettings(IntPtr pointer)
@@ -30,7 +30,7 @@ namespace DraraRel.MenuSystem
 			IntPtr* args = stackalloc IntPtr[1];
 			args[0] = IL2CPP.ManagedStringToIl2Cpp(language);
 			IntPtr exc;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetGameNarration_Public_Static_Void_1, IntPtr.Zero, (void**)args, out exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetGameNarration_Public_Static_Void_String_0, IntPtr.Zero, (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}

@@ -11,13 +11,13 @@ namespace DraraRel.MenuSystem
 	/// </summary>
 	public class EnableNarration : Il2CppSystem.Object
 	{
-		private static readonly IntPtr NativeMethodInfoPtr_SetInt_Public_Static_Void_2;
+		private static readonly IntPtr NativeMethodInfoPtr_SetInt_Public_Static_Void_Int32_Int32_0;
 
 		static EnableNarration()
 		{
 			Il2CppClassPointerStore<EnableNarration>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "DraraRel.MenuSystem", "EnableNarration");
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<EnableNarration>.NativeClassPtr);
-			NativeMethodInfoPtr_SetInt_Public_Static_Void_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EnableNarration>.NativeClassPtr, false, "SetInt", "System.Void", "System.Int32", "System.Int32");
+			NativeMethodInfoPtr_SetInt_Public_Static_Void_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EnableNarration>.NativeClassPtr, false, "SetInt", "System.Void", "System.Int32", "System.Int32");
 		}
 
 		public EnableNarration(IntPtr pointer)
@@ -31,7 +31,7 @@ namespace DraraRel.MenuSystem
 			args[0] = (IntPtr)(&value);
 			args[1] = (IntPtr)(&player);
 			IntPtr exc;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetInt_Public_Static_Void_2, IntPtr.Zero, (void**)args, out exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetInt_Public_Static_Void_Int32_Int32_0, IntPtr.Zero, (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}

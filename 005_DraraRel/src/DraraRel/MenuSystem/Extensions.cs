@@ -11,13 +11,13 @@ namespace DraraRel.MenuSystem
 	/// </summary>
 	public class Extensions : Il2CppSystem.Object
 	{
-		private static readonly IntPtr NativeMethodInfoPtr_IsMainButtonPressed_Public_Static_Bool_0;
+		private static readonly IntPtr NativeMethodInfoPtr_IsMainButtonPressed_Public_Static_Boolean_0;
 
 		static Extensions()
 		{
 			Il2CppClassPointerStore<Extensions>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "DraraRel.MenuSystem", "Extensions");
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Extensions>.NativeClassPtr);
-			NativeMethodInfoPtr_IsMainButtonPressed_Public_Static_Bool_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Extensions>.NativeClassPtr, false, "IsMainButtonPressed", "System.Boolean");
+			NativeMethodInfoPtr_IsMainButtonPressed_Public_Static_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Extensions>.NativeClassPtr, false, "IsMainButtonPressed", "System.Boolean");
 		}
 
 		public Extensions(IntPtr pointer)
@@ -28,7 +28,7 @@ namespace DraraRel.MenuSystem
 		public static unsafe bool IsMainButtonPressed()
 		{
 			IntPtr exc;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsMainButtonPressed_Public_Static_Bool_0, IntPtr.Zero, (void**)null, out exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsMainButtonPressed_Public_Static_Boolean_0, IntPtr.Zero, (void**)null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}

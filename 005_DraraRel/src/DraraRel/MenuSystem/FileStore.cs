@@ -11,13 +11,13 @@ namespace DraraRel.MenuSystem
 	/// </summary>
 	public class FileStore : Il2CppSystem.Object
 	{
-		private static readonly IntPtr NativeMethodInfoPtr_IsCheckingExistance_Public_Static_Il2cppsystemobject_0;
+		private static readonly IntPtr NativeMethodInfoPtr_IsCheckingExistance_Public_Static_Object_0;
 
 		static FileStore()
 		{
 			Il2CppClassPointerStore<FileStore>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "DraraRel.MenuSystem", "FileStore");
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<FileStore>.NativeClassPtr);
-			NativeMethodInfoPtr_IsCheckingExistance_Public_Static_Il2cppsystemobject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FileStore>.NativeClassPtr, false, "IsCheckingExistance", "System.Object");
+			NativeMethodInfoPtr_IsCheckingExistance_Public_Static_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FileStore>.NativeClassPtr, false, "IsCheckingExistance", "System.Object");
 		}
 
 		public FileStore(IntPtr pointer)
@@ -28,7 +28,7 @@ namespace DraraRel.MenuSystem
 		public static unsafe Il2CppSystem.Object IsCheckingExistance()
 		{
 			IntPtr exc;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsCheckingExistance_Public_Static_Il2cppsystemobject_0, IntPtr.Zero, (void**)null, out exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsCheckingExistance_Public_Static_Object_0, IntPtr.Zero, (void**)null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(result);
 		}

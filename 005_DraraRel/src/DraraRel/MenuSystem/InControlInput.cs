@@ -12,18 +12,18 @@ namespace DraraRel.MenuSystem
 	public class InControlInput : Il2CppSystem.Object
 	{
 		private static readonly IntPtr NativeMethodInfoPtr_LockAllCursors_Public_Static_Void_0;
-		private static readonly IntPtr NativeMethodInfoPtr_AreControllersActive_Public_Static_Bool_0;
-		private static readonly IntPtr NativeMethodInfoPtr_UnlockCursor_Public_Static_Void_1;
-		private static readonly IntPtr NativeMethodInfoPtr_get_Inst_Public_Static_Incontrolwrapper_0;
+		private static readonly IntPtr NativeMethodInfoPtr_AreControllersActive_Public_Static_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_UnlockCursor_Public_Static_Void_String_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_Inst_Public_Static_get_InControlWrapper_0;
 
 		static InControlInput()
 		{
 			Il2CppClassPointerStore<InControlInput>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "DraraRel.MenuSystem", "InControlInput");
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<InControlInput>.NativeClassPtr);
 			NativeMethodInfoPtr_LockAllCursors_Public_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InControlInput>.NativeClassPtr, false, "LockAllCursors", "System.Void");
-			NativeMethodInfoPtr_AreControllersActive_Public_Static_Bool_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InControlInput>.NativeClassPtr, false, "AreControllersActive", "System.Boolean");
-			NativeMethodInfoPtr_UnlockCursor_Public_Static_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InControlInput>.NativeClassPtr, false, "UnlockCursor", "System.Void", "System.String");
-			NativeMethodInfoPtr_get_Inst_Public_Static_Incontrolwrapper_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InControlInput>.NativeClassPtr, false, "get_Inst", "DraraRel.MenuSystem.InControlWrapper");
+			NativeMethodInfoPtr_AreControllersActive_Public_Static_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InControlInput>.NativeClassPtr, false, "AreControllersActive", "System.Boolean");
+			NativeMethodInfoPtr_UnlockCursor_Public_Static_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InControlInput>.NativeClassPtr, false, "UnlockCursor", "System.Void", "System.String");
+			NativeMethodInfoPtr_get_Inst_Public_Static_get_InControlWrapper_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InControlInput>.NativeClassPtr, false, "get_Inst", "DraraRel.MenuSystem.InControlWrapper");
 		}
 
 		public InControlInput(IntPtr pointer)
@@ -41,7 +41,7 @@ namespace DraraRel.MenuSystem
 		public static unsafe bool AreControllersActive()
 		{
 			IntPtr exc;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AreControllersActive_Public_Static_Bool_0, IntPtr.Zero, (void**)null, out exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AreControllersActive_Public_Static_Boolean_0, IntPtr.Zero, (void**)null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -51,7 +51,7 @@ namespace DraraRel.MenuSystem
 			IntPtr* args = stackalloc IntPtr[1];
 			args[0] = IL2CPP.ManagedStringToIl2Cpp(reason);
 			IntPtr exc;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnlockCursor_Public_Static_Void_1, IntPtr.Zero, (void**)args, out exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnlockCursor_Public_Static_Void_String_0, IntPtr.Zero, (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -60,7 +60,7 @@ namespace DraraRel.MenuSystem
 			get
 			{
 				IntPtr exc;
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Inst_Public_Static_Incontrolwrapper_0, IntPtr.Zero, (void**)null, out exc);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Inst_Public_Static_get_InControlWrapper_0, IntPtr.Zero, (void**)null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<InControlWrapper>(result);
 			}

@@ -11,7 +11,7 @@ namespace DraraRel.MenuSystem
 	/// </summary>
 	public class LevelLoader : MonoBehaviour
 	{
-		private static readonly IntPtr NativeMethodInfoPtr_GetInstance_Public_Static_Levelloader_0;
+		private static readonly IntPtr NativeMethodInfoPtr_GetInstance_Public_Static_LevelLoader_0;
 		private static readonly IntPtr NativeFieldInfoPtr_m_mainMenuAutoOpenSave;
 		private static readonly IntPtr NativeFieldInfoPtr_m_backFromConsumables;
 
@@ -19,7 +19,7 @@ namespace DraraRel.MenuSystem
 		{
 			Il2CppClassPointerStore<LevelLoader>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "DraraRel.MenuSystem", "LevelLoader");
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<LevelLoader>.NativeClassPtr);
-			NativeMethodInfoPtr_GetInstance_Public_Static_Levelloader_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LevelLoader>.NativeClassPtr, false, "GetInstance", "DraraRel.MenuSystem.LevelLoader");
+			NativeMethodInfoPtr_GetInstance_Public_Static_LevelLoader_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LevelLoader>.NativeClassPtr, false, "GetInstance", "DraraRel.MenuSystem.LevelLoader");
 			NativeFieldInfoPtr_m_mainMenuAutoOpenSave = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LevelLoader>.NativeClassPtr, "m_mainMenuAutoOpenSave");
 			NativeFieldInfoPtr_m_backFromConsumables = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LevelLoader>.NativeClassPtr, "m_backFromConsumables");
 		}
@@ -32,7 +32,7 @@ namespace DraraRel.MenuSystem
 		public static unsafe LevelLoader GetInstance()
 		{
 			IntPtr exc;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInstance_Public_Static_Levelloader_0, IntPtr.Zero, (void**)null, out exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInstance_Public_Static_LevelLoader_0, IntPtr.Zero, (void**)null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<LevelLoader>(result);
 		}

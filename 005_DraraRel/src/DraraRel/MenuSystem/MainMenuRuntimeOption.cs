@@ -7,11 +7,9 @@ namespace DraraRel.MenuSystem
 {
 	/// <summary>
 	/// The native title-menu option (a button the start menu can select).
-	/// No tokens are known for these members, so they are looked up by name and signature.
 	/// </summary>
 	public class MainMenuRuntimeOption : MonoBehaviour
 	{
-
 		static MainMenuRuntimeOption()
 		{
 			Il2CppClassPointerStore<MainMenuRuntimeOption>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "DraraRel.MenuSystem", "MainMenuRuntimeOption");

@@ -11,15 +11,15 @@ namespace DraraRel.MenuSystem
 	/// </summary>
 	public class MenuSoundSystem : Il2CppSystem.Object
 	{
-		private static readonly IntPtr NativeMethodInfoPtr_Play_Public_Static_Void_3;
-		private static readonly IntPtr NativeMethodInfoPtr_PlayOneShot_Public_Static_Void_3;
+		private static readonly IntPtr NativeMethodInfoPtr_Play_Public_Static_Void_String_Int32_String_0;
+		private static readonly IntPtr NativeMethodInfoPtr_PlayOneShot_Public_Static_Void_String_Int32_String_0;
 
 		static MenuSoundSystem()
 		{
 			Il2CppClassPointerStore<MenuSoundSystem>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "DraraRel.MenuSystem", "MenuSoundSystem");
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<MenuSoundSystem>.NativeClassPtr);
-			NativeMethodInfoPtr_Play_Public_Static_Void_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MenuSoundSystem>.NativeClassPtr, false, "Play", "System.Void", "System.String", "System.Int32", "System.String");
-			NativeMethodInfoPtr_PlayOneShot_Public_Static_Void_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MenuSoundSystem>.NativeClassPtr, false, "PlayOneShot", "System.Void", "System.String", "System.Int32", "System.String");
+			NativeMethodInfoPtr_Play_Public_Static_Void_String_Int32_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MenuSoundSystem>.NativeClassPtr, false, "Play", "System.Void", "System.String", "System.Int32", "System.String");
+			NativeMethodInfoPtr_PlayOneShot_Public_Static_Void_String_Int32_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MenuSoundSystem>.NativeClassPtr, false, "PlayOneShot", "System.Void", "System.String", "System.Int32", "System.String");
 		}
 
 		public MenuSoundSystem(IntPtr pointer)
@@ -34,7 +34,7 @@ namespace DraraRel.MenuSystem
 			args[1] = (IntPtr)(&controllerType);
 			args[2] = IL2CPP.ManagedStringToIl2Cpp(mode);
 			IntPtr exc;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Play_Public_Static_Void_3, IntPtr.Zero, (void**)args, out exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Play_Public_Static_Void_String_Int32_String_0, IntPtr.Zero, (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -45,7 +45,7 @@ namespace DraraRel.MenuSystem
 			args[1] = (IntPtr)(&controllerType);
 			args[2] = IL2CPP.ManagedStringToIl2Cpp(mode);
 			IntPtr exc;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PlayOneShot_Public_Static_Void_3, IntPtr.Zero, (void**)args, out exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PlayOneShot_Public_Static_Void_String_Int32_String_0, IntPtr.Zero, (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}

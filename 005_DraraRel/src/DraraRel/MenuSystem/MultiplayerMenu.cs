@@ -11,14 +11,14 @@ namespace DraraRel.MenuSystem
 	/// </summary>
 	public class MultiplayerMenu : MonoBehaviour
 	{
-		private static readonly IntPtr NativeMethodInfoPtr_AllEpisodesPresent_Public_Static_Bool_0;
+		private static readonly IntPtr NativeMethodInfoPtr_AllEpisodesPresent_Public_Static_Boolean_0;
 		private static readonly IntPtr NativeMethodInfoPtr_DynamicConnect_Public_Static_Void_0;
 
 		static MultiplayerMenu()
 		{
 			Il2CppClassPointerStore<MultiplayerMenu>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "DraraRel.MenuSystem", "MultiplayerMenu");
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<MultiplayerMenu>.NativeClassPtr);
-			NativeMethodInfoPtr_AllEpisodesPresent_Public_Static_Bool_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MultiplayerMenu>.NativeClassPtr, false, "AllEpisodesPresent", "System.Boolean");
+			NativeMethodInfoPtr_AllEpisodesPresent_Public_Static_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MultiplayerMenu>.NativeClassPtr, false, "AllEpisodesPresent", "System.Boolean");
 			NativeMethodInfoPtr_DynamicConnect_Public_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MultiplayerMenu>.NativeClassPtr, false, "DynamicConnect", "System.Void");
 		}
 
@@ -30,7 +30,7 @@ namespace DraraRel.MenuSystem
 		public static unsafe bool AllEpisodesPresent()
 		{
 			IntPtr exc;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AllEpisodesPresent_Public_Static_Bool_0, IntPtr.Zero, (void**)null, out exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AllEpisodesPresent_Public_Static_Boolean_0, IntPtr.Zero, (void**)null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}

@@ -11,13 +11,13 @@ namespace DraraRel.MenuSystem
 	/// </summary>
 	public class NGUIText : Il2CppSystem.Object
 	{
-		private static readonly IntPtr NativeMethodInfoPtr_GetText_Public_Static_String_3;
+		private static readonly IntPtr NativeMethodInfoPtr_GetText_Public_Static_String_Core_String_Boolean_0;
 
 		static NGUIText()
 		{
 			Il2CppClassPointerStore<NGUIText>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "DraraRel.MenuSystem", "NGUIText");
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<NGUIText>.NativeClassPtr);
-			NativeMethodInfoPtr_GetText_Public_Static_String_3 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NGUIText>.NativeClassPtr, false, "GetText", "System.String", "DraraRel.MenuSystem.Core", "System.String", "System.Boolean");
+			NativeMethodInfoPtr_GetText_Public_Static_String_Core_String_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NGUIText>.NativeClassPtr, false, "GetText", "System.String", "DraraRel.MenuSystem.Core", "System.String", "System.Boolean");
 		}
 
 		public NGUIText(IntPtr pointer)
@@ -32,7 +32,7 @@ namespace DraraRel.MenuSystem
 			args[1] = IL2CPP.ManagedStringToIl2Cpp(key);
 			args[2] = (IntPtr)(&raw);
 			IntPtr exc;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetText_Public_Static_String_3, IntPtr.Zero, (void**)args, out exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetText_Public_Static_String_Core_String_Boolean_0, IntPtr.Zero, (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return IL2CPP.Il2CppStringToManaged(result);
 		}

@@ -11,21 +11,21 @@ namespace DraraRel.MenuSystem
 	/// </summary>
 	public class PlatformSettings : Il2CppSystem.Object
 	{
-		private static readonly IntPtr NativeMethodInfoPtr_SteamFamilyShare_Public_Static_Bool_0;
-		private static readonly IntPtr NativeMethodInfoPtr_get_Inst_Public_Static_Platformsettings_0;
+		private static readonly IntPtr NativeMethodInfoPtr_SteamFamilyShare_Public_Static_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_Inst_Public_Static_get_PlatformSettings_0;
 		private static readonly IntPtr NativeFieldInfoPtr_VoiceOverLanguage;
 		private static readonly IntPtr NativeFieldInfoPtr_ControllerType;
-		private static readonly IntPtr NativeMethodInfoPtr_GetLanguageNameAsset_Public_Static_String_1;
+		private static readonly IntPtr NativeMethodInfoPtr_GetLanguageNameAsset_Public_Static_String_String_0;
 
 		static PlatformSettings()
 		{
 			Il2CppClassPointerStore<PlatformSettings>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "DraraRel.MenuSystem", "PlatformSettings");
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PlatformSettings>.NativeClassPtr);
-			NativeMethodInfoPtr_SteamFamilyShare_Public_Static_Bool_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlatformSettings>.NativeClassPtr, false, "SteamFamilyShare", "System.Boolean");
-			NativeMethodInfoPtr_get_Inst_Public_Static_Platformsettings_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlatformSettings>.NativeClassPtr, false, "get_Inst", "DraraRel.MenuSystem.PlatformSettings");
+			NativeMethodInfoPtr_SteamFamilyShare_Public_Static_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlatformSettings>.NativeClassPtr, false, "SteamFamilyShare", "System.Boolean");
+			NativeMethodInfoPtr_get_Inst_Public_Static_get_PlatformSettings_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlatformSettings>.NativeClassPtr, false, "get_Inst", "DraraRel.MenuSystem.PlatformSettings");
 			NativeFieldInfoPtr_VoiceOverLanguage = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformSettings>.NativeClassPtr, "VoiceOverLanguage");
 			NativeFieldInfoPtr_ControllerType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformSettings>.NativeClassPtr, "ControllerType");
-			NativeMethodInfoPtr_GetLanguageNameAsset_Public_Static_String_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlatformSettings>.NativeClassPtr, false, "GetLanguageNameAsset", "System.String", "System.String");
+			NativeMethodInfoPtr_GetLanguageNameAsset_Public_Static_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlatformSettings>.NativeClassPtr, false, "GetLanguageNameAsset", "System.String", "System.String");
 		}
 
 		public PlatformSettings(IntPtr pointer)
@@ -36,7 +36,7 @@ namespace DraraRel.MenuSystem
 		public static unsafe bool SteamFamilyShare()
 		{
 			IntPtr exc;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SteamFamilyShare_Public_Static_Bool_0, IntPtr.Zero, (void**)null, out exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SteamFamilyShare_Public_Static_Boolean_0, IntPtr.Zero, (void**)null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -46,7 +46,7 @@ namespace DraraRel.MenuSystem
 			get
 			{
 				IntPtr exc;
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Inst_Public_Static_Platformsettings_0, IntPtr.Zero, (void**)null, out exc);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Inst_Public_Static_get_PlatformSettings_0, IntPtr.Zero, (void**)null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<PlatformSettings>(result);
 			}
@@ -71,7 +71,7 @@ namespace DraraRel.MenuSystem
 			IntPtr* args = stackalloc IntPtr[1];
 			args[0] = IL2CPP.ManagedStringToIl2Cpp(language);
 			IntPtr exc;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLanguageNameAsset_Public_Static_String_1, IntPtr.Zero, (void**)args, out exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLanguageNameAsset_Public_Static_String_String_0, IntPtr.Zero, (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return IL2CPP.Il2CppStringToManaged(result);
 		}

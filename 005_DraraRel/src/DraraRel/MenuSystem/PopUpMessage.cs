@@ -71,8 +71,11 @@ namespace DraraRel.MenuSystem
 			if (popUp == null)
 				popUp = prefab.AddComponent<PopUpMessage>();
 
-			popUp.SetUpPopUp(type, -1, title, message, "", showButtons, null);
+			popUp.Type = type;
 			popUp.TextAlignment = alignment;
+			popUp.Title = title;
+			popUp.Message = message;
+			popUp.ShowButtons = showButtons;
 			popUp.Buttons.Clear();
 			if (onConfirm != null)
 				popUp.Buttons.Add(new PopUpButton("", onConfirm, "", true));
@@ -80,6 +83,7 @@ namespace DraraRel.MenuSystem
 				popUp.Buttons.Add(new PopUpButton("", onBack, "", false));
 			if (buttons != null)
 				popUp.Buttons.AddRange(buttons);
+			Current = popUp;
 			return popUp;
 		}
 

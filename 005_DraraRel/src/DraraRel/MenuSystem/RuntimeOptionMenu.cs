@@ -11,13 +11,13 @@ namespace DraraRel.MenuSystem
 	/// </summary>
 	public class RuntimeOptionMenu : MonoBehaviour
 	{
-		private static readonly IntPtr NativeMethodInfoPtr_SetCurrent_Public_Void_2;
+		private static readonly IntPtr NativeMethodInfoPtr_SetCurrent_Public_Void_MainMenuRuntimeOption_Boolean_0;
 
 		static RuntimeOptionMenu()
 		{
 			Il2CppClassPointerStore<RuntimeOptionMenu>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "DraraRel.MenuSystem", "RuntimeOptionMenu");
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<RuntimeOptionMenu>.NativeClassPtr);
-			NativeMethodInfoPtr_SetCurrent_Public_Void_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RuntimeOptionMenu>.NativeClassPtr, false, "SetCurrent", "System.Void", "DraraRel.MenuSystem.MainMenuRuntimeOption", "System.Boolean");
+			NativeMethodInfoPtr_SetCurrent_Public_Void_MainMenuRuntimeOption_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RuntimeOptionMenu>.NativeClassPtr, false, "SetCurrent", "System.Void", "DraraRel.MenuSystem.MainMenuRuntimeOption", "System.Boolean");
 		}
 
 		public RuntimeOptionMenu(IntPtr pointer)
@@ -31,7 +31,7 @@ namespace DraraRel.MenuSystem
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(option);
 			args[1] = (IntPtr)(&select);
 			IntPtr exc;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetCurrent_Public_Void_2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetCurrent_Public_Void_MainMenuRuntimeOption_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}

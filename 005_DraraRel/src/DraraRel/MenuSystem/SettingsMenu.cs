@@ -629,15 +629,15 @@ public class SettingsMenu : PauseSubMenu<SettingsMenu>
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
-	private static readonly IntPtr NativeMethodInfoPtr_IsCurrentAudioNonEnglish_Public_Static_Bool_1;
-	private static readonly IntPtr NativeMethodInfoPtr_IsCurrentAudioAsian_Public_Static_Bool_1;
+	private static readonly IntPtr NativeMethodInfoPtr_IsCurrentAudioNonEnglish_Public_Static_Boolean_String_0;
+	private static readonly IntPtr NativeMethodInfoPtr_IsCurrentAudioAsian_Public_Static_Boolean_String_0;
 
 	public static unsafe bool IsCurrentAudioNonEnglish(string language)
 	{
 		IntPtr* args = stackalloc IntPtr[1];
 		args[0] = IL2CPP.ManagedStringToIl2Cpp(language);
 		IntPtr exc;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsCurrentAudioNonEnglish_Public_Static_Bool_1, IntPtr.Zero, (void**)args, out exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsCurrentAudioNonEnglish_Public_Static_Boolean_String_0, IntPtr.Zero, (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -647,7 +647,7 @@ public class SettingsMenu : PauseSubMenu<SettingsMenu>
 		IntPtr* args = stackalloc IntPtr[1];
 		args[0] = IL2CPP.ManagedStringToIl2Cpp(language);
 		IntPtr exc;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsCurrentAudioAsian_Public_Static_Bool_1, IntPtr.Zero, (void**)args, out exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsCurrentAudioAsian_Public_Static_Boolean_String_0, IntPtr.Zero, (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -664,8 +664,8 @@ public class SettingsMenu : PauseSubMenu<SettingsMenu>
 		// Runs the native static constructor so that static fields such as m_pageToOpen and
 		// OnApplyDelegate are ready before they are read.
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SettingsMenu>.NativeClassPtr);
-		NativeMethodInfoPtr_IsCurrentAudioNonEnglish_Public_Static_Bool_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SettingsMenu>.NativeClassPtr, false, "IsCurrentAudioNonEnglish", "System.Boolean", "System.String");
-		NativeMethodInfoPtr_IsCurrentAudioAsian_Public_Static_Bool_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SettingsMenu>.NativeClassPtr, false, "IsCurrentAudioAsian", "System.Boolean", "System.String");
+		NativeMethodInfoPtr_IsCurrentAudioNonEnglish_Public_Static_Boolean_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SettingsMenu>.NativeClassPtr, false, "IsCurrentAudioNonEnglish", "System.Boolean", "System.String");
+		NativeMethodInfoPtr_IsCurrentAudioAsian_Public_Static_Boolean_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SettingsMenu>.NativeClassPtr, false, "IsCurrentAudioAsian", "System.Boolean", "System.String");
 		// Field lookup is by exact native field name; the wrapper property names must match these
 		// strings.
 		NativeFieldInfoPtr_m_currentSelectedButton = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SettingsMenu>.NativeClassPtr, "m_currentSelectedButton");

@@ -14,7 +14,7 @@ namespace DraraRel.MenuSystem
 		private static readonly IntPtr NativeFieldInfoPtr__inst;
 		private static readonly IntPtr NativeFieldInfoPtr_m_platformType;
 		private static readonly IntPtr NativeFieldInfoPtr_m_isAndroid;
-		private static readonly IntPtr NativeMethodInfoPtr_SetProgression_Public_Void_2;
+		private static readonly IntPtr NativeMethodInfoPtr_SetProgression_Public_Void_Object_Object_0;
 		private static readonly IntPtr NativeMethodInfoPtr_SetCampaignGameProfile_Public_Void_0;
 
 		static gManager()
@@ -24,7 +24,7 @@ namespace DraraRel.MenuSystem
 			NativeFieldInfoPtr__inst = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<gManager>.NativeClassPtr, "_inst");
 			NativeFieldInfoPtr_m_platformType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<gManager>.NativeClassPtr, "m_platformType");
 			NativeFieldInfoPtr_m_isAndroid = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<gManager>.NativeClassPtr, "m_isAndroid");
-			NativeMethodInfoPtr_SetProgression_Public_Void_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<gManager>.NativeClassPtr, false, "SetProgression", "System.Void", "UnityEngine.Object", "UnityEngine.Object");
+			NativeMethodInfoPtr_SetProgression_Public_Void_Object_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<gManager>.NativeClassPtr, false, "SetProgression", "System.Void", "UnityEngine.Object", "UnityEngine.Object");
 			NativeMethodInfoPtr_SetCampaignGameProfile_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<gManager>.NativeClassPtr, false, "SetCampaignGameProfile", "System.Void");
 		}
 
@@ -59,7 +59,7 @@ namespace DraraRel.MenuSystem
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(graph);
 			args[1] = IL2CPP.Il2CppObjectBaseToPtr(data);
 			IntPtr exc;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetProgression_Public_Void_2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetProgression_Public_Void_Object_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
