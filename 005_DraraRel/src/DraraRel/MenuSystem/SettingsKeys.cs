@@ -7,7 +7,7 @@ namespace DraraRel.MenuSystem
 {
 	/// <summary>
 	/// The native settings keys.
-	/// No tokens are known for these members, so they are looked up by name and signature.
+	/// Its fields are looked up by name.
 	/// </summary>
 	public class SettingsKeys : Il2CppSystem.Object
 	{
