@@ -20,7 +20,7 @@ public class MenusOtherMenuTests
 	private static T Native<T>() where T : Il2CppSystem.Object => Il2CppObjectPool.Get<T>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr));
 
 	private static unsafe void SetStatic<T>(string field, IntPtr value) =>
-		IL2CPP.il2cpp_field_static_set_value(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<T>.NativeClassPtr, field), &value);
+		IL2CPP.il2cpp_field_static_set_value(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<T>.NativeClassPtr, field), (void*)value);
 
 	// Job 15: Quit leaves the lobby group, marks the main menu disconnected before changing to it, leaves one base state
 	// for the pause state to remove, clears the local player's properties and disconnects from Photon.
@@ -37,8 +37,8 @@ public class MenusOtherMenuTests
 		SetStatic<InGamePauseState>("s_instance", pause.Pointer);
 		Hashtable properties = Native<Hashtable>();
 		properties.Add(new Il2CppSystem.Object(), new Il2CppSystem.Object());
-		PhotonNetwork.LocalPlayer = Native<Player>();
-		NativeRuntime.Register<Player>("get_CustomProperties", call => properties.Pointer);
+		PhotonNetwork.LocalPlayer = Native<Photon.Realtime.Player>();
+		NativeRuntime.Register<Photon.Realtime.Player>("get_CustomProperties", call => properties.Pointer);
 		(IntPtr state, bool connected) changed = default;
 		NativeRuntime.Register<BaseStateMachine>("ChangeState", call => { changed = (call.Arg(0), mainMenu.m_connectedToMasterServer); return IntPtr.Zero; });
 		int disconnects = PhotonNetwork.Disconnects;
@@ -82,6 +82,39 @@ public class MenusOtherMenuTests
 		NativeRuntime.ClearCalls();
 		menu.SetPlayer(null);
 		Assert.False(menu.m_MousePanel.activeSelf || menu.m_mobilePanel.activeSelf || menu.m_ControllerPanel.activeSelf);
-		Assert.Contains(NativeRuntime.Calls, c => c.ClassName == "MenuSystemManager" && c.MethodName == "CloseMenu");
+		Assert.Contains(NativeRuntime.Calls, c => c.ClassName == "DraraRel.MenuSystem.MenuSystemManager" && c.MethodName == "CloseMenu");
+	}
+	// Job 16: on PlayStation, in the front-end and network-lobby menus, each Update sets the cancel action's PS A button
+	// press state, through the menu's player and its menu input, to whether that player uses a joystick or a controller.
+	[Fact]
+	public void DeviceSelection_update_on_playstation_sets_the_cancel_button_from_the_players_control()
+	{
+		GameObject go = new GameObject("DeviceSelection");
+		go.SetActive(false);
+		DeviceSelectionMenu menu = go.AddComponent<DeviceSelectionMenu>();
+		GamePlayer player = Native<GamePlayer>();
+		player.m_menuInput = Native<MenuInput>();
+		MenuController controller = Native<MenuController>();
+		controller.m_InputModule = Native<MenuInputModule>();
+		controller.m_InputModule.cancel = Native<MenuInputAction>();
+		MenuInputButton button = Native<MenuInputButton>();
+		controller.m_InputModule.cancel.Button_A_PS = button;
+		NativeRuntime.Register<MenuInput>("get_MenuController", call => controller.Pointer);
+		System.Collections.Generic.List<(IntPtr, bool)> pressed = new();
+		NativeRuntime.Register<MenuInputButton>("set_PressState", call => { pressed.Add((call.Instance, call.Value<bool>(0))); return IntPtr.Zero; });
+		menu.m_player = player;
+
+		DraraRel.MenuSystem.DeviceType.m_platformDevice = InControl.DeviceType.PlayStation;
+		menu.m_menuType = MenuType.FrontEnd;
+		player.m_ControllerControl = true;
+		menu.Update();
+		menu.m_menuType = MenuType.NetworkLobby;
+		player.m_ControllerControl = false;
+		menu.Update();
+		DraraRel.MenuSystem.DeviceType.m_platformDevice = (InControl.DeviceType)1;
+		menu.Update();
+		DraraRel.MenuSystem.DeviceType.m_platformDevice = InControl.DeviceType.PlayStation;
+
+		Assert.Equal(new[] { (button.Pointer, true), (button.Pointer, false) }, pressed);
 	}
 }
