@@ -13,8 +13,7 @@ using Xunit;
 
 namespace Game.Tests;
 
-// 005's other menus that derive Menu<T> (JOBS.md 15, 16): out of tests.csproj's compile until Menu<T> and MenuManager
-// come into 005's build with the menus of all three menu areas.
+// 005's other menus that derive Menu<T> (JOBS.md 15, 16).
 public class MenusOtherMenuTests
 {
 	private static T Native<T>() where T : Il2CppSystem.Object => Il2CppObjectPool.Get<T>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr));
