@@ -13,8 +13,7 @@ using Xunit;
 
 namespace Game.Tests;
 
-// Job 12 (the title screen, MainMenu) and job 10's MainMenu side (the high-def store dialog). Out of tests.csproj's
-// compile with TitleMenuTests.cs until the MenuSystem knot (Menu<T>/MenuManager and all the menus) lands in the build.
+// Job 12 (the title screen, MainMenu) and job 10's MainMenu side (the high-def store dialog), on the Unity stand-in.
 public class TitleMenuMainTests
 {
 	private const BindingFlags Own = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
