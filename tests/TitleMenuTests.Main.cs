@@ -94,7 +94,7 @@ public class TitleMenuMainTests
 		Assert.False(((GameObject)typeof(MainMenu).GetField("m_startNewBT", Own).GetValue(menu)).activeSelf);
 		Assert.Equal("Pretty Episode_2", Text((GameObject)typeof(MainMenu).GetField("m_episodeText", Own).GetValue(menu)));
 		Assert.Equal("Episode 2", Text((GameObject)typeof(MainMenu).GetField("m_episodeName", Own).GetValue(menu)));
-		Assert.Equal("7/5/24 6:30 PM", Text((GameObject)typeof(MainMenu).GetField("m_dateText", Own).GetValue(menu)));
+		Assert.Equal(new DateTime(2024, 5, 7, 18, 30, 0).ToString("d/M/yy h:mm tt"), Text((GameObject)typeof(MainMenu).GetField("m_dateText", Own).GetValue(menu)));
 		Assert.Equal("42%", Text((GameObject)typeof(MainMenu).GetField("m_playersText", Own).GetValue(menu)));
 	}
 
