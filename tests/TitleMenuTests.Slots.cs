@@ -32,10 +32,11 @@ public class TitleMenuSlotsTests
 		NativeRuntime.Register<SaveDataManager>("get_Instance", call => manager.Pointer);
 		NativeRuntime.Register<SettingsRepository>("get_Settings", call => settings.Pointer);
 		NativeRuntime.Register<Save>("LoadFromFileOld", call => IntPtr.Zero);
-		NativeRuntime.Register<Save>("get_AutoSave", call => IntPtr.Zero);
+		NativeRuntime.Register<Save>("get_AutoSave", call => Info("Auto.sav", 9).Pointer);
 		NativeRuntime.Register<DraraRelGame>("get_IsOnline", call => NativeRuntime.Box(false));
 		NativeRuntime.Register<SaveDataManager>("CheckExistingSaveData", call => NativeRuntime.Box(2));
 		NativeRuntime.Register<SaveInterface.SaveInfo>("get_SaveSlot", call => NativeRuntime.Box(call.This<SaveInterface.SaveInfo>().m_slot));
+		System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(DraraRel.Helpers.StringExtensions).TypeHandle);
 		NativeRuntime.Register("DraraRel.Helpers", "StringExtensions", "Localize", call => NativeRuntime.NewString(call.String(0)));
 		NativeRuntime.Register<PopUpMenuMessage>("set_MessageTitle", call => { shown.Add(call.String(0)); return IntPtr.Zero; });
 		NativeRuntime.Register<PopUpMenuMessage>("set_Message", call => { shown.Add(call.String(0)); return IntPtr.Zero; });
@@ -58,10 +59,17 @@ public class TitleMenuSlotsTests
 			SaveSlotSelectable slot = slotGo.AddComponent<SaveSlotSelectable>();
 			slot.m_slotIndex = i;
 			slot.m_currentSave = new GameObject("Current");
+			slot.m_background = new GameObject("Bg").AddComponent<Image>();
+			slot.m_episodeName = new GameObject("Ep").AddComponent<TMPro.TextMeshProUGUI>();
+			slot.m_saveName = new GameObject("Name").AddComponent<TMPro.TextMeshProUGUI>();
+			slot.m_saveDate = new GameObject("Date").AddComponent<TMPro.TextMeshProUGUI>();
+			slot.m_saveTime = new GameObject("Time").AddComponent<TMPro.TextMeshProUGUI>();
 			slotGo.SetActive(true);
 			menu.m_slotsButtons.Add(slot);
 		}
-		menu.m_saveImage = new GameObject("Preview").AddComponent<RawImage>();
+		GameObject preview = new GameObject("Preview");
+		preview.AddComponent<RectTransform>();
+		menu.m_saveImage = preview.AddComponent<RawImage>();
 		menu.m_popUp = new GameObject("PopUp").AddComponent<PopUpMenuMessage>();
 		menu.m_popUpPrefab = new GameObject("PopUpPrefab").AddComponent<PopUpMenuMessage>();
 		menu.m_cancelButton = new GameObject("Cancel").AddComponent<Button>();
@@ -105,6 +113,7 @@ public class TitleMenuSlotsTests
 		GameEvents.OnAllSavesLoadedEvent(new List<SaveInterface.SaveInfo> { Info("Slot1.sav", 1) }, SaveInterface.EStatus.Corrupt);
 		Assert.Null(menu.m_slotsButtons[1].SaveInfo);
 
+		settings.m_showSaveImages = false;
 		menu.OnSaveSelected(menu.m_slotsButtons[1]);
 		menu.OnConfirmPressed();
 		Assert.Contains(NativeRuntime.Calls, c => c.MethodName == "DeselectSlot");
@@ -149,7 +158,7 @@ public class TitleMenuSlotsTests
 		NativeRuntime.Register<SaveGame>("get_NewSinceLoad", call => NativeRuntime.Box(false));
 		NativeRuntime.ClearCalls();
 
-		menu.Initialise();
+		menu.Initialise(new object[0]);
 		Assert.Contains(NativeRuntime.Calls, c => c.MethodName == "get_HasDifferentModPack" && c.Instance == game.Pointer);
 		Assert.Same(menu.m_slotsButtons[0], menu.m_currentSelectedSlot);
 		UnityEngine.Object.Destroy(menu.gameObject);

@@ -34,7 +34,6 @@ public class SceneLoader : MonoBehaviour
 		set => IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_currentGeneratedScene), IL2CPP.Il2CppObjectBaseToPtr(value));
 	}
 
-	/// <summary>The room scene loaded now (the save slot menu checks it before skipping the intro cutscene).</summary>
 	public static unsafe string GetCurrentRoomScene()
 	{
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCurrentRoomScene_Public_Static_String_0, IntPtr.Zero, null, out IntPtr exc);
