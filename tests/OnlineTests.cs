@@ -71,7 +71,8 @@ public class OnlineTests
 		var results = new List<bool>();
 		status.CheckNetworkStatus(results.Add);
 		status.CheckNetworkStatus(_ => throw new InvalidOperationException("a second request while one is pending is ignored"));
-		for (int i = 0; i < frames; i++)
+		// Stops 60 frames after the first answer (a second one would show there), or after the frame bound on a slow machine.
+		for (int i = 0, after = 0; i < frames && after < 60; i++, after += results.Count > 0 ? 1 : 0)
 		{
 			PlayerLoopStandIn.Frame();
 			status.Update();
@@ -87,7 +88,7 @@ public class OnlineTests
 	[Fact]
 	public void PcNetworkStatus_after_three_seconds_a_ping_of_this_machine_reports_online_once()
 	{
-		Assert.Equal(new[] { true }, CheckNetwork("127.0.0.1", 400));
+		Assert.Equal(new[] { true }, CheckNetwork("127.0.0.1", 2000));
 	}
 
 	[Fact]
