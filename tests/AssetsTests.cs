@@ -152,7 +152,7 @@ public class AssetsTests
 	}
 
 	// Jobs 4, 5: GameAssetManager on a GameObject, its path formatting (a native method) answered by the host.
-	private static GameAssetManager NewAssetManager()
+	internal static GameAssetManager NewAssetManager()
 	{
 		PlayerLoopStandIn.Reset();
 		GameAssetManager.LowIoRequired = false;

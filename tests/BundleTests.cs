@@ -12,21 +12,11 @@ namespace Game.Tests;
 // side (the host) answers what each set's bundle has loaded.
 public class BundleTests
 {
-	private static GameAssetManager NewAssetManager()
-	{
-		PlayerLoopStandIn.Reset();
-		GameAssetManager.LowIoRequired = false;
-		NativeRuntime.Register<GameAssetManager>("FixAssetBundlePathFormatting", call => NativeRuntime.NewString(call.String(0).Replace('\\', '/').ToLowerInvariant()));
-		GameAssetManager manager = new GameObject("GameAssetManager").AddComponent<GameAssetManager>();
-		manager.ActiveQualitySet = new GameAssetSetQualityCollection { QualityName = "ep1_StdDef", QualityBundles = new[] { "Bundles/ep1_StdDef" } };
-		return manager;
-	}
-
 	// Job 6: acquire -> background load through the frame loop -> OnBundlesOpened once -> percentage -> release.
 	[Fact]
 	public void LightingStub_bundles_load_in_the_background_open_once_and_are_released()
 	{
-		GameAssetManager manager = NewAssetManager();
+		GameAssetManager manager = AssetsTests.NewAssetManager();
 		GameAssetBundle bundle = new GameAssetBundle { AllocationRequest = new AllocationRequest() };
 		NativeRuntime.Register<GameAssetSetHandle>("Get", call => bundle.Pointer);
 		NativeRuntime.Register<AllocationRequest>("GetProgress", call => NativeRuntime.Box(0.25f));
@@ -66,7 +56,7 @@ public class BundleTests
 	[Fact]
 	public void BundleLoader_acquire_waits_for_the_game_data_and_takes_each_set_once()
 	{
-		GameAssetManager manager = NewAssetManager();
+		GameAssetManager manager = AssetsTests.NewAssetManager();
 		GameAssetBundle bundle = new GameAssetBundle();
 		GameDataManager gameData = new GameDataManager();
 		Il2CppSystem.Action queued = null;
