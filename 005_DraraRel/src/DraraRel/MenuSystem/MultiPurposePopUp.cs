@@ -10,20 +10,12 @@ namespace DraraRel.MenuSystem
 	/// </summary>
 	public class MultiPurposePopUp : MonoBehaviour
 	{
-		/// <summary>A button of the popup: its text, its action, the key or glyph shown with it, and whether it is the default.</summary>
-		public class PopUpButton
+		/// <summary>A button of the popup: the same as a PopUpMessage button.</summary>
+		public class PopUpButton : PopUpMessage.PopUpButton
 		{
-			public string Text;
-			public UnityAction Action;
-			public string ButtonText;
-			public bool IsDefault;
-
 			public PopUpButton(string text, UnityAction action, string buttonText, bool isDefault)
+				: base(text, action, buttonText, isDefault)
 			{
-				Text = text;
-				Action = action;
-				ButtonText = buttonText;
-				IsDefault = isDefault;
 			}
 		}
 
