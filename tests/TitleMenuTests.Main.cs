@@ -187,4 +187,29 @@ public class TitleMenuMainTests
 		Assert.Equal(new[] { "text 63" }, PopUpMessage.Current.Buttons.Select(b => b.Text));
 		Assert.Empty(Application.OpenedUrls);
 	}
+
+	// Job 10, the language dialog: a non-English voice-over whose pack is missing offers the store (recorded, not opened)
+	// with the pack's name in the message; with the pack installed there is only the close button.
+	[Fact]
+	public void Title_language_dialog_offers_the_missing_pack_in_the_store()
+	{
+		MainMenu menu = Menu();
+		NativeRuntime.Register<PlatformSettings>("SteamFamilyShare", call => NativeRuntime.Box(false));
+		NativeRuntime.Register<SettingsMenu>("IsCurrentAudioNonEnglish", call => NativeRuntime.Box(true));
+		NativeRuntime.Register<SettingsMenu>("IsCurrentAudioAsian", call => NativeRuntime.Box(false));
+		NativeRuntime.Register<PlatformSettings>("GetLanguageNameAsset", call => NativeRuntime.NewString("Deutsch"));
+		NativeRuntime.Register<NGUIText>("GetText", call => NativeRuntime.NewString(call.String(1) == "633" ? "get [LANGUAGEPACK]" : "text " + call.String(1)));
+		Application.OpenedUrls.Clear();
+
+		menu.ShowLangDialog(default, 0);
+		Assert.StartsWith("get Deutsch", PopUpMessage.Current.Message);
+		Assert.Equal(2, PopUpMessage.Current.Buttons.Count);
+		PopUpMessage.Current.Buttons[0].Action();
+		Assert.Single(Application.OpenedUrls);
+		Assert.True(menu.IsShowingLangDialog());
+
+		menu.ShowLangDialog(default, 6);
+		Assert.Equal(new[] { "text 63" }, PopUpMessage.Current.Buttons.Select(b => b.Text));
+		Assert.Single(Application.OpenedUrls);
+	}
 }
