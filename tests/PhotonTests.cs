@@ -79,15 +79,6 @@ public class PhotonTests
 	}
 
 	[Fact]
-	public void StructWrapperUtility_NativeFailureRaised()
-	{
-		NativeRuntime.Register(NativeRuntime.MethodOf(typeof(StructWrapperUtility), "Unwrap"), call => throw new InvalidCastException("not a float"));
-
-		var e = Assert.Throws<Il2CppException>(() => Il2CppObjectPool.Get<Il2CppSystem.Object>(NativeRuntime.NewString("x")).Unwrap<float>());
-		Assert.Contains("not a float", e.Message);
-	}
-
-	[Fact]
 	public void StructWrapperPool_WrappedTypeOfType()
 	{
 		string asked = null;

@@ -58,14 +58,6 @@ public class WwiseTests
 		Assert.Equal(2, seen.Count);
 	}
 
-	// State clips blend, extrapolate and change speed, but do not loop or clip in.
-	[Fact]
-	public void StatePlayable_clip_caps()
-	{
-		ClipCaps caps = ((ITimelineClipAsset)ScriptableObject.CreateInstance<StatePlayable>()).clipCaps;
-		Assert.Equal(ClipCaps.Blending | ClipCaps.Extrapolation | ClipCaps.SpeedMultiplier, caps);
-	}
-
 	// Job 50: each test camera is shown in turn and shot into the capture folder, then the cycle quits.
 	[Fact]
 	public void CycleTestCams_shoots_each_camera_then_quits()

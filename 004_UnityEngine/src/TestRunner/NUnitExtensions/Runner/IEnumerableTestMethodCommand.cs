@@ -8,8 +8,7 @@ using UnityEngine.TestRunner.NUnitExtensions.Runner;
 namespace UnityEngine.TestRunner.NUnitExtensions.Runner;
 
 /// <summary>
-/// Managed wrapper over the native IEnumerableTestMethodCommand object; every call forwards to the
-/// native runtime through the pointer held by the base class.
+/// The native IEnumerableTestMethodCommand interface; ExecuteEnumerable is looked up on the native class.
 /// </summary>
 public interface IEnumerableTestMethodCommand
 {
