@@ -21,25 +21,30 @@ using LogMatchList = Il2CppSystem.Collections.Generic.List<UnityEngine.TestTools
 
 public class TestRunnerTests
 {
-	// A test the test makes: its body runs over one frame and may log an error, which the host's log scope holds.
+	// The host's command for a test: its body runs after one frame.
 	private sealed class MadeTest : TestCommand, IEnumerableTestMethodCommand
 	{
-		private readonly string error;
+		private readonly Action body;
 		public int Runs;
 
-		public MadeTest(Test test, string error) : base(test) => this.error = error;
+		public MadeTest(Test test, Action body) : base(test) => this.body = body;
 
 		public IEnumerable ExecuteEnumerable(ITestExecutionContext context)
 		{
 			Runs++;
 			yield return null;
-			if (error != null)
-			{
-				var log = new LogMatch(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LogMatch>.NativeClassPtr)) { type = LogType.Error, message = error };
-				failing.Add(log);
-			}
+			body?.Invoke();
 		}
 	}
+
+	// The tests of the play-mode run's test assembly (this one); an error logged is held by the host's log scope.
+	[Test]
+	public static void Passes()
+	{
+	}
+
+	[Test]
+	public static void LogsAnError() => failing.Add(new LogMatch(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LogMatch>.NativeClassPtr)) { type = LogType.Error, message = "boom" });
 
 	private sealed class Throwing : TestCommand
 	{
@@ -78,7 +83,7 @@ public class TestRunnerTests
 			assemblies[wrapper.Pointer] = new Il2CppSystem.Reflection.Assembly(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Reflection.Assembly>.NativeClassPtr));
 			return wrapper.Pointer;
 		});
-		NativeRuntime.Register<IAssemblyWrapper>("NativeMethodInfoPtr_get_Assembly_Public_Abstract_Virtual_New_get_Assembly_0", call => assemblies[call.Instance].Pointer);
+		NativeRuntime.Register<AssemblyWrapper>("NativeMethodInfoPtr_get_Assembly_Public_Virtual_Final_New_get_Assembly_0", call => assemblies[call.Instance].Pointer);
 		TestSuite assemblySuite = null;
 		NativeRuntime.Register<UnityTestAssemblyRunner>("RunUnityLoadedTestsAsyncAsListWithFilter", call =>
 		{
@@ -88,19 +93,17 @@ public class TestRunnerTests
 			var root = (TestSuite)new UnityTestAssemblyBuilder().Build(names, new[] { TestPlatform.PlayMode }, new Dictionary<string, object>());
 			Assert.Equal("Player", root.Name);
 			assemblySuite = (TestSuite)Assert.Single(root.Tests);
-			assemblySuite.Add(Method(nameof(PlayModeRunGivesAPassAndAnUnexpectedLogFailure)));
-			assemblySuite.Add(Method(nameof(RepeatedCommandRepeatsAsManyTimesAsAsked)));
 			return IntPtr.Zero;
 		});
 		var made = new Dictionary<IntPtr, MadeTest>();
 		NativeRuntime.Register<TestCommandBuilder>("MakeTestCommand", call =>
 		{
 			var test = call.Object<TestMethod>(0);
-			made[test.Pointer] = new MadeTest(test, test.Name.StartsWith("Repeated") ? "boom" : null);
+			made[test.Pointer] = new MadeTest(test, () => test.Method.MethodInfo.Invoke(null, null));
 			return new UnityLogCheckDelegatingCommand(made[test.Pointer]).Pointer;
 		});
 		// The host's run: each poll of the task is one frame, stepping the work items of the suite.
-		var results = new List<TestResult>();
+		var results = new Dictionary<string, TestResult>();
 		IEnumerator<object> Steps()
 		{
 			foreach (TestMethod test in assemblySuite.Tests)
@@ -110,7 +113,7 @@ public class TestRunnerTests
 				{
 					yield return step;
 				}
-				results.Add(current);
+				results[test.Name] = current;
 			}
 		}
 		IEnumerator<object> steps = null;
@@ -128,12 +131,12 @@ public class TestRunnerTests
 
 		Assert.Equal(new[] { "Game.Tests" }, loaded.Values);
 		Assert.Same(controller, listenedTo);
-		Assert.Equal(2, results.Count);
+		Assert.Equal(new[] { nameof(LogsAnError), nameof(Passes) }, results.Keys.Order());
 		Assert.All(made.Values, t => Assert.Equal(1, t.Runs));
-		Assert.NotEqual(TestStatus.Failed, results[0].ResultState.Status);
-		Assert.Null(results[0].Message);
-		Assert.Equal(TestStatus.Failed, results[1].ResultState.Status);
-		Assert.Equal("Unhandled log message: '[Error] boom'", results[1].Message);
+		Assert.NotEqual(TestStatus.Failed, results[nameof(Passes)].ResultState.Status);
+		Assert.Null(results[nameof(Passes)].Message);
+		Assert.Equal(TestStatus.Failed, results[nameof(LogsAnError)].ResultState.Status);
+		Assert.Equal("Unhandled log message: '[Error] boom'", results[nameof(LogsAnError)].Message);
 		Assert.Equal(3, NativeRuntime.Calls.Count(c => c.MethodName == "get_IsCompleted"));
 	}
 
