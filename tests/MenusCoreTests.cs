@@ -7,22 +7,14 @@ using Il2CppInterop.Runtime.Host;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using InControl;
 using UnityEngine;
+using UnityEngine.EventSystems;
 using UnityEngine.UI;
 using Xunit;
 
 namespace Game.Tests;
 
-// A menu built on InteractableMenuElement: it moves to the selectable the element hands it (as Menu<T> does).
-public class NavTestMenu : InteractableMenuElement
-{
-	public override void Navigation(Selectable _sel)
-	{
-		newSelectable = _sel;
-	}
-}
-
-// 005's menu core (JOBS.md 17): InteractableMenuElement's pad navigation on the Unity stand-in, its sounds and the
-// player's inputs crossing to the host.
+// 005's menu core (JOBS.md 17): InteractableMenuElement's pad and mouse navigation on the Unity stand-in, its sounds
+// and the player's inputs crossing to the host.
 public class MenusCoreTests
 {
 	private readonly List<(string Sfx, float Volume, float Pitch)> sounds = new();
@@ -37,6 +29,7 @@ public class MenusCoreTests
 		AudioHandler.Main = new GameObject("Audio").AddComponent<AudioHandler>();
 		AudioHandler.SFX_MENU_MOVE = "menu_move";
 		AudioHandler.SFX_NARR_WRAPPING = "narr_wrapping";
+		AudioHandler.SFX_MENU_PRESS = "menu_press";
 		NativeRuntime.Register<AudioHandler>("PlaySFX", call => { sounds.Add((call.String(0), call.Value<float>(1), call.Value<float>(2))); return IntPtr.Zero; });
 		NativeRuntime.Register<TimeForPlayerControl>("IsControlledByLocalPlayer", call => NativeRuntime.Box(local));
 		foreach (string dir in new[] { "GetNavDowndir", "GetNavUpdir", "GetNavRightdir", "GetNavLeftdir" })
@@ -52,15 +45,17 @@ public class MenusCoreTests
 		inputs.ActionRightMenu = new PlayerAction();
 		inputs.ActionLeftMenu = new PlayerAction();
 		TimeForPlayerControl.inputs = new Il2CppReferenceArray<PlayerInputs>(new[] { inputs });
+		new GameObject("EventSystem").AddComponent<EventSystem>();
 	}
 
-	private NavTestMenu Menu<T>(params string[] names) where T : Selectable
+	// The menu as its prefab has it: its buttons in a chain (down/right to the next), the first one where navigation starts.
+	private InteractableMenuElement Menu<T>(params string[] names) where T : Selectable
 	{
 		GamePlayer player = new GameObject("Player").AddComponent<GamePlayer>();
 		player.uniqueID = 0;
 		player.inputs = inputs;
 		NativeRuntime.Register("DraraRel", "GamePlayer", "GetPlayerID", call => NativeRuntime.Box(0));
-		NavTestMenu menu = new GameObject("Menu").AddComponent<NavTestMenu>();
+		InteractableMenuElement menu = new GameObject("Menu").AddComponent<InteractableMenuElement>();
 		menu.m_assignedPlayer = player;
 		menu.waitNavigationBeforHold = 0.3f;
 		menu.m_buttons = new List<Selectable>();
@@ -85,10 +80,11 @@ public class MenusCoreTests
 	[Fact]
 	public void Navigation_pad_press_moves_the_selection_and_plays_the_move_then_the_wrap_sound()
 	{
-		NavTestMenu menu = Menu<Button>("A", "B");
+		InteractableMenuElement menu = Menu<Button>("A", "B");
 		inputs.ActionUIY.IsPressed = true;
 		PlayerLoopStandIn.Frame();
 		Assert.Equal("B", menu.newSelectable.name);
+		Assert.Equal(menu.m_buttons[1].gameObject, EventSystem.current.currentSelectedGameObject);
 		Assert.Equal(("menu_move", 1f, 1f), sounds[0]);
 
 		PlayerLoopStandIn.Frame();
@@ -106,7 +102,7 @@ public class MenusCoreTests
 	[Fact]
 	public void Navigation_hold_repeats_on_scrollbars_after_the_first_delay()
 	{
-		NavTestMenu menu = Menu<Scrollbar>("S1", "S2", "S3", "S4");
+		InteractableMenuElement menu = Menu<Scrollbar>("S1", "S2", "S3", "S4");
 		inputs.ActionUIRight.IsPressed = true;
 		PlayerLoopStandIn.Frame();
 		Assert.Equal("S2", menu.newSelectable.name);
@@ -126,14 +122,18 @@ public class MenusCoreTests
 	[Fact]
 	public void Navigation_select_clicks_back_goes_back_and_a_remote_player_is_ignored()
 	{
-		NavTestMenu menu = Menu<Button>("A", "B");
+		InteractableMenuElement menu = Menu<Button>("A", "B");
 		int clicks = 0, backs = 0;
 		((Button)menu.m_buttons[0]).onClick.AddListener(() => clicks++);
 		menu.BackAction = () => backs++;
 		inputs.ActionDown.IsPressed = true;
 		inputs.ActionLeftMenu.IsPressed = true;
+		menu.Navigation(menu.m_buttons[0]);
+		Assert.Equal(menu.m_buttons[0].gameObject, EventSystem.current.currentSelectedGameObject);
 		PlayerLoopStandIn.Frame();
 		Assert.Equal((1, 0), (clicks, backs));
+		Assert.False(menu.HasSelection());
+		Assert.Null(EventSystem.current.currentSelectedGameObject);
 
 		inputs.ActionDown.IsPressed = false;
 		PlayerLoopStandIn.Frame();
@@ -144,6 +144,39 @@ public class MenusCoreTests
 		inputs.ActionUIY.IsPressed = true;
 		PlayerLoopStandIn.Frame();
 		Assert.Equal((1, 1, "A"), (clicks, backs, menu.newSelectable.name));
+		PlayerLoopStandIn.Reset();
+	}
+
+	// With the cursor on, the pointer moves the selection to the button under it (colliders of the engine's default size)
+	// unless mouse-over is blocked; a click then plays the press sound. With the cursor off the pointer is not read.
+	[Fact]
+	public void Navigation_pointer_over_a_button_selects_it_and_a_click_plays_the_press_sound()
+	{
+		InteractableMenuElement menu = Menu<Button>("A", "B");
+		foreach (Selectable button in menu.m_buttons)
+		{
+			button.gameObject.AddComponent<BoxCollider2D>();
+		}
+		menu.m_buttons[1].transform.position = new Vector3(3f, 0f, 0f);
+		GameObject eye = new GameObject("Camera") { tag = "MainCamera" };
+		Camera camera = eye.AddComponent<Camera>();
+		camera.orthographic = true;
+		Vector3 overB = camera.WorldToScreenPoint(new Vector3(3.2f, 0.3f, 0f));
+		inputs.Action = new PlayerInputs.LookActions { LookVector = new Vector2(overB.x, overB.y) };
+		PlayerLoopStandIn.Frame();
+		Assert.Equal("A", menu.newSelectable.name);
+
+		menu.m_enableCursor = true;
+		menu.m_blockMouseOver = true;
+		PlayerLoopStandIn.Frame();
+		Assert.False(menu.HasSelection());
+		menu.m_blockMouseOver = false;
+		PlayerLoopStandIn.Frame();
+		Assert.Equal((menu.m_buttons[1], menu.m_buttons[1]), (menu.newSelectable, menu.m_currentSelectable));
+
+		inputs.ActionDown.WasPressed = true;
+		PlayerLoopStandIn.Frame();
+		Assert.Equal("menu_press", sounds[^1].Sfx);
 		PlayerLoopStandIn.Reset();
 	}
 }

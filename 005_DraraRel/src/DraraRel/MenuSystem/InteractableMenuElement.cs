@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using InControl;
 using UnityEngine;
 using UnityEngine.Events;
+using UnityEngine.EventSystems;
 using UnityEngine.UI;
 using Object = UnityEngine.Object;
 
@@ -388,8 +389,15 @@ namespace DraraRel.MenuSystem
             return true;
         }
 
+        /// <summary>
+        /// Moves the selection to the target: it becomes the element navigation starts from, the current
+        /// selectable and the event system's selection.
+        /// </summary>
         public virtual void Navigation(Selectable _sel)
         {
+            newSelectable = _sel;
+            m_currentSelectable = _sel;
+            _sel.Select();
         }
         
         public bool HasInteractableButton()
@@ -430,8 +438,16 @@ namespace DraraRel.MenuSystem
             }
         }
 
+        /// <summary>
+        /// The mouse is looked at only while the cursor is enabled.
+        /// </summary>
         public void MouseUpdate()
         {
+            if (m_enableCursor)
+            {
+                MouseCheckOver();
+                MouseCheckForClicks();
+            }
         }
 
         public Collider2D MouseCast(GamePlayer player)
@@ -442,12 +458,33 @@ namespace DraraRel.MenuSystem
             return Physics2D.OverlapPoint(vector);
         }
 
+        /// <summary>
+        /// The selectable under the cursor is navigated to (CanNavigate's rules) unless mouse-over is blocked;
+        /// with nothing under the cursor the mouse is off.
+        /// </summary>
         public void MouseCheckOver()
         {
+            Collider2D collider = MouseCast(m_assignedPlayer);
+            if (collider == null)
+            {
+                CallMouseOff();
+            }
+            else if (!m_blockMouseOver)
+            {
+                CanNavigate(collider.GetComponent<Selectable>());
+            }
         }
 
+        /// <summary>
+        /// A click while something is selected plays the press sound (the press itself reaches the button through
+        /// PadCheckForSelect).
+        /// </summary>
         public void MouseCheckForClicks()
         {
+            if (LocalControllerSelectUp() && m_currentSelectable != null)
+            {
+                PlayOkSFX();
+            }
         }
 
         public bool LocalControllerSelectUp()
@@ -471,6 +508,8 @@ namespace DraraRel.MenuSystem
 
         public void UnselectCurrentSelectable()
         {
+            m_currentSelectable = null;
+            EventSystem.current.SetSelectedGameObject(null);
         }
 
         public void CallButtonCallBack()
