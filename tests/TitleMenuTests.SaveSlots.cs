@@ -64,12 +64,17 @@ public class TitleMenuSaveSlotTests
 		Assert.False(Slot(0, null).m_currentSave.activeSelf);
 	}
 
-	// A scan's result for a slot: a save loads into it; none empties it (texts cleared, save dropped, not current).
+	// A scan's result for a slot: a save loads into it and, loaded, shows its episode, name, date and time; none empties
+	// it (texts cleared, save dropped, not current).
 	[Fact]
 	public void SaveSlot_scan_result_fills_the_slot_or_empties_it()
 	{
 		SaveGame loaded = Il2CppObjectPool.Get<SaveGame>(NativeRuntime.NewObject(Il2CppClassPointerStore<SaveGame>.NativeClassPtr));
-		NativeRuntime.Register<Save>("LoadFromFileOld", call => loaded.Pointer);
+		NativeRuntime.Register<Save>("LoadFromFileOld", call => { NativeRuntime.DelegateTargets(call.Arg(2))[0].DynamicInvoke(loaded, SaveInterface.EStatus.Success); return loaded.Pointer; });
+		NativeRuntime.Register<SaveGame>("get_LoadedEpisodeName", call => NativeRuntime.NewString("Episode_3"));
+		NativeRuntime.Register<SaveGame>("get_CampaignName", call => NativeRuntime.NewString("Ann"));
+		DateTime saved = new DateTime(2023, 11, 4, 21, 5, 0);
+		NativeRuntime.Register<SaveGame>("get_LastSaveLocationDateTime", call => NativeRuntime.Box(saved));
 		NativeRuntime.Register<Save>("get_AutoSave", call => Info("Slot1.sav", 1).Pointer);
 		SaveSlotSelectable slot = Slot(1, null);
 		slot.m_background = new GameObject("Bg").AddComponent<UnityEngine.UI.Image>();
@@ -82,8 +87,8 @@ public class TitleMenuSaveSlotTests
 		Assert.Same(loaded, slot.SaveGame);
 		Assert.True(slot.CheckExistingSave());
 		Assert.True(slot.m_currentSave.activeSelf);
+		Assert.Equal(("Episode 3", "Ann", saved.ToString("d/M/yy"), saved.ToString("h:mm tt")), (slot.m_episodeName.text, slot.m_saveName.text, slot.m_saveDate.text, slot.m_saveTime.text));
 
-		slot.m_saveName.text = "Ann";
 		slot.SetSaveInfo(null);
 		Assert.Null(slot.SaveGame);
 		Assert.False(slot.CheckExistingSave());

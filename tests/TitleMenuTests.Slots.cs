@@ -78,7 +78,8 @@ public class TitleMenuSlotsTests
 	}
 
 	// Job 13: enabling the menu scans the saves; the scan's result puts each save in the slot of its number; selecting a
-	// slot shows its preview; confirming a slot that holds a save asks before overwriting it.
+	// slot shows its preview; confirming a slot that holds a save asks before overwriting it; choosing another (empty)
+	// slot then moves the preview and the delete target to it.
 	[Fact]
 	public void SaveSlots_scan_fills_slots_selection_shows_preview_confirm_asks_to_overwrite()
 	{
@@ -102,6 +103,10 @@ public class TitleMenuSlotsTests
 		menu.OnConfirmPressed();
 		Assert.Equal(new[] { "SAVE_SLOT_CHOSEN", "SAVE_GAME_OVERWRITE_CONFIRM" }, shown);
 		Assert.Contains(NativeRuntime.Calls, c => c.MethodName == "SetYesNoMenu");
+
+		menu.OnSaveSelected(menu.m_slotsButtons[1]);
+		Assert.Null(menu.m_saveImage.texture);
+		Assert.Same(menu.m_slotsButtons[1], menu.m_deleteSlot);
 		UnityEngine.Object.Destroy(menu.gameObject);
 	}
 
@@ -113,7 +118,6 @@ public class TitleMenuSlotsTests
 		GameEvents.OnAllSavesLoadedEvent(new List<SaveInterface.SaveInfo> { Info("Slot1.sav", 1) }, SaveInterface.EStatus.Corrupt);
 		Assert.Null(menu.m_slotsButtons[1].SaveInfo);
 
-		settings.m_showSaveImages = false;
 		menu.OnSaveSelected(menu.m_slotsButtons[1]);
 		menu.OnConfirmPressed();
 		Assert.Contains(NativeRuntime.Calls, c => c.MethodName == "DeselectSlot");
@@ -146,21 +150,25 @@ public class TitleMenuSlotsTests
 		UnityEngine.Object.Destroy(menu.gameObject);
 	}
 
-	// Opening the menu asks the game whether its mod pack differs from the saves' (the check that hides the saves).
+	// Opening the menu (its first slot empty) asks the game whether its mod pack differs from the saves'; it does, so the
+	// shown preview fades out.
 	[Fact]
-	public void SaveSlots_opening_checks_for_a_different_mod_pack()
+	public void SaveSlots_opening_with_a_different_mod_pack_hides_the_saves()
 	{
 		SaveSlotsMenu menu = Menu();
-		GameEvents.OnAllSavesLoadedEvent(new List<SaveInterface.SaveInfo> { Info("Slot0.sav", 0) }, SaveInterface.EStatus.Success);
+		GameEvents.OnAllSavesLoadedEvent(new List<SaveInterface.SaveInfo> { Info("Slot2.sav", 2) }, SaveInterface.EStatus.Success);
 		DraraRelGame game = Il2CppObjectPool.Get<DraraRelGame>(NativeRuntime.NewObject(Il2CppClassPointerStore<DraraRelGame>.NativeClassPtr));
 		NativeRuntime.Register<DraraRelGame>("get_Instance", call => game.Pointer);
 		NativeRuntime.Register<DraraRelGame>("get_HasDifferentModPack", call => NativeRuntime.Box(true));
 		NativeRuntime.Register<SaveGame>("get_NewSinceLoad", call => NativeRuntime.Box(false));
 		NativeRuntime.ClearCalls();
+		menu.FadingOut = false; // the preview shown (a fade-in clears FadingOut)
 
 		menu.Initialise(new object[0]);
 		Assert.Contains(NativeRuntime.Calls, c => c.MethodName == "get_HasDifferentModPack" && c.Instance == game.Pointer);
 		Assert.Same(menu.m_slotsButtons[0], menu.m_currentSelectedSlot);
+		PlayerLoopStandIn.Run(80);
+		Assert.Equal(new Vector3(0.1f, 0.1f, 0.1f), menu.m_saveImage.rectTransform.localScale);
 		UnityEngine.Object.Destroy(menu.gameObject);
 	}
 }

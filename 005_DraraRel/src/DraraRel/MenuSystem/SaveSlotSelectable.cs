@@ -187,13 +187,20 @@ namespace DraraRel.MenuSystem
         }
 
 		/// <summary>
-		/// The load started by the SaveInfo setter ends here: a loaded save is kept for this slot, a failed load leaves
-		/// the slot without one.
+		/// The load started by the SaveInfo setter ends here: a loaded save is kept for this slot and its episode, name,
+		/// date and time are shown (the title screen's forms); a failed load leaves the slot without one.
 		/// </summary>
 		private void SaveLoaded(SaveGame? save, EStatus status)
 		{
 			m_saveGame = status == EStatus.Success ? save : null;
 			m_saveLoaded = m_saveGame != null;
+			if (m_saveLoaded)
+			{
+				m_episodeName!.text = m_saveGame!.LoadedEpisodeName.Replace('_', ' ');
+				m_saveName!.text = m_saveGame.CampaignName;
+				m_saveDate!.text = m_saveGame.LastSaveLocationDateTime.ToString("d/M/yy");
+				m_saveTime!.text = m_saveGame.LastSaveLocationDateTime.ToString("h:mm tt");
+			}
 		}
 
 		public bool OnMobile()
@@ -201,8 +208,8 @@ namespace DraraRel.MenuSystem
 			return Application.isMobilePlatform;
 		}
 
-		/// <summary>True while the event system has this slot selected.</summary>
-		public bool hasFocus => EventSystem.current != null && EventSystem.current.currentSelectedGameObject == gameObject;
+		/// <summary>True while the game has the application focus (the menu takes a chosen slot only then).</summary>
+		public bool hasFocus => Application.isFocused;
 
 		/// <summary>True when the slot holds a save.</summary>
 		public bool CheckExistingSave()

@@ -231,8 +231,8 @@ namespace DraraRel.MenuSystem
 			}
 			this.m_currentSelectedSlot = slot;
 			this.m_saveImage.rectTransform.ForceUpdateRectTransforms();
-			// A slot with no image data shows an empty preview.
-			this.m_saveImage.texture = ((this.m_currentSelectedSlot.SaveInfo.ImageData != null) ? this.m_currentSelectedSlot.SaveInfo.ImageData.GetTextureEXR : null);
+			// A slot with no save or no image data shows an empty preview.
+			this.m_saveImage.texture = ((this.m_currentSelectedSlot.SaveInfo?.ImageData != null) ? this.m_currentSelectedSlot.SaveInfo.ImageData.GetTextureEXR : null);
 		}
 
 		private void ClearSaveImage()
@@ -593,7 +593,7 @@ namespace DraraRel.MenuSystem
 				// The temp slot is never given EventSystem focus, so focus is cleared instead.
 				EventSystem.current.SetSelectedGameObject((this.m_currentSelectedSlot != this.m_tempSaveSlot) ? this.m_currentSelectedSlot.gameObject : null);
 				this.m_saveImage.rectTransform.ForceUpdateRectTransforms();
-				this.m_saveImage.texture = ((DraraRel.SettingsRepository.Settings.m_showSaveImages && this.m_currentSelectedSlot.SaveInfo.ImageData != null) ? this.m_currentSelectedSlot.SaveInfo.ImageData.GetTextureEXR : null);
+				this.m_saveImage.texture = ((DraraRel.SettingsRepository.Settings.m_showSaveImages && this.m_currentSelectedSlot.SaveInfo?.ImageData != null) ? this.m_currentSelectedSlot.SaveInfo.ImageData.GetTextureEXR : null);
 				this.m_deleteSlot = this.m_currentSelectedSlot;
 			}
 		}
@@ -673,6 +673,7 @@ namespace DraraRel.MenuSystem
 
 		private void HideSavedData()
 		{
+			base.StartCoroutine(this.Fadeout());
 		}
 
 		private IEnumerator FadeIn()
