@@ -51,10 +51,10 @@ public class MenusOtherMenuTests
 		Assert.Equal(disconnects + 1, PhotonNetwork.Disconnects);
 	}
 
-	// Job 16: the instruction texts follow the device wording and whether the screen is split; setting the player closes
-	// the menu through the menu system.
+	// Job 16: enabled for its player, the menu shows only the panel of that player's device, with the device's instruction
+	// text (its wording by profile and split screen), and closes through the menu system.
 	[Fact]
-	public void DeviceSelection_texts_follow_device_and_split_screen_and_setting_the_player_closes()
+	public void DeviceSelection_shows_the_players_device_panel_with_its_text_and_closes()
 	{
 		GameData data = Native<GameData>();
 		GameDataProfile profile = Native<GameDataProfile>();
@@ -63,26 +63,37 @@ public class MenusOtherMenuTests
 			*(IntPtr*)(data.Pointer + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameData>.NativeClassPtr, "m_gameDataProfile"))) = profile.Pointer;
 		}
 		SetStatic<GameData>("m_instance", data.Pointer);
-
-		PlayerOptions.m_splitScreenConfiguration = SplitScreenConfiguration.None;
-		profile.keyboardAndMouseInstructionType = true;
-		Assert.Equal(("Use a mouse to steer the tank", "Use a controller to steer the tank"), (DeviceSelectionMenu.m_mouseInstructionText, DeviceSelectionMenu.m_controllerInstructionText));
-		PlayerOptions.m_splitScreenConfiguration = (SplitScreenConfiguration)1;
-		profile.keyboardAndMouseInstructionType = false;
-		Assert.Equal(("Touch WSAD keys to steer your tank", "Use a touch controller to drive your tank"), (DeviceSelectionMenu.m_mouseInstructionText, DeviceSelectionMenu.m_mobileInstructionText));
-		PlayerOptions.m_splitScreenConfiguration = SplitScreenConfiguration.None;
-
+		RewiredControllerInputDetection.m_anyControllerDetected = true;
+		GameObject Panel(string name)
+		{
+			GameObject panel = new GameObject(name);
+			new GameObject("Text").AddComponent<TMPro.TextMeshProUGUI>().transform.SetParent(panel.transform);
+			return panel;
+		}
 		GameObject go = new GameObject("DeviceSelection");
 		go.SetActive(false);
 		DeviceSelectionMenu menu = go.AddComponent<DeviceSelectionMenu>();
-		menu.m_MousePanel = new GameObject("Mouse");
-		menu.m_mobilePanel = new GameObject("Mobile");
-		menu.m_ControllerPanel = new GameObject("Controller");
+		(menu.m_MousePanel, menu.m_mobilePanel, menu.m_ControllerPanel) = (Panel("Mouse"), Panel("Mobile"), Panel("Controller"));
+		menu.m_player = Native<GamePlayer>();
+		string Shown() => string.Join("|", new[] { menu.m_MousePanel, menu.m_mobilePanel, menu.m_ControllerPanel }.Where(p => p.activeSelf).Select(p => p.GetComponentInChildren<TMPro.TextMeshProUGUI>().text));
 		NativeRuntime.ClearCalls();
-		menu.SetPlayer(null);
-		Assert.False(menu.m_MousePanel.activeSelf || menu.m_mobilePanel.activeSelf || menu.m_ControllerPanel.activeSelf);
+
+		go.SetActive(true);
+		Assert.Equal("Touch WSAD keys to steer the tank", Shown());
 		Assert.Contains(NativeRuntime.Calls, c => c.ClassName == "DraraRel.MenuSystem.MenuSystemManager" && c.MethodName == "CloseMenu");
+
+		PlayerOptions.m_splitScreenConfiguration = (SplitScreenConfiguration)1;
+		menu.m_player.m_JoystickControl = true;
+		menu.UpdatePanels();
+		Assert.Equal("Use your controller to steer your tank", Shown());
+		RewiredControllerInputDetection.m_anyControllerDetected = false;
+		DraraRel.MenuSystem.DeviceType.m_mobileDevice = true;
+		menu.UpdatePanels();
+		Assert.Equal("Use a touch controller to drive your tank", Shown());
+		DraraRel.MenuSystem.DeviceType.m_mobileDevice = false;
+		PlayerOptions.m_splitScreenConfiguration = SplitScreenConfiguration.None;
 	}
+
 	// Job 16: on PlayStation, in the front-end and network-lobby menus, each Update sets the cancel action's PS A button
 	// press state, through the menu's player and its menu input, to whether that player uses a joystick or a controller.
 	[Fact]

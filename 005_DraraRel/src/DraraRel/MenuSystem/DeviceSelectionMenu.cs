@@ -144,11 +144,33 @@ namespace DraraRel.MenuSystem
             SetPlayer(m_player);
         }
 
+        /// <summary>
+        /// Only the panel of the player's device shows, with its instruction text: the mobile panel where mobile
+        /// controls show, the controller panel for a player on a joystick or controller, the mouse panel otherwise.
+        /// </summary>
         public void UpdatePanels()
         {
             m_MousePanel.SetActive(false);
             m_mobilePanel.SetActive(false);
             m_ControllerPanel.SetActive(false);
+            if (ShowMobileControllerPanel())
+            {
+                ShowPanel(m_mobilePanel, m_mobileInstructionText);
+            }
+            else if (m_player.m_JoystickControl || m_player.m_ControllerControl)
+            {
+                ShowPanel(m_ControllerPanel, m_controllerInstructionText);
+            }
+            else
+            {
+                ShowPanel(m_MousePanel, m_mouseInstructionText);
+            }
+        }
+
+        private static void ShowPanel(GameObject panel, string text)
+        {
+            panel.SetActive(true);
+            panel.GetComponentInChildren<TextMeshProUGUI>().text = text;
         }
 
         public override void SetPlayer(GamePlayer _player)
