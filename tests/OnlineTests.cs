@@ -160,7 +160,8 @@ public class OnlineTests
 	}
 
 	// Job 55: PhotonInterface, room by code. The host's part turns the code into the room name, hosts, and on joining
-	// its episode-availability check refuses: it calls back the game's FailedToJoinRoomDelegate with EDontHaveEpisode.
+	// the room named in its native m_roomName its episode-availability check refuses: it calls back the game's
+	// FailedToJoinRoomDelegate, read from its native OnFailedToJoinRoom field, with EDontHaveEpisode.
 	[Fact]
 	public unsafe void PhotonInterface_room_by_code_crosses_and_join_without_the_episode_is_refused()
 	{
@@ -168,24 +169,27 @@ public class OnlineTests
 		PhotonInterface photon = new GameObject("photon").AddComponent<PhotonInterface>();
 		var reasons = new List<PhotonInterface.EFailedToJoinReason>();
 		photon.OnFailedToJoinRoom = (Action<PhotonInterface.EFailedToJoinReason>)reasons.Add;
-		string codeSeen = null;
+		string codeSeen = null, roomJoined = null;
 		NativeRuntime.Register<PhotonInterface>("CodeToRoomName", call => { codeSeen = call.String(0); return NativeRuntime.NewString("room_" + codeSeen.ToUpperInvariant()); });
 		NativeRuntime.Register<PhotonInterface>("StartHostGame", call => NativeRuntime.Box(call.Instance == photon.Pointer));
 		NativeRuntime.Register<PhotonInterface>("StartJoinGame", call =>
 		{
+			var fields = NativeRuntime.ClassOf(call.Instance).Fields;
+			roomJoined = IL2CPP.Il2CppStringToManaged(*(IntPtr*)(call.Instance + fields["m_roomName"].Offset));
 			var reason = PhotonInterface.EFailedToJoinReason.EDontHaveEpisode;
-			IntPtr failed = call.This<PhotonInterface>().OnFailedToJoinRoom.Pointer;
+			IntPtr failed = *(IntPtr*)(call.Instance + fields["OnFailedToJoinRoom"].Offset);
 			void** args = stackalloc void*[1];
 			args[0] = &reason;
 			NativeRuntime.Invoke(NativeRuntime.MethodOf(typeof(PhotonInterface.FailedToJoinRoomDelegate), "Invoke"), failed, args, out _);
 			return IntPtr.Zero;
 		});
 
-		Assert.Equal("room_AB3K", PhotonInterface.CodeToRoomName("ab3k"));
+		Assert.Equal("room_AB3K", photon.m_roomName = PhotonInterface.CodeToRoomName("ab3k"));
 		Assert.Equal("ab3k", codeSeen);
 		Assert.True(photon.StartHostGame());
 		photon.StartJoinGame();
 
+		Assert.Equal("room_AB3K", roomJoined);
 		Assert.Equal(new[] { PhotonInterface.EFailedToJoinReason.EDontHaveEpisode }, reasons);
 		Assert.Equal(new[] { "Awake", "CodeToRoomName", "StartHostGame", "StartJoinGame" },
 			NativeRuntime.Calls.Where(c => c.ClassName.EndsWith("PhotonInterface")).Select(c => c.MethodName).ToArray());
