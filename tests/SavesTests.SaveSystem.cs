@@ -9,8 +9,7 @@ using Xunit;
 
 namespace Game.Tests;
 
-// Job 59's save system proper (SaveInterface, LowLevelIOInterfacePC): waits on SaveInterface coming into 005's build
-// (see the jobs 20, 59, 21 group there); excluded in tests.csproj until then.
+// Job 59's save system proper (SaveInterface, LowLevelIOInterfacePC).
 public partial class SavesTests
 {
 	[Fact]
@@ -39,5 +38,33 @@ public partial class SavesTests
 		Assert.Equal(SaveInterface.EStatus.Success, pc.Load(request).m_status);
 		Assert.Equal(new byte[] { 1, 2, 3 }, File.ReadAllBytes(Path.Combine(folder, "slot1.sav")));
 		Directory.Delete(folder, true);
+	}
+
+	// The save request the game fills reaches the native side: HandleRequest's closure, run by the host, finds the
+	// request's info and hands the status to the game's callback, both read from the native request.
+	[Fact]
+	public unsafe void SaveInterface_HandleRequest_closure_reads_the_info_and_callback_the_game_set_on_the_request()
+	{
+		string saved = null;
+		NativeRuntime.Register<SaveInterface.__c__DisplayClass113_0>("NativeMethodInfoPtr__HandleRequest_b__0_Internal_Void_0", call =>
+		{
+			IntPtr request = *(IntPtr*)(call.Instance + NativeRuntime.ClassOf(call.Instance).Fields["saveReq"].Offset);
+			var fields = NativeRuntime.ClassOf(request).Fields;
+			saved = new SaveInterface.SaveInfo(*(IntPtr*)(request + fields["m_info"].Offset)).m_name;
+			SaveInterface.EStatus status = *(SaveInterface.EStatus*)(call.Instance + NativeRuntime.ClassOf(call.Instance).Fields["status"].Offset);
+			void** args = stackalloc void*[1];
+			args[0] = &status;
+			NativeRuntime.Invoke(NativeRuntime.MethodOf(typeof(SaveInterface.SaveCompleteCallback), "Invoke"), *(IntPtr*)(request + fields["m_callback"].Offset), args, out _);
+			return IntPtr.Zero;
+		});
+		var statuses = new System.Collections.Generic.List<SaveInterface.EStatus>();
+		var request = new SaveInterface.SaveRequest(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SaveInterface.SaveRequest>.NativeClassPtr));
+		request.m_info = new SaveInterface.SaveInfo(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SaveInterface.SaveInfo>.NativeClassPtr)) { m_name = "ep3_checkpoint" };
+		request.m_callback = (Action<SaveInterface.EStatus>)statuses.Add;
+
+		new SaveInterface.__c__DisplayClass113_0 { saveReq = request, status = SaveInterface.EStatus.Permissions }._HandleRequest_b__0();
+
+		Assert.Equal("ep3_checkpoint", saved);
+		Assert.Equal(new[] { SaveInterface.EStatus.Permissions }, statuses);
 	}
 }

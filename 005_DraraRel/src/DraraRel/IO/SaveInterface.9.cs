@@ -17,6 +17,7 @@ public partial class SaveInterface : Il2CppSystem.Object
             Il2CppClassPointerStore<ChangeSlotRequest>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<SaveInterface>.NativeClassPtr, "ChangeSlotRequest");
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ChangeSlotRequest>.NativeClassPtr);
             NativeFieldInfoPtr_m_callback = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ChangeSlotRequest>.NativeClassPtr, "m_callback");
+            NativeFieldInfoPtr_m_slot = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ChangeSlotRequest>.NativeClassPtr, "m_slot");
         }
 
         public unsafe Il2CppSystem.Action<EStatus> m_callback
