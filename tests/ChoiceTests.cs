@@ -101,7 +101,8 @@ public class ChoiceTests
 	}
 
 	// Job 26: a main choice starts an idle timer of the mirror state's time frame, hands its start and analytics
-	// data to the native graphic, narrates a centre choice, and stays incomplete until the post-selection hold ends.
+	// data to the native graphic, narrates a centre choice, and completes once its frames have held the completed
+	// option logic for over a second (the hold starts again when the logic goes back to incomplete).
 	[Fact]
 	public void MainChoiceState_starts_times_narrates_and_stops_through_the_host()
 	{
@@ -112,7 +113,8 @@ public class ChoiceTests
 		NativeRuntime.Register<IdleTimer>("_ctor_float_0", call => { timerLength = call.Value<float>(0); return IntPtr.Zero; });
 		NativeRuntime.Register<OptionGroupGraphic>("SetData_StartData_0", call => { data = call.Object<StartData>(0); return IntPtr.Zero; });
 		NativeRuntime.Register<MasterState>("SayNarrationEvent_GamePlayer_string_string_0", call => { narration = new[] { call.String(1), call.String(2) }; return IntPtr.Zero; });
-		NativeRuntime.Register<OptionGroupLogic>("IsComplete_0", call => NativeRuntime.Box(true));
+		bool logicComplete = true;
+		NativeRuntime.Register<OptionGroupLogic>("IsComplete_0", call => NativeRuntime.Box(logicComplete));
 		IntPtr linked = IntPtr.Zero;
 		NativeRuntime.Register<LinkedChoiceState>("NativeMethodInfoPtr_InitPrefabLinkage_Protected_Virtual_Void_0", call => { linked = call.Instance; return IntPtr.Zero; });
 		Strings.AccessibilityLanguages.NewChoiceCentre = "centre choice";
@@ -130,6 +132,15 @@ public class ChoiceTests
 		Assert.Equal(GarbageCollector.Mode.Enabled, GarbageCollector.GCMode);
 		Assert.Equal(state.Pointer, linked);
 		Assert.Contains(NativeRuntime.Calls, c => c.MethodName == "StartState" && c.Instance == state.m_optionGraphic.Pointer);
+		Assert.False(state.IsComplete());
+		state.UpdateState(0.6f);
+		Assert.False(state.IsComplete());
+		state.UpdateState(0.6f);
+		Assert.True(state.IsComplete());
+		logicComplete = false;
+		state.UpdateState(0.6f);
+		logicComplete = true;
+		state.UpdateState(0.6f);
 		Assert.False(state.IsComplete());
 
 		state.StopState();

@@ -71,6 +71,8 @@ public class BaseState : MonoBehaviour
 
 	private static readonly IntPtr NativeMethodInfoPtr_ProcessBufferedMessage_Public_Virtual_New_Boolean_BufferedMessage_0;
 
+	private static readonly IntPtr NativeMethodInfoPtr_UpdateState_Public_Virtual_New_Void_Single_0;
+
 	public unsafe bool isRunning
 	{
 		get
@@ -330,6 +332,16 @@ public class BaseState : MonoBehaviour
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
+	[CallerCount(0)]
+	public virtual unsafe void UpdateState(float deltaTime)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* obj = stackalloc IntPtr[1];
+		*obj = (IntPtr)(&deltaTime);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_UpdateState_Public_Virtual_New_Void_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
 	static BaseState()
 	{
 		Il2CppClassPointerStore<BaseState>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "DraraRel", "BaseState");
@@ -363,6 +375,7 @@ public class BaseState : MonoBehaviour
 		NativeMethodInfoPtr_NeedsOnGuiCall_Public_Virtual_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BaseState>.NativeClassPtr, false, "NeedsOnGuiCall", "System.Boolean");
 		NativeMethodInfoPtr_DebugGUI_Public_Virtual_New_Void_GUIStyle_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BaseState>.NativeClassPtr, false, "DebugGUI", "System.Void", "UnityEngine.GUIStyle");
 		NativeMethodInfoPtr_ProcessBufferedMessage_Public_Virtual_New_Boolean_BufferedMessage_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BaseState>.NativeClassPtr, false, "ProcessBufferedMessage", "System.Boolean", "DraraRel.BufferedMessage");
+		NativeMethodInfoPtr_UpdateState_Public_Virtual_New_Void_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BaseState>.NativeClassPtr, false, "UpdateState", "System.Void", "System.Single");
 	}
 
 	public BaseState(IntPtr pointer)

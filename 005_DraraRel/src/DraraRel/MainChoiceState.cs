@@ -33,7 +33,7 @@ namespace DraraRel
         private static float HOVER_DELTA_THRESH; //amount the player would need to move for the zone expand/contract to not trigger
         private static float UNDOCK_SWIPE_THRESH; //amount player would need to move off the option during a swipe to not undock
         private static float GAMEPAD_UNDOCK_MOVE_THRESH; //amount player needs to be moving to start not hovering
-        private static float POST_SELECTION_DELAY;
+        private static float POST_SELECTION_DELAY = 1f;
 
         private bool NEW_DEADLOCK_BEHAVIOUR;
 
@@ -100,6 +100,23 @@ namespace DraraRel
             //hold it open for just a second after it's complete to allow the player to see their cursor move to the
             //chosen option
             return m_optionLogic.IsComplete() && m_completeTimer > POST_SELECTION_DELAY;
+        }
+
+        public override void UpdateState(float deltaTime)
+        {
+            foreach (var entry in DataHelper.players)
+            {
+                GamePlayer player = entry.Value;
+                //small movements trigger no state change
+                if (!PlayerMoved(player))
+                {
+                    UpdatePlayerOver(player, m_optionGraphic.Obtain(player.m_optionIndex));
+                }
+            }
+            UpdateEnterLeaveEvents();
+
+            //the hold after completion (see IsComplete) starts again whenever the logic is not complete
+            m_completeTimer = m_optionLogic.IsComplete() ? m_completeTimer + deltaTime : 0f;
         }
 
         /// <summary>
