@@ -129,7 +129,13 @@ public class OnlineTests
 		NativeRuntime.Register<PhotonPlayer>("GetStringDetails", call => NativeRuntime.NewString("#" + ActorNumbers[call.Instance]));
 		NativeRuntime.Register<NetworkControl>("GetTeamMemberIds", call => new Il2CppStructArray<PlayerId>(new[] { (PlayerId)1, (PlayerId)3 }).Pointer);
 		var lines = new List<string>();
-		NativeRuntime.Register<SimpleLogger>("Init", call => { call.This<SimpleLogger>().isOpen = true; return IntPtr.Zero; });
+		NativeRuntime.Register<SimpleLogger>("Init", call =>
+		{
+			SimpleLogger logger = call.This<SimpleLogger>();
+			logger.core = logger.CoreSim = logger.SyncStatus = logger.Transition = logger.TransitionOffsets = new SimpleLogger();
+			logger.isOpen = true;
+			return IntPtr.Zero;
+		});
 		NativeRuntime.Register<SimpleLogger>("Info", call => { lines.Add(call.String(0)); return IntPtr.Zero; });
 		NativeRuntime.Register<SimpleLogger>("DistinctInfo", call => { lines.Add(call.String(0)); return IntPtr.Zero; });
 		PhotonPlayer host = NewPlayer(1), second = NewPlayer(2), third = NewPlayer(3);
@@ -145,10 +151,7 @@ public class OnlineTests
 		Assert.Equal(new[] { 1, 3 }, Keys(sync));
 		Assert.Equal(-1, sync.ClientSync[3].StateId);
 
-		// The session log needs the logger the game hands over and a GameManager (nothing in the code makes either).
-		sync.m_logger = new SimpleLogger();
-		SimpleLogger channel = new SimpleLogger();
-		sync.m_logger.core = sync.m_logger.CoreSim = sync.m_logger.SyncStatus = sync.m_logger.Transition = sync.m_logger.TransitionOffsets = channel;
+		// The session log, on the logger the manager made, starts once a GameManager is there.
 		PlayerLoopStandIn.Run(3);
 		Assert.Empty(lines);
 		new GameManager();
@@ -157,6 +160,10 @@ public class OnlineTests
 		Assert.Equal(6, lines.Count);
 		Assert.Equal("************ Starting core log", lines[0]);
 		Assert.Equal("StartOnlineSession.........isHost:True      localPlayer:#1     teamMemberIds:1,3", lines[5]);
+		NativeRuntime.ClearCalls();
+		UnityEngine.Object.Destroy(sync);
+		Assert.Equal("Closing log file", lines[6]);
+		Assert.Equal(5, NativeRuntime.Calls.Count(c => c.MethodName == "CloseExt"));
 	}
 
 	// Job 55: PhotonInterface, room by code. The host's part turns the code into the room name, hosts, and on joining

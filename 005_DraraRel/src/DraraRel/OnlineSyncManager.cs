@@ -153,6 +153,7 @@ namespace DraraRel
         private void Awake()
         {
             OnlineSyncManager.Instance = this;
+            this.m_logger = new SimpleLogger();
             this.ResetRecords();
         }
 
