@@ -30,7 +30,8 @@ public partial class PlayFabTests
 		return done.Task.Result;
 	}
 
-	// Job 37: XalIntegration.SignIn tries silently, then with the UI; the signed-in user becomes the primary user.
+	// Job 37: XalIntegration.SignIn tries silently, then with the UI; the signed-in user becomes the primary user, until
+	// the Xbox services report its gamertag changed: then the game is told the user was kicked.
 	[Fact]
 	public void XalIntegration_signs_in_silently_then_with_UI_and_keeps_the_user()
 	{
@@ -44,6 +45,12 @@ public partial class PlayFabTests
 		Assert.Same(user, xal.PrimaryUser);
 		Assert.NotNull(xal.PrimaryUserGamerpic);
 		Assert.Equal("2533274800000001", ApplicationDataManager.SessionDataPathManager.GetString("XalInitializer_LastSignedInUserXUID"));
+		int kicked = 0;
+		xal.PrimaryUserKicked += () => kicked++;
+		user.Gamertag = "Renamed";
+		UnityEngine.PlayerLoopStandIn.Run(1);
+		Assert.Equal(1, kicked);
+		Assert.False(xal.HasPrimaryUser);
 	}
 
 	[Fact]

@@ -441,6 +441,7 @@ namespace DraraRel
             // The primary user is set before the gamerpic loads. HasPrimaryUser turns true at
             // once, while PrimaryUserGamerpic can still be null or hold the previous picture.
             m_xalUser = xalUser;
+            xalUser.UserChanged += OnUserChanged;
             var getGamerPicTask = xalUser.GetGamerPicAsync(XblPreviewGamerpicSize.Large);
             getGamerPicTask.ContinueWith((task) =>
             {

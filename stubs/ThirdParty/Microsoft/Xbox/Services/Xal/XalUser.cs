@@ -1,5 +1,6 @@
 // Stand-in for Microsoft.Xbox.Services.Xal.XalUser (XAL plugin for Unity): a user XAL signed in. No Xbox Live
 // account exists here: a user is valid only as a test makes it, with the gamertag and picture the test gives.
+// UserChanged is raised when the user signs out or its gamertag changes from one it had.
 using System;
 using System.Threading.Tasks;
 
@@ -20,7 +21,23 @@ public class XalUser : Il2CppSystem.Object
 
 	public string Xuid { get; set; }
 
-	public string Gamertag { get; set; }
+	private string gamertag;
+
+	public string Gamertag
+	{
+		get => gamertag;
+		set
+		{
+			string old = gamertag;
+			gamertag = value;
+			if (old != null && old != value)
+			{
+				UserChanged?.Invoke(this, new UserChangeEventArgs { State = UserChangedEvent.GamertagChanged });
+			}
+		}
+	}
+
+	public event EventHandler<UserChangeEventArgs> UserChanged;
 
 	public byte[] Gamerpic { get; set; }
 
@@ -31,6 +48,7 @@ public class XalUser : Il2CppSystem.Object
 	public Task SignOutAsync()
 	{
 		SignedOut = true;
+		UserChanged?.Invoke(this, new UserChangeEventArgs { State = UserChangedEvent.SigningOut });
 		return Task.CompletedTask;
 	}
 
