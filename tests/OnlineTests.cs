@@ -129,7 +129,13 @@ public class OnlineTests
 		NativeRuntime.Register<PhotonPlayer>("GetStringDetails", call => NativeRuntime.NewString("#" + ActorNumbers[call.Instance]));
 		NativeRuntime.Register<NetworkControl>("GetTeamMemberIds", call => new Il2CppStructArray<PlayerId>(new[] { (PlayerId)1, (PlayerId)3 }).Pointer);
 		var lines = new List<string>();
-		NativeRuntime.Register<SimpleLogger>("Init", call => { call.This<SimpleLogger>().isOpen = true; return IntPtr.Zero; });
+		NativeRuntime.Register<SimpleLogger>("Init", call =>
+		{
+			SimpleLogger logger = call.This<SimpleLogger>();
+			logger.core = logger.CoreSim = logger.SyncStatus = logger.Transition = logger.TransitionOffsets = new SimpleLogger();
+			logger.isOpen = true;
+			return IntPtr.Zero;
+		});
 		NativeRuntime.Register<SimpleLogger>("Info", call => { lines.Add(call.String(0)); return IntPtr.Zero; });
 		NativeRuntime.Register<SimpleLogger>("DistinctInfo", call => { lines.Add(call.String(0)); return IntPtr.Zero; });
 		PhotonPlayer host = NewPlayer(1), second = NewPlayer(2), third = NewPlayer(3);
@@ -145,10 +151,7 @@ public class OnlineTests
 		Assert.Equal(new[] { 1, 3 }, Keys(sync));
 		Assert.Equal(-1, sync.ClientSync[3].StateId);
 
-		// The session log needs the logger the game hands over and a GameManager (nothing in the code makes either).
-		sync.m_logger = new SimpleLogger();
-		SimpleLogger channel = new SimpleLogger();
-		sync.m_logger.core = sync.m_logger.CoreSim = sync.m_logger.SyncStatus = sync.m_logger.Transition = sync.m_logger.TransitionOffsets = channel;
+		// The session log, on the logger the manager made, starts once a GameManager is there.
 		PlayerLoopStandIn.Run(3);
 		Assert.Empty(lines);
 		new GameManager();
@@ -157,10 +160,15 @@ public class OnlineTests
 		Assert.Equal(6, lines.Count);
 		Assert.Equal("************ Starting core log", lines[0]);
 		Assert.Equal("StartOnlineSession.........isHost:True      localPlayer:#1     teamMemberIds:1,3", lines[5]);
+		NativeRuntime.ClearCalls();
+		UnityEngine.Object.Destroy(sync);
+		Assert.Equal("Closing log file", lines[6]);
+		Assert.Equal(5, NativeRuntime.Calls.Count(c => c.MethodName == "CloseExt"));
 	}
 
 	// Job 55: PhotonInterface, room by code. The host's part turns the code into the room name, hosts, and on joining
-	// its episode-availability check refuses: it calls back the game's FailedToJoinRoomDelegate with EDontHaveEpisode.
+	// the room named in its native m_roomName its episode-availability check refuses: it calls back the game's
+	// FailedToJoinRoomDelegate, read from its native OnFailedToJoinRoom field, with EDontHaveEpisode.
 	[Fact]
 	public unsafe void PhotonInterface_room_by_code_crosses_and_join_without_the_episode_is_refused()
 	{
@@ -168,24 +176,27 @@ public class OnlineTests
 		PhotonInterface photon = new GameObject("photon").AddComponent<PhotonInterface>();
 		var reasons = new List<PhotonInterface.EFailedToJoinReason>();
 		photon.OnFailedToJoinRoom = (Action<PhotonInterface.EFailedToJoinReason>)reasons.Add;
-		string codeSeen = null;
+		string codeSeen = null, roomJoined = null;
 		NativeRuntime.Register<PhotonInterface>("CodeToRoomName", call => { codeSeen = call.String(0); return NativeRuntime.NewString("room_" + codeSeen.ToUpperInvariant()); });
 		NativeRuntime.Register<PhotonInterface>("StartHostGame", call => NativeRuntime.Box(call.Instance == photon.Pointer));
 		NativeRuntime.Register<PhotonInterface>("StartJoinGame", call =>
 		{
+			var fields = NativeRuntime.ClassOf(call.Instance).Fields;
+			roomJoined = IL2CPP.Il2CppStringToManaged(*(IntPtr*)(call.Instance + fields["m_roomName"].Offset));
 			var reason = PhotonInterface.EFailedToJoinReason.EDontHaveEpisode;
-			IntPtr failed = call.This<PhotonInterface>().OnFailedToJoinRoom.Pointer;
+			IntPtr failed = *(IntPtr*)(call.Instance + fields["OnFailedToJoinRoom"].Offset);
 			void** args = stackalloc void*[1];
 			args[0] = &reason;
 			NativeRuntime.Invoke(NativeRuntime.MethodOf(typeof(PhotonInterface.FailedToJoinRoomDelegate), "Invoke"), failed, args, out _);
 			return IntPtr.Zero;
 		});
 
-		Assert.Equal("room_AB3K", PhotonInterface.CodeToRoomName("ab3k"));
+		Assert.Equal("room_AB3K", photon.m_roomName = PhotonInterface.CodeToRoomName("ab3k"));
 		Assert.Equal("ab3k", codeSeen);
 		Assert.True(photon.StartHostGame());
 		photon.StartJoinGame();
 
+		Assert.Equal("room_AB3K", roomJoined);
 		Assert.Equal(new[] { PhotonInterface.EFailedToJoinReason.EDontHaveEpisode }, reasons);
 		Assert.Equal(new[] { "Awake", "CodeToRoomName", "StartHostGame", "StartJoinGame" },
 			NativeRuntime.Calls.Where(c => c.ClassName.EndsWith("PhotonInterface")).Select(c => c.MethodName).ToArray());
