@@ -46,15 +46,19 @@ public class MiscTests
 		}
 	}
 
-	// Job 42: a menu item reaches a new narration queue as pronounceable text when the screen reader is on.
+	// Job 42: a menu item reaches a new narration queue as pronounceable text when the screen reader is on; both
+	// speech streams speak through the Windows speech system.
 	[Fact]
 	public void Menu_item_is_spoken_through_a_new_narration_queue_as_pronounceable_text()
 	{
+		var backEnds = new List<IPlatformSpeechSystemInterop>();
+		NativeRuntime.Register<SpeechStream>("NativeMethodInfoPtr__ctor_Public_Void_IPlatformSpeechSystemInterop_SpeechQueueType_0", call => { backEnds.Add(call.Object<IPlatformSpeechSystemInterop>(0)); return IntPtr.Zero; });
 		WithNarration(true, new int[0], (manager, spoken) =>
 		{
 			manager.NarrateMenuItem("<b>Continue</b>   game", "Back");
 
 			Assert.True(NarrationManager.Initialised);
+			Assert.Equal(2, backEnds.OfType<WindowsSpeechSystemInterop>().Count());
 			Assert.Equal(new[] { new[] { "Continue game", "Back" } }, spoken);
 		});
 		Assert.False(NarrationManager.CanNarrateAnyItem());

@@ -312,6 +312,7 @@ namespace DraraRel
 			// The map is filled locally and assigned at the end, so readers never see it holding
 			// only one queue.
 			Dictionary<SpeechQueueType, SpeechQueue> val = new Dictionary<SpeechQueueType, SpeechQueue>();
+			m_speechSystemInterop = new WindowsSpeechSystemInterop();
 			SpeechQueue val2 = new SpeechQueue(new SpeechStream(m_speechSystemInterop, SpeechQueueType.Narration));
 			gameObject.AddComponent<NativeSpeechSystem>();
 			val.Add(SpeechQueueType.Narration, val2);

@@ -1,5 +1,6 @@
 using System.Runtime.InteropServices;
 using System;
+using Il2CppInterop.Runtime.Injection;
 
 namespace DraraRel
 {
@@ -7,6 +8,11 @@ namespace DraraRel
     {
         public WindowsSpeechSystemInterop(IntPtr pointer) : base(pointer)
         {
+        }
+
+        public WindowsSpeechSystemInterop() : base(ClassInjector.DerivedConstructorPointer<WindowsSpeechSystemInterop>())
+        {
+            ClassInjector.DerivedConstructorBody(this);
         }
 
         /// <summary>
