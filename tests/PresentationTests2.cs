@@ -31,8 +31,8 @@ public class PresentationTests2
 		AutomatedOverlayManager manager = new GameObject("Overlays").AddComponent<AutomatedOverlayManager>();
 		manager.m_dataFile = ScriptableObject.CreateInstance<AutomatedOverlayData>();
 		manager.m_dataFile.m_linkedLayersState = new Dictionary<string, bool> { ["Rain"] = false, ["Fog"] = true };
-		AutomatedOverlayManager.s_singleton = manager;
 
+		Assert.Same(manager, AutomatedOverlayManager.Get());
 		Assert.False(AutomatedOverlayManager.ShouldShotframeOverlayLayerBeDrawn("Rain"));
 		Assert.True(AutomatedOverlayManager.ShouldShotframeOverlayLayerBeDrawn("Fog"));
 		Assert.True(AutomatedOverlayManager.ShouldShotframeOverlayLayerBeDrawn("rain"));

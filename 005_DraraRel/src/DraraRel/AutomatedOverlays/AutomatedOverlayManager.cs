@@ -21,6 +21,11 @@ namespace DraraRel.AutomatedOverlays
         /// </summary>
         public string m_currentFragment = "";
 
+        private void Awake()
+        {
+            s_singleton = this;
+        }
+
         public void LateUpdate()
         {
         }
