@@ -56,12 +56,14 @@ public class PresentationTests
 		rotator.m_axisVec = Vector3.up;
 		rotator.m_rotationSpeed = 90f;
 		Wibble wibble = Add<Wibble>("Wibble", new Vector3(0, 2, 0));
-		TransformSource source = Add<TransformSource>("Source");
 		GameObject holder = new GameObject("Holder");
 		holder.transform.position = new Vector3(5, 0, 0);
 		TransformDependency follower = Add<TransformDependency>("Follower", new Vector3(7, 1, 0));
 		follower.transform.SetParent(holder.transform);
-		follower.SetSourceObject(source.gameObject);
+		follower.m_uniqueTargetId = -7;
+		// The follower starts first and finds its source by the id the scene gave it, before the source's Start renews it.
+		TransformSource source = Add<TransformSource>("Source");
+		source.m_uniqueId = -7;
 		ResettableAnim anim = Add<ResettableAnim>("Anim", new Vector3(1, 2, 3));
 
 		source.transform.rotation = Quaternion.Euler(0, 45, 0);

@@ -13,6 +13,10 @@ namespace DraraRel
         }
         private void Start()
         {
+            if (m_sourceObject == null)
+            {
+                m_sourceObject = TransformSource.GetTransformSourceWithId(m_uniqueTargetId);
+            }
         }
         private void Update()
         {
