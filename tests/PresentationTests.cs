@@ -389,13 +389,22 @@ public class PresentationTests
 		Assert.True(remote.HandleMessage(null, remote.m_MsgLogType, SmallPartsTests.Native<NetMessage>()));
 		Assert.Equal(new[] { "Level loaded" }, logged);
 		Assert.Equal(DebuggertronShared.EMessageType.Log, remote.LastMessageType);
+		Assert.Equal("Level loaded", remote.m_logText.text);
 
+		// The console keeps the last 13 lines (as many as fit); it shows them again in Console mode, not in Functions.
+		for (int i = 0; i < 14; i++)
+		{
+			line.value = "Line " + i + (char)DebuggertronShared.EMessageType.Log;
+			remote.HandleMessage(null, remote.m_MsgLogType, line);
+		}
+		string lastLines = string.Join("\n", Enumerable.Range(1, 13).Select(i => "Line " + i));
 		events.SetSelectedGameObject(go);
+		remote.m_logText.text = "";
 		remote.CycleMode();
 		Assert.Equal((true, false, null), (remote.m_uiWindow.activeSelf, remote.m_consoleWindow.activeSelf, events.currentSelectedGameObject));
-		Assert.Equal("Gj|{U^", remote.m_logText.text);
+		Assert.Equal("", remote.m_logText.text);
 		remote.CycleMode();
-		Assert.Equal((false, true, ""), (remote.m_uiWindow.activeSelf, remote.m_consoleWindow.activeSelf, remote.m_logText.text));
+		Assert.Equal((false, true, lastLines), (remote.m_uiWindow.activeSelf, remote.m_consoleWindow.activeSelf, remote.m_logText.text));
 		remote.CycleMode();
 		Assert.Equal((RemoteController.EMode.Cycle, false, true), (remote.m_mode, remote.m_uiWindow.activeSelf, remote.m_consoleWindow.activeSelf));
 		remote.CycleMode();

@@ -127,6 +127,12 @@ namespace DraraRel
 				this.m_lastMessageType = (DebuggertronShared.EMessageType)value[value.Length - 1];
 				value = value.Substring(0, value.Length - 1);
 				this.OnRemoteLog(value);
+				this.m_log.Enqueue(value);
+				while (this.m_log.Count > this.m_maxLogLines)
+				{
+					this.m_log.Dequeue();
+				}
+				this.RefreshLog();
 			}
 			return true;
 		}
