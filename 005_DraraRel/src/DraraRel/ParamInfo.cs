@@ -573,8 +573,6 @@ public sealed class ParamInfo : Il2CppSystem.Object
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
-
-
     /// <summary>
     /// Wraps a native object that already exists. This constructor neither allocates nor runs the
     /// native constructor, so use it only for pointers obtained from native code.
