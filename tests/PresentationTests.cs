@@ -411,7 +411,7 @@ public class PresentationTests
 		Assert.Equal((RemoteController.EMode.Both, true, true), (remote.m_mode, remote.m_uiWindow.activeSelf, remote.m_consoleWindow.activeSelf));
 	}
 
-	// Job 45: camera lights and the blend helper (DemoCharactersManager stays out of the build, see the csproj).
+	// Job 45: camera lights and the blend helper.
 	[Fact]
 	public void LightsActivator_boosts_far_cameras_resolves_scene_refs_and_lights_only_for_key_1_cameras()
 	{
