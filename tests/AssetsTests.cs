@@ -28,6 +28,10 @@ public class AssetsTests
 
 	private static Part NewPart(string name) => new GameObject(name).AddComponent<Part>();
 
+	// The native game records the kind of level it loaded in GameManager's static levelLoaded.
+	private static unsafe void LevelLoaded(GameManager.Level level) =>
+		IL2CPP.il2cpp_field_static_set_value(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameManager>.NativeClassPtr, "levelLoaded"), &level);
+
 	private static T NewInitialiser<T>(bool autoStart) where T : ProgressiveInitialiser
 	{
 		T pi = new GameObject(typeof(T).Name).AddComponent<T>();
@@ -116,7 +120,7 @@ public class AssetsTests
 			Part.Log.Add("ValidateCurrentEpisode");
 			return IntPtr.Zero;
 		});
-		GameManager.levelLoaded = GameManager.Level.EPISODE;
+		LevelLoaded(GameManager.Level.EPISODE);
 		EpisodeProgressiveInitialiser episode = NewInitialiser<EpisodeProgressiveInitialiser>(autoStart: true);
 		GameplayProgressiveInitialiser gameplay = NewInitialiser<GameplayProgressiveInitialiser>(autoStart: false);
 		episode.m_components = new List<IProgressiveStart> { NewPart("Episode") };
@@ -136,7 +140,7 @@ public class AssetsTests
 	{
 		PlayerLoopStandIn.Reset();
 		NativeRuntime.Register<EpisodeSaveSystem>("ValidateCurrentEpisode", call => throw new InvalidOperationException("save of another episode"));
-		GameManager.levelLoaded = GameManager.Level.NONE;
+		LevelLoaded(GameManager.Level.NONE);
 		GameplayProgressiveInitialiser gameplay = NewInitialiser<GameplayProgressiveInitialiser>(autoStart: false);
 		gameplay.m_components = new List<IProgressiveStart> { NewPart("Gameplay") };
 		EpisodeProgressiveInitialiser episode = NewInitialiser<EpisodeProgressiveInitialiser>(autoStart: false);

@@ -1,3 +1,6 @@
+using System;
+using Il2CppInterop.Runtime;
+
 namespace DraraRel
 {
     /// <summary>
@@ -12,9 +15,27 @@ namespace DraraRel
         }
 
         /// <summary>
-        /// The kind of level loaded now.
+        /// The kind of level loaded now: the native game records it as it loads a level (no managed code
+        /// loads one), so it is read from the native static field.
         /// </summary>
-        public static GameManager.Level levelLoaded;
+        public static unsafe GameManager.Level levelLoaded
+        {
+            get
+            {
+                GameManager.Level level;
+                IL2CPP.il2cpp_field_static_get_value(GameManager.NativeFieldInfoPtr_levelLoaded, &level);
+                return level;
+            }
+        }
+
+        private static readonly IntPtr NativeFieldInfoPtr_levelLoaded;
+
+        static GameManager()
+        {
+            Il2CppClassPointerStore<GameManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "DraraRel", "GameManager");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<GameManager>.NativeClassPtr);
+            GameManager.NativeFieldInfoPtr_levelLoaded = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameManager>.NativeClassPtr, "levelLoaded");
+        }
 
         private static GameManager ms_instance;
 
