@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using DraraRel;
 using Il2CppInterop.Runtime;
@@ -160,25 +161,67 @@ public class AssetsTests
 	{
 		PlayerLoopStandIn.Reset();
 		GameAssetManager.LowIoRequired = false;
-		NativeRuntime.Register<GameAssetManager>("FixAssetBundlePathFormatting", call => NativeRuntime.NewString(call.String(0).Replace('\\', '/').ToLowerInvariant()));
-		GameAssetManager manager = new GameObject("GameAssetManager").AddComponent<GameAssetManager>();
-		manager.ActiveQualitySet = new GameAssetSetQualityCollection { QualityName = "ep1_StdDef", QualityBundles = new[] { "Bundles/ep1_StdDef" } };
-		return manager;
+		NativeRuntime.Register<GameAssetManager>("FixAssetBundlePathFormatting", call => NativeRuntime.NewString(call.String(0).Replace('\\', '/')));
+		// A handle's name is a native auto-property: its getter answers the backing field.
+		NativeRuntime.Register<GameAssetHandle>("get_AssetName", call => NativeRuntime.NewString(new GameAssetHandle(call.Instance - NativeRuntime.ObjectHeaderSize)._AssetName_k__BackingField));
+		return new GameObject("GameAssetManager").AddComponent<GameAssetManager>();
 	}
 
-	// Job 4: sets are keyed by the quality's path, repeat requests add references, unloads drop them (clamped at 0) and queue the set.
+	// A search location holding (empty) bundle files of these names.
+	internal static string BundleFolder(params string[] names)
+	{
+		string root = Directory.CreateTempSubdirectory().FullName;
+		foreach (string name in names)
+		{
+			Directory.CreateDirectory(Path.GetDirectoryName(Path.Combine(root, name)));
+			File.WriteAllText(Path.Combine(root, name), "");
+		}
+		return root;
+	}
+
+	// Job 4: a set in a folder of the search location is opened with its sub bundles by the frame loop, and at zero
+	// references it is unloaded, its sub bundles after it.
+	[Fact]
+	public void GameAssetManager_loads_a_set_with_its_sub_bundles_and_unloads_it_at_zero_references()
+	{
+		GameAssetManager manager = NewAssetManager();
+		manager.AddGameAssetSetSearchLocation(BundleFolder("Bundles/SD/ep4_StdDef", "Bundles/SD/ep4_StdDef_chars", "Bundles/SD/ep4_StdDef_rooms", "Bundles/SD/ep5_StdDef_chars"));
+		GameAssetSetHandle set = manager.LoadGameAssetSet("Bundles/SD/ep4_StdDef");
+		manager.LoadGameAssetSet("Bundles/SD/ep4_StdDef");
+		Assert.Equal(0f, manager.GetBackgroundLoadProgress(set));
+
+		PlayerLoopStandIn.Frame();
+		Assert.Equal(GameAssetManager.LoadStatus.Loaded, manager.GetLoadStatusOfGameAssetSet(set));
+		Assert.Equal(1f, manager.GetBackgroundLoadProgress(set));
+		Assert.True(manager.DoesAssetExistInGameAssetSet(set, "rooms"));
+		Assert.False(manager.DoesAssetExistInGameAssetSet(set, "ep5"));
+		GameAssetHandle chars = manager.LoadAssetFromGameAssetSet(set, "chars", EDataLoadPriority.HighestPriority);
+		Assert.Equal(GameAssetManager.LoadStatus.Loaded, manager.GetLoadStatusOfAssetBundleAsset(chars));
+
+		manager.UnloadGameAssetSet(set);
+		manager.UnloadGameAssetSet(set);
+		PlayerLoopStandIn.Frame();
+		Assert.Equal(GameAssetManager.LoadStatus.Unloaded, manager.GetLoadStatusOfGameAssetSet(set));
+		Assert.True(manager.HaveBundlesToUnload());
+		PlayerLoopStandIn.Frame();
+		Assert.False(manager.HaveBundlesToUnload());
+		Assert.Equal(GameAssetManager.LoadStatus.Unloaded, manager.GetLoadStatusOfAssetBundleAsset(chars));
+	}
+
+	// Sets are keyed by their path: repeat requests add references, unloads drop them (clamped at 0) and queue the set;
+	// a new request takes it out of the queue again.
 	[Fact]
 	public void GameAssetManager_LoadGameAssetSet_counts_references_and_UnloadGameAssetSet_queues_the_set_at_zero()
 	{
 		GameAssetManager manager = NewAssetManager();
 		NativeRuntime.ClearCalls();
 
-		GameAssetSetHandle set = manager.LoadGameAssetSet("ep1");
-		GameAssetSetHandle again = manager.LoadGameAssetSet("ep1_StdDef");
+		GameAssetSetHandle set = manager.LoadGameAssetSet("Bundles\\ep1");
+		GameAssetSetHandle again = manager.LoadGameAssetSet("Bundles/ep1");
 		GameAssetSetHandle other = manager.LoadGameAssetSet("menu");
 
 		Assert.Contains(NativeRuntime.Calls, c => c.MethodName == "FixAssetBundlePathFormatting");
-		Assert.Equal(GameAssetManager.CalculateHash("bundles/ep1_stddef"), set.Hash);
+		Assert.Equal(GameAssetManager.CalculateHash("Bundles/ep1"), set.Hash);
 		Assert.Equal((set.SetIndex, set.Hash), (again.SetIndex, again.Hash));
 		Assert.Equal(1, other.SetIndex);
 		Assert.Equal(GameAssetManager.LoadStatus.NotLoaded, manager.GetLoadStatusOfGameAssetSet(set));
@@ -189,10 +232,9 @@ public class AssetsTests
 		manager.UnloadGameAssetSet(again);
 		Assert.True(manager.HaveBundlesToUnload());
 		manager.UnloadGameAssetSet(set);
-		manager.LoadGameAssetSet("ep1");
+		manager.LoadGameAssetSet("Bundles/ep1");
 		Assert.False(manager.HaveBundlesToUnload());
 		Assert.True(manager.WaitingOnBackgroundLoadOfGameAssetSet(set));
-		Assert.Equal(0f, manager.GetBackgroundLoadProgress(set));
 	}
 
 	[Fact]
@@ -214,21 +256,26 @@ public class AssetsTests
 		GameAssetManager.LowIoRequired = false;
 	}
 
-	// Job 4's Update: scene operations go to the host each frame; queues wait while background loading is not active (nothing in the code turns it on).
+	// Job 4's Update: scene operations go to the host each frame and background loading starts with the first one; a set
+	// in no search location fails to load and, released, is unloaded at once.
 	[Fact]
-	public void GameAssetManager_Update_hands_scene_operations_to_the_host_and_leaves_queues_while_background_loading_is_off()
+	public void GameAssetManager_Update_starts_background_loading_and_a_set_found_nowhere_fails_and_unloads_at_once()
 	{
 		GameAssetManager manager = NewAssetManager();
-		GameAssetSetHandle set = manager.LoadGameAssetSet("ep1");
-		manager.UnloadGameAssetSet(set);
+		GameAssetSetHandle set = manager.LoadGameAssetSet("menu");
 		NativeRuntime.ClearCalls();
+		Assert.False(manager.BackgroundLoadingActive);
 
 		PlayerLoopStandIn.Run(2);
 
 		Assert.Equal(2, NativeRuntime.Calls.Count(c => c.MethodName == "ProcessSceneAsyncOpCommands"));
-		Assert.False(manager.BackgroundLoadingActive);
-		Assert.True(manager.HaveBundlesToUnload());
-		Assert.Equal(GameAssetManager.LoadStatus.NotLoaded, manager.GetLoadStatusOfGameAssetSet(set));
+		Assert.True(manager.BackgroundLoadingActive);
+		Assert.Equal(GameAssetManager.LoadStatus.FailedToLoad, manager.GetLoadStatusOfGameAssetSet(set));
+		Assert.True(manager.WaitingOnBackgroundLoadOfGameAssetSet(set));
+		manager.UnloadGameAssetSet(set);
+		PlayerLoopStandIn.Frame();
+		Assert.Equal(GameAssetManager.LoadStatus.Unloaded, manager.GetLoadStatusOfGameAssetSet(set));
+		Assert.False(manager.HaveBundlesToUnload());
 	}
 
 	// Job 5: an asset whose sub bundle the set doesn't have yet gives the NULL handle and puts the set back in the load queue.

@@ -51,7 +51,11 @@ public sealed partial class GameAssetManager : MonoBehaviour
 
     internal static GameAssetManager? Instance { get; set; }
 
-    public GameAssetSetQualityCollection? ActiveQualitySet { get; set; }
+    /// <summary>
+    /// The native property is a value type, never null: until its caller picks a quality the manager
+    /// holds the empty collection, under which every set loads by its own name.
+    /// </summary>
+    public GameAssetSetQualityCollection? ActiveQualitySet { get; set; } = new GameAssetSetQualityCollection();
 
     public bool BackgroundLoadingActive { get; private set; }
 
@@ -394,8 +398,7 @@ public sealed partial class GameAssetManager : MonoBehaviour
     public Object? GetLoadedAsset(GameAssetHandle asset)
     {
         Object? result;
-        // Filtered objects read as not loaded even when their data exists; ActiveQualitySet must
-        // be set before this is called.
+        // Filtered objects read as not loaded even when their data exists.
         if (!this.IsAssetHandleValid(asset) || this.ActiveQualitySet!.Value.IsFilteredObject(this._assetManagementData[asset.AssetIndex].MainBundle.AssetName))
         {
             result = null;
@@ -852,6 +855,11 @@ public sealed partial class GameAssetManager : MonoBehaviour
                 continue;
             }
             GameAssetSetManagementData gameAssetSetManagementData = this._setManagementData[index];
+            // A queued set begins its unload (reads Unloaded) the first time it is reached.
+            if (!this._setsUnloading.Contains(gameAssetSetManagementData))
+            {
+                this.BeginUnloadGameAssetSet(gameAssetSetManagementData);
+            }
             if (this.TryUnloadGameAssetSetIfReadyToUnload(gameAssetSetManagementData, out _, out float timeToNextUnloadCheck, out _))
             {
                 gameAssetSetManagementData.TimeToNextUnloadCheck = timeToNextUnloadCheck;
@@ -1101,6 +1109,7 @@ public sealed partial class GameAssetManager : MonoBehaviour
         if (!this._initialized)
         {
             this._initialized = true;
+            this.BackgroundLoadingActive = true;
             this._lastLogTime = 0f;
         }
     }

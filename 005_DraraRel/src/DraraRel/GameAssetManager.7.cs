@@ -521,7 +521,7 @@ public sealed partial class GameAssetManager : MonoBehaviour
 
 	/// <summary>
 	/// The managed side (GameAssetManager.4.cs): a set is its main bundle plus the sub bundles beside
-	/// it (files named "&lt;set&gt;_..." in the same search location), opened together.
+	/// it (files named "&lt;set&gt;_..." in the same folder), opened together.
 	/// </summary>
 	public sealed partial class GameAssetSetManagementData
 	{
@@ -583,7 +583,7 @@ public sealed partial class GameAssetManager : MonoBehaviour
 		/// <summary>
 		/// Opens the set's bundles, one call a frame until all are open (false: the manager keeps the
 		/// set queued), then hands them to the manager. A set found in no search location is listed as
-		/// failed to load.
+		/// failed to load and leaves the queue (a later request queues it again).
 		/// </summary>
 		public bool BeginLoadGameAssetSet()
 		{
@@ -598,13 +598,13 @@ public sealed partial class GameAssetManager : MonoBehaviour
 						manager._failedToLoadSets.Add(this.Hash);
 					}
 					this.LoadStatus = GameAssetManager.LoadStatus.FailedToLoad;
-					return false;
+					return true;
 				}
 				manager._failedToLoadSets.Remove(this.Hash);
 				this.LoadStatus = GameAssetManager.LoadStatus.Loading;
 				string setFile = System.IO.Path.GetFileName(this.GameAssetSetName);
 				this._bundleNames = new System.Collections.Generic.List<string> { this.GameAssetSetName };
-				this._bundleNames.AddRange(System.IO.Directory.GetFiles(directory, setFile + "_*").Select(System.IO.Path.GetFileName).OrderBy((string n) => n, System.StringComparer.Ordinal));
+				this._bundleNames.AddRange(System.IO.Directory.GetFiles(System.IO.Path.GetDirectoryName(System.IO.Path.Combine(directory, this.GameAssetSetName)), setFile + "_*").Select((string f) => this.GameAssetSetName + System.IO.Path.GetFileName(f).Substring(setFile.Length)).OrderBy((string n) => n, System.StringComparer.Ordinal));
 				this._openRequests = this._bundleNames.Select((string n) => AssetBundle.LoadFromFileAsync(System.IO.Path.Combine(directory, n))).ToList();
 				this.SubBundles.Clear();
 				int setIndex = manager._setManagementData.IndexOf(this);
