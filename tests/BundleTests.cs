@@ -8,8 +8,8 @@ using Xunit;
 
 namespace Game.Tests;
 
-// 005's environment bundles (JOBS.md 6): a lighting stub's BundleLoader takes its sets from GameAssetManager; the native
-// side (the host) answers what each set's bundle has loaded.
+// 005's environment bundles (JOBS.md 6): a lighting stub's BundleLoader takes its sets from GameAssetManager, which opens
+// them from the bundle files of its search location.
 public class BundleTests
 {
 	// Job 6: acquire -> background load through the frame loop -> OnBundlesOpened once -> percentage -> release.
@@ -17,9 +17,7 @@ public class BundleTests
 	public void LightingStub_bundles_load_in_the_background_open_once_and_are_released()
 	{
 		GameAssetManager manager = AssetsTests.NewAssetManager();
-		GameAssetBundle bundle = new GameAssetBundle { AllocationRequest = new AllocationRequest() };
-		NativeRuntime.Register<GameAssetSetHandle>("Get", call => bundle.Pointer);
-		NativeRuntime.Register<AllocationRequest>("GetProgress", call => NativeRuntime.Box(0.25f));
+		manager.AddGameAssetSetSearchLocation(AssetsTests.BundleFolder("environment-hall", "environment-hall_scene", "environment-hall-data", "environment-hall-data_lights"));
 		LightingStub stub = new GameObject("hall").AddComponent<LightingStub>();
 		BundleLoader loader = stub.m_bundles;
 		loader.m_name = "hall";
@@ -31,15 +29,13 @@ public class BundleTests
 
 		stub.SetRoot(false);
 		loader.StartBackgroundLoad();
-		PlayerLoopStandIn.Frame();
 
 		Assert.Equal(new[] { "environment-hall", "environment-hall-data" }, loader.m_bundles);
 		Assert.Equal(2, loader.BundleHandles.Count);
 		Assert.True(loader.BackgroundLoading);
-		Assert.Equal(0.25f, loader.BundleLoadPercentage);
-		Assert.Equal(0, opened);
+		Assert.Equal(0f, loader.BundleLoadPercentage);
+		Assert.False(loader.BundlesOpened);
 
-		bundle.FinishedLoading = true;
 		PlayerLoopStandIn.Run(2);
 		Assert.Equal(1, opened);
 		Assert.True(loader.BundlesOpened);
@@ -57,10 +53,8 @@ public class BundleTests
 	public void BundleLoader_acquire_waits_for_the_game_data_and_takes_each_set_once()
 	{
 		GameAssetManager manager = AssetsTests.NewAssetManager();
-		GameAssetBundle bundle = new GameAssetBundle();
 		GameDataManager gameData = new GameDataManager();
 		Il2CppSystem.Action queued = null;
-		NativeRuntime.Register<GameAssetSetHandle>("Get", call => bundle.Pointer);
 		NativeRuntime.Register<GameDataManager>("GetInstance", call => gameData.Pointer);
 		NativeRuntime.Register<GameDataManager>("get_HasLoadedAssets", call => NativeRuntime.Box(false));
 		NativeRuntime.Register<GameDataManager>("QueueOperation", call =>

@@ -90,19 +90,19 @@ namespace DraraRel
 		{
 			foreach (GameAssetSetHandle gameAssetSetHandle in this.m_bundleHandles)
 			{
-				GameAssetBundle gameAssetBundle = gameAssetSetHandle.Get<GameAssetBundle>(0);
-				if (!gameAssetBundle.FinishedLoading)
+				if (GameAssetManager.Instance.WaitingOnBackgroundLoadOfGameAssetSet(gameAssetSetHandle))
 				{
 					return false;
 				}
-				if (gameAssetBundle.AssetBundle != null)
+				AssetBundle assetBundle = GameAssetManager.Instance.GetAssetBundlesOfSet(gameAssetSetHandle)[0];
+				if (assetBundle != null)
 				{
 					for (int i = 0; i < this.m_bundlesToSkipBackgroundLoadOn.Count; i++)
 					{
 						// Entries are matched against the lowercased bundle name, so they must be
 						// lowercase; a match keeps the loader reported as not opened even though
 						// that bundle finished.
-						if (gameAssetBundle.nName.ToString().ToLower().Contains(this.m_bundlesToSkipBackgroundLoadOn[i]))
+						if (assetBundle.name.ToLower().Contains(this.m_bundlesToSkipBackgroundLoadOn[i]))
 						{
 							return false;
 						}
@@ -180,26 +180,15 @@ namespace DraraRel
 			float num2 = 0f;
 			foreach (GameAssetSetHandle gameAssetSetHandle in this.m_bundleHandles)
 			{
-				GameAssetBundle gameAssetBundle = gameAssetSetHandle.Get<GameAssetBundle>(0);
-				if (!gameAssetBundle.FinishedLoading)
+				if (GameAssetManager.Instance.WaitingOnBackgroundLoadOfGameAssetSet(gameAssetSetHandle))
 				{
-					float num3 = 0f;
-					if (!gameAssetBundle.Initializing && gameAssetBundle.AllocationRequest != null)
-					{
-						// Each bundle reports the further along of its allocation and create
-						// request.
-						num3 = Mathf.Max(num3, gameAssetBundle.AllocationRequest.GetProgress());
-					}
-					AssetBundleCreateRequest assetBundleCreateRequest = gameAssetBundle.CreateRequest;
-					if (assetBundleCreateRequest != null)
-					{
-						num3 = Mathf.Max(num3, assetBundleCreateRequest.progress);
-					}
+					// Each set reports the share of its bundles the asset manager has opened.
+					float num3 = GameAssetManager.Instance.GetBackgroundLoadProgress(gameAssetSetHandle);
 					num += num3;
 					num2 += 1f;
 				}
 			}
-			// Only unfinished bundles are averaged, e.g. two at 0.2 and 0.6 give 0.4; none left
+			// Only unfinished sets are averaged, e.g. two at 0.2 and 0.6 give 0.4; none left
 			// gives 1.
 			if (num2 <= 0f)
 			{
