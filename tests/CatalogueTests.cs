@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Reflection;
 using DraraRel;
 using DraraRel.Platforms;
 using Il2CppInterop.Runtime;
@@ -88,8 +87,7 @@ public class CatalogueTests
 	[Fact]
 	public void DLCManager_OpenPlatformStoreForItem_hands_the_item_to_the_platform_handler()
 	{
-		IPlatformDLCHandler handler = SmallPartsTests.Native<IPlatformDLCHandler>();
-		typeof(DLCManager).GetField("_platformDLCHandler", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, handler);
+		IPlatformDLCHandler handler = GameLogicTests.PlatformDLCHandler();
 		DLCManager.DLCStoreItem? opened = null;
 		IntPtr on = IntPtr.Zero;
 		NativeRuntime.Register<IPlatformDLCHandler>("OpenDLCStoreListing", call => { opened = call.Value<DLCManager.DLCStoreItem>(0); on = call.Instance; return IntPtr.Zero; });

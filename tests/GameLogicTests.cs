@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using DraraRel;
 using DraraRel.Platforms;
 using Il2CppInterop.Runtime.Host;
@@ -89,13 +88,20 @@ public class GameLogicTests
 		Assert.True(DLCManager.CanRefreshDLC());
 	}
 
+	// The platform manager (scene 0) sets the platform up: its factory's DLC handler (native: the store) goes to DLCManager.
+	internal static IPlatformDLCHandler PlatformDLCHandler()
+	{
+		IPlatformDLCHandler handler = SmallPartsTests.Native<IPlatformDLCHandler>();
+		NativeRuntime.Register<PlatformFactoryStub>("GetDLCHandler", call => handler.Pointer);
+		new UnityEngine.GameObject("PlatformManager").AddComponent<PlatformManager>();
+		return handler;
+	}
+
 	// Job 9: status and install gating through the platform's DLC handler (its native side is the store).
 	[Fact]
 	public void DLCManager_passes_the_store_status_through_and_gates_install_on_session_version_and_store()
 	{
-		IPlatformDLCHandler handler = SmallPartsTests.Native<IPlatformDLCHandler>();
-		// The handler is the platform factory's (PlatformFactoryStub.GetDLCHandler); DLCManager's missing init would keep it here.
-		typeof(DLCManager).GetField("_platformDLCHandler", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, handler);
+		PlatformDLCHandler();
 		var owned = new HashSet<DLCManager.DLCIdentifier>();
 		NativeRuntime.Register<IPlatformDLCHandler>("NativeMethodInfoPtr_GetDLCStatus_Public_Abstract_Virtual_New_DLCStatus_DLCIdentifier_0", call => NativeRuntime.Box(owned.Contains(call.Value<DLCManager.DLCIdentifier>(0)) ? DLCManager.DLCStatus.Uninstalled : DLCManager.DLCStatus.NotOwned));
 		NativeRuntime.Register<IPlatformDLCHandler>("CanBeInstalled", call => NativeRuntime.Box(owned.Contains(call.Value<DLCManager.DLCIdentifier>(0))));
@@ -108,6 +114,8 @@ public class GameLogicTests
 		var dlc = DLCManager.DLCIdentifier.Book1and2_HighDef;
 		Func<bool[]> gates = () => new[] { DLCManager.CanInstallDLC(dlc), DLCManager.CanUninstallDLC(dlc) };
 
+		Assert.True(DLCManager.InitDone);
+		Assert.Equal(new[] { DLCManager.DLCElementIdentifier.Book1and2_HighDefTextures }, DLCManager.GetDlcElementsBelongingToDlc(dlc));
 		Assert.Equal(DLCManager.DLCStatus.NotOwned, DLCManager.GetDlcStatus(dlc));
 		owned.Add(dlc);
 		newer = true;

@@ -256,6 +256,19 @@ namespace DraraRel
 
         public static bool InitDone { get; private set; }
 
+        /// <summary>
+        /// Takes the platform's DLC handler from its factory and lists every DLC with the elements the
+        /// tables above give it (its category, and the language of a language pack).
+        /// </summary>
+        public static void InitDLC(PlatformFactoryStub platformFactory)
+        {
+            DLCManager._platformDLCHandler = platformFactory.GetDLCHandler();
+            DLCManager.AllDlcIdentifierValues = Enum.GetValues(typeof(DLCManager.DLCIdentifier)).Cast<DLCManager.DLCIdentifier>().ToList();
+            DLCManager.AllDlcElementIdentifierValues = Enum.GetValues(typeof(DLCManager.DLCElementIdentifier)).Cast<DLCManager.DLCElementIdentifier>().ToList();
+            DLCManager._dlcToDlcElementList = DLCManager.AllDlcIdentifierValues.ToDictionary((DLCManager.DLCIdentifier dlc) => dlc, (DLCManager.DLCIdentifier dlc) => DLCManager.AllDlcElementIdentifierValues.Where((DLCManager.DLCElementIdentifier element) => DLCManager.GetDlcIdentifierFromBookNumber(DLCManager.GetBookNumberFromSeasonEpisodeNumber(1, (int)element + 1), DLCManager.GetDlcCategoryForDlcElementIdentifier(element), DLCManager.GetVOLanguageForLanguageDLCElement(element)) == dlc).ToArray());
+            DLCManager.InitDone = true;
+        }
+
         public static void ShutdownDLC()
         {
             // The platform handler must be set before this runs. A null handler throws before the
@@ -488,13 +501,13 @@ namespace DraraRel
         };
 
         /// <summary>
-        /// This starts empty, so lookups throw until DLC-to-element lists are registered.
+        /// This starts empty, so lookups throw until InitDLC lists each DLC's elements.
         /// </summary>
         private static Dictionary<DLCManager.DLCIdentifier, DLCManager.DLCElementIdentifier[]> _dlcToDlcElementList = new Dictionary<DLCManager.DLCIdentifier, DLCManager.DLCElementIdentifier[]>();
 
         /// <summary>
-        /// Every forwarding method dereferences this without a null check, so it must be assigned
-        /// before any call.
+        /// Every forwarding method dereferences this without a null check; InitDLC assigns it where the
+        /// platform is set up.
         /// </summary>
         private static IPlatformDLCHandler _platformDLCHandler;
 

@@ -16,7 +16,8 @@ namespace DraraRel
 {
     /// <summary>
     /// Managed proxy for the native PlatformManager component. Unity calls Awake, Update and
-    /// OnDestroy on the native object, and each wrapper here only forwards a call to it.
+    /// OnDestroy on the native object, and each wrapper here forwards a call to it; Awake then hands
+    /// the platform's DLC handler to the managed DLCManager.
     /// </summary>
     public class PlatformManager : MonoBehaviour
     {
@@ -34,6 +35,7 @@ namespace DraraRel
             void** __args = null;
             var ___ret = IL2CPP.il2cpp_runtime_invoke(__method_info, __this, __args, out nint __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
+            DLCManager.InitDLC(new DraraRel.Platforms.PlatformFactoryStub());
         }
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 115027, XrefRangeEnd = 115034, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
