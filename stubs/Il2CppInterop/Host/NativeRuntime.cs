@@ -127,6 +127,14 @@ public static unsafe class NativeRuntime
 	private static readonly List<Type> BoundTypes = new();
 	private static readonly List<NativeCall> CallLog = new();
 
+	/// <summary>The runtime's own System.Object methods: what an object whose class doesn't override them answers.</summary>
+	private static readonly Dictionary<string, NativeMethod> ObjectMethods = new()
+	{
+		["ToString"] = call => NewString(ClassOf(call.Instance)?.FullName),
+		["Equals"] = call => Box(call.Arg(0) == call.Instance),
+		["GetHashCode"] = call => Box(call.Instance.GetHashCode()),
+	};
+
 	/// <summary>Every call that reached the host since the last <see cref="ClearCalls"/>.</summary>
 	public static IReadOnlyList<NativeCall> Calls
 	{
@@ -433,7 +441,7 @@ public static unsafe class NativeRuntime
 					return known.Pointer;
 				}
 			}
-			MethodRecord m = new MethodRecord { Pointer = Handle(), Class = c, Token = -1 - c.Methods.Count, LookupName = name, Signature = signature };
+			MethodRecord m = new MethodRecord { Pointer = Handle(), Class = c, Token = -1 - c.Methods.Count, LookupName = name, Signature = signature, Implementation = c.FullName == "System.Object" ? ObjectMethods.GetValueOrDefault(name) : null };
 			c.Methods[m.Token] = m;
 			MethodsByPtr[m.Pointer] = m;
 			return m.Pointer;
