@@ -40,8 +40,10 @@ public class StoryTests
 		Assert.Equal(new[] { ("Brave", 3f), ("Kind", 1f) }, scores.Select(s => (s.Identifier, s.Score)));
 		Assert.All(scores, s => Assert.Equal(TypeOfBadge.TraitBadge, s.Type));
 		Assert.Empty(profile.GetValueBadgesScore());
-		// Positions are 1-based list positions of the entries holding a badge whose ToString() matches.
-		Assert.Equal(new[] { 1, 3 }, profile.TraitEarnInEpisode(new BadgeScore().ToString()));
+		// Positions are 1-based list positions of the entries holding a badge whose native ToString() matches.
+		NativeRuntime.Register(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BadgeScore>.NativeClassPtr, false, "ToString", "System.String"), call => NativeRuntime.NewString(call.This<BadgeScore>().Identifier));
+		Assert.Equal(new[] { 1, 3 }, profile.TraitEarnInEpisode("Brave"));
+		Assert.Equal(new[] { 1 }, profile.TraitEarnInEpisode("Kind"));
 	}
 
 	[Fact]
