@@ -76,7 +76,7 @@ public class AlembicTests
 	// Job 52: a recording run. The recorder's native ProcessRecording captures its node once a frame; the
 	// node's managed Capture decides, by the 1/30 s slot of Time.time, which capturers' native Capture runs.
 	// The skinned capturer's native Capture runs the managed ClothBuffer on its cloth and hands the plug-in
-	// the pinned vertices and normals that the managed code computed.
+	// the pinned vertices and normals that the managed code computed; the particle capturer's own native Capture runs.
 	[Fact]
 	public void RecordingRun_CapturesEachNodeOncePerTimeSlot()
 	{
@@ -92,11 +92,15 @@ public class AlembicTests
 		Mesh baked = MeshWith(new[] { Weight(0), Weight(1), Weight(0) });
 		var node = new AlembicRecorder.CaptureNode { transform = cloth.transform, transformCapturer = new AlembicRecorder.TransformCapturer() };
 		node.componentCapturer = new AlembicRecorder.SkinnedMeshCapturer();
+		var particles = new AlembicRecorder.CaptureNode { componentCapturer = new AlembicRecorder.ParticleCapturer(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AlembicRecorder.ParticleCapturer>.NativeClassPtr)) };
+		int particleCaptures = 0;
+		NativeRuntime.Register<AlembicRecorder.ParticleCapturer>("Capture", call => { particleCaptures++; return IntPtr.Zero; });
 		var recorder = new AlembicRecorder();
 		NativeRuntime.Register<AlembicRecorder>("BeginRecording", call => NativeRuntime.Box(true));
 		NativeRuntime.Register<AlembicRecorder>("ProcessRecording", call =>
 		{
 			node.Capture();
+			particles.Capture();
 			return IntPtr.Zero;
 		});
 		IntPtr setupTarget = IntPtr.Zero;
@@ -135,6 +139,7 @@ public class AlembicTests
 		Assert.Equal(2, CapturesOf(node.transformCapturer));
 		Assert.Equal(2, CapturesOf(node.componentCapturer));
 		Assert.Equal(2, node.componentCapturer.m_curFrame);
+		Assert.Equal(2, particleCaptures);
 		Assert.Equal(4, NativeRuntime.Calls.Count(c => c.MethodName == "ProcessRecording"));
 		// Cloth positions back through the root bone's inverse (position 1,0,0, scale 2), one per remapped vertex.
 		Assert.Equal(2, written.Count);

@@ -484,6 +484,29 @@ public static unsafe class NativeRuntime
 		return null;
 	}
 
+	/// <summary>
+	/// The method a virtual call on an object reaches: the host keeps no vtables, so it is the method of the
+	/// same name (and signature, where both were looked up by one) on the class nearest the object's own.
+	/// </summary>
+	public static IntPtr VirtualMethod(IntPtr obj, IntPtr method)
+	{
+		MethodRecord m = Method(method);
+		for (ClassRecord c = ClassOf(obj); m != null && c != null && c != m.Class; c = c.Parent)
+		{
+			MethodRecord[] methods;
+			lock (Sync)
+			{
+				methods = c.Methods.Values.ToArray();
+			}
+			MethodRecord found = methods.FirstOrDefault(o => o.Name == m.Name && (o.Signature == null || m.Signature == null || o.Signature.SequenceEqual(m.Signature)));
+			if (found != null)
+			{
+				return found.Pointer;
+			}
+		}
+		return method;
+	}
+
 	/// <summary>The handle of a proxy's method, found by its name (as the proxy's handle field spells it).</summary>
 	public static IntPtr MethodOf(Type proxy, string name)
 	{

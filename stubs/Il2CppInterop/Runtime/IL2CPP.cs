@@ -40,7 +40,7 @@ public static unsafe class IL2CPP
 
 	public static IntPtr il2cpp_object_get_class(IntPtr obj) => obj == IntPtr.Zero ? IntPtr.Zero : *(IntPtr*)obj;
 
-	public static IntPtr il2cpp_object_get_virtual_method(IntPtr obj, IntPtr method) => method;
+	public static IntPtr il2cpp_object_get_virtual_method(IntPtr obj, IntPtr method) => NativeRuntime.VirtualMethod(obj, method);
 
 	public static IntPtr il2cpp_runtime_invoke(IntPtr method, IntPtr obj, void** param, out IntPtr exc) => NativeRuntime.Invoke(method, obj, param, out exc);
 
