@@ -78,7 +78,7 @@ public class TestRunnerTests
 			assemblies[wrapper.Pointer] = new Il2CppSystem.Reflection.Assembly(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Reflection.Assembly>.NativeClassPtr));
 			return wrapper.Pointer;
 		});
-		NativeRuntime.Register<IAssemblyWrapper>("NativeMethodInfoPtr_get_Assembly_Public_Abstract_Virtual_New_get_Assembly_0", call => assemblies[call.Instance].Pointer);
+		NativeRuntime.Register<AssemblyWrapper>("NativeMethodInfoPtr_get_Assembly_Public_Virtual_Final_New_get_Assembly_0", call => assemblies[call.Instance].Pointer);
 		TestSuite assemblySuite = null;
 		NativeRuntime.Register<UnityTestAssemblyRunner>("RunUnityLoadedTestsAsyncAsListWithFilter", call =>
 		{
