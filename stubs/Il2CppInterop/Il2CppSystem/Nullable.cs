@@ -21,18 +21,4 @@ public sealed class Nullable<T> : ValueType where T : new()
 		: base(pointer)
 	{
 	}
-
-	public unsafe Nullable(T value)
-	{
-		*(bool*)(Pointer + NativeRuntime.ObjectHeaderSize) = true;
-		Unsafe.Write((void*)(Pointer + NativeRuntime.ObjectHeaderSize + ValueOffset), value);
-	}
-
-	public unsafe bool HasValue => *(bool*)(Pointer + NativeRuntime.ObjectHeaderSize);
-
-	public unsafe T Value => HasValue ? Unsafe.Read<T>((void*)(Pointer + NativeRuntime.ObjectHeaderSize + ValueOffset)) : throw new InvalidOperationException("Nullable object must have a value.");
-
-	public T GetValueOrDefault() => HasValue ? Value : default;
-
-	public T GetValueOrDefault(T defaultValue) => HasValue ? Value : defaultValue;
 }

@@ -1,4 +1,4 @@
-// Stand-in for the proxied mscorlib (Il2CppSystem): the root object, value types and enums.
+// Stand-in for the proxied mscorlib (Il2CppSystem): the root object, value types and strings.
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
@@ -37,14 +37,6 @@ public class ValueType : Object
 	}
 }
 
-public class Enum : ValueType
-{
-	public Enum(IntPtr pointer)
-		: base(pointer)
-	{
-	}
-}
-
 /// <summary>A native string object.</summary>
 public sealed class String : Object
 {
@@ -54,6 +46,4 @@ public sealed class String : Object
 	}
 
 	public override string ToString() => IL2CPP.Il2CppStringToManaged(Pointer);
-
-	public static implicit operator string(String value) => value?.ToString();
 }

@@ -29,8 +29,4 @@ public sealed class Predicate<T> : MulticastDelegate
 	}
 
 	public static implicit operator Predicate<T>(System.Predicate<T> @delegate) => DelegateSupport.ConvertDelegate<Predicate<T>>(@delegate);
-
-	public static Predicate<T> operator +(Predicate<T> a, Predicate<T> b) => Combine(a, b)?.Cast<Predicate<T>>();
-
-	public static Predicate<T> operator -(Predicate<T> a, Predicate<T> b) => Remove(a, b)?.Cast<Predicate<T>>();
 }

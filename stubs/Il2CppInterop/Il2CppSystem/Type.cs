@@ -24,8 +24,6 @@ namespace Il2CppSystem
 
 		internal IntPtr Class => NativeRuntime.TypeClass(Pointer);
 
-		public string Name => NativeRuntime.Class(Class)?.Name;
-
 		public string FullName => NativeRuntime.Class(Class)?.FullName;
 
 		public RuntimeTypeHandle TypeHandle => new RuntimeTypeHandle { value = Pointer };
@@ -101,7 +99,5 @@ namespace Il2CppInterop.Runtime
 	public static class Il2CppType
 	{
 		public static Il2CppSystem.Type Of<T>() => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr));
-
-		public static Il2CppSystem.Type TypeFromPointer(IntPtr classPointer) => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(classPointer));
 	}
 }

@@ -27,8 +27,6 @@ public class Il2CppObjectBase
 
 	public IntPtr ObjectClass => IL2CPP.il2cpp_object_get_class(myPointer);
 
-	public bool WasCollected => false;
-
 	/// <summary>Binds this wrapper to its native object (a derived managed class sets it after construction).</summary>
 	internal void CreateGCHandle(IntPtr objHdl)
 	{

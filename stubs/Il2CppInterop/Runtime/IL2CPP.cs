@@ -65,8 +65,6 @@ public static unsafe class IL2CPP
 
 	public static IntPtr il2cpp_class_from_type(IntPtr type) => NativeRuntime.TypeClass(type);
 
-	public static IntPtr il2cpp_class_from_system_type(IntPtr systemType) => il2cpp_class_from_type(systemType);
-
 	/// <summary>A method's reflection object: the host hands the method handle itself.</summary>
 	public static IntPtr il2cpp_method_get_object(IntPtr method, IntPtr refclass) => method;
 

@@ -16,8 +16,6 @@ public static class Il2CppObjectPool
 		Wrappers.TryAdd(obj.Pointer, obj);
 	}
 
-	internal static void Forget(IntPtr ptr) => Wrappers.TryRemove(ptr, out _);
-
 	public static T Get<T>(IntPtr ptr)
 	{
 		if (ptr == IntPtr.Zero)

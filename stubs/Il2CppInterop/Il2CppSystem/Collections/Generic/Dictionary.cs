@@ -22,10 +22,6 @@ public class Dictionary<TKey, TValue> : Object, System.Collections.Generic.IEnum
 	{
 	}
 
-	public Dictionary(int capacity)
-	{
-	}
-
 	internal System.Collections.Generic.Dictionary<TKey, TValue> Entries => StandIn.State<System.Collections.Generic.Dictionary<TKey, TValue>>.Of(Pointer);
 
 	public int Count => Entries.Count;
@@ -42,15 +38,11 @@ public class Dictionary<TKey, TValue> : Object, System.Collections.Generic.IEnum
 
 	public void Add(TKey key, TValue value) => Entries.Add(key, value);
 
-	public bool TryAdd(TKey key, TValue value) => Entries.TryAdd(key, value);
-
 	public bool Remove(TKey key) => Entries.Remove(key);
 
 	public void Clear() => Entries.Clear();
 
 	public bool ContainsKey(TKey key) => Entries.ContainsKey(key);
-
-	public bool ContainsValue(TValue value) => Entries.ContainsValue(value);
 
 	public bool TryGetValue(TKey key, out TValue value) => Entries.TryGetValue(key, out value);
 
@@ -86,8 +78,6 @@ public class Dictionary<TKey, TValue> : Object, System.Collections.Generic.IEnum
 		public KeyValuePair<TKey, TValue> Current => pairs.Current;
 
 		public bool MoveNext() => pairs.MoveNext();
-
-		public void Dispose() => pairs.Dispose();
 	}
 
 	/// <summary>The dictionary's keys.</summary>
@@ -109,8 +99,6 @@ public class Dictionary<TKey, TValue> : Object, System.Collections.Generic.IEnum
 		{
 			this.dictionary = dictionary;
 		}
-
-		public int Count => dictionary.Count;
 
 		public System.Collections.Generic.IEnumerator<TKey> GetEnumerator() => dictionary.Entries.Keys.ToList().GetEnumerator();
 
@@ -136,8 +124,6 @@ public class Dictionary<TKey, TValue> : Object, System.Collections.Generic.IEnum
 		{
 			this.dictionary = dictionary;
 		}
-
-		public int Count => dictionary.Count;
 
 		public System.Collections.Generic.IEnumerator<TValue> GetEnumerator() => dictionary.Entries.Values.ToList().GetEnumerator();
 

@@ -24,18 +24,6 @@ public class HashSet<T> : Object, System.Collections.Generic.IEnumerable<T>
 
 	internal System.Collections.Generic.HashSet<T> Items => StandIn.State<System.Collections.Generic.HashSet<T>>.Of(Pointer);
 
-	public int Count => Items.Count;
-
-	public bool Add(T item) => Items.Add(item);
-
-	public bool Remove(T item) => Items.Remove(item);
-
-	public bool Contains(T item) => Items.Contains(item);
-
-	public void Clear() => Items.Clear();
-
-	public void UnionWith(IEnumerable<T> other) => Items.UnionWith(other.Items);
-
 	public System.Collections.Generic.IEnumerator<T> GetEnumerator() => Items.ToList().GetEnumerator();
 
 	System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();

@@ -18,10 +18,6 @@ public class IList<T> : Object, System.Collections.Generic.IEnumerable<T>
 	{
 	}
 
-	public int Count => StandIn.Items<T>(Pointer).Count();
-
-	public T this[int index] => StandIn.Items<T>(Pointer).ElementAt(index);
-
 	public System.Collections.Generic.IEnumerator<T> GetEnumerator() => StandIn.Items<T>(Pointer).GetEnumerator();
 
 	System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();

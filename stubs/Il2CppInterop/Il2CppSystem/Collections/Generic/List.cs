@@ -23,24 +23,9 @@ public class List<T> : Object, System.Collections.Generic.ICollection<T>
 	{
 	}
 
-	public List(int capacity)
-	{
-	}
-
-	public List(IEnumerable<T> collection)
-	{
-		AddRange(collection);
-	}
-
 	internal System.Collections.Generic.List<T> Items => StandIn.State<System.Collections.Generic.List<T>>.Of(Pointer);
 
 	public int Count => Items.Count;
-
-	public int Capacity
-	{
-		get => Items.Capacity;
-		set => Items.Capacity = value;
-	}
 
 	public T this[int index]
 	{
@@ -50,49 +35,21 @@ public class List<T> : Object, System.Collections.Generic.ICollection<T>
 
 	public void Add(T item) => Items.Add(item);
 
-	public void AddRange(IEnumerable<T> collection)
-	{
-		if (collection != null)
-		{
-			Items.AddRange(collection.Items);
-		}
-	}
-
 	public void AddRange(System.Collections.Generic.IEnumerable<T> collection) => Items.AddRange(collection);
-
-	public void Insert(int index, T item) => Items.Insert(index, item);
 
 	public bool Remove(T item) => Items.Remove(item);
 
 	public void RemoveAt(int index) => Items.RemoveAt(index);
 
-	public void RemoveRange(int index, int count) => Items.RemoveRange(index, count);
-
-	public int RemoveAll(Predicate<T> match) => Items.RemoveAll(x => match.Invoke(x));
-
 	public void Clear() => Items.Clear();
 
 	public bool Contains(T item) => Items.Contains(item);
 
-	public int IndexOf(T item) => Items.IndexOf(item);
-
 	public T Find(Predicate<T> match) => Items.Find(x => match.Invoke(x));
-
-	public int FindIndex(Predicate<T> match) => Items.FindIndex(x => match.Invoke(x));
 
 	public List<T> FindAll(Predicate<T> match) => new List<T>(Items.FindAll(x => match.Invoke(x)));
 
 	public bool Exists(Predicate<T> match) => Items.Exists(x => match.Invoke(x));
-
-	public void ForEach(Action<T> action) => Items.ForEach(x => action.Invoke(x));
-
-	public void Sort() => Items.Sort();
-
-	public void Sort(Comparison<T> comparison) => Items.Sort((a, b) => comparison.Invoke(a, b));
-
-	public void Reverse() => Items.Reverse();
-
-	public List<T> GetRange(int index, int count) => new List<T>(Items.GetRange(index, count));
 
 	public Il2CppArrayBase<T> ToArray() => StandIn.Array(Items.ToArray());
 
@@ -135,7 +92,5 @@ public class List<T> : Object, System.Collections.Generic.ICollection<T>
 		public T Current => items.Current;
 
 		public bool MoveNext() => items.MoveNext();
-
-		public void Dispose() => items.Dispose();
 	}
 }

@@ -24,18 +24,6 @@ public class Queue<T> : Object, System.Collections.Generic.IEnumerable<T>
 
 	internal System.Collections.Generic.Queue<T> Items => StandIn.State<System.Collections.Generic.Queue<T>>.Of(Pointer);
 
-	public int Count => Items.Count;
-
-	public void Enqueue(T item) => Items.Enqueue(item);
-
-	public T Dequeue() => Items.Dequeue();
-
-	public T Peek() => Items.Peek();
-
-	public bool Contains(T item) => Items.Contains(item);
-
-	public void Clear() => Items.Clear();
-
 	public System.Collections.Generic.IEnumerator<T> GetEnumerator() => Items.ToList().GetEnumerator();
 
 	System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();

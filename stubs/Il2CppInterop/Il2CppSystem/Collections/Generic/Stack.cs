@@ -24,18 +24,6 @@ public class Stack<T> : Object, System.Collections.Generic.IEnumerable<T>
 
 	internal System.Collections.Generic.Stack<T> Items => StandIn.State<System.Collections.Generic.Stack<T>>.Of(Pointer);
 
-	public int Count => Items.Count;
-
-	public void Push(T item) => Items.Push(item);
-
-	public T Pop() => Items.Pop();
-
-	public T Peek() => Items.Peek();
-
-	public bool Contains(T item) => Items.Contains(item);
-
-	public void Clear() => Items.Clear();
-
 	public System.Collections.Generic.IEnumerator<T> GetEnumerator() => Items.ToList().GetEnumerator();
 
 	System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
