@@ -7,5 +7,4 @@ namespace MelonLoader;
 [AttributeUsage(AttributeTargets.Class)]
 public class RegisterInIl2Cpp : Attribute
 {
-	public bool LogSuccess = true;
 }

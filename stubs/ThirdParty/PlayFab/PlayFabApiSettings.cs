@@ -4,7 +4,5 @@ namespace PlayFab;
 
 public class PlayFabApiSettings
 {
-	public string TitleId;
-
 	public string ProductionEnvironmentURL { get; set; } = "";
 }

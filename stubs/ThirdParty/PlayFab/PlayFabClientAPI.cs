@@ -39,9 +39,4 @@ public static class PlayFabClientAPI
 		}
 		resultCallback?.Invoke(new LinkXboxAccountResult { CustomData = customData });
 	}
-
-	public static void ForgetAllCredentials()
-	{
-		LoggedInPlayFabId = null;
-	}
 }

@@ -49,10 +49,6 @@ public class MonoBehaviourPunCallbacks : MonoBehaviourPun
 	{
 	}
 
-	public virtual void OnDisconnected(DisconnectCause cause)
-	{
-	}
-
 	public virtual void OnErrorInfo(ErrorInfo errorInfo)
 	{
 	}

@@ -6,9 +6,7 @@ namespace NUnit.Framework.Interfaces;
 public class ResultState : Il2CppSystem.Object
 {
 	public static readonly ResultState Inconclusive = new(TestStatus.Inconclusive);
-	public static readonly ResultState Success = new(TestStatus.Passed);
 	public static readonly ResultState Failure = new(TestStatus.Failed);
-	public static readonly ResultState Error = new(TestStatus.Failed, "Error");
 
 	public ResultState(IntPtr pointer)
 		: base(pointer)

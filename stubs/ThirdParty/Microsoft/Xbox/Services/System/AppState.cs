@@ -1,5 +1,5 @@
-// Stand-in for Microsoft.Xbox.Services.System.AppState (XAL plugin for Unity): the application's suspend/resume
-// events. Nothing raises them here unless a caller does.
+// Stand-in for Microsoft.Xbox.Services.System.AppState (XAL plugin for Unity): the application's resume event,
+// which the game subscribes to. Nothing suspends or resumes here, so nothing raises it.
 using System;
 
 namespace Microsoft.Xbox.Services.System;
@@ -7,6 +7,4 @@ namespace Microsoft.Xbox.Services.System;
 public static class AppState
 {
 	public static event Action ResumingEvent;
-
-	public static void RaiseResuming() => ResumingEvent?.Invoke();
 }
