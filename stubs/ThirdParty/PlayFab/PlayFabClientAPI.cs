@@ -23,10 +23,10 @@ public static class PlayFabClientAPI
 		if (request.CustomId != null && Accounts.TryGetValue(request.CustomId, out string playFabId))
 		{
 			LoggedInPlayFabId = playFabId;
-			resultCallback?.Invoke(new LoginResult { PlayFabId = playFabId, NewlyCreated = false, CustomData = customData });
+			resultCallback?.Invoke(new LoginResult());
 			return;
 		}
-		errorCallback?.Invoke(new PlayFabError { ApiEndpoint = "/Client/LoginWithCustomID", HttpCode = 400, Error = "AccountNotFound", ErrorMessage = "User not found" });
+		errorCallback?.Invoke(new PlayFabError { ApiEndpoint = "/Client/LoginWithCustomID", ErrorMessage = "User not found" });
 	}
 
 	public static void LinkXboxAccount(LinkXboxAccountRequest request, Action<LinkXboxAccountResult> resultCallback, Action<PlayFabError> errorCallback, object customData = null, Dictionary<string, string> extraHeaders = null)
@@ -34,9 +34,9 @@ public static class PlayFabClientAPI
 		Requests.Add(request);
 		if (LoggedInPlayFabId == null)
 		{
-			errorCallback?.Invoke(new PlayFabError { ApiEndpoint = "/Client/LinkXboxAccount", HttpCode = 401, Error = "NotAuthenticated", ErrorMessage = "Must be logged in to call this method" });
+			errorCallback?.Invoke(new PlayFabError { ApiEndpoint = "/Client/LinkXboxAccount", ErrorMessage = "Must be logged in to call this method" });
 			return;
 		}
-		resultCallback?.Invoke(new LinkXboxAccountResult { CustomData = customData });
+		resultCallback?.Invoke(new LinkXboxAccountResult());
 	}
 }

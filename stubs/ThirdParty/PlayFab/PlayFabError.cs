@@ -17,10 +17,6 @@ public class PlayFabError : Il2CppSystem.Object
 
 	public string ApiEndpoint;
 
-	public int HttpCode;
-
-	public string Error;
-
 	public string ErrorMessage;
 
 	public string GenerateErrorReport() => ApiEndpoint + ": " + ErrorMessage;

@@ -15,8 +15,4 @@ public class LoginResult : PlayFabResultCommon
 	public LoginResult()
 	{
 	}
-
-	public string PlayFabId;
-
-	public bool NewlyCreated;
 }

@@ -1,5 +1,4 @@
-// Stand-in for PlayFab.SharedModels.PlayFabResultCommon (PlayFab client SDK): the base of every result, carrying
-// the caller's custom data back.
+// Stand-in for PlayFab.SharedModels.PlayFabResultCommon (PlayFab client SDK): the base of every result.
 using System;
 
 namespace PlayFab.SharedModels;
@@ -14,6 +13,4 @@ public class PlayFabResultCommon : Il2CppSystem.Object
 	public PlayFabResultCommon()
 	{
 	}
-
-	public object CustomData;
 }
