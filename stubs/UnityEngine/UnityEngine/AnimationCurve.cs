@@ -14,11 +14,6 @@ public class AnimationCurve : Il2CppSystem.Object
 	{
 	}
 
-	public AnimationCurve(params Keyframe[] keys)
-	{
-		this.keys = keys;
-	}
-
 	public Keyframe[] keys { get; set; } = new Keyframe[0];
 
 	/// <summary>The curve's value at a time: the end keys' values outside them, Hermite between two keys.</summary>

@@ -21,32 +21,17 @@ public class Camera : Behaviour
 
 	public int cullingMask { get; set; } = -1;
 
-	public float depth { get; set; }
-
 	public float fieldOfView { get; set; } = 60f;
-
-	public float nearClipPlane { get; set; } = 0.3f;
-
-	public float farClipPlane { get; set; } = 1000f;
 
 	public bool orthographic { get; set; }
 
 	public float orthographicSize { get; set; } = 5f;
 
-	public Color backgroundColor { get; set; }
-
 	public RenderTexture targetTexture { get; set; }
-
-	public DepthTextureMode depthTextureMode { get; set; }
 
 	public int pixelWidth => targetTexture != null ? targetTexture.width : Screen.width;
 
 	public int pixelHeight => targetTexture != null ? targetTexture.height : Screen.height;
-
-	/// <summary>Nothing is drawn in the stand-in.</summary>
-	public void Render()
-	{
-	}
 
 	/// <summary>A plain pin-hole projection of the camera's view onto its pixels (z is the distance in front).</summary>
 	public Vector3 WorldToScreenPoint(Vector3 position)

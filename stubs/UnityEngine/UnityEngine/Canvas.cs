@@ -17,16 +17,4 @@ public class Canvas : Behaviour
 	public Camera worldCamera { get; set; }
 
 	public RenderMode renderMode { get; set; }
-
-	public int sortingOrder { get; set; }
-
-	public float planeDistance { get; set; } = 100f;
-
-	public bool overrideSorting { get; set; }
-
-	public float scaleFactor { get; set; } = 1f;
-
-	public static void ForceUpdateCanvases()
-	{
-	}
 }

@@ -45,11 +45,7 @@ public class Component : Object
 		set => gameObject.tag = value;
 	}
 
-	public bool CompareTag(string tag) => gameObject.CompareTag(tag);
-
 	public T GetComponent<T>() => gameObject.GetComponent<T>();
-
-	public Component GetComponent(Type type) => gameObject.GetComponent(type);
 
 	public T[] GetComponents<T>() => gameObject.GetComponents<T>();
 

@@ -94,8 +94,6 @@ public sealed class GameObject : Object
 	/// <summary>The obsolete name of activeInHierarchy.</summary>
 	public bool active => activeInHierarchy;
 
-	public bool CompareTag(string tag) => Own.Tag == tag;
-
 	public void SetActive(bool value)
 	{
 		if (Own.Active == value)
@@ -194,8 +192,6 @@ public sealed class GameObject : Object
 	}
 
 	public T GetComponent<T>() => Own.Components.OfType<T>().FirstOrDefault();
-
-	public Component GetComponent(Type type) => Own.Components.FirstOrDefault(type.IsInstanceOfType);
 
 	public T[] GetComponents<T>() => Own.Components.OfType<T>().ToArray();
 

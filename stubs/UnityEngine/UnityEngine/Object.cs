@@ -81,19 +81,6 @@ public class Object : Il2CppSystem.Object
 		Destroyed.Add(obj.Pointer);
 	}
 
-	/// <summary>Destroys the object after t seconds of game time.</summary>
-	public static void Destroy(Object obj, float t)
-	{
-		if (t <= 0)
-		{
-			Destroy(obj);
-		}
-		else
-		{
-			PlayerLoopStandIn.Later(t, () => Destroy(obj));
-		}
-	}
-
 	public static void DestroyImmediate(Object obj) => Destroy(obj);
 
 	/// <summary>Scenes are not loaded in the stand-in, so nothing is unloaded: the object simply stays.</summary>

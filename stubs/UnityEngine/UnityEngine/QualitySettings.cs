@@ -5,8 +5,6 @@ public static class QualitySettings
 {
 	public static int vSyncCount { get; set; } = 1;
 
-	public static int shadowCascades { get; set; } = 4;
-
 	public static float shadowDistance { get; set; } = 150f;
 
 	public static float shadowNearPlaneOffset { get; set; } = 3f;
@@ -14,14 +12,4 @@ public static class QualitySettings
 	public static float shadowCascade2Split { get; set; } = 1f / 3f;
 
 	public static Vector3 shadowCascade4Split { get; set; } = new(2f / 30f, 0.2f, 14f / 30f);
-
-	public static ShadowQuality shadows { get; set; } = ShadowQuality.All;
-
-	public static int antiAliasing { get; set; }
-
-	public static int GetQualityLevel() => Level;
-
-	public static void SetQualityLevel(int index, bool applyExpensiveChanges = true) => Level = index;
-
-	private static int Level;
 }

@@ -60,8 +60,6 @@ public class RectTransform : Transform
 	/// <summary>The rectangle in local space (anchors taken as one point: no parent rectangle is laid out).</summary>
 	public Rect rect => new(-pivot.x * sizeDelta.x, -pivot.y * sizeDelta.y, sizeDelta.x, sizeDelta.y);
 
-	public void SetSizeWithCurrentAnchors(Axis axis, float size) => sizeDelta = axis == Axis.Horizontal ? new Vector2(size, sizeDelta.y) : new Vector2(sizeDelta.x, size);
-
 	public void GetWorldCorners(Vector3[] fourCornersArray)
 	{
 		Rect r = rect;
@@ -69,11 +67,5 @@ public class RectTransform : Transform
 		fourCornersArray[1] = TransformPoint(new Vector3(r.xMin, r.yMax, 0));
 		fourCornersArray[2] = TransformPoint(new Vector3(r.xMax, r.yMax, 0));
 		fourCornersArray[3] = TransformPoint(new Vector3(r.xMax, r.yMin, 0));
-	}
-
-	public enum Axis
-	{
-		Horizontal = 0,
-		Vertical = 1
 	}
 }

@@ -48,8 +48,4 @@ public class RenderTexture : Texture
 	public bool Create() => Created = true;
 
 	public void Release() => Created = false;
-
-	public static RenderTexture GetTemporary(int width, int height, int depthBuffer = 0) => new(width, height, depthBuffer);
-
-	public static void ReleaseTemporary(RenderTexture temp) => temp?.Release();
 }

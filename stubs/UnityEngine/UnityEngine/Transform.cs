@@ -96,17 +96,7 @@ public class Transform : Component, System.Collections.IEnumerable
 		set => rotation = Quaternion.Euler(value);
 	}
 
-	public Vector3 localEulerAngles
-	{
-		get => localRotation.eulerAngles;
-		set => localRotation = Quaternion.Euler(value);
-	}
-
-	public Vector3 forward => rotation * Vector3.forward;
-
 	public Vector3 right => rotation * Vector3.right;
-
-	public Vector3 up => rotation * Vector3.up;
 
 	public Vector3 TransformPoint(Vector3 p) => position + rotation * Vector3.Scale(lossyScale, p);
 
@@ -136,51 +126,6 @@ public class Transform : Component, System.Collections.IEnumerable
 
 	public Transform GetChild(int index) => Own.Children[index];
 
-	public int GetSiblingIndex() => parent == null ? 0 : parent.Own.Children.IndexOf(this);
-
-	public void SetAsLastSibling()
-	{
-		if (parent != null)
-		{
-			parent.Own.Children.Remove(this);
-			parent.Own.Children.Add(this);
-		}
-	}
-
-	public void SetAsFirstSibling()
-	{
-		if (parent != null)
-		{
-			parent.Own.Children.Remove(this);
-			parent.Own.Children.Insert(0, this);
-		}
-	}
-
-	/// <summary>Finds a child by name, or a descendant by a path such as "a/b".</summary>
-	public Transform Find(string n)
-	{
-		Transform t = this;
-		foreach (string part in n.Split('/'))
-		{
-			t = t?.Own.Children.FirstOrDefault(c => c.name == part);
-		}
-		return t;
-	}
-
-	public bool IsChildOf(Transform p)
-	{
-		for (Transform t = this; t != null; t = t.parent)
-		{
-			if (t == p)
-			{
-				return true;
-			}
-		}
-		return false;
-	}
-
-	public void Translate(Vector3 translation) => position += translation;
-
 	/// <summary>Turns by the Euler angles (degrees) about this object's own axes, or the world's.</summary>
 	public void Rotate(Vector3 eulers, Space relativeTo = Space.Self)
 	{
@@ -191,14 +136,6 @@ public class Transform : Component, System.Collections.IEnumerable
 		else
 		{
 			rotation = Quaternion.Euler(eulers) * rotation;
-		}
-	}
-
-	public void DetachChildren()
-	{
-		foreach (Transform c in Own.Children.ToList())
-		{
-			c.SetParent(null);
 		}
 	}
 

@@ -1,10 +1,8 @@
-// Stand-in for UnityEngine.Serialization.FormerlySerializedAsAttribute (UnityEngine.CoreModule): a field's former serialised name.
+// Stand-in for UnityEngine.Serialization.FormerlySerializedAsAttribute (UnityEngine.CoreModule). The parts name its
+// namespace in using directives.
 
 namespace UnityEngine.Serialization;
 
 public class FormerlySerializedAsAttribute : System.Attribute
 {
-	public FormerlySerializedAsAttribute(string oldName)
-	{
-	}
 }
