@@ -6,10 +6,4 @@ public struct BoundingSphere
 {
 	public Vector3 position;
 	public float radius;
-
-	public BoundingSphere(Vector3 pos, float rad)
-	{
-		position = pos;
-		radius = rad;
-	}
 }

@@ -12,13 +12,6 @@ public struct Keyframe
 	private float m_InWeight;
 	private float m_OutWeight;
 
-	public Keyframe(float time, float value)
-		: this()
-	{
-		m_Time = time;
-		m_Value = value;
-	}
-
 	public float time { get => m_Time; set => m_Time = value; }
 	public float value { get => m_Value; set => m_Value = value; }
 	public float inTangent { get => m_InTangent; set => m_InTangent = value; }

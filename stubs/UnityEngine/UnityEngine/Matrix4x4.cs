@@ -82,22 +82,6 @@ public struct Matrix4x4
 		return (row + col) % 2 == 0 ? d : -d;
 	}
 
-	public static Matrix4x4 operator *(Matrix4x4 a, Matrix4x4 b)
-	{
-		float[] x = a.ToArray(), y = b.ToArray(), r = new float[16];
-		for (int row = 0; row < 4; row++)
-		{
-			for (int col = 0; col < 4; col++)
-			{
-				for (int k = 0; k < 4; k++)
-				{
-					r[col * 4 + row] += x[k * 4 + row] * y[col * 4 + k];
-				}
-			}
-		}
-		return FromArray(r);
-	}
-
 	private float[] ToArray() => new[] { m00, m10, m20, m30, m01, m11, m21, m31, m02, m12, m22, m32, m03, m13, m23, m33 };
 
 	private static Matrix4x4 FromArray(float[] v) => new()

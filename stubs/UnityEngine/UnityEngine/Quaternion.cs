@@ -73,9 +73,6 @@ public struct Quaternion : IEquatable<Quaternion>
 
 	public static Quaternion Slerp(Quaternion a, Quaternion b, float t) => Lerp(a, b, t);
 
-	public static bool operator ==(Quaternion a, Quaternion b) => Dot(a, b) > 0.999999f;
-	public static bool operator !=(Quaternion a, Quaternion b) => !(a == b);
-
 	public bool Equals(Quaternion other) => x.Equals(other.x) && y.Equals(other.y) && z.Equals(other.z) && w.Equals(other.w);
 	public override bool Equals(object other) => other is Quaternion q && Equals(q);
 	public override int GetHashCode() => HashCode.Combine(x, y, z, w);

@@ -24,10 +24,6 @@ public struct Rect
 	public float yMin => m_YMin;
 	public float xMax => m_XMin + m_Width;
 	public float yMax => m_YMin + m_Height;
-	public Vector2 center => new(x + width / 2, y + height / 2);
-	public Vector2 size => new(width, height);
-
-	public bool Contains(Vector2 p) => p.x >= xMin && p.x < xMax && p.y >= yMin && p.y < yMax;
 
 	public override string ToString() => $"(x:{x:F2}, y:{y:F2}, width:{width:F2}, height:{height:F2})";
 }

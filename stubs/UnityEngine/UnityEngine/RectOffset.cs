@@ -29,8 +29,4 @@ public class RectOffset : Il2CppSystem.Object
 	public int top { get; set; }
 
 	public int bottom { get; set; }
-
-	public int horizontal => left + right;
-
-	public int vertical => top + bottom;
 }

@@ -18,10 +18,4 @@ public struct Touch
 	private float m_RadiusVariance;
 	private float m_AltitudeAngle;
 	private float m_AzimuthAngle;
-
-	public Vector2 position => m_Position;
-
-	public TouchPhase phase => m_Phase;
-
-	public TouchType type => m_Type;
 }

@@ -14,29 +14,13 @@ public struct Vector2 : IEquatable<Vector2>
 		this.y = y;
 	}
 
-	public static Vector2 zero => new(0, 0);
 	public static Vector2 one => new(1, 1);
-	public static Vector2 up => new(0, 1);
-	public static Vector2 down => new(0, -1);
-	public static Vector2 left => new(-1, 0);
-	public static Vector2 right => new(1, 0);
 
 	public float sqrMagnitude => x * x + y * y;
 
 	public float magnitude => MathF.Sqrt(sqrMagnitude);
 
-	public Vector2 normalized
-	{
-		get
-		{
-			float m = magnitude;
-			return m > 1e-5f ? this / m : zero;
-		}
-	}
-
 	public static float Dot(Vector2 a, Vector2 b) => a.x * b.x + a.y * b.y;
-
-	public static float Distance(Vector2 a, Vector2 b) => (a - b).magnitude;
 
 	/// <summary>The unsigned angle in degrees between two vectors.</summary>
 	public static float Angle(Vector2 from, Vector2 to)
@@ -45,18 +29,10 @@ public struct Vector2 : IEquatable<Vector2>
 		return d < 1e-15f ? 0 : MathF.Acos(Mathf.Clamp(Dot(from, to) / d, -1, 1)) * Mathf.Rad2Deg;
 	}
 
-	public static Vector2 Lerp(Vector2 a, Vector2 b, float t) => a + (b - a) * Mathf.Clamp01(t);
-
 	public static Vector2 Scale(Vector2 a, Vector2 b) => new(a.x * b.x, a.y * b.y);
 
 	public static Vector2 operator +(Vector2 a, Vector2 b) => new(a.x + b.x, a.y + b.y);
 	public static Vector2 operator -(Vector2 a, Vector2 b) => new(a.x - b.x, a.y - b.y);
-	public static Vector2 operator -(Vector2 a) => new(-a.x, -a.y);
-	public static Vector2 operator *(Vector2 a, float d) => new(a.x * d, a.y * d);
-	public static Vector2 operator *(float d, Vector2 a) => a * d;
-	public static Vector2 operator /(Vector2 a, float d) => new(a.x / d, a.y / d);
-	public static bool operator ==(Vector2 a, Vector2 b) => (a - b).sqrMagnitude < 9.9999994E-11f;
-	public static bool operator !=(Vector2 a, Vector2 b) => !(a == b);
 
 	public bool Equals(Vector2 other) => x.Equals(other.x) && y.Equals(other.y);
 	public override bool Equals(object other) => other is Vector2 v && Equals(v);

@@ -6,12 +6,4 @@ public struct Vector2Int
 {
 	public int x;
 	public int y;
-
-	public Vector2Int(int x, int y)
-	{
-		this.x = x;
-		this.y = y;
-	}
-
-	public static Vector2Int zero => new(0, 0);
 }

@@ -28,7 +28,6 @@ public struct Vector3 : IEquatable<Vector3>
 	public static Vector3 left => new(-1, 0, 0);
 	public static Vector3 right => new(1, 0, 0);
 	public static Vector3 forward => new(0, 0, 1);
-	public static Vector3 back => new(0, 0, -1);
 
 	public float sqrMagnitude => x * x + y * y + z * z;
 
@@ -45,12 +44,6 @@ public struct Vector3 : IEquatable<Vector3>
 
 	public static float SqrMagnitude(Vector3 v) => v.sqrMagnitude;
 
-	public static float Magnitude(Vector3 v) => v.magnitude;
-
-	public static float Distance(Vector3 a, Vector3 b) => (a - b).magnitude;
-
-	public static float Dot(Vector3 a, Vector3 b) => a.x * b.x + a.y * b.y + a.z * b.z;
-
 	public static Vector3 Cross(Vector3 a, Vector3 b) => new(a.y * b.z - a.z * b.y, a.z * b.x - a.x * b.z, a.x * b.y - a.y * b.x);
 
 	public static Vector3 Scale(Vector3 a, Vector3 b) => new(a.x * b.x, a.y * b.y, a.z * b.z);
@@ -59,16 +52,8 @@ public struct Vector3 : IEquatable<Vector3>
 
 	public static Vector3 LerpUnclamped(Vector3 a, Vector3 b, float t) => a + (b - a) * t;
 
-	public static Vector3 MoveTowards(Vector3 current, Vector3 target, float maxDistanceDelta)
-	{
-		Vector3 d = target - current;
-		float m = d.magnitude;
-		return m <= maxDistanceDelta || m == 0 ? target : current + d / m * maxDistanceDelta;
-	}
-
 	public static Vector3 operator +(Vector3 a, Vector3 b) => new(a.x + b.x, a.y + b.y, a.z + b.z);
 	public static Vector3 operator -(Vector3 a, Vector3 b) => new(a.x - b.x, a.y - b.y, a.z - b.z);
-	public static Vector3 operator -(Vector3 a) => new(-a.x, -a.y, -a.z);
 	public static Vector3 operator *(Vector3 a, float d) => new(a.x * d, a.y * d, a.z * d);
 	public static Vector3 operator *(float d, Vector3 a) => a * d;
 	public static Vector3 operator /(Vector3 a, float d) => new(a.x / d, a.y / d, a.z / d);

@@ -18,11 +18,6 @@ public struct Vector4 : IEquatable<Vector4>
 		this.w = w;
 	}
 
-	public static Vector4 zero => new(0, 0, 0, 0);
-
-	public static Vector4 operator +(Vector4 a, Vector4 b) => new(a.x + b.x, a.y + b.y, a.z + b.z, a.w + b.w);
-	public static Vector4 operator *(Vector4 a, float d) => new(a.x * d, a.y * d, a.z * d, a.w * d);
-
 	public bool Equals(Vector4 other) => x.Equals(other.x) && y.Equals(other.y) && z.Equals(other.z) && w.Equals(other.w);
 	public override bool Equals(object other) => other is Vector4 v && Equals(v);
 	public override int GetHashCode() => HashCode.Combine(x, y, z, w);
