@@ -16,8 +16,4 @@ public class TMP_InputField : UnityEngine.UI.Selectable
 	}
 
 	public string text { get; set; } = "";
-
-	public int characterLimit { get; set; }
-
-	public TMP_InputValidator inputValidator { get; set; }
 }

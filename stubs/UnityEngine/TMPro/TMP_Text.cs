@@ -1,4 +1,4 @@
-// Stand-in for TMPro.TMP_Text (Unity.TextMeshPro): a TextMesh Pro text: string, font, size, style and colour held.
+// Stand-in for TMPro.TMP_Text (Unity.TextMeshPro): a TextMesh Pro text: string, size and colour held.
 using System;
 using UnityEngine;
 
@@ -19,14 +19,6 @@ public class TMP_Text : UnityEngine.UI.MaskableGraphic
 
 	public float fontSize { get; set; } = 36;
 
-	public FontStyles fontStyle { get; set; }
-
-	public TMP_FontAsset font { get; set; }
-
-	public TextAlignmentOptions alignment { get; set; }
-
 	/// <summary>No font is measured: a line per text line at the font size.</summary>
 	public virtual float preferredHeight => string.IsNullOrEmpty(text) ? 0 : text.Split('\n').Length * fontSize;
-
-	public void SetText(string sourceText) => text = sourceText;
 }

@@ -14,6 +14,4 @@ public class BaseEventData : Il2CppSystem.Object
 	public BaseEventData()
 	{
 	}
-
-	public GameObject selectedObject { get; set; }
 }

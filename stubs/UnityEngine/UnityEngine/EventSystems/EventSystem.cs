@@ -20,8 +20,6 @@ public class EventSystem : UIBehaviour
 
 	public GameObject currentSelectedGameObject { get; private set; }
 
-	public bool sendNavigationEvents { get; set; } = true;
-
 	public void SetSelectedGameObject(GameObject selected) => currentSelectedGameObject = selected;
 
 	public void SetSelectedGameObject(GameObject selected, BaseEventData pointer) => currentSelectedGameObject = selected;

@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine.EventSystems.PointerEventData (UnityEngine.UI): a pointer event: position and button held.
+// Stand-in for UnityEngine.EventSystems.PointerEventData (UnityEngine.UI): a pointer event.
 using System;
 using UnityEngine;
 
@@ -13,22 +13,5 @@ public class PointerEventData : BaseEventData
 
 	public PointerEventData()
 	{
-	}
-
-	public PointerEventData(EventSystem eventSystem)
-	{
-	}
-
-	public Vector2 position { get; set; }
-
-	public InputButton button { get; set; }
-
-	public GameObject pointerEnter { get; set; }
-
-	public enum InputButton
-	{
-		Left = 0,
-		Right = 1,
-		Middle = 2
 	}
 }

@@ -23,10 +23,6 @@ public class UIBehaviour : MonoBehaviour
 	{
 	}
 
-	public virtual void Start()
-	{
-	}
-
 	public virtual void OnDisable()
 	{
 	}

@@ -20,10 +20,6 @@ public class UnityEvent : UnityEventBase
 
 	public void AddListener(UnityAction call) => Listeners.Add(call);
 
-	public void RemoveListener(UnityAction call) => Listeners.Remove(call);
-
-	public void RemoveAllListeners() => Listeners.Clear();
-
 	public void Invoke()
 	{
 		foreach (UnityAction call in Listeners.ToArray())
@@ -35,8 +31,6 @@ public class UnityEvent : UnityEventBase
 
 public class UnityEvent<T0> : UnityEventBase
 {
-	private readonly List<UnityAction<T0>> Listeners = new();
-
 	public UnityEvent(IntPtr pointer)
 		: base(pointer)
 	{
@@ -44,20 +38,6 @@ public class UnityEvent<T0> : UnityEventBase
 
 	public UnityEvent()
 	{
-	}
-
-	public void AddListener(UnityAction<T0> call) => Listeners.Add(call);
-
-	public void RemoveListener(UnityAction<T0> call) => Listeners.Remove(call);
-
-	public void RemoveAllListeners() => Listeners.Clear();
-
-	public void Invoke(T0 arg0)
-	{
-		foreach (UnityAction<T0> call in Listeners.ToArray())
-		{
-			call(arg0);
-		}
 	}
 }
 
@@ -75,8 +55,6 @@ public class UnityEvent<T0, T1> : UnityEventBase
 	}
 
 	public void AddListener(UnityAction<T0, T1> call) => Listeners.Add(call);
-
-	public void RemoveListener(UnityAction<T0, T1> call) => Listeners.Remove(call);
 
 	public void Invoke(T0 arg0, T1 arg1)
 	{

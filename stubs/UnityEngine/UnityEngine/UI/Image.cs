@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine.UI.Image (UnityEngine.UI): a UI image: sprite, fill and colour held.
+// Stand-in for UnityEngine.UI.Image (UnityEngine.UI): a UI image: sprite and colour held.
 using System;
 using UnityEngine;
 using UnityEngine.EventSystems;
@@ -17,10 +17,4 @@ public class Image : MaskableGraphic
 	}
 
 	public Sprite sprite { get; set; }
-
-	public Sprite overrideSprite { get; set; }
-
-	public float fillAmount { get; set; } = 1f;
-
-	public bool preserveAspect { get; set; }
 }

@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine.UI.InputField (UnityEngine.UI): a UI text field: text held.
+// Stand-in for UnityEngine.UI.InputField (UnityEngine.UI): a UI text field.
 using System;
 using UnityEngine;
 using UnityEngine.EventSystems;
@@ -15,8 +15,4 @@ public class InputField : Selectable
 	public InputField()
 	{
 	}
-
-	public string text { get; set; } = "";
-
-	public int characterLimit { get; set; }
 }

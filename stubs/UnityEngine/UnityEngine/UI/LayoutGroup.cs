@@ -20,7 +20,5 @@ public abstract class LayoutGroup : UIBehaviour
 
 	public TextAnchor childAlignment { get; set; }
 
-	public virtual float preferredWidth => 0;
-
 	public virtual float preferredHeight => 0;
 }

@@ -17,6 +17,4 @@ public class RawImage : MaskableGraphic
 	}
 
 	public Texture texture { get; set; }
-
-	public Rect uvRect { get; set; } = new(0, 0, 1, 1);
 }

@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine.UI.Scrollbar (UnityEngine.UI): a UI scroll bar: value and size held.
+// Stand-in for UnityEngine.UI.Scrollbar (UnityEngine.UI): a UI scroll bar.
 using System;
 using UnityEngine;
 using UnityEngine.EventSystems;
@@ -15,8 +15,4 @@ public class Scrollbar : Selectable
 	public Scrollbar()
 	{
 	}
-
-	public float value { get; set; }
-
-	public float size { get; set; }
 }

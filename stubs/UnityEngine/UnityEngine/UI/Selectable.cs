@@ -1,4 +1,5 @@
-// Stand-in for UnityEngine.UI.Selectable (UnityEngine.UI): a UI element that can be selected: interactable flag and navigation held.
+// Stand-in for UnityEngine.UI.Selectable (UnityEngine.UI): a UI element that can be selected: navigation held; interactable
+// as far as its canvas groups let it be.
 using System;
 using System.Linq;
 using UnityEngine;
@@ -17,16 +18,6 @@ public class Selectable : UIBehaviour
 	{
 	}
 
-	private bool Interactable = true;
-
-	public bool interactable
-	{
-		get => Interactable;
-		set => Interactable = value;
-	}
-
-	public Graphic targetGraphic { get; set; }
-
 	public Navigation navigation { get; set; } = new();
 
 	public Selectable selectOnUp { get; set; }
@@ -37,7 +28,7 @@ public class Selectable : UIBehaviour
 
 	public Selectable selectOnRight { get; set; }
 
-	public virtual bool IsInteractable() => Interactable && (GetComponentsInParent<CanvasGroup>().All(g => g.interactable || g.ignoreParentGroups));
+	public virtual bool IsInteractable() => GetComponentsInParent<CanvasGroup>().All(g => g.interactable || g.ignoreParentGroups);
 
 	public virtual Selectable FindSelectableOnUp() => selectOnUp;
 
@@ -51,10 +42,6 @@ public class Selectable : UIBehaviour
 	public virtual void Select() => EventSystem.current?.SetSelectedGameObject(gameObject);
 
 	public virtual void OnPointerDown(PointerEventData eventData)
-	{
-	}
-
-	public virtual void OnPointerUp(PointerEventData eventData)
 	{
 	}
 

@@ -20,8 +20,6 @@ public class Text : MaskableGraphic
 
 	public int fontSize { get; set; } = 14;
 
-	public TextAnchor alignment { get; set; }
-
 	public HorizontalWrapMode horizontalOverflow { get; set; }
 
 	public VerticalWrapMode verticalOverflow { get; set; }

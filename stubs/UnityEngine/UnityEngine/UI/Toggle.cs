@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine.UI.Toggle (UnityEngine.UI): a UI check box: isOn held, onValueChanged invoked on change.
+// Stand-in for UnityEngine.UI.Toggle (UnityEngine.UI): a UI check box.
 using System;
 using UnityEngine;
 using UnityEngine.EventSystems;
@@ -15,23 +15,4 @@ public class Toggle : Selectable
 	public Toggle()
 	{
 	}
-
-	private bool IsOn;
-
-	public UnityEngine.Events.UnityEvent<bool> onValueChanged { get; set; } = new();
-
-	public bool isOn
-	{
-		get => IsOn;
-		set
-		{
-			if (IsOn != value)
-			{
-				IsOn = value;
-				onValueChanged.Invoke(value);
-			}
-		}
-	}
-
-	public void SetIsOnWithoutNotify(bool value) => IsOn = value;
 }
