@@ -8,8 +8,6 @@ public sealed class CinemachineCore
 {
 	public static CinemachineCore Instance { get; } = new();
 
-	public int BrainCount => Object.FindObjectsOfType<CinemachineBrain>().Length;
-
 	public CinemachineBrain GetActiveBrain(int index) => Object.FindObjectsOfType<CinemachineBrain>().ElementAtOrDefault(index);
 
 	public enum Stage

@@ -17,14 +17,6 @@ public class CinemachineVirtualCameraBase : MonoBehaviour, ICinemachineCamera
 
 	public int m_Priority = 10;
 
-	public string Name => name;
-
 	/// <summary>The camera's GameObject (null once the camera is destroyed).</summary>
 	public GameObject VirtualCameraGameObject => this == null ? null : gameObject;
-
-	public int Priority
-	{
-		get => m_Priority;
-		set => m_Priority = value;
-	}
 }

@@ -6,7 +6,5 @@ namespace Cinemachine;
 
 public interface ICinemachineCamera
 {
-	string Name { get; }
-
 	GameObject VirtualCameraGameObject { get; }
 }

@@ -14,8 +14,4 @@ public struct FrameData
 	private float m_EffectiveSpeed;
 	private int m_Flags;
 	private IntPtr m_Output;
-
-	public float weight => m_Weight;
-
-	public float deltaTime => (float)m_DeltaTime;
 }

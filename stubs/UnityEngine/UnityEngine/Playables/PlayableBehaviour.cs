@@ -23,26 +23,6 @@ public abstract class PlayableBehaviour : Il2CppSystem.Object, IPlayableBehaviou
 	{
 	}
 
-	public virtual void OnPlayableCreate(Playable playable)
-	{
-	}
-
-	public virtual void OnPlayableDestroy(Playable playable)
-	{
-	}
-
-	public virtual void OnBehaviourPlay(Playable playable, FrameData info)
-	{
-	}
-
-	public virtual void OnBehaviourPause(Playable playable, FrameData info)
-	{
-	}
-
-	public virtual void PrepareFrame(Playable playable, FrameData info)
-	{
-	}
-
 	public virtual void ProcessFrame(Playable playable, FrameData info, object playerData)
 	{
 	}

@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine.Playables.PlayableDirector (UnityEngine.DirectorModule): plays a timeline: asset, time and state held.
+// Stand-in for UnityEngine.Playables.PlayableDirector (UnityEngine.DirectorModule): plays a timeline: its asset held.
 using System;
 using UnityEngine;
 
@@ -16,22 +16,4 @@ public class PlayableDirector : Behaviour
 	}
 
 	public PlayableAsset playableAsset { get; set; }
-
-	public double time { get; set; }
-
-	public PlayState state { get; private set; }
-
-	public void Play() => state = PlayState.Playing;
-
-	public void Pause() => state = PlayState.Paused;
-
-	public void Stop()
-	{
-		state = PlayState.Paused;
-		time = 0;
-	}
-
-	public void Evaluate()
-	{
-	}
 }

@@ -8,8 +8,6 @@ public struct PlayableGraph
 	private IntPtr m_Handle;
 	private uint m_Version;
 
-	public bool IsValid() => m_Handle != IntPtr.Zero;
-
 	public bool Connect(Playable source, int sourceOutputPort, Playable destination, int destinationInputPort)
 	{
 		Playable.Node node = destination.GetNode();

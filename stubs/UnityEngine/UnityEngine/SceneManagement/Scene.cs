@@ -19,8 +19,6 @@ public struct Scene
 
 	public bool isLoaded => name != null;
 
-	public int buildIndex => IsValid() ? m_Handle - 1 : -1;
-
 	public bool IsValid() => m_Handle > 0 && m_Handle <= SceneManager.Loaded.Count;
 
 	/// <summary>GameObjects are not tied to scenes in the stand-in: the active scene holds every root GameObject.</summary>

@@ -13,12 +13,6 @@ public static class SceneManager
 
 	private static int Active = 1;
 
-	public static event Action<Scene, LoadSceneMode> sceneLoaded;
-
-	public static event Action<Scene> sceneUnloaded;
-
-	public static int sceneCount => Loaded.Count(n => n != null);
-
 	public static Scene GetActiveScene() => new Scene(Active);
 
 	public static bool SetActiveScene(Scene scene)
@@ -32,8 +26,6 @@ public static class SceneManager
 	}
 
 	public static Scene GetSceneByName(string name) => new Scene(Loaded.IndexOf(name) + 1);
-
-	public static Scene GetSceneAt(int index) => new Scene(Loaded.Select((n, i) => (n, i)).Where(p => p.n != null).ElementAt(index).i + 1);
 
 	public static void LoadScene(string sceneName) => LoadScene(sceneName, LoadSceneMode.Single);
 
@@ -50,7 +42,6 @@ public static class SceneManager
 				{
 					string old = Loaded[i];
 					Loaded[i] = null;
-					sceneUnloaded?.Invoke(new Scene(i + 1));
 				}
 			}
 		}
@@ -60,7 +51,6 @@ public static class SceneManager
 		{
 			Active = scene.handle;
 		}
-		sceneLoaded?.Invoke(scene, mode);
 	}
 
 	public static Scene LoadScene(string sceneName, LoadSceneParameters parameters)
@@ -69,24 +59,9 @@ public static class SceneManager
 		return new Scene(Loaded.Count);
 	}
 
-	public static AsyncOperation LoadSceneAsync(string sceneName) => LoadSceneAsync(sceneName, LoadSceneMode.Single);
-
 	public static AsyncOperation LoadSceneAsync(string sceneName, LoadSceneMode mode)
 	{
 		LoadScene(sceneName, mode);
-		return new AsyncOperation();
-	}
-
-	public static AsyncOperation UnloadSceneAsync(string sceneName) => UnloadSceneAsync(GetSceneByName(sceneName));
-
-	public static AsyncOperation UnloadSceneAsync(Scene scene)
-	{
-		if (!scene.isLoaded)
-		{
-			return null;
-		}
-		Loaded[scene.handle - 1] = null;
-		sceneUnloaded?.Invoke(scene);
 		return new AsyncOperation();
 	}
 }

@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine.Timeline.TimelineClip (Unity.Timeline): a clip on a track: asset, start and duration held.
+// Stand-in for UnityEngine.Timeline.TimelineClip (Unity.Timeline): a clip on a track: its asset held.
 using System;
 using UnityEngine;
 using UnityEngine.Playables;
@@ -17,12 +17,4 @@ public class TimelineClip : Il2CppSystem.Object
 	}
 
 	public UnityEngine.Object asset { get; set; }
-
-	public string displayName { get; set; }
-
-	public double start { get; set; }
-
-	public double duration { get; set; }
-
-	public double end => start + duration;
 }

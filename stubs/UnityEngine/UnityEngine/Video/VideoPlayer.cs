@@ -17,8 +17,6 @@ public class VideoPlayer : Behaviour
 
 	public VideoClip clip { get; set; }
 
-	public string url { get; set; }
-
 	public VideoSource source { get; set; }
 
 	public VideoAudioOutputMode audioOutputMode { get; set; } = VideoAudioOutputMode.Direct;
@@ -31,28 +29,15 @@ public class VideoPlayer : Behaviour
 
 	public long frame { get; set; } = -1;
 
-	public double time { get; set; }
-
 	/// <summary>Nothing is decoded: Prepare finishes at once.</summary>
 	public bool isPrepared { get; private set; }
-
-	public bool isPlaying { get; private set; }
 
 	public event System.Action<VideoPlayer, long> frameReady;
 
 	public void Prepare() => isPrepared = true;
 
-	public void Play()
-	{
-		isPrepared = true;
-		isPlaying = true;
-	}
-
-	public void Pause() => isPlaying = false;
-
 	public void Stop()
 	{
-		isPlaying = false;
 		isPrepared = false;
 		frame = -1;
 	}
