@@ -20,6 +20,9 @@ public static class Application
 
 	public static bool isMobilePlatform => platform is RuntimePlatform.Android or RuntimePlatform.IPhonePlayer;
 
+	/// <summary>The player window has the focus (the stand-in's one window always has).</summary>
+	public static bool isFocused => true;
+
 	public static void OpenURL(string url) => OpenedUrls.Add(url);
 
 	public static void Quit() => QuitRequests++;
