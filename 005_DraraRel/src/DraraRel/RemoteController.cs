@@ -30,6 +30,20 @@ namespace DraraRel
 			// Number of lines that fit the console height, rounded down; e.g. 600 units with a
 			// 50-unit line height gives 12 lines.
 			this.m_maxLogLines = (int)Math.Floor((double)(this.m_consoleWindow.GetComponent<RectTransform>().sizeDelta.y / this.m_lineHeight));
+			this.OnRemoteLog += this.AddToLog;
+		}
+
+		/// <summary>
+		/// The console keeps the last m_maxLogLines remote lines.
+		/// </summary>
+		private void AddToLog(string log)
+		{
+			this.m_log.Enqueue(log);
+			while (this.m_log.Count > this.m_maxLogLines)
+			{
+				this.m_log.Dequeue();
+			}
+			this.RefreshLog();
 		}
 
 		public override void Start()
@@ -127,12 +141,6 @@ namespace DraraRel
 				this.m_lastMessageType = (DebuggertronShared.EMessageType)value[value.Length - 1];
 				value = value.Substring(0, value.Length - 1);
 				this.OnRemoteLog(value);
-				this.m_log.Enqueue(value);
-				while (this.m_log.Count > this.m_maxLogLines)
-				{
-					this.m_log.Dequeue();
-				}
-				this.RefreshLog();
 			}
 			return true;
 		}
