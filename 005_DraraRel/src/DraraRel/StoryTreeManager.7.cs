@@ -58,6 +58,43 @@ public sealed partial class StoryTreeManager : MonoBehaviour
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
 		/// <summary>
+		/// No static constructor was generated for this nested class: it finds the class under
+		/// StoryTreeManager's and looks up, by name and signature, the fields and methods read from
+		/// managed code, for which no token is known.
+		/// </summary>
+		static TelemetryNode()
+		{
+			Il2CppClassPointerStore<TelemetryNode>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<StoryTreeManager>.NativeClassPtr, "TelemetryNode");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TelemetryNode>.NativeClassPtr);
+			NativeFieldInfoPtr_m_bottomNode = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TelemetryNode>.NativeClassPtr, "m_bottomNode");
+			NativeFieldInfoPtr_m_startingNode = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TelemetryNode>.NativeClassPtr, "m_startingNode");
+			NativeFieldInfoPtr_m_hiddenInConnection = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TelemetryNode>.NativeClassPtr, "m_hiddenInConnection");
+			NativeFieldInfoPtr_m_hiddenOutConnection = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TelemetryNode>.NativeClassPtr, "m_hiddenOutConnection");
+			NativeFieldInfoPtr_m_highestIn = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TelemetryNode>.NativeClassPtr, "m_highestIn");
+			NativeFieldInfoPtr_m_highestOut = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TelemetryNode>.NativeClassPtr, "m_highestOut");
+			NativeMethodInfoPtr_get_navigation_Public_get_Navigation_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TelemetryNode>.NativeClassPtr, false, "get_navigation", "UnityEngine.UI.Navigation");
+			NativeMethodInfoPtr_set_navigation_Public_set_Void_Navigation_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TelemetryNode>.NativeClassPtr, false, "set_navigation", "System.Void", "UnityEngine.UI.Navigation");
+			NativeMethodInfoPtr_get_position_Public_get_Vector2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TelemetryNode>.NativeClassPtr, false, "get_position", "UnityEngine.Vector2");
+			NativeMethodInfoPtr_get_endNode_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TelemetryNode>.NativeClassPtr, false, "get_endNode", "System.Boolean");
+			NativeMethodInfoPtr_get_unreachable_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TelemetryNode>.NativeClassPtr, false, "get_unreachable", "System.Boolean");
+			NativeMethodInfoPtr_HasSingleInput_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TelemetryNode>.NativeClassPtr, false, "HasSingleInput", "System.Boolean");
+			NativeMethodInfoPtr_HasSingleOutput_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TelemetryNode>.NativeClassPtr, false, "HasSingleOutput", "System.Boolean");
+			NativeMethodInfoPtr_AllOutputsOnlyFromMe_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TelemetryNode>.NativeClassPtr, false, "AllOutputsOnlyFromMe", "System.Boolean");
+			NativeMethodInfoPtr_AllInputsOnlyToMe_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TelemetryNode>.NativeClassPtr, false, "AllInputsOnlyToMe", "System.Boolean");
+			NativeMethodInfoPtr_AllInputsCompleted_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TelemetryNode>.NativeClassPtr, false, "AllInputsCompleted", "System.Boolean");
+			NativeMethodInfoPtr_AllOutputsCompleted_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TelemetryNode>.NativeClassPtr, false, "AllOutputsCompleted", "System.Boolean");
+			NativeMethodInfoPtr_AllInputsOtherOutputsCompleted_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TelemetryNode>.NativeClassPtr, false, "AllInputsOtherOutputsCompleted", "System.Boolean");
+			NativeMethodInfoPtr_AllInputsOtherOutputsCompletedButOne_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TelemetryNode>.NativeClassPtr, false, "AllInputsOtherOutputsCompletedButOne", "System.Boolean");
+			NativeMethodInfoPtr_EstimateInputFromThisNode_Public_Single_TelemetryNode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TelemetryNode>.NativeClassPtr, false, "EstimateInputFromThisNode", "System.Single", "DraraRel.StoryTreeManager/TelemetryNode");
+			NativeMethodInfoPtr_EstimateOutputToThisNode_Public_Single_TelemetryNode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TelemetryNode>.NativeClassPtr, false, "EstimateOutputToThisNode", "System.Single", "DraraRel.StoryTreeManager/TelemetryNode");
+			NativeMethodInfoPtr_AnyInputsInList_Public_Boolean_List_1_TelemetryNode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TelemetryNode>.NativeClassPtr, false, "AnyInputsInList", "System.Boolean", "System.Collections.Generic.List<DraraRel.StoryTreeManager/TelemetryNode>");
+			NativeMethodInfoPtr_AnyOuputsNotOnList_Public_Boolean_List_1_TelemetryNode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TelemetryNode>.NativeClassPtr, false, "AnyOuputsNotOnList", "System.Boolean", "System.Collections.Generic.List<DraraRel.StoryTreeManager/TelemetryNode>");
+			NativeMethodInfoPtr_SetStartingNodeNavigation_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TelemetryNode>.NativeClassPtr, false, "SetStartingNodeNavigation", "System.Void");
+			NativeMethodInfoPtr_OutNodesVerticalNavigation_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TelemetryNode>.NativeClassPtr, false, "OutNodesVerticalNavigation", "System.Void");
+			NativeMethodInfoPtr_NavigationExsists_Private_Boolean_TelemetryNode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TelemetryNode>.NativeClassPtr, false, "NavigationExsists", "System.Boolean", "DraraRel.StoryTreeManager/TelemetryNode");
+		}
+
+		/// <summary>
 		/// Menu navigation for this node as the Unity UI selectable sees it; reads and writes go
 		/// straight to the native object.
 		/// </summary>

@@ -255,6 +255,123 @@ namespace DraraRel
         }
 
         /// <summary>
+        /// No static constructor was generated for this class: it finds the class and looks up, by name and
+        /// signature, the fields and methods read from managed code, for which no token is known.
+        /// </summary>
+        static StoryTreeManager()
+        {
+            Il2CppClassPointerStore<StoryTreeManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "DraraRel", "StoryTreeManager");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<StoryTreeManager>.NativeClassPtr);
+            NativeFieldInfoPtr_kFadeInTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StoryTreeManager>.NativeClassPtr, "kFadeInTime");
+            NativeFieldInfoPtr_kVerbose = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StoryTreeManager>.NativeClassPtr, "kVerbose");
+            NativeFieldInfoPtr_s_gamePlayer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StoryTreeManager>.NativeClassPtr, "s_gamePlayer");
+            NativeFieldInfoPtr_m_NodeRoot = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StoryTreeManager>.NativeClassPtr, "m_NodeRoot");
+            NativeFieldInfoPtr_m_ConnectionRoot = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StoryTreeManager>.NativeClassPtr, "m_ConnectionRoot");
+            NativeFieldInfoPtr_m_storyTreeGraphics = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StoryTreeManager>.NativeClassPtr, "m_storyTreeGraphics");
+            NativeFieldInfoPtr_m_storyTreeLegend = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StoryTreeManager>.NativeClassPtr, "m_storyTreeLegend");
+            NativeFieldInfoPtr_m_storyTreeTitles = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StoryTreeManager>.NativeClassPtr, "m_storyTreeTitles");
+            NativeFieldInfoPtr_m_chapter = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StoryTreeManager>.NativeClassPtr, "m_chapter");
+            NativeFieldInfoPtr_m_title = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StoryTreeManager>.NativeClassPtr, "m_title");
+            NativeFieldInfoPtr_m_fadeOverlay = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StoryTreeManager>.NativeClassPtr, "m_fadeOverlay");
+            NativeFieldInfoPtr_m_minTreeScale = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StoryTreeManager>.NativeClassPtr, "m_minTreeScale");
+            NativeFieldInfoPtr_m_maxTreeScale = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StoryTreeManager>.NativeClassPtr, "m_maxTreeScale");
+            NativeFieldInfoPtr_m_nodes = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StoryTreeManager>.NativeClassPtr, "m_nodes");
+            NativeFieldInfoPtr_m_connections = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StoryTreeManager>.NativeClassPtr, "m_connections");
+            NativeFieldInfoPtr_m_mover = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StoryTreeManager>.NativeClassPtr, "m_mover");
+            NativeFieldInfoPtr_m_aTreeCharacterLocalisationId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StoryTreeManager>.NativeClassPtr, "m_aTreeCharacterLocalisationId");
+            NativeFieldInfoPtr_m_bTreeCharacterLocalisationId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StoryTreeManager>.NativeClassPtr, "m_bTreeCharacterLocalisationId");
+            NativeFieldInfoPtr_m_aTreeLocationLocalisationId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StoryTreeManager>.NativeClassPtr, "m_aTreeLocationLocalisationId");
+            NativeFieldInfoPtr_m_bTreeLocationLocalisationId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StoryTreeManager>.NativeClassPtr, "m_bTreeLocationLocalisationId");
+            NativeFieldInfoPtr__m_currentNode_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StoryTreeManager>.NativeClassPtr, "<m_currentNode>k__BackingField");
+            NativeFieldInfoPtr__m_pathChanged_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StoryTreeManager>.NativeClassPtr, "<m_pathChanged>k__BackingField");
+            NativeFieldInfoPtr_m_pathChangedNeutralPathRoot = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StoryTreeManager>.NativeClassPtr, "m_pathChangedNeutralPathRoot");
+            NativeFieldInfoPtr_m_treeScale = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StoryTreeManager>.NativeClassPtr, "m_treeScale");
+            NativeFieldInfoPtr_m_selectedSeason = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StoryTreeManager>.NativeClassPtr, "m_selectedSeason");
+            NativeFieldInfoPtr_m_selectedEpisode = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StoryTreeManager>.NativeClassPtr, "m_selectedEpisode");
+            NativeFieldInfoPtr_m_replayEventTriggered = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StoryTreeManager>.NativeClassPtr, "m_replayEventTriggered");
+            NativeFieldInfoPtr_m_storytreeOpenedTimestamp = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StoryTreeManager>.NativeClassPtr, "m_storytreeOpenedTimestamp");
+            NativeFieldInfoPtr_m_checkpoints = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StoryTreeManager>.NativeClassPtr, "m_checkpoints");
+            NativeFieldInfoPtr_m_allSavedBeats = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StoryTreeManager>.NativeClassPtr, "m_allSavedBeats");
+            NativeFieldInfoPtr_m_currentPathBeats = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StoryTreeManager>.NativeClassPtr, "m_currentPathBeats");
+            NativeFieldInfoPtr_m_internalCanvas = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StoryTreeManager>.NativeClassPtr, "m_internalCanvas");
+            NativeFieldInfoPtr_m_canvasGroup = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StoryTreeManager>.NativeClassPtr, "m_canvasGroup");
+            NativeFieldInfoPtr_m_SaveToLoad = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StoryTreeManager>.NativeClassPtr, "m_SaveToLoad");
+            NativeFieldInfoPtr_m_primaryTreeList = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StoryTreeManager>.NativeClassPtr, "m_primaryTreeList");
+            NativeFieldInfoPtr_m_secondaryTreeList = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StoryTreeManager>.NativeClassPtr, "m_secondaryTreeList");
+            NativeFieldInfoPtr_m_neutralTreeList = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StoryTreeManager>.NativeClassPtr, "m_neutralTreeList");
+            NativeFieldInfoPtr_m_waveFront = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StoryTreeManager>.NativeClassPtr, "m_waveFront");
+            NativeFieldInfoPtr_m_startingPrimaryNodes = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StoryTreeManager>.NativeClassPtr, "m_startingPrimaryNodes");
+            NativeFieldInfoPtr_m_startingSecondaryNodes = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StoryTreeManager>.NativeClassPtr, "m_startingSecondaryNodes");
+            NativeFieldInfoPtr_m_startingNeutralNodes = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StoryTreeManager>.NativeClassPtr, "m_startingNeutralNodes");
+            NativeFieldInfoPtr_m_verticalNodeDetectionPosition = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StoryTreeManager>.NativeClassPtr, "m_verticalNodeDetectionPosition");
+            NativeFieldInfoPtr_m_vericalNodeDetectionSize = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StoryTreeManager>.NativeClassPtr, "m_vericalNodeDetectionSize");
+            NativeFieldInfoPtr_m_horitonalNodeDetectionPosition = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StoryTreeManager>.NativeClassPtr, "m_horitonalNodeDetectionPosition");
+            NativeFieldInfoPtr_m_horitonalNodeDetectionSize = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StoryTreeManager>.NativeClassPtr, "m_horitonalNodeDetectionSize");
+            NativeFieldInfoPtr__Instance_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StoryTreeManager>.NativeClassPtr, "<Instance>k__BackingField");
+            NativeFieldInfoPtr__GamePlayer_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StoryTreeManager>.NativeClassPtr, "<GamePlayer>k__BackingField");
+            NativeMethodInfoPtr_get_m_currentNode_Public_get_StoryTreeNode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<StoryTreeManager>.NativeClassPtr, false, "get_m_currentNode", "DraraRel.StoryTreeNode");
+            NativeMethodInfoPtr_set_m_currentNode_Private_set_Void_StoryTreeNode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<StoryTreeManager>.NativeClassPtr, false, "set_m_currentNode", "System.Void", "DraraRel.StoryTreeNode");
+            NativeMethodInfoPtr_get_m_pathChanged_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<StoryTreeManager>.NativeClassPtr, false, "get_m_pathChanged", "System.Boolean");
+            NativeMethodInfoPtr_set_Instance_Private_Static_set_Void_StoryTreeManager_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<StoryTreeManager>.NativeClassPtr, false, "set_Instance", "System.Void", "DraraRel.StoryTreeManager");
+            NativeMethodInfoPtr_get_Instance_Public_Static_get_StoryTreeManager_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<StoryTreeManager>.NativeClassPtr, false, "get_Instance", "DraraRel.StoryTreeManager");
+            NativeMethodInfoPtr_get_AllNodes_Public_get_List_1_StoryTreeNode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<StoryTreeManager>.NativeClassPtr, false, "get_AllNodes", "System.Collections.Generic.List<DraraRel.StoryTreeNode>");
+            NativeMethodInfoPtr_get_AllConnections_Public_get_List_1_StoryTreeConnection_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<StoryTreeManager>.NativeClassPtr, false, "get_AllConnections", "System.Collections.Generic.List<DraraRel.StoryTreeConnection>");
+            NativeMethodInfoPtr_set_GamePlayer_Private_set_Void_GamePlayer_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<StoryTreeManager>.NativeClassPtr, false, "set_GamePlayer", "System.Void", "DraraRel.GamePlayer");
+            NativeMethodInfoPtr_get_GamePlayer_Public_get_GamePlayer_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<StoryTreeManager>.NativeClassPtr, false, "get_GamePlayer", "DraraRel.GamePlayer");
+            NativeMethodInfoPtr_get_Mover_Public_get_StoryTreeMover_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<StoryTreeManager>.NativeClassPtr, false, "get_Mover", "DraraRel.StoryTreeMover");
+            NativeMethodInfoPtr_get_Canvas_Public_get_Canvas_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<StoryTreeManager>.NativeClassPtr, false, "get_Canvas", "UnityEngine.Canvas");
+            NativeMethodInfoPtr_get_TreeScale_Public_get_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<StoryTreeManager>.NativeClassPtr, false, "get_TreeScale", "System.Single");
+            NativeMethodInfoPtr_get_InputType_Public_Static_get_EInputDeviceType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<StoryTreeManager>.NativeClassPtr, false, "get_InputType", "DraraRel.EInputDeviceType");
+            NativeMethodInfoPtr_Awake_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<StoryTreeManager>.NativeClassPtr, false, "Awake", "System.Void");
+            NativeMethodInfoPtr_Update_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<StoryTreeManager>.NativeClassPtr, false, "Update", "System.Void");
+            NativeMethodInfoPtr_GetAdditionalTreeRoots_Private_List_1_TelemetryNode_List_1_TelemetryNode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<StoryTreeManager>.NativeClassPtr, false, "GetAdditionalTreeRoots", "System.Collections.Generic.List<DraraRel.StoryTreeManager/TelemetryNode>", "System.Collections.Generic.List<DraraRel.StoryTreeManager/TelemetryNode>");
+            NativeMethodInfoPtr_DoUpdatePass_Private_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<StoryTreeManager>.NativeClassPtr, false, "DoUpdatePass", "System.Boolean");
+            NativeMethodInfoPtr_TryGetSingleDivergingNode_Private_TelemetryNode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<StoryTreeManager>.NativeClassPtr, false, "TryGetSingleDivergingNode", "DraraRel.StoryTreeManager/TelemetryNode");
+            NativeMethodInfoPtr_HandleSingleDivergingNode_Private_Void_TelemetryNode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<StoryTreeManager>.NativeClassPtr, false, "HandleSingleDivergingNode", "System.Void", "DraraRel.StoryTreeManager/TelemetryNode");
+            NativeMethodInfoPtr_TryGetSingleConvergingNode_Private_TelemetryNode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<StoryTreeManager>.NativeClassPtr, false, "TryGetSingleConvergingNode", "DraraRel.StoryTreeManager/TelemetryNode");
+            NativeMethodInfoPtr_HandleSingleConvergingNode_Private_Void_TelemetryNode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<StoryTreeManager>.NativeClassPtr, false, "HandleSingleConvergingNode", "System.Void", "DraraRel.StoryTreeManager/TelemetryNode");
+            NativeMethodInfoPtr_TryGetListOfMatchingInsAndOuts_Private_List_1_TelemetryNode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<StoryTreeManager>.NativeClassPtr, false, "TryGetListOfMatchingInsAndOuts", "System.Collections.Generic.List<DraraRel.StoryTreeManager/TelemetryNode>");
+            NativeMethodInfoPtr_HandleListOfMatchingInsAndOuts_Private_Void_List_1_TelemetryNode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<StoryTreeManager>.NativeClassPtr, false, "HandleListOfMatchingInsAndOuts", "System.Void", "System.Collections.Generic.List<DraraRel.StoryTreeManager/TelemetryNode>");
+            NativeMethodInfoPtr_TryGetListOfOutsFromSingleSource_Private_List_1_TelemetryNode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<StoryTreeManager>.NativeClassPtr, false, "TryGetListOfOutsFromSingleSource", "System.Collections.Generic.List<DraraRel.StoryTreeManager/TelemetryNode>");
+            NativeMethodInfoPtr_HandleListOfOutsFromSingleSource_Private_Void_List_1_TelemetryNode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<StoryTreeManager>.NativeClassPtr, false, "HandleListOfOutsFromSingleSource", "System.Void", "System.Collections.Generic.List<DraraRel.StoryTreeManager/TelemetryNode>");
+            NativeMethodInfoPtr_TryGetAvailableConvergingNode_Private_TelemetryNode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<StoryTreeManager>.NativeClassPtr, false, "TryGetAvailableConvergingNode", "DraraRel.StoryTreeManager/TelemetryNode");
+            NativeMethodInfoPtr_HandleAvailableConvergingNode_Private_Void_TelemetryNode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<StoryTreeManager>.NativeClassPtr, false, "HandleAvailableConvergingNode", "System.Void", "DraraRel.StoryTreeManager/TelemetryNode");
+            NativeMethodInfoPtr_TryGetMostlyAvailableDivergingNode_Private_TelemetryNode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<StoryTreeManager>.NativeClassPtr, false, "TryGetMostlyAvailableDivergingNode", "DraraRel.StoryTreeManager/TelemetryNode");
+            NativeMethodInfoPtr_HandleMostlyAvailableDivergingNode_Private_Void_TelemetryNode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<StoryTreeManager>.NativeClassPtr, false, "HandleMostlyAvailableDivergingNode", "System.Void", "DraraRel.StoryTreeManager/TelemetryNode");
+            NativeMethodInfoPtr_TryGetMostlyAvailableConvergingNode_Private_TelemetryNode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<StoryTreeManager>.NativeClassPtr, false, "TryGetMostlyAvailableConvergingNode", "DraraRel.StoryTreeManager/TelemetryNode");
+            NativeMethodInfoPtr_HandleMostlyAvailableConvergingNode_Private_Void_TelemetryNode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<StoryTreeManager>.NativeClassPtr, false, "HandleMostlyAvailableConvergingNode", "System.Void", "DraraRel.StoryTreeManager/TelemetryNode");
+            NativeMethodInfoPtr_TryGetListOfMatchingInsAndOutsForOptionalSkip_Private_List_1_TelemetryNode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<StoryTreeManager>.NativeClassPtr, false, "TryGetListOfMatchingInsAndOutsForOptionalSkip", "System.Collections.Generic.List<DraraRel.StoryTreeManager/TelemetryNode>");
+            NativeMethodInfoPtr_HandleListOfMatchingInsAndOutsForOptionalSkip_Private_Void_List_1_TelemetryNode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<StoryTreeManager>.NativeClassPtr, false, "HandleListOfMatchingInsAndOutsForOptionalSkip", "System.Void", "System.Collections.Generic.List<DraraRel.StoryTreeManager/TelemetryNode>");
+            NativeMethodInfoPtr_TryGetListOfAlmostMatchingInsAndOuts_Private_List_1_TelemetryNode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<StoryTreeManager>.NativeClassPtr, false, "TryGetListOfAlmostMatchingInsAndOuts", "System.Collections.Generic.List<DraraRel.StoryTreeManager/TelemetryNode>");
+            NativeMethodInfoPtr_HandleListOfAlmostMatchingInsAndOuts_Private_Void_List_1_TelemetryNode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<StoryTreeManager>.NativeClassPtr, false, "HandleListOfAlmostMatchingInsAndOuts", "System.Void", "System.Collections.Generic.List<DraraRel.StoryTreeManager/TelemetryNode>");
+            NativeMethodInfoPtr_TryGetDivergingNodeWithSingleDetour_Private_TelemetryNode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<StoryTreeManager>.NativeClassPtr, false, "TryGetDivergingNodeWithSingleDetour", "DraraRel.StoryTreeManager/TelemetryNode");
+            NativeMethodInfoPtr_HandleDivergingNodeWithSingleDetour_Private_Void_TelemetryNode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<StoryTreeManager>.NativeClassPtr, false, "HandleDivergingNodeWithSingleDetour", "System.Void", "DraraRel.StoryTreeManager/TelemetryNode");
+            NativeMethodInfoPtr_TryGetSpecialCase1_Private_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<StoryTreeManager>.NativeClassPtr, false, "TryGetSpecialCase1", "System.Boolean");
+            NativeMethodInfoPtr_HandleSpecialCase1_Private_Void_TelemetryNode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<StoryTreeManager>.NativeClassPtr, false, "HandleSpecialCase1", "System.Void", "DraraRel.StoryTreeManager/TelemetryNode");
+            NativeMethodInfoPtr_ApplyCommunityValues_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<StoryTreeManager>.NativeClassPtr, false, "ApplyCommunityValues", "System.Void");
+            NativeMethodInfoPtr_SetFullTreeNavigation_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<StoryTreeManager>.NativeClassPtr, false, "SetFullTreeNavigation", "System.Void");
+            NativeMethodInfoPtr_SetStartingNodesNavigation_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<StoryTreeManager>.NativeClassPtr, false, "SetStartingNodesNavigation", "System.Void");
+            NativeMethodInfoPtr_SetStartingNodesNavigation_Private_Void_List_1_TelemetryNode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<StoryTreeManager>.NativeClassPtr, false, "SetStartingNodesNavigation", "System.Void", "System.Collections.Generic.List<DraraRel.StoryTreeManager/TelemetryNode>");
+            NativeMethodInfoPtr_SetNavigationStartingPoint_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<StoryTreeManager>.NativeClassPtr, false, "SetNavigationStartingPoint", "System.Void");
+            NativeMethodInfoPtr_get_AvailibleStartingNode_Private_get_TelemetryNode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<StoryTreeManager>.NativeClassPtr, false, "get_AvailibleStartingNode", "DraraRel.StoryTreeManager/TelemetryNode");
+            NativeMethodInfoPtr_SetTreeNavigation_Private_Void_List_1_TelemetryNode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<StoryTreeManager>.NativeClassPtr, false, "SetTreeNavigation", "System.Void", "System.Collections.Generic.List<DraraRel.StoryTreeManager/TelemetryNode>");
+            NativeMethodInfoPtr_SetExternalTreeNavigation_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<StoryTreeManager>.NativeClassPtr, false, "SetExternalTreeNavigation", "System.Void");
+            NativeMethodInfoPtr_AddMissingStartingNavigation_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<StoryTreeManager>.NativeClassPtr, false, "AddMissingStartingNavigation", "System.Void");
+            NativeMethodInfoPtr_ManageHiddenNodeConnections_Private_Void_List_1_TelemetryNode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<StoryTreeManager>.NativeClassPtr, false, "ManageHiddenNodeConnections", "System.Void", "System.Collections.Generic.List<DraraRel.StoryTreeManager/TelemetryNode>");
+            NativeMethodInfoPtr_SetShortcutNavigation_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<StoryTreeManager>.NativeClassPtr, false, "SetShortcutNavigation", "System.Void");
+            NativeMethodInfoPtr_ResetShortcutNavigation_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<StoryTreeManager>.NativeClassPtr, false, "ResetShortcutNavigation", "System.Void");
+            NativeMethodInfoPtr_NodeEventCleanup_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<StoryTreeManager>.NativeClassPtr, false, "NodeEventCleanup", "System.Void");
+            NativeMethodInfoPtr_RunVisualUpdateOnAllNodesAndConnections_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<StoryTreeManager>.NativeClassPtr, false, "RunVisualUpdateOnAllNodesAndConnections", "System.Void");
+            NativeMethodInfoPtr_SetupDummyVisual_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<StoryTreeManager>.NativeClassPtr, false, "SetupDummyVisual", "System.Void");
+            NativeMethodInfoPtr_HighlightRandomPath_Private_Void_TelemetryNode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<StoryTreeManager>.NativeClassPtr, false, "HighlightRandomPath", "System.Void", "DraraRel.StoryTreeManager/TelemetryNode");
+            NativeMethodInfoPtr_InitMover_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<StoryTreeManager>.NativeClassPtr, false, "InitMover", "System.Void");
+            NativeMethodInfoPtr_CheckpointPressed_Private_Void_SaveInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<StoryTreeManager>.NativeClassPtr, false, "CheckpointPressed", "System.Void", "DraraRel.IO.SaveInterface/SaveInfo");
+            NativeMethodInfoPtr_Overwrite_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<StoryTreeManager>.NativeClassPtr, false, "Overwrite", "System.Void");
+            NativeMethodInfoPtr_Explore_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<StoryTreeManager>.NativeClassPtr, false, "Explore", "System.Void");
+            NativeMethodInfoPtr_NewSave_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<StoryTreeManager>.NativeClassPtr, false, "NewSave", "System.Void");
+        }
+
+        /// <summary>
         /// The NativeFieldInfoPtr handles identify native fields, not their values. Reading a field
         /// needs the IL2CPP field APIs with the matching instance, or a zero instance for static
         /// fields.
