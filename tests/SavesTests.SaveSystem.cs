@@ -40,12 +40,20 @@ public partial class SavesTests
 		Directory.Delete(folder, true);
 	}
 
-	// The save request the game fills reaches the native side: HandleRequest's closure, run by the host, finds the
-	// request's info and hands the status to the game's callback, both read from the native request.
+	// The save request the game fills reaches the native side through SaveInterface.Instance.HandleRequest: the host's
+	// HandleRequest runs its closure, which finds the request's info and hands the status to the game's callback, both
+	// read from the native request.
 	[Fact]
 	public unsafe void SaveInterface_HandleRequest_closure_reads_the_info_and_callback_the_game_set_on_the_request()
 	{
 		string saved = null;
+		IntPtr saveInterface = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SaveInterface>.NativeClassPtr);
+		NativeRuntime.Register<SaveInterface>("get_Instance", call => saveInterface);
+		NativeRuntime.Register<SaveInterface>("HandleRequest", call =>
+		{
+			new SaveInterface.__c__DisplayClass113_0 { saveReq = call.Object<SaveInterface.SaveRequest>(0), status = SaveInterface.EStatus.Permissions }._HandleRequest_b__0();
+			return IntPtr.Zero;
+		});
 		NativeRuntime.Register<SaveInterface.__c__DisplayClass113_0>("NativeMethodInfoPtr__HandleRequest_b__0_Internal_Void_0", call =>
 		{
 			IntPtr request = *(IntPtr*)(call.Instance + NativeRuntime.ClassOf(call.Instance).Fields["saveReq"].Offset);
@@ -62,7 +70,14 @@ public partial class SavesTests
 		request.m_info = new SaveInterface.SaveInfo(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SaveInterface.SaveInfo>.NativeClassPtr)) { m_name = "ep3_checkpoint" };
 		request.m_callback = (Action<SaveInterface.EStatus>)statuses.Add;
 
-		new SaveInterface.__c__DisplayClass113_0 { saveReq = request, status = SaveInterface.EStatus.Permissions }._HandleRequest_b__0();
+		try
+		{
+			SaveInterface.Instance.HandleRequest(request);
+		}
+		finally
+		{
+			NativeRuntime.Unregister(NativeRuntime.MethodOf(typeof(SaveInterface), "get_Instance"));
+		}
 
 		Assert.Equal("ep3_checkpoint", saved);
 		Assert.Equal(new[] { SaveInterface.EStatus.Permissions }, statuses);

@@ -310,14 +310,89 @@ public partial class SaveInterface : Il2CppSystem.Object
 	[CallerCount(6)]
 	[CachedScanResults(RefRangeStart = 225497, RefRangeEnd = 225503, XrefRangeStart = 225489, XrefRangeEnd = 225497, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	/// <summary>
-	/// No static constructor was generated for this class: it finds the class and looks up, by name and signature, the
-	/// methods called from managed code that no token is known for.
+	/// No static constructor was generated for this class: it finds the class and looks up the handles its members read,
+	/// no token being known for them: fields by name, methods by name and signature.
 	/// </summary>
 	static SaveInterface()
 	{
 		Il2CppInterop.Runtime.Il2CppClassPointerStore<SaveInterface>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "DraraRel.IO", "SaveInterface");
 		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<SaveInterface>.NativeClassPtr);
 		NativeMethodInfoPtr_StartDelete_Public_Static_Boolean_SaveInfo_DeleteCompleteCallback_UInt64_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<SaveInterface>.NativeClassPtr, false, "StartDelete", "System.Boolean", "DraraRel.IO.SaveInterface/SaveInfo", "DraraRel.IO.SaveInterface/DeleteCompleteCallback", "System.UInt64");
+		nint classPtr = Il2CppInterop.Runtime.Il2CppClassPointerStore<SaveInterface>.NativeClassPtr;
+		NativeFieldInfoPtr_DEFAULT_USER = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "DEFAULT_USER");
+		NativeFieldInfoPtr_GUEST_USER = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "GUEST_USER");
+		NativeFieldInfoPtr_METADATA_NAME = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "METADATA_NAME");
+		NativeFieldInfoPtr_NO_SLOT = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "NO_SLOT");
+		NativeFieldInfoPtr_MULTIPLAYER_SAVE_SLOT = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "MULTIPLAYER_SAVE_SLOT");
+		NativeFieldInfoPtr_COMPLETION_CHECKPOINT_ID = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "COMPLETION_CHECKPOINT_ID");
+		NativeFieldInfoPtr_COMPLETION_AUTOSAVE_NAME = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "COMPLETION_AUTOSAVE_NAME");
+		NativeFieldInfoPtr_BASE_SAVE_DIR = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "BASE_SAVE_DIR");
+		NativeFieldInfoPtr_AUTO_SAVE_DIR = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "AUTO_SAVE_DIR");
+		NativeFieldInfoPtr_CHECKPOINT_SAVE_DIR = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "CHECKPOINT_SAVE_DIR");
+		NativeFieldInfoPtr_DEBUG_SAVE_DIR = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "DEBUG_SAVE_DIR");
+		NativeFieldInfoPtr_STORY_BEATS_SAVE_NAME = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "STORY_BEATS_SAVE_NAME");
+		NativeFieldInfoPtr_PROFILES_BUFFER = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "PROFILES_BUFFER");
+		NativeFieldInfoPtr_GENERAL_DATA_BUFFER = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "GENERAL_DATA_BUFFER");
+		NativeFieldInfoPtr_ms_instance = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "ms_instance");
+		NativeFieldInfoPtr_m_users = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "m_users");
+		NativeFieldInfoPtr_m_debugMetaData = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "m_debugMetaData");
+		NativeFieldInfoPtr_m_initialised = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "m_initialised");
+		NativeFieldInfoPtr_m_saveMode = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "m_saveMode");
+		NativeFieldInfoPtr_m_requests = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "m_requests");
+		NativeFieldInfoPtr_m_mainThread = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "m_mainThread");
+		NativeFieldInfoPtr_OnSaveStarted = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "OnSaveStarted");
+		NativeFieldInfoPtr_m_cancellationTokenSource = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "m_cancellationTokenSource");
+		NativeFieldInfoPtr_m_current = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "m_current");
+		NativeMethodInfoPtr_RegisterUser_Public_SaveUserInfo_UserInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "RegisterUser", "DraraRel.IO.SaveUserInfo", "DraraRel.UserInfo");
+		NativeMethodInfoPtr_get_Users_Public_get_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "get_Users", "System.Int32");
+		NativeMethodInfoPtr_UnregisterUser_Public_Boolean_UserInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "UnregisterUser", "System.Boolean", "DraraRel.UserInfo");
+		NativeMethodInfoPtr_GetDefaultUser_Public_SaveUserInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "GetDefaultUser", "DraraRel.IO.SaveUserInfo");
+		NativeMethodInfoPtr_Internal_HasPrimaryUser_Private_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "Internal_HasPrimaryUser", "System.Boolean");
+		NativeMethodInfoPtr_HasPrimaryUser_Public_Static_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "HasPrimaryUser", "System.Boolean");
+		NativeMethodInfoPtr_get_UnlockedStoryBeats_Public_get_StoryBeatInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "get_UnlockedStoryBeats", "DraraRel.StoryBeatInfo");
+		NativeMethodInfoPtr_get_Initialised_Public_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "get_Initialised", "System.Boolean");
+		NativeMethodInfoPtr_get_Mode_Public_get_ESaveMode_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "get_Mode", "DraraRel.IO.SaveInterface/ESaveMode");
+		NativeMethodInfoPtr_get_PrimaryUserInitialised_Public_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "get_PrimaryUserInitialised", "System.Boolean");
+		NativeMethodInfoPtr_get_Instance_Public_Static_get_SaveInterface_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "get_Instance", "DraraRel.IO.SaveInterface");
+		NativeMethodInfoPtr_BlockingInitialise_Public_Static_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "BlockingInitialise", "System.Void");
+		NativeMethodInfoPtr_get_SaveSlot_Public_get_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "get_SaveSlot", "System.Int32");
+		NativeMethodInfoPtr_Terminate_Public_Static_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "Terminate", "System.Void");
+		NativeMethodInfoPtr_Internal_Terminate_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "Internal_Terminate", "System.Void");
+		NativeMethodInfoPtr_SaveCorruptToast_Public_Static_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "SaveCorruptToast", "System.Void");
+		NativeMethodInfoPtr_NoSaveDataToast_Public_Static_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "NoSaveDataToast", "System.Void");
+		NativeMethodInfoPtr_SaveErrorToast_Public_Static_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "SaveErrorToast", "System.Void");
+		NativeMethodInfoPtr_SaveDirtyProfiles_Public_Static_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "SaveDirtyProfiles", "System.Void");
+		NativeMethodInfoPtr_Internal_SaveDirtyProfiles_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "Internal_SaveDirtyProfiles", "System.Void");
+		NativeMethodInfoPtr_GetSavePath_Internal_Static_String_SaveGame_SaveInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "GetSavePath", "System.String", "DraraRel.IO.SaveGame", "DraraRel.IO.SaveInterface/SaveInfo");
+		NativeMethodInfoPtr_UpdateSavePath_Internal_Static_Void_SaveInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "UpdateSavePath", "System.Void", "DraraRel.IO.SaveInterface/SaveInfo");
+		NativeMethodInfoPtr_BackgroundSaveOngoing_Public_Static_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "BackgroundSaveOngoing", "System.Boolean");
+		NativeMethodInfoPtr_Reinitialise_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "Reinitialise", "System.Void");
+		NativeMethodInfoPtr_Init_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "Init", "System.Void");
+		NativeMethodInfoPtr_InitThread_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "InitThread", "System.Void");
+		NativeMethodInfoPtr_AddRequest_Private_Void_Request_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "AddRequest", "System.Void", "DraraRel.IO.SaveInterface/Request");
+		NativeMethodInfoPtr_get_Ongoing_Public_get_ERequestType_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "get_Ongoing", "DraraRel.IO.SaveInterface/ERequestType");
+		NativeMethodInfoPtr_get_Idle_Public_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "get_Idle", "System.Boolean");
+		NativeMethodInfoPtr_get_Activity_Public_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "get_Activity", "System.Boolean");
+		NativeMethodInfoPtr_MainThread_Private_Void_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "MainThread", "System.Void", "System.Object");
+		NativeMethodInfoPtr_SaveEnabled_Private_Boolean_SaveUserInfo_SaveRequest_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "SaveEnabled", "System.Boolean", "DraraRel.IO.SaveUserInfo", "DraraRel.IO.SaveInterface/SaveRequest");
+		NativeMethodInfoPtr_HandleRequest_Private_Void_Request_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "HandleRequest", "System.Void", "DraraRel.IO.SaveInterface/Request");
+		NativeMethodInfoPtr_HandleCopyRequest_Private_Void_CopyRequest_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "HandleCopyRequest", "System.Void", "DraraRel.IO.SaveInterface/CopyRequest");
+		NativeMethodInfoPtr_RunOnMain_Private_Void_Action_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "RunOnMain", "System.Void", "System.Action");
+		NativeMethodInfoPtr_HandleChangeSlotRequest_Private_Void_ChangeSlotRequest_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "HandleChangeSlotRequest", "System.Void", "DraraRel.IO.SaveInterface/ChangeSlotRequest");
+		NativeMethodInfoPtr_HandleInitRequest_Private_Void_InitUserRequest_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "HandleInitRequest", "System.Void", "DraraRel.IO.SaveInterface/InitUserRequest");
+		NativeMethodInfoPtr_InvokeSaveCallback_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "InvokeSaveCallback", "System.Void");
+		NativeMethodInfoPtr_UpdateStoryBeats_Private_Boolean_SaveGame_IORequest_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "UpdateStoryBeats", "System.Boolean", "DraraRel.IO.SaveGame", "DraraRel.IO.IORequest");
+		NativeMethodInfoPtr_GenerateDebugMetaData_Private_MetaDataFile_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "GenerateDebugMetaData", "DraraRel.IO.MetaDataFile");
+		NativeMethodInfoPtr_SaveInternal_Protected_EStatus_SaveRequest_IORequest_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "SaveInternal", "DraraRel.IO.SaveInterface/EStatus", "DraraRel.IO.SaveInterface/SaveRequest", "DraraRel.IO.IORequest");
+		NativeMethodInfoPtr_LoadInternal_Protected_EStatus_LoadRequest_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "LoadInternal", "DraraRel.IO.SaveInterface/EStatus", "DraraRel.IO.SaveInterface/LoadRequest");
+		NativeMethodInfoPtr_EnumerateInternal_Protected_EStatus_EnumRequest_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "EnumerateInternal", "DraraRel.IO.SaveInterface/EStatus", "DraraRel.IO.SaveInterface/EnumRequest");
+		NativeMethodInfoPtr_GetSaveInfo_Protected_SaveInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "GetSaveInfo", "DraraRel.IO.SaveInterface/SaveInfo");
+		NativeMethodInfoPtr_GetSaveInterface_Private_Static_SaveInterface_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "GetSaveInterface", "DraraRel.IO.SaveInterface");
+		NativeMethodInfoPtr_Debug_AddMultiplayerData_Public_Static_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "Debug_AddMultiplayerData", "System.Void");
+		NativeMethodInfoPtr_FailNextSave_Private_Static_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "FailNextSave", "System.Void");
+		NativeMethodInfoPtr_FailNextLoad_Private_Static_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "FailNextLoad", "System.Void");
+		NativeMethodInfoPtr_LogMetaData_Private_Static_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "LogMetaData", "System.Void");
+		NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, ".ctor", "System.Void");
 	}
 
 	/// <summary>
