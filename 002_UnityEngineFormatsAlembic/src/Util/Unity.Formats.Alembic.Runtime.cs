@@ -299,6 +299,13 @@ namespace UnityEngine.Formats.Alembic.Util
     {
         private static readonly IntPtr NativeMethodInfoPtr_WorldNoScale_Public_Static_Matrix4x4_Transform_0;
         
+        static Utils()
+        {
+            IntPtr klass = IL2CPP.GetIl2CppClass("Unity.Formats.Alembic.Runtime.dll", "UnityEngine.Formats.Alembic.Util", "Utils");
+            IL2CPP.il2cpp_runtime_class_init(klass);
+            NativeMethodInfoPtr_WorldNoScale_Public_Static_Matrix4x4_Transform_0 = IL2CPP.GetIl2CppMethod(klass, false, "WorldNoScale", "UnityEngine.Matrix4x4", "UnityEngine.Transform");
+        }
+        
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 763880, XrefRangeEnd = 763891, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public static unsafe Matrix4x4 WorldNoScale(this Transform transform)

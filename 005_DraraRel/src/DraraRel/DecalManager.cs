@@ -15,8 +15,8 @@ namespace DraraRel
    public static class DecalManager
    {
         /// <summary>
-        /// These handles are never assigned in the code shown, so every accessor and call below
-        /// depends on them holding valid field and method handles before first use.
+        /// Field and method handles, looked up by the static constructor below; every accessor and
+        /// call passes one of them to the native runtime.
         /// </summary>
         private static readonly IntPtr NativeFieldInfoPtr_HSDecalObjects;
         private static readonly IntPtr NativeFieldInfoPtr__shotframeDecals;
@@ -53,6 +53,45 @@ namespace DraraRel
         private static readonly IntPtr NativeMethodInfoPtr_CalculateLightProbeData_Private_Static_Void_DecalObject_0;
         private static readonly IntPtr NativeMethodInfoPtr_GetCubeMesh_Private_Static_Mesh_0;
         private static readonly IntPtr NativeMethodInfoPtr_CreateNewCameraMesh_Private_Static_Void_DecalObject_0;
+
+        /// <summary>
+        /// No static constructor was generated for this class: it finds the class, then its fields
+        /// by name and, since no token is known for them, its methods by name and signature.
+        /// </summary>
+        static DecalManager()
+        {
+            IntPtr klass = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "DraraRel", "DecalManager");
+            IL2CPP.il2cpp_runtime_class_init(klass);
+            NativeFieldInfoPtr_HSDecalObjects = IL2CPP.GetIl2CppField(klass, "HSDecalObjects");
+            NativeFieldInfoPtr__shotframeDecals = IL2CPP.GetIl2CppField(klass, "_shotframeDecals");
+            NativeFieldInfoPtr_CullingSpheres = IL2CPP.GetIl2CppField(klass, "CullingSpheres");
+            NativeFieldInfoPtr_s_ProbeCoefficients = IL2CPP.GetIl2CppField(klass, "s_ProbeCoefficients");
+            NativeFieldInfoPtr_s_CubeMesh = IL2CPP.GetIl2CppField(klass, "s_CubeMesh");
+            NativeFieldInfoPtr__cullingSpheresIndex = IL2CPP.GetIl2CppField(klass, "_cullingSpheresIndex");
+            NativeFieldInfoPtr_s_ShotFrameShadowMaterial = IL2CPP.GetIl2CppField(klass, "s_ShotFrameShadowMaterial");
+            NativeFieldInfoPtr_s_callbackAdded = IL2CPP.GetIl2CppField(klass, "s_callbackAdded");
+            NativeFieldInfoPtr_k_Triangles = IL2CPP.GetIl2CppField(klass, "k_Triangles");
+            NativeFieldInfoPtr__lastDirtyTimestamp = IL2CPP.GetIl2CppField(klass, "_lastDirtyTimestamp");
+            NativeMethodInfoPtr_ClearAll_Public_Static_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "ClearAll", "System.Void");
+            NativeMethodInfoPtr_RefreshShaders_Public_Static_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "RefreshShaders", "System.Void");
+            NativeMethodInfoPtr_AddDecalObject_Public_Static_Void_DecalObject_0 = IL2CPP.GetIl2CppMethod(klass, false, "AddDecalObject", "System.Void", "DraraRel.DecalObject");
+            NativeMethodInfoPtr_RefreshDecalObjects_Private_Static_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "RefreshDecalObjects", "System.Void");
+            NativeMethodInfoPtr_RefreshCullingSpheres_Public_Static_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "RefreshCullingSpheres", "System.Void");
+            NativeMethodInfoPtr_RemoveDecalObject_Public_Static_Void_DecalObject_0 = IL2CPP.GetIl2CppMethod(klass, false, "RemoveDecalObject", "System.Void", "DraraRel.DecalObject");
+            NativeMethodInfoPtr_UpdateDecalData_Public_Static_Void_DecalObject_0 = IL2CPP.GetIl2CppMethod(klass, false, "UpdateDecalData", "System.Void", "DraraRel.DecalObject");
+            NativeMethodInfoPtr_SetupShotFramePropertyBlock_Public_Static_Void_DecalObject_Material_0 = IL2CPP.GetIl2CppMethod(klass, false, "SetupShotFramePropertyBlock", "System.Void", "DraraRel.DecalObject", "UnityEngine.Material");
+            NativeMethodInfoPtr_GetAppropriateMesh_Public_Static_Mesh_DecalObject_0 = IL2CPP.GetIl2CppMethod(klass, false, "GetAppropriateMesh", "UnityEngine.Mesh", "DraraRel.DecalObject");
+            NativeMethodInfoPtr_GetAppropriateMaterial_Public_Static_Material_DecalObject_0 = IL2CPP.GetIl2CppMethod(klass, false, "GetAppropriateMaterial", "UnityEngine.Material", "DraraRel.DecalObject");
+            NativeMethodInfoPtr_ApplyAdditionalMaterialKeywords_Private_Static_Void_Material_DecalObject_0 = IL2CPP.GetIl2CppMethod(klass, false, "ApplyAdditionalMaterialKeywords", "System.Void", "UnityEngine.Material", "DraraRel.DecalObject");
+            NativeMethodInfoPtr_DestroyDecalData_Public_Static_Void_Object_0 = IL2CPP.GetIl2CppMethod(klass, false, "DestroyDecalData", "System.Void", "UnityEngine.Object");
+            NativeMethodInfoPtr_LightingManagerInitialised_Public_Static_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "LightingManagerInitialised", "System.Void");
+            NativeMethodInfoPtr_LightingManagerShutdown_Public_Static_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "LightingManagerShutdown", "System.Void");
+            NativeMethodInfoPtr_ProbesUpdated_Public_Static_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "ProbesUpdated", "System.Void");
+            NativeMethodInfoPtr_CalculateLightProbeData_Private_Static_Void_DecalObject_0 = IL2CPP.GetIl2CppMethod(klass, false, "CalculateLightProbeData", "System.Void", "DraraRel.DecalObject");
+            NativeMethodInfoPtr_GetCubeMesh_Private_Static_Mesh_0 = IL2CPP.GetIl2CppMethod(klass, false, "GetCubeMesh", "UnityEngine.Mesh");
+            NativeMethodInfoPtr_CreateNewCameraMesh_Private_Static_Void_DecalObject_0 = IL2CPP.GetIl2CppMethod(klass, false, "CreateNewCameraMesh", "System.Void", "DraraRel.DecalObject");
+        }
+
         public static unsafe Il2CppSystem.Collections.Generic.HashSet<DecalObject> HSDecalObjects
         {
             get

@@ -15,6 +15,13 @@ public static class GameObjectExtensions
 
 	private static readonly IntPtr NativeMethodInfoPtr_GetGameObjectFullPath_Public_Static_String_GameObject_Boolean_0;
 
+	static GameObjectExtensions()
+	{
+		IntPtr klass = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "DraraRel", "GameObjectExtensions");
+		IL2CPP.il2cpp_runtime_class_init(klass);
+		NativeMethodInfoPtr_GetDirectChildWithName_Public_Static_GameObject_GameObject_String_0 = IL2CPP.GetIl2CppMethod(klass, false, "GetDirectChildWithName", "UnityEngine.GameObject", "UnityEngine.GameObject", "System.String");
+	}
+
 	public unsafe static GameObject GetDirectChildWithName(this GameObject gameObject, string name)
 	{
 		// Two-slot argument block: the target object first, then the name, in the order of the

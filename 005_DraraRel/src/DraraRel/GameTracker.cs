@@ -88,6 +88,32 @@ namespace DraraRel
         private static readonly IntPtr NativeMethodInfoPtr__Internal_EndOptionState_b__32_0_Private_Boolean_DeadlockOption_0;
 
         /// <summary>
+        /// No static constructor was generated for this class: it finds the class and looks up the
+        /// methods the wrappers below call by name and signature, since no token is known for them.
+        /// </summary>
+        static GameTracker()
+        {
+            Il2CppClassPointerStore<GameTracker>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "DraraRel", "GameTracker");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<GameTracker>.NativeClassPtr);
+            NativeMethodInfoPtr_get_Instance_Public_Static_get_GameTracker_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameTracker>.NativeClassPtr, false, "get_Instance", "DraraRel.GameTracker");
+            NativeMethodInfoPtr_get_DeadLockTracker_Public_get_ReadOnlyCollection_1_DeadlockOption_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameTracker>.NativeClassPtr, false, "get_DeadLockTracker", "System.Collections.ObjectModel.ReadOnlyCollection<DraraRel.DeadlockOption>");
+            NativeMethodInfoPtr_get_PathTracker_Public_Static_get_List_1_Step_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameTracker>.NativeClassPtr, false, "get_PathTracker", "System.Collections.Generic.List<DraraRel.GameTracker/Step>");
+            NativeMethodInfoPtr_WritePathToText_Public_Boolean_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameTracker>.NativeClassPtr, false, "WritePathToText", "System.Boolean", "System.String");
+            NativeMethodInfoPtr_GetQTETracker_Public_Dictionary_2_String_QTETracker_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameTracker>.NativeClassPtr, false, "GetQTETracker", "System.Collections.Generic.Dictionary<System.String,DraraRel.QTETracker>");
+            NativeMethodInfoPtr_GetHotSpotTracker_Public_Dictionary_2_String_HotspotOptionList_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameTracker>.NativeClassPtr, false, "GetHotSpotTracker", "System.Collections.Generic.Dictionary<System.String,DraraRel.HotspotOptionList>");
+            NativeMethodInfoPtr_GetChoiceTracker_Public_Dictionary_2_String_ChoiceTracker_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameTracker>.NativeClassPtr, false, "GetChoiceTracker", "System.Collections.Generic.Dictionary<System.String,DraraRel.ChoiceTracker>");
+            NativeMethodInfoPtr_GetCurrentState_Private_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameTracker>.NativeClassPtr, false, "GetCurrentState", "System.String");
+            NativeMethodInfoPtr_Start_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameTracker>.NativeClassPtr, false, "Start", "System.Void");
+            NativeMethodInfoPtr_Update_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameTracker>.NativeClassPtr, false, "Update", "System.Void");
+            NativeMethodInfoPtr_EndOptionsState_Public_Static_Void_OptionLogic_OptionGroupLogic_IOptionTimer_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameTracker>.NativeClassPtr, false, "EndOptionsState", "System.Void", "DraraRel.ChoiceLogic.OptionLogic", "DraraRel.ChoiceLogic.OptionGroupLogic", "DraraRel.ChoiceLogic.IOptionTimer");
+            NativeMethodInfoPtr_Internal_EndOptionState_Private_Void_OptionLogic_OptionGroupLogic_IOptionTimer_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameTracker>.NativeClassPtr, false, "Internal_EndOptionState", "System.Void", "DraraRel.ChoiceLogic.OptionLogic", "DraraRel.ChoiceLogic.OptionGroupLogic", "DraraRel.ChoiceLogic.IOptionTimer");
+            NativeMethodInfoPtr_ChoiceRandomizerUsed_Public_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameTracker>.NativeClassPtr, false, "ChoiceRandomizerUsed", "System.Void");
+            NativeMethodInfoPtr_Internal_ChoiceRandomizerUsed_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameTracker>.NativeClassPtr, false, "Internal_ChoiceRandomizerUsed", "System.Void");
+            NativeMethodInfoPtr_StartDeadlockState_Public_Static_Void_List_1_OptionLogic_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameTracker>.NativeClassPtr, false, "StartDeadlockState", "System.Void", "System.Collections.Generic.List<DraraRel.ChoiceLogic.OptionLogic>");
+            NativeMethodInfoPtr_Internal_StartDeadlockState_Private_Void_List_1_OptionLogic_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameTracker>.NativeClassPtr, false, "Internal_StartDeadlockState", "System.Void", "System.Collections.Generic.List<DraraRel.ChoiceLogic.OptionLogic>");
+        }
+
+        /// <summary>
         /// Static getter, so the invoke passes IntPtr.Zero as the instance. A null native result
         /// becomes a null managed value instead of an exception.
         /// </summary>

@@ -32,6 +32,14 @@ namespace PartyCSharpSDK
         private static readonly IntPtr NativeMethodInfoPtr_ClassArrayToPtr_Public_Static_IntPtr_Il2CppArrayBase_1_ClassType_Func_3_ClassType_DisposableCollection_InteropStructType_DisposableCollection_byref_SizeT_0;
         private static readonly IntPtr NativeMethodInfoPtr_ConvertArrayToFixedLength_Public_Static_Il2CppArrayBase_1_InteropStructType_Il2CppArrayBase_1_ClassType_Int32_Func_2_ClassType_InteropStructType_0;
 
+        static Converters()
+        {
+            IntPtr klass = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "PartyCSharpSDK", "Converters");
+            IL2CPP.il2cpp_runtime_class_init(klass);
+            NativeMethodInfoPtr_StringToNullTerminatedUTF8ByteArray_Public_Static_Il2CppStructArray_1_Byte_String_0 = IL2CPP.GetIl2CppMethod(klass, false, "StringToNullTerminatedUTF8ByteArray", "System.Byte[]", "System.String");
+            NativeMethodInfoPtr_ByteArrayToString_Public_Static_String_Il2CppStructArray_1_Byte_0 = IL2CPP.GetIl2CppMethod(klass, false, "ByteArrayToString", "System.String", "System.Byte[]");
+        }
+
         public static unsafe Il2CppStructArray<byte> StringToNullTerminatedUTF8ByteArray(string str)
         {
             var ptr = IL2CPP.ManagedStringToIl2Cpp(str);

@@ -6,6 +6,12 @@ namespace UnityEngine.TestRunner.NUnitExtensions {
         /// </summary>
         private static readonly nint NativeMethodInfoPtr_RecordPrefixedException_Public_Static_Void_TestResult_String_Exception_ResultState_0;
         private static readonly nint NativeMethodInfoPtr_RecordPrefixedError_Public_Static_Void_TestResult_String_String_ResultState_0;
+        static TestResultExtensions() {
+            nint klass = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("UnityEngine.TestRunner.dll", "UnityEngine.TestRunner.NUnitExtensions", "TestResultExtensions");
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(klass);
+            NativeMethodInfoPtr_RecordPrefixedException_Public_Static_Void_TestResult_String_Exception_ResultState_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "RecordPrefixedException", "System.Void", "NUnit.Framework.Internal.TestResult", "System.String", "System.Exception", "NUnit.Framework.Interfaces.ResultState");
+            NativeMethodInfoPtr_RecordPrefixedError_Public_Static_Void_TestResult_String_String_ResultState_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(klass, false, "RecordPrefixedError", "System.Void", "NUnit.Framework.Internal.TestResult", "System.String", "System.String", "NUnit.Framework.Interfaces.ResultState");
+        }
         [Il2CppInterop.Common.Attributes.CallerCountAttribute(4)]
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 776886, RefRangeEnd = 776890, XrefRangeStart = 776831, XrefRangeEnd = 776886, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public static unsafe void RecordPrefixedException(this NUnit.Framework.Internal.TestResult testResult, string prefix, Il2CppSystem.Exception ex, NUnit.Framework.Interfaces.ResultState resultState = null) {
