@@ -341,7 +341,9 @@ public class PresentationTests
 		CaptureFromScreen recorder = FlashbackRecorder.ms_internalVidCapture;
 		FlashbackOTron.EnableFlashbackCapture(dir);
 		FlashbackRecorder.StartCapture("ep1_flashback");
+		Assert.True(FlashbackRecorder.IsRecording);
 		FlashbackRecorder.StopCapture();
+		Assert.False(FlashbackRecorder.IsRecording);
 
 		Assert.Same(recorder, FlashbackRecorder.ms_internalVidCapture);
 		Assert.Single(GameObject.FindObjectsOfType<CaptureFromScreen>());

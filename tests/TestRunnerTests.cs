@@ -21,7 +21,7 @@ using LogMatchList = Il2CppSystem.Collections.Generic.List<UnityEngine.TestTools
 
 public class TestRunnerTests
 {
-	// The host's command for a test: its body runs after one frame.
+	// The host's command for a test: its body runs after one frame; Runs counts the bodies run.
 	private sealed class MadeTest : TestCommand, IEnumerableTestMethodCommand
 	{
 		private readonly Action body;
@@ -31,15 +31,21 @@ public class TestRunnerTests
 
 		public IEnumerable ExecuteEnumerable(ITestExecutionContext context)
 		{
-			Runs++;
 			yield return null;
 			body?.Invoke();
+			Runs++;
 		}
 	}
 
 	// The tests of the play-mode run's test assembly (this one); an error logged is held by the host's log scope.
 	[Test]
 	public static void Passes()
+	{
+	}
+
+	// [Repeat(2)]: the host wraps its command in a repeated command.
+	[Test]
+	public static void Repeated()
 	{
 	}
 
@@ -99,9 +105,17 @@ public class TestRunnerTests
 		NativeRuntime.Register<TestCommandBuilder>("MakeTestCommand", call =>
 		{
 			var test = call.Object<TestMethod>(0);
-			made[test.Pointer] = new MadeTest(test, () => test.Method.MethodInfo.Invoke(null, null));
-			return new UnityLogCheckDelegatingCommand(made[test.Pointer]).Pointer;
+			TestCommand command = made[test.Pointer] = new MadeTest(test, () => test.Method.MethodInfo.Invoke(null, null));
+			if (test.Name == nameof(Repeated))
+			{
+				command = new EnumerableRepeatedTestCommand(new RepeatAttribute.RepeatedTestCommand(command)) { repeatCount = 2 };
+			}
+			return new UnityLogCheckDelegatingCommand(command).Pointer;
 		});
+		NativeRuntime.Register<UnityTestExecutionContext>("EnableAsyncExecutionContext", call => call.Arg(0));
+		System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(CoroutineTestWrapperFactory).TypeHandle);
+		NativeRuntime.Register("UnityEngine.TestTools.Utils", "CoroutineTestWrapperFactory", "CreateCoroutineTestWrappers",
+			call => new Il2CppSystem.Collections.Generic.List<TestCommand> { made[call.Object<TestCommand>(0).Test.Pointer] }.Pointer);
 		// The host's run: each poll of the task is one frame, stepping the work items of the suite.
 		var results = new Dictionary<string, TestResult>();
 		IEnumerator<object> Steps()
@@ -127,17 +141,19 @@ public class TestRunnerTests
 		controller.settings = new PlaymodeTestsControllerSettings(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PlaymodeTestsControllerSettings>.NativeClassPtr)) { originalSceneActiveBuildIndex = -1, originalSceneActivePath = "" };
 		controller.AssembliesWithTests = new List<string> { typeof(TestRunnerTests).Assembly.GetName().Name };
 		controller.StartCoroutine(controller.Run());
-		PlayerLoopStandIn.Run(3);
+		PlayerLoopStandIn.Run(8);
 
 		Assert.Equal(new[] { "Game.Tests" }, loaded.Values);
 		Assert.Same(controller, listenedTo);
-		Assert.Equal(new[] { nameof(LogsAnError), nameof(Passes) }, results.Keys.Order());
-		Assert.All(made.Values, t => Assert.Equal(1, t.Runs));
+		Assert.Equal(new[] { nameof(LogsAnError), nameof(Passes), nameof(Repeated) }, results.Keys.Order());
+		// The repeated command's rule: passes until its count reaches repeatCount, so 2 + 1, one frame each.
+		Assert.Equal(new[] { 1, 1, 3 }, made.Values.Select(t => t.Runs).Order());
+		Assert.Equal(3, NativeRuntime.Calls.Count(c => c.MethodName == "RestorePreviousAsyncExecutionContext"));
 		Assert.NotEqual(TestStatus.Failed, results[nameof(Passes)].ResultState.Status);
 		Assert.Null(results[nameof(Passes)].Message);
 		Assert.Equal(TestStatus.Failed, results[nameof(LogsAnError)].ResultState.Status);
 		Assert.Equal("Unhandled log message: '[Error] boom'", results[nameof(LogsAnError)].Message);
-		Assert.Equal(3, NativeRuntime.Calls.Count(c => c.MethodName == "get_IsCompleted"));
+		Assert.Equal(6, NativeRuntime.Calls.Count(c => c.MethodName == "get_IsCompleted"));
 	}
 
 	[Fact]
@@ -153,30 +169,6 @@ public class TestRunnerTests
 		Assert.Single(controller.AssembliesWithTests);
 		PlayerLoopStandIn.Run(1);
 		Assert.Empty(controller.AssembliesWithTests);
-	}
-
-	[Fact]
-	public void RepeatedCommandRepeatsAsManyTimesAsAsked()
-	{
-		var test = Method(nameof(RepeatedCommandRepeatsAsManyTimesAsAsked));
-		var body = new MadeTest(test, null);
-		var repeated = new RepeatAttribute.RepeatedTestCommand(body);
-		TestCommand wrapped = null;
-		var wrappers = new Il2CppSystem.Collections.Generic.List<TestCommand> { body };
-		NativeRuntime.Register<UnityTestExecutionContext>("EnableAsyncExecutionContext", call => call.Arg(0));
-		System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(CoroutineTestWrapperFactory).TypeHandle);
-		NativeRuntime.Register("UnityEngine.TestTools.Utils", "CoroutineTestWrapperFactory", "CreateCoroutineTestWrappers",
-			call => { wrapped = call.Object<TestCommand>(0); return wrappers.Pointer; });
-
-		var command = new EnumerableRepeatedTestCommand(repeated) { repeatCount = 3 };
-		foreach (var step in command.ExecuteEnumerable(new UnityTestExecutionContext()))
-		{
-		}
-
-		Assert.Same(repeated, wrapped);
-		Assert.Equal(4, NativeRuntime.Calls.Count(c => c.MethodName == "EnableAsyncExecutionContext"));
-		Assert.Equal(4, NativeRuntime.Calls.Count(c => c.MethodName == "RestorePreviousAsyncExecutionContext"));
-		Assert.Null(command.Execute(new UnityTestExecutionContext()));
 	}
 
 	[Fact]

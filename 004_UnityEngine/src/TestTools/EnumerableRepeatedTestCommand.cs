@@ -9,7 +9,7 @@ using UnityEngine.TestTools.Utils;
 
 namespace UnityEngine.TestTools
 {
-    public class EnumerableRepeatedTestCommand : DelegatingTestCommand
+    public class EnumerableRepeatedTestCommand : DelegatingTestCommand, IEnumerableTestMethodCommand
     {
         public int repeatCount;
 
@@ -52,6 +52,11 @@ namespace UnityEngine.TestTools
                         {
                             unityContext.RestorePreviousAsyncExecutionContext();
                         }
+                    }
+
+                    foreach (var step in ((IEnumerableTestMethodCommand)wrap).ExecuteEnumerable(context))
+                    {
+                        yield return step;
                     }
 
                     // The loop stops once count reaches repeatCount, so each wrapper's loop body

@@ -87,11 +87,13 @@ namespace DraraRel.Flashbacks
         public static void StartCapture(string flashbackName)
         {
             ms_internalVidCapture.Internal_StartCapture();
+            IsRecording = true;
         }
 
         public static void StopCapture()
         {
             ms_internalVidCapture.StopCapture();
+            IsRecording = false;
         }
     }
 }
