@@ -16,13 +16,14 @@ public static class Program
 	}
 
 	/// <summary>
-	/// Loads scene 0 as the player would: its objects are made (Awake, OnEnable), then the frame loop runs
-	/// (Start once, Update, coroutines) for the given number of frames. The network check pings the address that
-	/// GAME_PING_ADDRESS names (this machine by default), never the code's fixed public one.
+	/// Loads scene 0 as the player would, after the game's GameManager is made as at boot: its objects are made (Awake,
+	/// OnEnable), then the frame loop runs (Start once, Update, coroutines) for the given number of frames. The network
+	/// check pings the address that GAME_PING_ADDRESS names (this machine by default), never the code's fixed public one.
 	/// </summary>
 	public static void Start(int frames)
 	{
 		PcNetworkStatus.PcNetworkChecker.pingAddress = Environment.GetEnvironmentVariable("GAME_PING_ADDRESS") ?? "127.0.0.1";
+		new GameManager();
 		new GameObject("Bootstrap").AddComponent<Bootstrap>();
 		new GameObject("NetworkInit").AddComponent<NetworkInit>();
 		new GameObject("PlatformManager").AddComponent<PlatformManager>();

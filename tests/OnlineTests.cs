@@ -141,28 +141,26 @@ public class OnlineTests
 		PhotonPlayer host = NewPlayer(1), second = NewPlayer(2), third = NewPlayer(3);
 		PhotonNetwork.LocalPlayer = host;
 		SetRoom(host, second);
+		Player.Program.Start(0);
 
 		OnlineSyncManager sync = new GameObject("sync").AddComponent<OnlineSyncManager>();
 		Assert.Equal(new[] { 1, 2 }, Keys(sync));
 		Assert.Equal(OnlineSyncManager.ESyncStatus.Waiting, OnlineSyncManager.Status);
 
+		// The session log, on the logger the manager made, starts once in a room of the program the Player started.
+		PlayerLoopStandIn.Run(3);
+		Assert.Equal(6, lines.Count);
+		Assert.Equal("************ Starting core log", lines[0]);
+		Assert.Equal("StartOnlineSession.........isHost:True      localPlayer:#1     teamMemberIds:1,3", lines[5]);
+
 		SetRoom(host, third);
 		OnlineSyncManager.DisconnectionOccurred(second);
 		Assert.Equal(new[] { 1, 3 }, Keys(sync));
 		Assert.Equal(-1, sync.ClientSync[3].StateId);
-
-		// The session log, on the logger the manager made, starts once a GameManager is there.
-		PlayerLoopStandIn.Run(3);
-		Assert.Empty(lines);
-		new GameManager();
-		PlayerLoopStandIn.Run(3);
-
-		Assert.Equal(6, lines.Count);
-		Assert.Equal("************ Starting core log", lines[0]);
-		Assert.Equal("StartOnlineSession.........isHost:True      localPlayer:#1     teamMemberIds:1,3", lines[5]);
+		Assert.Equal("Disconnection, player left #2", lines[6]);
 		NativeRuntime.ClearCalls();
 		UnityEngine.Object.Destroy(sync);
-		Assert.Equal("Closing log file", lines[6]);
+		Assert.Equal("Closing log file", lines[7]);
 		Assert.Equal(5, NativeRuntime.Calls.Count(c => c.MethodName == "CloseExt"));
 	}
 

@@ -1,4 +1,5 @@
 using System.Net.Http;
+using System.Threading;
 using System.Threading.Tasks;
 using DraraRel;
 using Microsoft.Xbox.Services.System;
@@ -51,6 +52,25 @@ public partial class PlayFabTests
 		UnityEngine.PlayerLoopStandIn.Run(1);
 		Assert.Equal(1, kicked);
 		Assert.False(xal.HasPrimaryUser);
+
+		// A dropped user (kicked, signed out or destroyed) keeps no handler: the primary's rename kicks once, a dropped one's nobody.
+		Assert.True(SignIn(xal));
+		user.Gamertag = "Again";
+		UnityEngine.PlayerLoopStandIn.Run(1);
+		Assert.Equal(2, kicked);
+		Assert.True(SignIn(xal));
+		xal.SignOut(null);
+		Assert.True(SpinWait.SpinUntil(() => { UnityEngine.PlayerLoopStandIn.Run(1); return !xal.HasPrimaryUser; }, 5000));
+		var tess = new XalUser { Xuid = "2533274800000002", Gamertag = "Tess" };
+		SignInManager.UiUser = tess;
+		Assert.True(SignIn(xal));
+		user.Gamertag = "Third";
+		UnityEngine.PlayerLoopStandIn.Run(1);
+		Assert.Same(tess, xal.PrimaryUser);
+		xal.Destroy();
+		tess.Gamertag = "Tessa";
+		UnityEngine.PlayerLoopStandIn.Run(1);
+		Assert.Equal(2, kicked);
 	}
 
 	[Fact]

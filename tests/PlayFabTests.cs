@@ -25,7 +25,7 @@ public partial class PlayFabTests
 		PlayerLoopStandIn.Run(40);
 	}
 
-	// Job 34: PlayFabRunner.Init makes a device id once, keeps it, and logs in with it.
+	// Job 34: PlayFabRunner.Init makes a device id once, keeps it, and logs in with it (the first login creates the account).
 	[Fact]
 	public void PlayFabRunner_logs_in_with_a_device_id_made_once_and_kept()
 	{
@@ -38,16 +38,17 @@ public partial class PlayFabTests
 		var request = Assert.IsType<LoginWithCustomIDRequest>(Assert.Single(PlayFabClientAPI.Requests));
 		Assert.Equal(deviceId, request.CustomId);
 		Assert.True(request.CreateAccount);
-		Assert.Equal(PlayFabRunner.LoginResult.ERROR, PlayFabRunner.ms_instance.Result);
+		Assert.Equal(PlayFabRunner.LoginResult.SUCCESS, PlayFabRunner.ms_instance.Result);
+		string account = PlayFabClientAPI.LoggedInPlayFabId;
 
 		// A later launch (the session's id forgotten) reads the stored id back and signs in to that account.
 		PlayFabRunner.m_userid = "";
-		PlayFabClientAPI.Accounts[deviceId] = "PF-1";
 		StartRunner(managerExists: true);
 
 		Assert.Equal(deviceId, InterLib.GetLobbyVariable("device_id"));
 		Assert.Equal(deviceId, ((LoginWithCustomIDRequest)PlayFabClientAPI.Requests.Single()).CustomId);
 		Assert.Equal(PlayFabRunner.LoginResult.SUCCESS, PlayFabRunner.ms_instance.Result);
+		Assert.Equal(account, PlayFabClientAPI.LoggedInPlayFabId);
 	}
 
 	[Fact]

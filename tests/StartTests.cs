@@ -20,5 +20,6 @@ public class StartTests
 		Assert.Equal(new[] { "_ctor", "Awake", "Start", "Update", "Update", "Update" }, boot);
 		string[] main = NativeRuntime.Calls.Where(c => c.ClassName == "DraraRel.MainGame").Select(c => c.MethodName).ToArray();
 		Assert.Equal(new[] { "Awake" }, main);
+		Assert.NotNull(GameManager.GetInstance());
 	}
 }

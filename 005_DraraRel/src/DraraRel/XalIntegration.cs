@@ -250,6 +250,7 @@ namespace DraraRel
             {
                 // Destroy reads the static Instance, not this object, so it acts on whichever
                 // object last called Init.
+                XalIntegration.Instance.m_xalUser.UserChanged -= XalIntegration.Instance.OnUserChanged;
                 XalIntegration.Instance.m_xalUser = null;
             }
 
@@ -327,7 +328,8 @@ namespace DraraRel
             // expected and does not raise PrimaryUserKicked. The flag is never reset here, so
             // every later sign-out also counts as expected.
             m_signOutExpected = true;
-            m_xalUser.SignOutAsync().ContinueWith((task) =>
+            XalUser user = m_xalUser;
+            user.SignOutAsync().ContinueWith((task) =>
             {
                 // The user is cleared on the main thread even if sign-out faulted, so the game
                 // always drops the user locally. The bool passed on tells whether the service call
@@ -342,6 +344,7 @@ namespace DraraRel
                     {
                         Debug.Log("User signed out");
                     }
+                    user.UserChanged -= OnUserChanged;
                     m_xalUser = null;
                     onComplete?.Invoke(!task.IsFaulted);
                 });
@@ -485,6 +488,7 @@ namespace DraraRel
             if ((args.State == UserChangedEvent.SigningOut && !m_signOutExpected) ||
                 args.State == UserChangedEvent.GamertagChanged)
             {
+                ((XalUser)sender).UserChanged -= OnUserChanged;
                 // Notify game that the user has signed out or changed gamertag
                 DispatchToMainThread.Instance.DispatchMainThreadAction(() =>
                 {
