@@ -5,6 +5,7 @@ using DraraRel.ChoiceLogic;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Host;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using UnityEngine;
 using UnityEngine.Scripting;
 using Xunit;
@@ -96,17 +97,47 @@ public class ChoiceTests
 		LinkedChoiceState state = new GameObject("choice").AddComponent<LinkedChoiceState>();
 		state.m_optionLogic = group;
 		state.m_optionGraphic = New<OptionGroupGraphic>();
+		// The native group's graphics, one per option with its graph; option i projects its centre at (6i - 3, 4).
+		BaseOptionGraphic[] graphics = options.Select(option => New<BaseOptionGraphic>()).ToArray();
+		foreach (BaseOptionGraphic graphic in graphics)
+		{
+			graphic.graph = New<OptionGraph>();
+		}
+		state.m_optionGraphic.m_optionGraphics = new Il2CppReferenceArray<BaseOptionGraphic>(graphics);
+		NativeRuntime.Register<BaseOptionGraphic>("GetProjectedCentre", call => NativeRuntime.Box(new Vector2(6f * Array.FindIndex(graphics, g => g.Pointer == call.Instance) - 3f, 4f)));
+		NativeRuntime.Register<CInput>("_ctor_float_float_0", call => { call.This<CInput>().utility = new Vector3(call.Value<float>(0), 0f, call.Value<float>(1)); return IntPtr.Zero; });
 		state.m_ramps = New<RampSettings>();
 		return state;
 	}
 
+	// A player on an XR controller at a place on the floor, moving by a delta each frame.
+	private static GamePlayer Player(int id, int optionIndex, Vector3 at, Vector3 delta)
+	{
+		GamePlayer player = New<GamePlayer>();
+		player.m_playerId = id;
+		player.m_optionIndex = optionIndex;
+		player.m_decisionIndex = -1;
+		player.worldPosition = at;
+		player.m_movementDelta = delta;
+		player.m_controller = New<XRController>();
+		player.m_overrideView = New<OverrideView>();
+		player.m_heldPositions = new Il2CppSystem.Collections.Generic.List<Vector3>();
+		player.m_movingToDataset = new Il2CppSystem.Collections.Generic.List<MovementData>();
+		DataHelper.players.Add(id, player);
+		return player;
+	}
+
 	// Job 26: a main choice starts an idle timer of the mirror state's time frame, hands its start and analytics
 	// data to the native graphic, narrates a centre choice, and completes once its frames have held the completed
-	// option logic for over a second (the hold starts again when the logic goes back to incomplete).
+	// option logic for over a second (the hold starts again when the logic goes back to incomplete). Of its two
+	// players, the one docked on option 0 hovers there and the one moving towards option 1 hovers and enters it.
 	[Fact]
 	public void MainChoiceState_starts_times_narrates_and_stops_through_the_host()
 	{
-		LinkedChoiceState state = ChoiceWorld(New<OptionLogic>());
+		LinkedChoiceState state = ChoiceWorld(New<OptionLogic>(), New<OptionLogic>());
+		DataHelper.maxPlayers = 2;
+		GamePlayer docked = Player(0, 0, new Vector3(-3f, 0f, 4f), Vector3.zero);
+		GamePlayer mover = Player(1, -1, new Vector3(3f, 0f, 4f), new Vector3(0.3f, 0f, 0.4f));
 		float timerLength = -1f;
 		StartData data = null;
 		string[] narration = null;
@@ -142,6 +173,10 @@ public class ChoiceTests
 		logicComplete = true;
 		state.UpdateState(0.6f);
 		Assert.False(state.IsComplete());
+		Assert.Equal(new[] { new Vector3(-3f, 0f, 4f) }, docked.m_heldPositions);
+		Assert.Equal(new[] { new Vector3(3f, 0f, 4f) }, mover.m_heldPositions);
+		Assert.Equal(1, state.m_optionGraphic.m_optionGraphics[1].graph.m_lastShooterNum);
+		Assert.True(docked.m_focused && mover.m_focused);
 
 		state.StopState();
 		Assert.Equal(GarbageCollector.Mode.Disabled, GarbageCollector.GCMode);

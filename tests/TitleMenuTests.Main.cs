@@ -34,7 +34,7 @@ public class TitleMenuMainTests
 	}
 
 	// The title menu as its scene has it: buttons, the save panel with its texts, the start menu and the popup prefabs.
-	private static MainMenu Menu()
+	private static unsafe MainMenu Menu()
 	{
 		PlayerLoopStandIn.Reset();
 		NativeRuntime.Register<Menu<MainMenu>>("get_IsMulti", call => NativeRuntime.Box(false));
@@ -44,6 +44,8 @@ public class TitleMenuMainTests
 		NativeRuntime.Register<APIWrapper>("IsSignedIn", call => NativeRuntime.Box(true));
 		PlatformSettings platform = Native<PlatformSettings>();
 		NativeRuntime.Register<PlatformSettings>("get_Inst", call => platform.Pointer);
+		NativeRuntime.Register<PlatformSettings>("SteamFamilyShare", call => NativeRuntime.Box(false));
+		IL2CPP.il2cpp_field_static_set_value(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<gManager>.NativeClassPtr, "_inst"), (void*)Native<gManager>().Pointer);
 		new GameObject("EventSystem").AddComponent<UnityEngine.EventSystems.EventSystem>();
 
 		MainMenu menu = new GameObject("MainMenu").AddComponent<MainMenu>();
@@ -74,8 +76,20 @@ public class TitleMenuMainTests
 		return new SaveInterface.SaveInfo { m_path = file, _saveData = Native<SaveGame>() };
 	}
 
+	// The confirmed press of a title button opens the save menu from the title menu.
+	private static void AssertConfirmedPressOpensSaveMenu(MainMenu menu, Action press)
+	{
+		IntPtr from = IntPtr.Zero;
+		NativeRuntime.Register<SaveMenu>("Open", call => { from = call.Arg(0); return IntPtr.Zero; });
+		press();
+		PopUpMessage.Current.Buttons[0].Action();
+		PlayerLoopStandIn.Frame();
+		Assert.Equal(menu.Pointer, from);
+	}
+
 	// Job 12: of the saves found, the newest file is the one offered: Continue shown, New hidden, its episode (pretty
-	// name), its file time and its % complete on the save panel.
+	// name), its file time and its % complete on the save panel; once the panel has faded in, confirmed Continue
+	// opens the save menu.
 	[Fact]
 	public void Title_newest_save_is_continued_with_its_episode_date_and_percentage()
 	{
@@ -96,15 +110,18 @@ public class TitleMenuMainTests
 		Assert.Equal("Episode 2", Text((GameObject)typeof(MainMenu).GetField("m_episodeName", Own).GetValue(menu)));
 		Assert.Equal(new DateTime(2024, 5, 7, 18, 30, 0).ToString("d/M/yy h:mm tt"), Text((GameObject)typeof(MainMenu).GetField("m_dateText", Own).GetValue(menu)));
 		Assert.Equal("42%", Text((GameObject)typeof(MainMenu).GetField("m_playersText", Own).GetValue(menu)));
+		PlayerLoopStandIn.Run(70);
+		AssertConfirmedPressOpensSaveMenu(menu, menu.OnContinueButtonPressed);
 	}
 
-	// No save (or a failed scan): New is offered.
+	// No save (or a failed scan): New is offered, and confirmed New opens the save menu.
 	[Fact]
 	public void Title_without_a_save_offers_a_new_story()
 	{
 		MainMenu menu = Menu();
 		Call(menu, "SavesEnumerated", null, SaveInterface.EStatus.NoFile);
 		Assert.True(((GameObject)typeof(MainMenu).GetField("m_startNewBT", Own).GetValue(menu)).activeSelf);
+		AssertConfirmedPressOpensSaveMenu(menu, menu.OnNewStoryButtonPressed);
 	}
 
 	// Job 12: the first entry asks about narration; turning it on writes the setting (1), then the EULA popup's accept

@@ -466,6 +466,7 @@ namespace DraraRel
             //the initial start state has no 'grace undocking' as it has no count down
             InitPrefabLinkage();
             m_optionGraphic.StartState();
+            m_optCentres = m_optionGraphic.m_optionGraphics.Select(graphic => graphic.GetProjectedCentre()).ToList();
 
             if (!m_isStartScene)
             {

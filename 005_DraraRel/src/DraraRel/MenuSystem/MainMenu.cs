@@ -314,6 +314,7 @@ namespace DraraRel.MenuSystem
             m_buttonsGroup.interactable = false;
             m_startNewBT.tag = m_PressMeButtonTag;
             m_debugJoin.tag = m_PressMeButtonTag;
+            m_initialisedButtons = true;
         }
 
         public void SetText(SaveGame save)
