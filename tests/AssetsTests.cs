@@ -167,24 +167,26 @@ public class AssetsTests
 		return new GameObject("GameAssetManager").AddComponent<GameAssetManager>();
 	}
 
-	// A search location holding (empty) bundle files of these names.
+	// A search location holding bundle files of these names, each built under its name (the file's text).
 	internal static string BundleFolder(params string[] names)
 	{
 		string root = Directory.CreateTempSubdirectory().FullName;
 		foreach (string name in names)
 		{
 			Directory.CreateDirectory(Path.GetDirectoryName(Path.Combine(root, name)));
-			File.WriteAllText(Path.Combine(root, name), "");
+			File.WriteAllText(Path.Combine(root, name), name);
 		}
 		return root;
 	}
 
-	// Job 4: a set in a folder of the search location is opened with its sub bundles by the frame loop, and at zero
-	// references it is unloaded, its sub bundles after it.
+	// Job 4: a set in a folder of the search location is opened with its sub bundles by the frame loop, an asset asked
+	// for is loaded under the quality the native side picked, and at zero references the set is unloaded, its sub
+	// bundles after it; asked for again, it is loaded again.
 	[Fact]
 	public void GameAssetManager_loads_a_set_with_its_sub_bundles_and_unloads_it_at_zero_references()
 	{
 		GameAssetManager manager = NewAssetManager();
+		manager._ActiveQualitySet_k__BackingField = new GameAssetSetQualityCollection { QualityName = "ep4_StdDef" };
 		manager.AddGameAssetSetSearchLocation(BundleFolder("Bundles/SD/ep4_StdDef", "Bundles/SD/ep4_StdDef_chars", "Bundles/SD/ep4_StdDef_rooms", "Bundles/SD/ep5_StdDef_chars"));
 		GameAssetSetHandle set = manager.LoadGameAssetSet("Bundles/SD/ep4_StdDef");
 		manager.LoadGameAssetSet("Bundles/SD/ep4_StdDef");
@@ -192,11 +194,15 @@ public class AssetsTests
 
 		PlayerLoopStandIn.Frame();
 		Assert.Equal(GameAssetManager.LoadStatus.Loaded, manager.GetLoadStatusOfGameAssetSet(set));
+		Assert.True(manager.IsGameAssetSetFullyLoaded(set));
+		Assert.DoesNotContain(null, manager.GetAssetBundlesOfSet(set));
 		Assert.Equal(1f, manager.GetBackgroundLoadProgress(set));
 		Assert.True(manager.DoesAssetExistInGameAssetSet(set, "rooms"));
 		Assert.False(manager.DoesAssetExistInGameAssetSet(set, "ep5"));
 		GameAssetHandle chars = manager.LoadAssetFromGameAssetSet(set, "chars", EDataLoadPriority.HighestPriority);
 		Assert.Equal(GameAssetManager.LoadStatus.Loaded, manager.GetLoadStatusOfAssetBundleAsset(chars));
+		PlayerLoopStandIn.Frame();
+		Assert.Equal("Bundles/SD/ep4_StdDef_chars", manager.GetLoadedAsset(chars).name);
 
 		manager.UnloadGameAssetSet(set);
 		manager.UnloadGameAssetSet(set);
@@ -206,6 +212,10 @@ public class AssetsTests
 		PlayerLoopStandIn.Frame();
 		Assert.False(manager.HaveBundlesToUnload());
 		Assert.Equal(GameAssetManager.LoadStatus.Unloaded, manager.GetLoadStatusOfAssetBundleAsset(chars));
+
+		manager.LoadGameAssetSet("Bundles/SD/ep4_StdDef");
+		PlayerLoopStandIn.Frame();
+		Assert.Equal(GameAssetManager.LoadStatus.Loaded, manager.GetLoadStatusOfGameAssetSet(set));
 	}
 
 	// Sets are keyed by their path: repeat requests add references, unloads drop them (clamped at 0) and queue the set;

@@ -12,7 +12,8 @@ namespace Game.Tests;
 // them from the bundle files of its search location.
 public class BundleTests
 {
-	// Job 6: acquire -> background load through the frame loop -> OnBundlesOpened once -> percentage -> release.
+	// Job 6: acquire -> background load through the frame loop -> OnBundlesOpened once -> percentage -> release; shown
+	// again while its sub bundles still wait to close, the stub opens anew with them.
 	[Fact]
 	public void LightingStub_bundles_load_in_the_background_open_once_and_are_released()
 	{
@@ -45,6 +46,14 @@ public class BundleTests
 		Assert.Empty(loader.BundleHandles);
 		Assert.False(loader.OpenedOrOpening);
 		Assert.True(manager.HaveBundlesToUnload());
+
+		PlayerLoopStandIn.Frame();
+		stub.SetRoot(false);
+		loader.StartBackgroundLoad();
+		Assert.Equal(0f, loader.BundleLoadPercentage);
+		PlayerLoopStandIn.Run(2);
+		Assert.Equal(2, opened);
+		Assert.DoesNotContain(null, manager.GetAssetBundlesOfSet(loader.BundleHandles[0]));
 	}
 
 	// Acquiring waits in the game data manager's queue until its assets are loaded; a second acquire meanwhile, and a

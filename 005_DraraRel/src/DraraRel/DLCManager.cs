@@ -265,7 +265,15 @@ namespace DraraRel
             DLCManager._platformDLCHandler = platformFactory.GetDLCHandler();
             DLCManager.AllDlcIdentifierValues = Enum.GetValues(typeof(DLCManager.DLCIdentifier)).Cast<DLCManager.DLCIdentifier>().ToList();
             DLCManager.AllDlcElementIdentifierValues = Enum.GetValues(typeof(DLCManager.DLCElementIdentifier)).Cast<DLCManager.DLCElementIdentifier>().ToList();
-            DLCManager._dlcToDlcElementList = DLCManager.AllDlcIdentifierValues.ToDictionary((DLCManager.DLCIdentifier dlc) => dlc, (DLCManager.DLCIdentifier dlc) => DLCManager.AllDlcElementIdentifierValues.Where((DLCManager.DLCElementIdentifier element) => DLCManager.GetDlcIdentifierFromBookNumber(DLCManager.GetBookNumberFromSeasonEpisodeNumber(1, (int)element + 1), DLCManager.GetDlcCategoryForDlcElementIdentifier(element), DLCManager.GetVOLanguageForLanguageDLCElement(element)) == dlc).ToArray());
+            DLCManager._dlcToDlcElementList = DLCManager.AllDlcIdentifierValues.ToDictionary((DLCManager.DLCIdentifier dlc) => dlc, (DLCManager.DLCIdentifier dlc) => new DLCManager.DLCElementIdentifier[0]);
+            foreach (DLCManager.DLCElementIdentifier dlcElementIdentifier in DLCManager.AllDlcElementIdentifierValues)
+            {
+                DLCManager.DLCCategory dlcCategory = DLCManager.GetDlcCategoryForDlcElementIdentifier(dlcElementIdentifier);
+                VOLanguages vOLanguages = DLCManager.GetVOLanguageForLanguageDLCElement(dlcElementIdentifier);
+                // Every DLC covers books 1 and 2, so no book number is worked out for an element.
+                DLCManager.DLCIdentifier dlcIdentifier = DLCManager.GetDlcIdentifierFromBookNumber(1, dlcCategory, vOLanguages);
+                DLCManager._dlcToDlcElementList[dlcIdentifier] = DLCManager._dlcToDlcElementList[dlcIdentifier].Append(dlcElementIdentifier).ToArray();
+            }
             DLCManager.InitDone = true;
         }
 

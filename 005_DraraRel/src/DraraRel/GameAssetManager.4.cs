@@ -52,10 +52,15 @@ public sealed partial class GameAssetManager : MonoBehaviour
     internal static GameAssetManager? Instance { get; set; }
 
     /// <summary>
-    /// The native property is a value type, never null: until its caller picks a quality the manager
-    /// holds the empty collection, under which every set loads by its own name.
+    /// The native auto-property's backing field, where the native side picks the quality: a value
+    /// type, never null; until a quality is picked it is the empty collection, under which every set
+    /// loads by its own name.
     /// </summary>
-    public GameAssetSetQualityCollection? ActiveQualitySet { get; set; } = new GameAssetSetQualityCollection();
+    public GameAssetSetQualityCollection? ActiveQualitySet
+    {
+        get => this._ActiveQualitySet_k__BackingField;
+        set => this._ActiveQualitySet_k__BackingField = value.GetValueOrDefault();
+    }
 
     public bool BackgroundLoadingActive { get; private set; }
 
@@ -459,6 +464,13 @@ public sealed partial class GameAssetManager : MonoBehaviour
             {
                 gameAssetSetManagementData.AwaitingUnloadFromLowIO = false;
             }
+            // A set whose unload has begun waits to be loaded again, as a new set does.
+            if (gameAssetSetManagementData.LoadStatus == LoadStatus.Unloaded)
+            {
+                gameAssetSetManagementData.LoadStatus = LoadStatus.NotLoaded;
+                gameAssetSetManagementData.Progress = 0f;
+                this._setsQueuedForLoad.Add(gameAssetSetHandle.Hash);
+            }
             return gameAssetSetHandle;
         }
         // New data is appended at the end, so existing handle indices stay valid; entries are
@@ -555,6 +567,12 @@ public sealed partial class GameAssetManager : MonoBehaviour
                 gameAssetManagementData.SetRanForOneFrame(false);
                 gameAssetManagementData.ReferenceCount = Mathf.Clamp(gameAssetManagementData.ReferenceCount + 1, 0, GameAssetConstants.AssetRefCap);
                 this._assetsQueuedForUnload.Remove(gameAssetHandle.Hash);
+                // An asset not loaded yet is queued, flagged ForceLoad past its opened bundle's request.
+                if (gameAssetManagementData.Asset == null && !this._assetsQueuedForLoad.Contains(gameAssetHandle.Hash))
+                {
+                    gameAssetManagementData.ForceLoad = true;
+                    this._assetsQueuedForLoad.Add(gameAssetHandle.Hash);
+                }
                 return gameAssetHandle;
             }
         }
@@ -734,8 +752,8 @@ public sealed partial class GameAssetManager : MonoBehaviour
 
     /// <summary>
     /// In ordered mode sets always load through the set path; otherwise the set path is used only
-    /// once the queue reaches SimultaneousBackgroundLoads, and below that only the per-asset queue
-    /// is worked on, which leaves queued sets waiting.
+    /// once the queue reaches SimultaneousBackgroundLoads, and fewer queued sets wait. The per-asset
+    /// queue is worked on every frame, after the sets.
     /// </summary>
     private void ProcessBackgroundLoading()
     {
@@ -750,11 +768,8 @@ public sealed partial class GameAssetManager : MonoBehaviour
             {
                 this.ProcessGameAssetSetLoadRequests();
             }
-            else
-            {
-                this.ProcessAssetLoadRequests();
-            }
         }
+        this.ProcessAssetLoadRequests();
         if (this.GoodTimeToUnloadBundles())
         {
             int myCounter = 0;
@@ -789,7 +804,7 @@ public sealed partial class GameAssetManager : MonoBehaviour
                 continue;
             }
             GameAssetManagementData gameAssetManagementData = this._assetManagementData[index];
-            if (!gameAssetManagementData.IsRequestCompleted() || gameAssetManagementData.ForcedLoadOperation)
+            if (!gameAssetManagementData.IsRequestCompleted() || gameAssetManagementData.ForceLoad)
             {
                 if (gameAssetManagementData.BeginLoadAssetBundleAndAssetWithDependencies())
                 {
@@ -1001,7 +1016,7 @@ public sealed partial class GameAssetManager : MonoBehaviour
             GameAssetHandle mainBundle = gameAssetSetManagementData.MainBundle;
             Debug.Log($"GameAssetManager.OnFinishGameAssetSetLoad: Loaded {mainBundle!.Hash}",this);
             gameAssetSetManagementData.SetBundleRef(bundleList.FirstOrDefault<AssetBundle>((AssetBundle bundle) => bundle!.name == mainBundle.AssetName)!);
-            gameAssetSetManagementData.LoadStatus = LoadStatus.Loaded;
+            gameAssetSetManagementData.SetRequestCompleted();
             List<GameAssetManagementData?> subBundles = gameAssetSetManagementData.SubBundles!;
             foreach (GameAssetManagementData gameAssetManagementData2 in subBundles!)
             {

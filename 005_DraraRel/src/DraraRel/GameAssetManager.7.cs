@@ -548,7 +548,7 @@ public sealed partial class GameAssetManager : MonoBehaviour
 		/// <summary>
 		/// Share of the set's bundles opened so far.
 		/// </summary>
-		public float Progress { get; private set; }
+		public float Progress { get; set; }
 
 		protected override System.Collections.Generic.List<UnloadingGameAssetManagementData> UnloadingSubBundles()
 		{
@@ -624,6 +624,7 @@ public sealed partial class GameAssetManager : MonoBehaviour
 					{
 						this.SubBundles.Add(data);
 					}
+					manager._assetsQueuedForUnload.Remove(hash);
 					if (!manager._assetsQueuedForLoad.Contains(hash))
 					{
 						manager._assetsQueuedForLoad.Add(hash);

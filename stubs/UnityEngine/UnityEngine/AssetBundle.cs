@@ -17,8 +17,8 @@ public class AssetBundle : Object
 	/// <summary>The engine's cache for loading bundles, in KB.</summary>
 	public static int memoryBudgetKB { get; set; }
 
-	/// <summary>Opens the bundle file at the path: a blank placeholder named after the file, or null when there is no such file.</summary>
-	public static AssetBundleCreateRequest LoadFromFileAsync(string path) => new AssetBundleCreateRequest { assetBundle = System.IO.File.Exists(path) ? new AssetBundle { name = System.IO.Path.GetFileName(path) } : null };
+	/// <summary>Opens the bundle file at the path: a blank placeholder named as the file's text says (the name it was built under), or null when there is no such file.</summary>
+	public static AssetBundleCreateRequest LoadFromFileAsync(string path) => new AssetBundleCreateRequest { assetBundle = System.IO.File.Exists(path) ? new AssetBundle { name = System.IO.File.ReadAllText(path) } : null };
 
 	/// <summary>A blank placeholder bundle holds no assets.</summary>
 	public string[] GetAllAssetNames() => new string[0];
