@@ -94,6 +94,11 @@ public sealed partial class StoryTreeManager : MonoBehaviour
 			NativeMethodInfoPtr_NavigationExsists_Private_Boolean_TelemetryNode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TelemetryNode>.NativeClassPtr, false, "NavigationExsists", "System.Boolean", "DraraRel.StoryTreeManager/TelemetryNode");
 		}
 
+		public TelemetryNode(IntPtr pointer)
+			: base(pointer)
+		{
+		}
+
 		/// <summary>
 		/// Menu navigation for this node as the Unity UI selectable sees it; reads and writes go
 		/// straight to the native object.
