@@ -186,6 +186,25 @@ public class AlembicTests
 		Assert.Equal(new[] { normals[0], normals[2], normals[3] }, PinnedData(cbuf.normals));
 	}
 
+	// A root bone turned a quarter about z: the cloth's normals turn back into its space with the points.
+	[Fact]
+	public void ClothBuffer_TurnsNormalsIntoTheRotatedRootBoneSpace()
+	{
+		Mesh mesh = MeshWith(new[] { Weight(0), Weight(1) });
+		var cloth = new GameObject("cloth").AddComponent<Cloth>();
+		cloth.vertices = new[] { new Vector3(0, 2, 0), new Vector3(0, 0, 3) };
+		cloth.normals = new[] { Vector3.up, Vector3.forward };
+		var bone = new GameObject("bone");
+		bone.transform.rotation = Quaternion.Euler(0, 0, 90);
+		var cbuf = new AlembicRecorder.ClothBuffer { rootBone = bone.transform };
+
+		cbuf.Capture(mesh, cloth, MeshBufferFor(2), null);
+
+		var near = EqualityComparer<Vector3>.Create((a, b) => a == b);
+		Assert.Equal(new[] { new Vector3(2, 0, 0), new Vector3(0, 0, 3) }, PinnedData(cbuf.vertices), near);
+		Assert.Equal(new[] { Vector3.right, Vector3.forward }, PinnedData(cbuf.normals), near);
+	}
+
 	// A native exception in the transform's capture surfaces as Il2CppException, and the node's
 	// component is not captured in that slot.
 	[Fact]

@@ -69,7 +69,9 @@ namespace UnityEngine.Formats.Alembic.Util
                     var meshVertices = mesh.vertices;
                     var meshNormals = mesh.normals;
                     // Cloth positions are mapped back through the inverse of the root bone's world
-                    // transform; with no root bone the identity leaves them unchanged.
+                    // transform; with no root bone the identity leaves them unchanged. Normals take
+                    // the transpose of that transform (the inverse transpose of the inverse),
+                    // renormalised, so they stay at right angles to the surface under scale.
                     Matrix4x4 trans = rootBone != null
                         ? Matrix4x4.TRS(rootBone.position, rootBone.rotation, rootBone.lossyScale)
                         : Matrix4x4.identity;
@@ -87,7 +89,7 @@ namespace UnityEngine.Formats.Alembic.Util
                             vertices.Data[i] = meshVertices[buffer.remap.Data[i]];
 
                         if(filteredNormals.Length > 0)
-                            normals.Data[i] = filteredNormals[i];
+                            normals.Data[i] = trans.transpose.MultiplyVector(filteredNormals[i]).normalized;
                         else
                             normals.Data[i] = meshNormals[buffer.remap.Data[i]];
                     }

@@ -32,12 +32,23 @@ public struct Matrix4x4
 		m10 * p.x + m11 * p.y + m12 * p.z + m13,
 		m20 * p.x + m21 * p.y + m22 * p.z + m23);
 
+	public Vector3 MultiplyVector(Vector3 v) => new(
+		m00 * v.x + m01 * v.y + m02 * v.z,
+		m10 * v.x + m11 * v.y + m12 * v.z,
+		m20 * v.x + m21 * v.y + m22 * v.z);
+
 	public Vector3 MultiplyPoint(Vector3 p)
 	{
 		Vector3 v = MultiplyPoint3x4(p);
 		float w = m30 * p.x + m31 * p.y + m32 * p.z + m33;
 		return w == 1 || w == 0 ? v : new Vector3(v.x / w, v.y / w, v.z / w);
 	}
+
+	public Matrix4x4 transpose => new()
+	{
+		m00 = m00, m10 = m01, m20 = m02, m30 = m03, m01 = m10, m11 = m11, m21 = m12, m31 = m13,
+		m02 = m20, m12 = m21, m22 = m22, m32 = m23, m03 = m30, m13 = m31, m23 = m32, m33 = m33,
+	};
 
 	/// <summary>The inverse (cofactors over the determinant); a singular matrix gives zero.</summary>
 	public Matrix4x4 inverse
