@@ -156,6 +156,22 @@ public class TestRunnerTests
 		Assert.Equal(6, NativeRuntime.Calls.Count(c => c.MethodName == "get_IsCompleted"));
 	}
 
+	// Two wrappers for one repeated test: each gets its own repeatCount + 1 passes.
+	[Fact]
+	public void RepeatedCommandRunsEveryWrapperTheFullCount()
+	{
+		var test = Method(nameof(Repeated));
+		var first = new MadeTest(test, null);
+		var second = new MadeTest(test, null);
+		System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(CoroutineTestWrapperFactory).TypeHandle);
+		NativeRuntime.Register("UnityEngine.TestTools.Utils", "CoroutineTestWrapperFactory", "CreateCoroutineTestWrappers",
+			call => new Il2CppSystem.Collections.Generic.List<TestCommand> { first, second }.Pointer);
+		var command = new EnumerableRepeatedTestCommand(new RepeatAttribute.RepeatedTestCommand(first)) { repeatCount = 2 };
+
+		Assert.Equal(6, command.ExecuteEnumerable(null).Cast<object>().Count());
+		Assert.Equal((3, 3), (first.Runs, second.Runs));
+	}
+
 	[Fact]
 	public void ControllerStartLoadsTheBuildIndexOverThePathThenCleansUp()
 	{

@@ -23,10 +23,11 @@ namespace UnityEngine.TestTools
             int count = 0;
             var firstCycleAfterResume = false;
 
-            // count is shared across all wrappers and never reset, so later wrappers get fewer
+            // count is reset for each wrapper, so every wrapper gets the full number of
             // repeats.
             foreach (var wrap in CoroutineTestWrapperFactory.CreateCoroutineTestWrappers(innerCommand, context))
             {
+                count = 0;
                 var initialThreadId = 0;
                 while (true)
                 {
