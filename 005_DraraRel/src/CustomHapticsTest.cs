@@ -29,10 +29,10 @@ public class CustomHapticsTest : MonoBehaviour
             {
                 // Logs the remaining time, then a timestamp that treats m_time truncated to an int
                 // as hours ahead.
-                UnityEngine.Debug.Log("还有" + ((short)((double)(this.m_lengthMs / 1000) - (double)this.m_time % (double)(this.m_lengthMs / 1000))).ToString() + "  " + TimeStampHelper.GetFutureTimeStamp((int)this.m_time, 0).ToString());
+                UnityEngine.Debug.Log("还有" + ((short)((double)this.m_lengthMs / 1000.0 - (double)this.m_time % ((double)this.m_lengthMs / 1000.0))).ToString() + "  " + TimeStampHelper.GetFutureTimeStamp((int)this.m_time, 0).ToString());
             }
         }
-        if ((int)(this.m_time % (float)(this.m_lengthMs / 1000)) == 0)
+        if ((int)(this.m_time % ((float)this.m_lengthMs / 1000f)) == 0)
         {
             InputManager.ActiveDevice.Vibrate(0.25f);
             return;
