@@ -185,6 +185,18 @@ public class StoryTests
 		Assert.Equal((TeamBadges.Pacifists, 2f), (awarded.TeamBadgeData.Badge, awarded.TeamBadgeData.Score));
 	}
 
+	// The second player holds the lowest badge, so no badge of the first can stand before it: the first gets none.
+	[Fact]
+	public void BadgeAward_gives_no_player_badge_where_every_badge_conflicts()
+	{
+		Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<PlayerBadgeScores> players = new[] { Player("p1", 1f, 5f, 3f, 0f, 0f), Player("p2", 5f, 0f, 0f, 0f, 0f) };
+		var award = System.Threading.Tasks.Task.Run(() => BadgeAward.AwardPlayerBadges(players));
+
+		Assert.True(award.Wait(System.TimeSpan.FromSeconds(10)));
+		Assert.Equal(new[] { ("p1", PlayeStyleBadges.None), ("p2", PlayeStyleBadges.AppliedTheory) },
+			award.Result.ToArray().Select(p => (p.PlayerId, p.playeStyleBadge)));
+	}
+
 	[Fact]
 	public void BadgeAward_rates_every_pair_once_there_are_three_pairs_or_more()
 	{

@@ -334,13 +334,11 @@ public abstract partial class BadgeAward : Il2CppSystem.Object
             {
                 // Conflict found
                 // Switch the first player to another badge, or to no badge if no other badge exists
-                if (first._badgeToScores.Count == 1)
+                if (first._currentBadgeIdx == first._badgeToScores.Count - 1)
                 {
                     // No other badge to switch to, return PlayeStyleBadges.None
                     first._badgeToScores.Clear();
-                    // Clearing ends this pass and the method returns false, so the caller's loop
-                    // stops here.
-                    break;
+                    // Clearing counts as a change, so the caller rescans.
                 }
                 else
                 {
