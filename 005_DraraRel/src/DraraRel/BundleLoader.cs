@@ -70,7 +70,7 @@ namespace DraraRel
 				{
 					return this.GetBackgroundLoadProgress();
 				}
-				if (this.m_name != null)
+				if (this.BundlesOpened)
 				{
 					return 1f;
 				}
