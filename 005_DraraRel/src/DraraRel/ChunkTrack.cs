@@ -24,10 +24,10 @@ namespace DraraRel
 				string[] samples = (from a in GetClips().ToArray()
 					where a.asset is ChunkController && (a.asset as ChunkController).infoText != "Automatic"
 					select (a.asset as ChunkController).infoText).ToArray<string>();
-				// Min throws when no sample is non-null.
+				// With no non-null sample, num is 0 and the result stays null.
 				int num = (from s in samples
 					where s != null
-					select s.Length).Min();
+					select s.Length).DefaultIfEmpty(0).Min();
 				Debug.Log($"Shortest index {num}");
 				int patternBroke = num - 1;
 				// Index 0 is never compared. For "ab_1x" and "ab_2y", num is 5 and the first
