@@ -31,14 +31,14 @@ public class DebuggertronAttribute : Attribute
     /// <summary>
     /// If true, any input fields bool parameters in a method will be created toggles. 
     /// </summary>
-    public bool Toggle { get; private set; }
+    public bool Toggle { get; set; }
 
     /// <summary>
     /// If true, any associated widgets will start in a hidden state (access with Debuggertron.Controls["Widget Name"]).
     ///
     /// If the annotated member/method does not have a control, one will be created to satisfy this option.
     /// </summary>
-    public bool Hidden { get; private set; }
+    public bool Hidden { get; set; }
 
     /// <summary>
     /// If true, any associated widgets for this method (when *executed* from the Debuggertron) will be executed during
@@ -47,5 +47,5 @@ public class DebuggertronAttribute : Attribute
     /// Normally this happens immediately; this allows for execution of the method to be safely deferred until the
     /// invoking behavior has been fully initialized.
     /// </summary>
-    public bool Deferred { get; private set; }
+    public bool Deferred { get; set; }
 }
