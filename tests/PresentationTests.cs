@@ -127,6 +127,25 @@ public class PresentationTests
 		Assert.Equal(0, layer.transform.childCount);
 	}
 
+	// A layer deactivated (or sanitised) and activated again builds new tiles and moves them with the parent.
+	[Fact]
+	public void TileLayer_activated_again_after_a_deactivate_builds_new_tiles()
+	{
+		PlayerLoopStandIn.Reset();
+		TiledAnimation parent = Add<TiledAnimation>("Tiles");
+		TileLayer layer = Add<TileLayer>("Layer");
+		layer.Initialise(parent);
+		layer.Deactivate();
+
+		layer.Activate();
+		parent.m_offset = 0.25f;
+		PlayerLoopStandIn.Frame();
+
+		Transform[] tiles = Enumerable.Range(0, layer.transform.childCount).Select(layer.transform.GetChild).ToArray();
+		// offset 0.25: every tile whose offset is ahead of it wraps back a span of 2.5.
+		Assert.Equal(new[] { 0.25f, 2.75f, 2.75f, 2.75f, 2.75f }, tiles.Select(t => t.position.x));
+	}
+
 	[Fact]
 	public void FadeInText_fades_alpha_and_width_in_then_resets_on_disable_and_the_label_snaps_to_rest()
 	{

@@ -69,7 +69,11 @@ namespace DraraRel.Environment
 
 					DestroyImmediate(go);
 				}
+
+				m_tiles.Clear();
 			}
+
+			m_initialised = false;
 		}
 
 		#region Script Execution
@@ -87,7 +91,7 @@ namespace DraraRel.Environment
 
 		private void InitTiles(bool includeNeg = false)
 		{
-			// Tiles are built only on the first call, so includeNeg matters only then.
+			// Tiles are built only on the first call after creation or Deactivate, so includeNeg matters only then.
 			if (m_initialised) return;
 
 			m_tiles = new List<TileInfo> { };
