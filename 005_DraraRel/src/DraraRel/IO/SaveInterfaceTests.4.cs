@@ -19,7 +19,7 @@ public partial class SaveInterfaceTests : MonoBehaviour
 
         int numSaves = 3;
         
-        bool taskActive = false;
+        bool taskActive = true;
         
         Task<int[]>? alloctask = null;
         
