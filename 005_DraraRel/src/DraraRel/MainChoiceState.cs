@@ -607,7 +607,7 @@ namespace DraraRel
 
                 for(int i = 0; i < m_optionLogic.m_options.Count; ++i)
                 {
-                    int outVal = (int)((uint)(m_analytics.acts[m_optionLogic.m_options[i].e_actFor].crowdPlaySequences.IndexOf(sequencePicks) + 1) << 16);
+                    int outVal = (int)((uint)(m_analytics.acts[m_optionLogic.m_options[i].e_actFor].crowdPlaySequences.FindIndex(s => s.SequenceEqual(sequencePicks)) + 1) << 16);
                     Debug.Log("EA " + m_optionLogic.m_options[i].e_actFor + " holds sequence " + outVal);
                     for(int j = 0; j < m_analytics.acts[m_optionLogic.m_options[i].e_actFor].crowdPlaySequences.Count; ++j)
                     {
@@ -741,7 +741,7 @@ namespace DraraRel
                 //The joystick movement was too small, don't do anything, with a kb/m exception
                 if (player.m_movementDelta.sqrMagnitude < HOVER_DELTA_THRESH * QualitySettings.vSyncCount &&
                    (player.m_controller as KeyboardController == null &&
-                   !(player.m_controller as XRController).m_XRMode)
+                   !(player.m_controller is XRController && ((XRController)player.m_controller).m_XRMode))
                    )
                 {
                     if (player.m_playerId == 0)
