@@ -94,6 +94,7 @@ public class CreditsHeader : UIBehaviour, ILayoutElement, ILayoutController
 
 	public virtual void CalculateLayoutInputVertical()
 	{
+		this.minHeight = this.Header.preferredHeight + LayoutUtility.GetPreferredHeight(this.SectionGroup);
 	}
 
 	public virtual float minWidth
