@@ -87,14 +87,46 @@ public class MenusCoreTests
 		Assert.Equal(menu.m_buttons[1].gameObject, EventSystem.current.currentSelectedGameObject);
 		Assert.Equal(("menu_move", 1f, 1f), sounds[0]);
 
+		inputs.ActionUIY.IsPressed = false;
+		PlayerLoopStandIn.Frame();
+		inputs.ActionUIY.IsPressed = true;
 		PlayerLoopStandIn.Frame();
 		Assert.Equal("B", menu.newSelectable.name);
 		Assert.Equal("narr_wrapping", sounds[1].Sfx);
 		Assert.InRange(sounds[1].Pitch, 0.75f, 0.85f);
 
 		menu.m_assignedPlayer.isAccessible = true;
+		inputs.ActionUIY.IsPressed = false;
+		PlayerLoopStandIn.Frame();
+		inputs.ActionUIY.IsPressed = true;
 		PlayerLoopStandIn.Frame();
 		Assert.Equal(2, sounds.Count);
+		PlayerLoopStandIn.Reset();
+	}
+
+	// A direction held on buttons moves the selection once, and turning to another direction moves it again; a held
+	// select clicks once.
+	[Fact]
+	public void Navigation_a_held_direction_moves_once_and_a_held_select_clicks_once()
+	{
+		InteractableMenuElement menu = Menu<Button>("A", "B", "C");
+		int clicks = 0;
+		((Button)menu.m_buttons[2]).onClick.AddListener(() => clicks++);
+		inputs.ActionUIY.IsPressed = true;
+		PlayerLoopStandIn.Run(3);
+		Assert.Equal("B", menu.newSelectable.name);
+		inputs.ActionUIY.IsPressed = false;
+		inputs.ActionUIRight.IsPressed = true;
+		PlayerLoopStandIn.Run(3);
+		Assert.Equal("C", menu.newSelectable.name);
+
+		inputs.ActionUIRight.IsPressed = false;
+		inputs.ActionDown.IsPressed = true;
+		inputs.ActionDown.WasPressed = true;
+		PlayerLoopStandIn.Frame();
+		inputs.ActionDown.WasPressed = false;
+		PlayerLoopStandIn.Run(2);
+		Assert.Equal(1, clicks);
 		PlayerLoopStandIn.Reset();
 	}
 
@@ -127,6 +159,7 @@ public class MenusCoreTests
 		((Button)menu.m_buttons[0]).onClick.AddListener(() => clicks++);
 		menu.BackAction = () => backs++;
 		inputs.ActionDown.IsPressed = true;
+		inputs.ActionDown.WasPressed = true;
 		inputs.ActionLeftMenu.IsPressed = true;
 		menu.Navigation(menu.m_buttons[0]);
 		Assert.Equal(menu.m_buttons[0].gameObject, EventSystem.current.currentSelectedGameObject);
@@ -136,6 +169,7 @@ public class MenusCoreTests
 		Assert.Null(EventSystem.current.currentSelectedGameObject);
 
 		inputs.ActionDown.IsPressed = false;
+		inputs.ActionDown.WasPressed = false;
 		PlayerLoopStandIn.Frame();
 		Assert.Equal((1, 1), (clicks, backs));
 		Assert.Equal(("menu_move", 1f, 1f), sounds[^1]);

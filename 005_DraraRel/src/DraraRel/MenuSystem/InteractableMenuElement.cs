@@ -26,6 +26,7 @@ namespace DraraRel.MenuSystem
         public bool m_narrating;
         public float waitNavigationBeforHold;
         public Selectable newSelectable;
+        private int m_heldNavDirection;
 
         public InteractableMenuElement(IntPtr pointer)
             : base(pointer)
@@ -196,8 +197,8 @@ namespace DraraRel.MenuSystem
         }
         
         /// <summary>
-        /// Leaves early only when the player is not locally controlled and the stick has not moved.
-        /// Select and back are handled before any direction.
+        /// Leaves before select and back only when the player is not locally controlled and the
+        /// stick has not moved. Select and back are handled before any direction.
         /// </summary>
         public void PadNavigationInput()
         {
@@ -208,6 +209,18 @@ namespace DraraRel.MenuSystem
             else
             {
                 PadCheckForSelect();
+            }
+
+            // A direction acts only on the frame it starts; holding is left to the repeat loop.
+            int navDirection = LocalControllerArrowDownDown() || PlayerInput.GetNavDowndir(m_assignedPlayer.GetPlayerID()) ? 1
+                               : LocalControllerArrowUpDown() || PlayerInput.GetNavUpdir(m_assignedPlayer.GetPlayerID()) ? 2
+                               : LocalControllerArrowRightDown() || PlayerInput.GetNavRightdir(m_assignedPlayer.GetPlayerID()) ? 3
+                               : LocalControllerArrowLeftDown() || PlayerInput.GetNavLeftdir(m_assignedPlayer.GetPlayerID()) ? 4 : 0;
+            bool navStarted = navDirection != 0 && navDirection != m_heldNavDirection;
+            m_heldNavDirection = navDirection;
+            if (!navStarted)
+            {
+                return;
             }
 
             // Only one direction is taken per frame, in the order down, up, right, left. The move
@@ -413,7 +426,7 @@ namespace DraraRel.MenuSystem
         {
             // The select press wins over back in the same frame, and it fires only on an
             // interactable selection. The click runs before the old selection is deselected.
-            if ((m_assignedPlayer.inputs.ActionDown.IsPressed || m_assignedPlayer.inputs.ActionRightMenu.IsPressed) && newSelectable != null && newSelectable.IsInteractable())
+            if ((m_assignedPlayer.inputs.ActionDown.WasPressed || m_assignedPlayer.inputs.ActionRightMenu.WasPressed) && newSelectable != null && newSelectable.IsInteractable())
             {
                 Button button = newSelectable.GetComponent<Button>();
                 if (button != null)
