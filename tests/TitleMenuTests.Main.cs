@@ -114,6 +114,25 @@ public class TitleMenuMainTests
 		AssertConfirmedPressOpensSaveMenu(menu, menu.OnContinueButtonPressed);
 	}
 
+	// The menu closed while its save panel is still fading in (another menu opened over it) is back on its return:
+	// confirmed Continue opens the save menu.
+	[Fact]
+	public void Title_closed_during_the_save_panel_fade_still_continues_on_return()
+	{
+		MainMenu menu = Menu();
+		SaveInterface.SaveInfo save = Save(Path.Combine(Directory.CreateTempSubdirectory().FullName, "a.sav"), new DateTime(2024, 5, 7, 18, 30, 0));
+		NativeRuntime.Register<SaveGame>("get_LoadedEpisodeName", call => NativeRuntime.NewString("Episode_1"));
+		NativeRuntime.Register<SaveGame>("get_LastSaveProfileName", call => NativeRuntime.Box(SaveType.SAVE));
+		NativeRuntime.Register<SaveGame>("get_PercentageComplete", call => NativeRuntime.Box(0.1f));
+		Call(menu, "SavesEnumerated", new List<SaveInterface.SaveInfo> { save }, SaveInterface.EStatus.Success);
+		PlayerLoopStandIn.Run(5);
+
+		menu.gameObject.SetActive(false);
+		menu.gameObject.SetActive(true);
+
+		AssertConfirmedPressOpensSaveMenu(menu, menu.OnContinueButtonPressed);
+	}
+
 	// No save (or a failed scan): New is offered, and confirmed New opens the save menu.
 	[Fact]
 	public void Title_without_a_save_offers_a_new_story()

@@ -372,6 +372,8 @@ namespace DraraRel.MenuSystem
             m_buttonsGroup.interactable = false;
             EventSystem.SetSelectedGameObject(null);
             StopAllCoroutines();
+            FadingIn = false;
+            FadingOut = false;
             m_saveImage.SetActive(false);
             m_pressBT.SetActive(true);
             base.OnDisable();
