@@ -1,4 +1,5 @@
 using System;
+using DraraRel;
 using DraraRel.IO;
 using DraraRel.MenuSystem;
 using Il2CppInterop.Runtime;
@@ -94,6 +95,25 @@ public class TitleMenuSaveSlotTests
 		Assert.False(slot.CheckExistingSave());
 		Assert.Equal(string.Empty, slot.m_saveName.text);
 		Assert.False(slot.m_currentSave.activeSelf);
+	}
+
+	// An empty slot whose player labels are not assigned narrates that it is empty.
+	[Fact]
+	public void SaveSlot_empty_slot_without_player_labels_narrates_that_it_is_empty()
+	{
+		NativeRuntime.Register<Save>("LoadFromFileOld", call => IntPtr.Zero);
+		NativeRuntime.Register<Save>("get_AutoSave", call => Info("Auto.sav", 0).Pointer);
+		UIManager ui = Il2CppObjectPool.Get<UIManager>(NativeRuntime.NewObject(Il2CppClassPointerStore<UIManager>.NativeClassPtr));
+		NativeRuntime.Register<UIManager>("get_Instance", call => ui.Pointer);
+		NativeRuntime.Register<Localiser>("Get", call => NativeRuntime.NewString("Empty slot"));
+		string shown = null;
+		NativeRuntime.Register<UIManager>("SetInfoText", call => { shown = call.String(0); return IntPtr.Zero; });
+		SaveSlotSelectable slot = Slot(0, null);
+		slot.m_narrationSettings = new NarrationSettings(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NarrationSettings>.NativeClassPtr));
+
+		slot.Narrate();
+		Assert.Equal("<b>Empty slot</b>", shown);
+		UnityEngine.Object.Destroy(slot.gameObject);
 	}
 
 	// Deleting a slot's save hands its save info to the host; a delete the host refuses to start reports an error.

@@ -175,7 +175,7 @@ namespace DraraRel.MenuSystem
 				else
 				{
                     //Hack: Fallback discord narration for empty slots
-                    if(m_saveInfo == null && m_narrationSettings.narrationItems.Count == 0)
+                    if(m_saveInfo == null && (m_narrationSettings.narrationItems?.Count ?? 0) == 0)
                     {
                         UIManager.Instance.SetInfoText($"<b>{Localiser.Get("save.emptySlot")}</b>", 5f);
                         AudioManager.PlaySound(m_narrationSettings.GetSFX);
