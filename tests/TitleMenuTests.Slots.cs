@@ -150,6 +150,25 @@ public class TitleMenuSlotsTests
 		UnityEngine.Object.Destroy(menu.gameObject);
 	}
 
+	// After the story-tree prompt, a confirmed delete still hands the chosen slot's save to the host.
+	[Fact]
+	public void SaveSlots_delete_confirmed_after_the_story_tree_prompt_deletes_the_chosen_slot()
+	{
+		SaveSlotsMenu menu = Menu();
+		GameEvents.OnAllSavesLoadedEvent(new List<SaveInterface.SaveInfo> { Info("Slot0.sav", 0) }, SaveInterface.EStatus.Success);
+		menu.OnSaveSelected(menu.m_slotsButtons[0]);
+		NativeRuntime.Register<SaveDataManager>("CheckOverwriteStatus", call => NativeRuntime.Box((int)CheckSaveResult.OverwriteStoryTree));
+		menu.OnConfirmPressed();
+		Assert.Equal(SaveSlotsMenu.SaveSlotMenuMode.StoryTreeNewSave, menu.m_newSaveMode);
+
+		SaveInterface.SaveInfo asked = null;
+		NativeRuntime.Register<SaveInterface>("StartDelete", call => { asked = call.Object<SaveInterface.SaveInfo>(0); return NativeRuntime.Box(true); });
+		menu.DeletePressed();
+		menu.ConfirmDeletSave();
+		Assert.Same(menu.m_slotsButtons[0].SaveInfo, asked);
+		UnityEngine.Object.Destroy(menu.gameObject);
+	}
+
 	// Opening the menu (its first slot empty) asks the game whether its mod pack differs from the saves'; it does, so the
 	// shown preview fades out.
 	[Fact]

@@ -625,12 +625,13 @@ namespace DraraRel.MenuSystem
 			this.m_popUp.OnConfirm = null;
 			// The current slot is remembered so that a failed delete can restore the selection.
 			SaveSlotSelectable saveSlotSelectable = this.m_currentSelectedSlot;
-			this.OnSaveSelected(this.m_deleteSlot);
+			SaveSlotSelectable deleteSlot = this.m_deleteSlot;
+			this.OnSaveSelected(deleteSlot);
 			if (this.m_assignedCtrl != null)
 			{
 				this.m_assignedCtrl.ApplyDeviceInputActionFilter(InputActionUpdateType.CancelAction);
 			}
-			this.m_deleteSlot.StartDelete(delegate(EStatus obj)
+			deleteSlot.StartDelete(delegate(EStatus obj)
 			{
 				this.m_popUp.Dismiss();
 				AudioManager.PlaySound(this.m_closeMenuSound);
