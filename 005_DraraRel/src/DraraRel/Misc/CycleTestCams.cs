@@ -144,6 +144,7 @@ namespace DraraRel.Misc
                         {
                             --m_postScreenshotDelay;
                             if (m_postScreenshotDelay == 0) TakeScreenshot(cam, true);
+                            else m_timer = m_delay;
                         }               
                         else
                         {
