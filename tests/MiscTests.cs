@@ -84,6 +84,24 @@ public class MiscTests
 		});
 	}
 
+	// A manager that awakes while another is registered takes over, and the older one's destroy leaves it registered.
+	[Fact]
+	public void A_newer_manager_keeps_narrating_after_the_older_one_is_destroyed()
+	{
+		WithNarration(true, new int[0], (older, spoken) =>
+		{
+			GameObject go = new GameObject("Narration2");
+			NarrationManager newer = go.AddComponent<NarrationManager>();
+			UnityEngine.Object.Destroy(older.gameObject);
+
+			Assert.Same(newer, NarrationManager.Instance);
+			newer.NarrateMenuItem("Options");
+			Assert.Equal("Options", spoken.Single().Single());
+			UnityEngine.Object.Destroy(go);
+		});
+		Assert.Null(NarrationManager.Instance);
+	}
+
 	[Fact]
 	public void In_a_local_game_in_game_items_are_spoken_only_while_the_current_part_is_on_the_work_board()
 	{

@@ -192,7 +192,10 @@ namespace DraraRel
 			}
 			// Clearing the static reference makes Instance null, so every CanNarrate check returns
 			// false.
-			SetInstance(null);
+			if (m_instance == this)
+			{
+				SetInstance(null);
+			}
 		}
 
 		/// <summary>
