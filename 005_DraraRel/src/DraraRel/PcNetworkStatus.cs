@@ -21,6 +21,11 @@ namespace DraraRel {
 					// trip counts as online.
 					this.m_resultCallback(this.m_ping.time > 0);
 					this.m_ping = null;
+				} else if (this.m_ping != null && Time.time - this.m_pingStartTime > waitingTime && this.m_resultCallback != null) {
+					// A ping that has not answered within the waiting time counts as offline.
+					this.m_ping.DestroyPing();
+					this.m_ping = null;
+					this.m_resultCallback(false);
 				}
 			}
 

@@ -30,6 +30,11 @@ public sealed class Ping : Il2CppSystem.Object
 
 	public int time => m_reply != null && m_reply.IsCompleted ? m_reply.Result : -1;
 
+	/// <summary>Gives the ping up; nothing is held open for it here.</summary>
+	public void DestroyPing()
+	{
+	}
+
 	private static int Send(IPAddress ip)
 	{
 		try
