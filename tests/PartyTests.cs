@@ -199,6 +199,33 @@ public class PartyTests
 		}
 	}
 
+	[Fact]
+	public void Xbox_two_muted_members_whose_mutes_resolve_to_one_remote_player_mute_that_player_once()
+	{
+		PlayerInformationManager.Instance.PreferredPlatformService = eServicePlatform.XBL;
+		players[local.Pointer].Muted = true;
+		networkPlayers.Add(Player("Cy", "cy", muted: true));
+		var ann = Player("Ann", "ann", muted: false);
+		remotes.Add(ann);
+		PlayerDataManager.Instance.m_xpStatTable = new XPStatTable();
+		PlayerDataManager.Instance.m_xpStatTable.Mutes["me"] = new List<string> { "x-ann" };
+		PlayerDataManager.Instance.m_xpStatTable.Mutes["cy"] = new List<string> { "x-ann" };
+		XboxLiveServicesHandler.Instance.m_gamertags["x-ann"] = "Ann";
+		try
+		{
+			Raise("OnRemotePlayerJoined", null, ann);
+
+			Assert.Equal(new[] { "mute Ann" }, log.Where(l => l.Contains("mute")));
+			Assert.Equal("DisplayNameMute", players[local.Pointer].Data["ann"]);
+		}
+		finally
+		{
+			PlayerInformationManager.Instance.PreferredPlatformService = eServicePlatform.Steam;
+			PlayerDataManager.Instance.m_xpStatTable = null;
+			XboxLiveServicesHandler.Instance.m_gamertags.Clear();
+		}
+	}
+
 	// Job 36: with text to speech set up for the language, a chat line is read aloud from after its "name:"
 	// part through the local chat control; the same text is not requested twice in a row.
 	[Fact]

@@ -352,9 +352,11 @@ public partial class PlayFabIntegration
         if(platform != PARTY_PLATFORM.PARTY_PLATFORM_XBOX)
         {
             DebugLogger.Log("CHANGE LANGUAGE SETUPTTS1: " + GameSettings.Instance.GetManual("SelectedLanguageCode"));
-            text.GetTextToSpeechProfiles().TryGetValue(GameStringManager.Instance.GetCurrentLanguageCode(), out PARTY_TEXT_TO_SPEECH_PROFILE_HANDLE value);
-            text.SetTextToSpeechProfileForControl(m_multiplayerManager.CurrentPlayer.ChatControl, value);
-            PlayfabTTSIsSetup = true;
+            if (text.GetTextToSpeechProfiles().TryGetValue(GameStringManager.Instance.GetCurrentLanguageCode(), out PARTY_TEXT_TO_SPEECH_PROFILE_HANDLE value))
+            {
+                text.SetTextToSpeechProfileForControl(m_multiplayerManager.CurrentPlayer.ChatControl, value);
+                PlayfabTTSIsSetup = true;
+            }
             return;
         }
 
@@ -616,7 +618,10 @@ public partial class PlayFabIntegration
                                     // player is muted if any mute entry resolves to their name.
                                     if (value.ToLower().Equals(player.PlayerInfo.DisplayName.ToLower()))
                                     {
-                                        LocalPlayer.MutedPlayers.Add(player.PlayerInfo.EntityKey.Id, "DisplayNameMute");
+                                        if (!LocalPlayer.MutedPlayers.ContainsKey(player.PlayerInfo.EntityKey.Id))
+                                        {
+                                            LocalPlayer.MutedPlayers.Add(player.PlayerInfo.EntityKey.Id, "DisplayNameMute");
+                                        }
                                         isMuted = true;
                                         break;
                                     }
