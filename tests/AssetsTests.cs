@@ -93,6 +93,35 @@ public class AssetsTests
 	}
 
 	[Fact]
+	public void ProgressiveInitialiser_sync_call_and_SetUp_during_a_run_set_each_part_up_once()
+	{
+		PlayerLoopStandIn.Reset();
+		float budget = ProgressiveInitialiser.FRAME_BUDGET_MS;
+		ProgressiveInitialiser.FRAME_BUDGET_MS = 0;
+		try
+		{
+			ProgressiveInitialiser pi = NewInitialiser<ProgressiveInitialiser>(autoStart: false);
+			pi.m_components = new[] { "A", "B", "C" }.Select(n => NewPart(n)).ToList<IProgressiveStart>();
+			pi.m_components.ForEach(p => ((Part)p).enabled = false);
+			Part.Log.Clear();
+
+			pi.StartInitialisation();
+			Assert.True(pi.Started);
+			pi.InitialiseSync();
+			pi.SetUp();
+			PlayerLoopStandIn.Run(3);
+
+			Assert.Equal(new[] { "A.Start", "B.Start", "C.Start" }, Part.Log.Where(l => l.EndsWith(".Start")));
+			Assert.Equal(9, Part.Log.Count);
+			Assert.True(pi.Complete);
+		}
+		finally
+		{
+			ProgressiveInitialiser.FRAME_BUDGET_MS = budget;
+		}
+	}
+
+	[Fact]
 	public void ProgressiveInitialiser_InitialiseSync_runs_once_and_keeps_a_list_given_to_it()
 	{
 		PlayerLoopStandIn.Reset();

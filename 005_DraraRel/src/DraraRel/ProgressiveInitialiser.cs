@@ -64,6 +64,7 @@ public class ProgressiveInitialiser : MonoBehaviour
     // The handle is cleared even when no coroutine is running, so later code never sees a stopped
     // coroutine as still ongoing.
     this.m_ongoing = null;
+    this.m_components?.RemoveAll(x => x.Unbox<MonoBehaviour>().Started());
 
     this.Started = false;
     this.Complete = false;
@@ -74,6 +75,7 @@ public class ProgressiveInitialiser : MonoBehaviour
   /// </summary>
   public void StartInitialisation()
   {
+    this.Started = true;
     this.m_ongoing = this.StartCoroutine(this.InitialiseCoroutine());
   }
 
@@ -206,6 +208,7 @@ public class ProgressiveInitialiser : MonoBehaviour
   /// </summary>
   public void SetUp()
   {
+    this.Terminate();
     this.Started = false;
     this.StartInitialisation();
   }
