@@ -154,6 +154,22 @@ public class StoryTests
 		Assert.False(mine.Integrate(theirs));
 	}
 
+	[Fact]
+	public void StoryBeatInfo_integrate_and_copy_take_episodes_numbered_from_one()
+	{
+		StoryBeatInfo theirs = new StoryBeatInfo();
+		theirs.Add(Lines("one"), 0, 1);
+		theirs.Add(Lines("two"), 0, 2);
+
+		StoryBeatInfo mine = new StoryBeatInfo();
+		Assert.True(mine.Integrate(theirs));
+		Assert.Equal(new[] { "two" }, mine.GetBeats(0, 2));
+		StoryBeatInfo copy = new StoryBeatInfo();
+		copy.CopyFromExcluding(theirs, 0, 1);
+		Assert.Null(copy.GetBeats(0, 1));
+		Assert.Equal(new[] { "two" }, copy.GetBeats(0, 2));
+	}
+
 	private static PlayerBadgeScores Player(string id, float appliedTheory, float positionalMastery, float sacrifice, float outOfTheBox, float deepPrep) =>
 		new PlayerBadgeScores { PlayerId = id, AppliedTheoryScore = appliedTheory, PositionalMasteryScore = positionalMastery, SacrificeScore = sacrifice, OutOfTheBoxScore = outOfTheBox, DeepPrepScore = deepPrep };
 

@@ -161,13 +161,14 @@ public class StoryBeatInfo : Il2CppSystem.Object
     {
 	if(other != null)
 	{
-	    for(int ei=0; ei<other.Episodes; ++ei)
+	    for(int i=0; i<other.Episodes; ++i)
 	    {
-		EpStoryBeats epStory = other.GetEpisode(ei);
+		EpStoryBeats epStory = other.m_episodes[i];
 		if (epStory == null)
 		{
 		    continue;
 		}
+		int ei = epStory.m_episode;
 		for(int bi=0; bi<epStory.Counts; ++bi)
 		{
 		    if(!(ep == ei && beat == bi))
@@ -185,11 +186,12 @@ public class StoryBeatInfo : Il2CppSystem.Object
 	bool added = false;
 	if(other != null)
 	{
-	    for(int ei=0; ei<other.Episodes; ++ei)
+	    for(int i=0; i<other.Episodes; ++i)
 	    {
-		EpStoryBeats epStory = other.GetEpisode(ei);
+		EpStoryBeats epStory = other.m_episodes[i];
 		if (epStory != null)
 		{
+		    int ei = epStory.m_episode;
 		    for(int bi=0; bi<epStory.Counts; ++bi)
 		    {
 			// Only fills beats that are missing here; existing local beats are never overwritten.
@@ -220,7 +222,7 @@ public class StoryBeatInfo : Il2CppSystem.Object
 		{
 		    for(int li=0; li<beats.Count; ++li)
 		    {
-			Debug.Log("Ep: "+ei+" beat: "+bi+" text: "+beats[li]);
+			Debug.Log("Ep: "+m_episodes[ei].m_episode+" beat: "+bi+" text: "+beats[li]);
 		    }
 		}
 	    }
