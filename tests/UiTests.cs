@@ -106,6 +106,25 @@ public class UiTests
 	}
 
 	[Fact]
+	public void CrowdPlayUserDisplay_a_later_voter_is_displayed_for_the_full_display_time_too()
+	{
+		NativeRuntime.Register<Localizer>("Translate", call => NativeRuntime.NewString(call.String(0)));
+		NativeRuntime.Register<CrowdPlayUtil>("GetLocalisedName", call => NativeRuntime.NewString(call.String(0)));
+		var display = Banner();
+		display.m_scrollAmount = 0.15f;
+		display.m_displayTime = 0.25f;
+
+		foreach (string user in new[] { "ann", "bob" })
+		{
+			display.CrowdPlayVote(user);
+			PlayerLoopStandIn.Run(5);
+			Assert.Equal(CrowdPlayUserDisplay.EMode.EDisplaying, display.m_mode);
+			PlayerLoopStandIn.Frame();
+			Assert.Equal(CrowdPlayUserDisplay.EMode.EIdle, display.m_mode);
+		}
+	}
+
+	[Fact]
 	public void CrowdPlayUserDisplay_timer_running_out_clears_the_parent_options_up_down_flag()
 	{
 		var display = Banner();

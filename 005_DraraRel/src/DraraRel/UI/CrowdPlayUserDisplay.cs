@@ -35,6 +35,8 @@ namespace DraraRel.UI
 
         public float m_displayTime = 3.8f;
 
+        private float m_displayCountdown;
+
         public CrowdPlayUserDisplay.EMode m_mode;
 
         public Vector3 m_initPos;
@@ -118,8 +120,8 @@ namespace DraraRel.UI
                     }
                 case CrowdPlayUserDisplay.EMode.EDisplaying:
                     {
-                        this.m_displayTime -= Time.unscaledDeltaTime;
-                        if (this.m_displayTime <= 0f)
+                        this.m_displayCountdown -= Time.unscaledDeltaTime;
+                        if (this.m_displayCountdown <= 0f)
                         {
                             this.m_mode = CrowdPlayUserDisplay.EMode.EIdle;
                             return;
@@ -154,6 +156,7 @@ namespace DraraRel.UI
                             // m_scrollTime is reused as the slide countdown, so its starting value
                             // is overwritten here.
                             this.m_scrollTime = this.m_scrollAmount;
+                            this.m_displayCountdown = this.m_displayTime;
                             this.m_mode = CrowdPlayUserDisplay.EMode.EScrolling;
                             this.m_newUsers = false;
                         }
