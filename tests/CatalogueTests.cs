@@ -59,6 +59,20 @@ public class CatalogueTests
 		Assert.False(player1.isPrepared || player2.isPrepared);
 	}
 
+	[Fact]
+	public void VideoManager_makes_players_for_the_clips_of_the_games_own_video_track()
+	{
+		PlayerLoopStandIn.Reset();
+		GameObject root = new GameObject("State");
+		TimelineAsset timeline = ScriptableObject.CreateInstance<TimelineAsset>();
+		root.AddComponent<PlayableDirector>().playableAsset = timeline;
+		VideoPlayableAsset clip = AddVideoClip(timeline.CreateTrack<VideoTrack>("Video"), NewVideoClip());
+
+		VideoPlayer player = VideoManager.GetVideoPlayer(root, clip);
+
+		Assert.Same(clip.videoClip, player.clip);
+	}
+
 	// The state's entry point names its clips; two assets of one VideoClip share a player.
 	[Fact]
 	public void VideoManager_PrepareVideos_keys_players_by_clip_and_reuses_the_manager()

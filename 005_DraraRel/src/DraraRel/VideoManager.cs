@@ -68,9 +68,9 @@ namespace DraraRel
 
                 // The director's asset must be a TimelineAsset, or the cast throws.
                 IEnumerable<TrackAsset> source = ((TimelineAsset)playableAsset).GetOutputTracks();
-                // Matches the exact TrackAsset type only. Subclasses of TrackAsset are left out
-                // even when their names match.
-                source = source.Where(x => x.GetType() == typeof(TrackAsset));
+                // Keeps every track of any TrackAsset subclass; the name filter below picks the
+                // video tracks.
+                source = source.Where(x => x is TrackAsset);
                 source = source.Where(x =>
                 {
                     string name = x.name;
