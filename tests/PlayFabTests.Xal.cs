@@ -44,6 +44,7 @@ public partial class PlayFabTests
 
 		Assert.Equal(new[] { "silent", "ui" }, SignInManager.Attempts);
 		Assert.Same(user, xal.PrimaryUser);
+		UnityEngine.PlayerLoopStandIn.Run(1);
 		Assert.NotNull(xal.PrimaryUserGamerpic);
 		Assert.Equal("2533274800000001", ApplicationDataManager.SessionDataPathManager.GetString("XalInitializer_LastSignedInUserXUID"));
 		int kicked = 0;

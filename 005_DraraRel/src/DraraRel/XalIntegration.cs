@@ -276,8 +276,13 @@ namespace DraraRel
             // callback.
             silentSignIn.ContinueWith((silent) =>
             {
-                // Reading Result here rethrows if the silent sign-in task faulted, and the
-                // exception stays inside the continuation.
+                // A faulted or cancelled silent sign-in reports false to the callback.
+                if (silent.IsFaulted || silent.IsCanceled)
+                {
+                    Debug.Log("Silent user sign-in task failed");
+                    callback?.Invoke(false);
+                    return;
+                }
                 XalUser result = silent.Result;
                 if (result.IsValid)
                 {
@@ -297,8 +302,8 @@ namespace DraraRel
                     var uiSignIn = SignInManager.UISignInAsync(XalIntegration.TITLE_ID);
                     uiSignIn.ContinueWith((ui_sign_in) =>
                     {
-                        XalUser uiResult = ui_sign_in.Result;
-                        if (uiResult.IsValid)
+                        XalUser uiResult = ui_sign_in.IsCompletedSuccessfully ? ui_sign_in.Result : null;
+                        if (uiResult != null && uiResult.IsValid)
                         {
                             PostUserSignIn(uiResult, callback);
                         }
@@ -448,16 +453,19 @@ namespace DraraRel
             var getGamerPicTask = xalUser.GetGamerPicAsync(XblPreviewGamerpicSize.Large);
             getGamerPicTask.ContinueWith((task) =>
             {
-                try
+                DispatchToMainThread.Instance.DispatchMainThreadAction(() =>
                 {
-                    // If the picture fetch or conversion throws, sign-in still succeeds and
-                    // m_gamerpic keeps its old value.
-                    m_gamerpic = Texture2DConverter.CreateTextureFromBytes(task.Result);
-                }
-                catch (Exception ex)
-                {
-                    Debug.Log("Exception caught" + ex.Message);
-                }
+                    try
+                    {
+                        // If the picture fetch or conversion throws, sign-in still succeeds and
+                        // m_gamerpic keeps its old value.
+                        m_gamerpic = Texture2DConverter.CreateTextureFromBytes(task.Result);
+                    }
+                    catch (Exception ex)
+                    {
+                        Debug.Log("Exception caught" + ex.Message);
+                    }
+                });
 
                 // Store the last valid user, we'll use this next time we launch the game to attempt a silent sign in
                 ApplicationDataManager.SessionDataPathManager.SetString("XalInitializer_LastSignedInUserXUID", gdkUser.Xuid);
