@@ -251,8 +251,8 @@ public class PresentationTests
 
 		Assert.Equal(80f, QualitySettings.shadowDistance);
 		Assert.Equal(2f, QualitySettings.shadowNearPlaneOffset);
-		Assert.Equal(33.33333f / 2 + 50, QualitySettings.shadowCascade2Split, 3);
-		Assert.Equal(new Vector3(6.666667f, 40.5f, 50f), QualitySettings.shadowCascade4Split);
+		Assert.Equal((33.33333f / 2 + 50) / 100, QualitySettings.shadowCascade2Split, 3);
+		Assert.Equal(new Vector3(6.666667f / 100f, 0.405f, 0.5f), QualitySettings.shadowCascade4Split);
 		Assert.True(settings.IsEnabledAndSupported(null));
 		settings.shadowDistance = Param(0f);
 		Assert.False(settings.IsEnabledAndSupported(null));

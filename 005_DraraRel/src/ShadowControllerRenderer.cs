@@ -15,10 +15,10 @@ public sealed class ShadowControllerRenderer : PostProcessEffectRenderer<ShadowC
     {
         QualitySettings.shadowDistance = this.settings.shadowDistance.value;
         QualitySettings.shadowNearPlaneOffset = this.settings.shadowNearPlaneOffset.value;
-        // Bias 0 yields 50; bias 1 yields 33.33333 / 2 + 50 ≈ 66.67.
-        QualitySettings.shadowCascade2Split = (float)((double)this.shadowCascade2SplitDefault * (double)this.settings.shadowCascadeBias.value / 2.0 + 50.0);
-        // Only the middle split scales with bias: bias 0 gives 20, bias 1 gives 20 + 0.5 + 20 =
-        // 40.5.
-        QualitySettings.shadowCascade4Split = new Vector3(this.shadowCascade4SplitDefault.x, (float)((double)this.shadowCascade4SplitDefault.y * (double)this.settings.shadowCascadeBias.value + 0.5 * (double)this.settings.shadowCascadeBias.value + 20.0), this.shadowCascade4SplitDefault.z);
+        // Bias 0 yields 0.5; bias 1 yields (33.33333 / 2 + 50) / 100 ≈ 0.6667.
+        QualitySettings.shadowCascade2Split = (float)(((double)this.shadowCascade2SplitDefault * (double)this.settings.shadowCascadeBias.value / 2.0 + 50.0) / 100.0);
+        // Only the middle split scales with bias: bias 0 gives 0.2, bias 1 gives (20 + 0.5 + 20) / 100 =
+        // 0.405.
+        QualitySettings.shadowCascade4Split = new Vector3(this.shadowCascade4SplitDefault.x / 100f, (float)(((double)this.shadowCascade4SplitDefault.y * (double)this.settings.shadowCascadeBias.value + 0.5 * (double)this.settings.shadowCascadeBias.value + 20.0) / 100.0), this.shadowCascade4SplitDefault.z / 100f);
     }
 }
