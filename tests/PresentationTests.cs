@@ -346,6 +346,24 @@ public class PresentationTests
 		Assert.Equal(new Vector2(3f, top - 10f), rt.anchoredPosition);
 	}
 
+	[Fact]
+	public void AutoScreensaver_on_an_overlay_canvas_takes_its_corners_as_screen_pixels()
+	{
+		PlayerLoopStandIn.Reset();
+		Canvas canvas = Add<Canvas>("Canvas");
+		canvas.renderMode = RenderMode.ScreenSpaceOverlay;
+		GameObject ui = new GameObject("Ui", typeof(RectTransform));
+		RectTransform rt = (RectTransform)ui.transform;
+		rt.SetParent(canvas.transform);
+		rt.anchoredPosition = new Vector2(0f, 900f);
+		ui.AddComponent<SubwaySplits.AutoScreensaver>();
+
+		PlayerLoopStandIn.Frame();
+
+		// The top edge is at 950 pixels, 950 - 540 = 410 above the centre; there is no camera at all.
+		Assert.Equal(new Vector2(0f, 1310f), rt.anchoredPosition);
+	}
+
 	// Job 43: flashback capture over part 008's movie capture.
 	[Fact]
 	public void FlashbackCapture_makes_one_recorder_starts_and_stops_it_and_drops_it_when_disabled()

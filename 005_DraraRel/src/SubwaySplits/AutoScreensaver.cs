@@ -37,15 +37,16 @@ namespace SubwaySplits
 
             Canvas canvas = rt.GetComponentInParent<Canvas>();
             Camera cam = canvas != null ? canvas.worldCamera : null;
+            bool overlay = canvas != null && canvas.renderMode == RenderMode.ScreenSpaceOverlay;
 
-            if (cam == null)
+            if (cam == null && !overlay)
             {
-                // Fallback for Overlay canvases or failed lookups
+                // Fallback for failed lookups
                 cam = GameObject.FindWithTag("MainCamera")?.GetComponent<Camera>();
                 if (cam == null) cam = Camera.main;
             }
 
-            if (cam == null) return;
+            if (cam == null && !overlay) return;
 
 
             Vector3[] worldCorners = new Vector3[4];
@@ -60,7 +61,8 @@ namespace SubwaySplits
                 Vector3 screenPos;
                 // If we're on a Canvas with World Space mode, we use WorldToScreenPoint
                 // with the specific camera that's rendering that UI.
-                screenPos = cam.WorldToScreenPoint(worldCorners[i]);
+                // Overlay canvas corners are already in screen pixels.
+                screenPos = overlay ? worldCorners[i] : cam.WorldToScreenPoint(worldCorners[i]);
 
                 // Measured from half the screen height. With Screen.height 1080 and a corner at y
                 // 900, the distance is 900 - 540 = 360.
