@@ -24,6 +24,12 @@ public class GameLogicTests
 	}
 
 	[Fact]
+	public void TimeStampHelper_InPast_is_true_for_an_earlier_offset()
+	{
+		Assert.True(TimeStampHelper.InPast(-1, 0));
+	}
+
+	[Fact]
 	public void TimeStampHelper_Difference_is_the_distance_either_way_without_overflow()
 	{
 		Assert.Equal(8, TimeStampHelper.Difference(-3, 5));

@@ -27,9 +27,8 @@ public abstract class TimeStampHelper
     public static bool InPast(int hours, int minutes)
     {
         int futureTimeStamp = TimeStampHelper.GetFutureTimeStamp(hours, minutes);
-        // Difference is never negative, so this is true only when both timestamps fall on the same
-        // second.
-        return TimeStampHelper.Difference(futureTimeStamp, (int)((Int32)(DateTime.UtcNow
-            .Subtract(new DateTime(1970, 1, 1)).TotalSeconds))) <= 0;
+        // True when the offset timestamp falls on or before the current second.
+        return futureTimeStamp <= (int)((Int32)(DateTime.UtcNow
+            .Subtract(new DateTime(1970, 1, 1)).TotalSeconds));
     }
 }
