@@ -8,7 +8,7 @@ namespace DraraRel.MenuSystem;
 /// <summary>
 /// The members of Menu&lt;T&gt; that the title menu calls: routes to other menus and confirmations (kept by this
 /// wrapper), shortcuts, and native members looked up by name (no tokens are known for them; the handles are
-/// set in the static constructor, Menu.2.cs).
+/// set in the static constructor, Menu.Handles.cs).
 /// </summary>
 public partial class Menu<T> : Menu where T : Menu<T>
 {
