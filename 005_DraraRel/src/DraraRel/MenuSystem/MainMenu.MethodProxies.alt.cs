@@ -1,4 +1,4 @@
-// Left out of the build (GUIDE.md "Pieces and repeats", *.alt.cs is not compiled): members of MainMenu.2.cs, moved here unchanged.
+// Left out of the build (GUIDE.md "Pieces and repeats", *.alt.cs is not compiled): members of MainMenu.Proxies.cs, moved here unchanged.
 // MainMenu.cs holds the built copy of these members (the managed MainMenu; gaps.md §1.1).
 using System;
 using System.Runtime.CompilerServices;

@@ -1,4 +1,4 @@
-// Left out of the build (GUIDE.md "Pieces and repeats", *.alt.cs is not compiled): members of MainMenu.3.cs, moved here unchanged.
+// Left out of the build (GUIDE.md "Pieces and repeats", *.alt.cs is not compiled): members of MainMenu.WaitToSaves.cs, moved here unchanged.
 // MainMenu.cs holds the built copy of these members (the managed MainMenu; gaps.md §1.1).
 using System;
 using Il2CppInterop.Common.Attributes;
