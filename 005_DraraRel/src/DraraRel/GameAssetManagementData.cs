@@ -140,7 +140,7 @@ namespace DraraRel
 			}
 
 			/// <summary>
-			/// The managed side (GameAssetManager.4.cs): one asset (a sub bundle of a set), keyed by
+			/// The managed side (GameAssetManager.LoadQueue.cs): one asset (a sub bundle of a set), keyed by
 			/// the hash of its name, with the assets it shares a bundle with.
 			/// </summary>
 			public void Initialize(string assetName, uint hash, uint parentSetHash, int assetIndex, int setIndex)

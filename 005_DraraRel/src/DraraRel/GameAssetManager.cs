@@ -268,8 +268,8 @@ namespace DraraRel
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
 		/// <summary>
-		/// No piece had the static constructor: the class and the handles of the proxies still built (GameAssetManager.3.cs,
-		/// .5.cs) are looked up by name and signature; the members GameAssetManager.4.cs implements need none.
+		/// No piece had the static constructor: the class and the handles of the proxies still built (GameAssetManager.PathFormatting.cs,
+		/// GameAssetManager.BackingFields.cs) are looked up by name and signature; the members GameAssetManager.LoadQueue.cs implements need none.
 		/// </summary>
 		static GameAssetManager()
 		{

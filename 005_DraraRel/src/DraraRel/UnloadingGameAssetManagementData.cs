@@ -131,7 +131,7 @@ namespace DraraRel
 			}
 
 			/// <summary>
-			/// The managed side (GameAssetManager.4.cs): set and asset data are both unloaded through
+			/// The managed side (GameAssetManager.LoadQueue.cs): set and asset data are both unloaded through
 			/// this base. A node is Completed once nothing under it still needs unloading.
 			/// </summary>
 			public enum EUnloadingState

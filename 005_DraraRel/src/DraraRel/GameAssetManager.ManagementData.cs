@@ -520,7 +520,7 @@ public sealed partial class GameAssetManager : MonoBehaviour
 	}
 
 	/// <summary>
-	/// The managed side (GameAssetManager.4.cs): a set is its main bundle plus the sub bundles beside
+	/// The managed side (GameAssetManager.LoadQueue.cs): a set is its main bundle plus the sub bundles beside
 	/// it (files named "&lt;set&gt;_..." in the same folder), opened together.
 	/// </summary>
 	public sealed partial class GameAssetSetManagementData
