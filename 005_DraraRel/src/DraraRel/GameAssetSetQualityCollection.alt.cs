@@ -1,5 +1,5 @@
 // Left out of the build (GUIDE.md "Pieces and repeats", *.alt.cs is not compiled): GameAssetSetQualityCollection.cs as it stood, moved here unchanged.
-// GameAssetSetQualityCollection.cs holds the built form: the value type with QualityName/QualityBundles that EpisodeDataManager.3.cs (and GameAssetManager.LoadQueue.cs) use.
+// GameAssetSetQualityCollection.cs holds the built form: the value type with QualityName/QualityBundles that EpisodeDataManager.StaticState.cs (and GameAssetManager.LoadQueue.cs) use.
 namespace DraraRel
 {
   public enum GameAssetSetQualityCollection

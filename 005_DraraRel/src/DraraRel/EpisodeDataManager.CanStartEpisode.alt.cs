@@ -1,5 +1,5 @@
-// Left out of the build (GUIDE.md "Pieces and repeats", *.alt.cs is not compiled): members of EpisodeDataManager.3.cs, moved here unchanged.
-// EpisodeDataManager.7.cs holds the built CanStartEpisodeState (the native numbering, from -3); this managed shape is used nowhere.
+// Left out of the build (GUIDE.md "Pieces and repeats", *.alt.cs is not compiled): members of EpisodeDataManager.StaticState.cs, moved here unchanged.
+// EpisodeDataManager.Coroutines.cs holds the built CanStartEpisodeState (the native numbering, from -3); this managed shape is used nowhere.
 using System.Security.Cryptography;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
