@@ -1,5 +1,5 @@
 // The proxy copy of ClothBuffer's members, out of the build (*.alt.cs): the managed copy in
-// AlembicRecorder.5.cs (GenerateRemapIndices, Capture, Dispose) is the one built (GUIDE.md, pieces).
+// AlembicRecorder.ClothBuffer.cs (GenerateRemapIndices, Capture, Dispose) is the one built (GUIDE.md, pieces).
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using System;

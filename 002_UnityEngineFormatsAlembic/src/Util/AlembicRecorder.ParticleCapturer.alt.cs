@@ -2,7 +2,7 @@
 // sample with addressable position/rotation slots (m_data.positions.addr, ref m_data.positions,
 // m_data.rotations) and helpers (ExportPointsBegin/End, aeNativeAPI, CreatePinnedPointList) that this
 // part's aePointsData (Sdk/AlembicSdk.cs: positions is an IntPtr property) does not have, so they
-// cannot compile without reshaping that native struct. The proxy copy (AlembicRecorder.7.cs) is built.
+// cannot compile without reshaping that native struct. The proxy copy (AlembicRecorder.MeshCapturers.cs) is built.
 using System;
 using System.Linq;
 using UnityEngine.Formats.Alembic.Sdk;
