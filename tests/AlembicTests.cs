@@ -73,7 +73,7 @@ public class AlembicTests
 	private static AlembicRecorder.CaptureNode Node(AlembicRecorder.CaptureNode parent, bool withTransformCapturer) =>
 		new AlembicRecorder.CaptureNode { parent = parent, transformCapturer = withTransformCapturer ? new AlembicRecorder.TransformCapturer() : null };
 
-	// Job 52: a recording run. The recorder's native ProcessRecording captures its node once a frame; the
+	// A recording run. The recorder's native ProcessRecording captures its node once a frame; the
 	// node's managed Capture decides, by the 1/30 s slot of Time.time, which capturers' native Capture runs.
 	// The skinned capturer's native Capture runs the managed ClothBuffer on its cloth and hands the plug-in
 	// the pinned vertices and normals that the managed code computed; the particle capturer's own native Capture runs.

@@ -10,7 +10,7 @@ using Xunit;
 
 namespace Game.Tests;
 
-// 005's scene set-up and asset jobs (JOBS.md 2-6), run through the game's own code on the Unity stand-in.
+// 005's scene set-up and assets, run through the game's own code on the Unity stand-in.
 public class AssetsTests
 {
 	// No game class in the repo implements IProgressiveStart: the test's scene brings its own.
@@ -40,7 +40,7 @@ public class AssetsTests
 		return pi;
 	}
 
-	// Job 2: ProgressiveInitialiser started by the frame loop sets up each enabled, not-yet-started part once, in order.
+	// ProgressiveInitialiser started by the frame loop sets up each enabled, not-yet-started part once, in order.
 	[Fact]
 	public void ProgressiveInitialiser_Start_sets_up_enabled_unstarted_parts_once_in_order()
 	{
@@ -111,7 +111,7 @@ public class AssetsTests
 		Assert.True(given.Started());
 	}
 
-	// Job 3: the episode initialiser validates the episode's save, then hands on to the gameplay initialiser.
+	// The episode initialiser validates the episode's save, then hands on to the gameplay initialiser.
 	[Fact]
 	public void EpisodeProgressiveInitialiser_validates_the_save_then_begins_gameplay()
 	{
@@ -156,7 +156,7 @@ public class AssetsTests
 		Assert.Equal(new[] { "Episode.Awake", "Episode.Start", "Episode.OnEnable" }, Part.Log);
 	}
 
-	// Jobs 4, 5: GameAssetManager on a GameObject, its path formatting (a native method) answered by the host.
+	// GameAssetManager on a GameObject, its path formatting (a native method) answered by the host.
 	internal static GameAssetManager NewAssetManager()
 	{
 		PlayerLoopStandIn.Reset();
@@ -179,7 +179,7 @@ public class AssetsTests
 		return root;
 	}
 
-	// Job 4: a set in a folder of the search location is opened with its sub bundles by the frame loop, an asset asked
+	// A set in a folder of the search location is opened with its sub bundles by the frame loop, an asset asked
 	// for is loaded under the quality the native side picked, and at zero references the set is unloaded, its sub
 	// bundles after it; asked for again, it is loaded again.
 	[Fact]
@@ -266,7 +266,7 @@ public class AssetsTests
 		GameAssetManager.LowIoRequired = false;
 	}
 
-	// Job 4's Update: scene operations go to the host each frame and background loading starts with the first one; a set
+	// GameAssetManager's Update: scene operations go to the host each frame and background loading starts with the first one; a set
 	// in no search location fails to load and, released, is unloaded at once.
 	[Fact]
 	public void GameAssetManager_Update_starts_background_loading_and_a_set_found_nowhere_fails_and_unloads_at_once()
@@ -288,7 +288,7 @@ public class AssetsTests
 		Assert.False(manager.HaveBundlesToUnload());
 	}
 
-	// Job 5: an asset whose sub bundle the set doesn't have yet gives the NULL handle and puts the set back in the load queue.
+	// An asset whose sub bundle the set doesn't have yet gives the NULL handle and puts the set back in the load queue.
 	[Fact]
 	public void GameAssetManager_LoadAssetFromGameAssetSet_without_the_sub_bundle_gives_the_NULL_handle_and_requeues_the_set()
 	{

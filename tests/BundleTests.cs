@@ -8,11 +8,11 @@ using Xunit;
 
 namespace Game.Tests;
 
-// 005's environment bundles (JOBS.md 6): a lighting stub's BundleLoader takes its sets from GameAssetManager, which opens
+// 005's environment bundles: a lighting stub's BundleLoader takes its sets from GameAssetManager, which opens
 // them from the bundle files of its search location.
 public class BundleTests
 {
-	// Job 6: acquire -> background load through the frame loop -> OnBundlesOpened once -> percentage -> release; shown
+	// Acquire -> background load through the frame loop -> OnBundlesOpened once -> percentage -> release; shown
 	// again while its sub bundles still wait to close, the stub opens anew with them.
 	[Fact]
 	public void LightingStub_bundles_load_in_the_background_open_once_and_are_released()

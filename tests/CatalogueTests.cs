@@ -12,7 +12,7 @@ using Xunit;
 
 namespace Game.Tests;
 
-// Jobs 7, 10, 11, 12 (JOBS.md): episode catalogue, store and missing-content prompts, video prewarm, title screen.
+// Episode catalogue, store and missing-content prompts, video prewarm, title screen.
 public class CatalogueTests
 {
 	private static VideoClip NewVideoClip() => new VideoClip(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<VideoClip>.NativeClassPtr));
@@ -24,7 +24,7 @@ public class CatalogueTests
 		return asset;
 	}
 
-	// Job 11: VideoManager makes one player per clip of a "Video" track and stays Preparing until every player is warmed.
+	// VideoManager makes one player per clip of a "Video" track and stays Preparing until every player is warmed.
 	[Fact]
 	public void VideoManager_one_player_per_video_track_clip_preparing_until_warmed()
 	{
@@ -83,7 +83,7 @@ public class CatalogueTests
 		Assert.Single(go.GetComponents<VideoManager>());
 	}
 
-	// Job 10: DLCManager hands the store item to the platform's handler, which opens its store listing.
+	// DLCManager hands the store item to the platform's handler, which opens its store listing.
 	[Fact]
 	public void DLCManager_OpenPlatformStoreForItem_hands_the_item_to_the_platform_handler()
 	{
@@ -108,7 +108,7 @@ public class CatalogueTests
 		return list;
 	}
 
-	// Job 7: an episode's catalogue entry names its data bundle and both quality sets after its index.
+	// An episode's catalogue entry names its data bundle and both quality sets after its index.
 	[Fact]
 	public void AvailableEpisodeData_index_3_names_ep3_and_its_quality_sets()
 	{

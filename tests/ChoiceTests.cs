@@ -12,7 +12,7 @@ using Xunit;
 
 namespace Game.Tests;
 
-// 005's choice job (JOBS.md 26), run through the game's own code: the scene-loading choice state over the native
+// 005's choice, run through the game's own code: the scene-loading choice state over the native
 // choice state.
 public class ChoiceTests
 {
@@ -21,7 +21,7 @@ public class ChoiceTests
 		*(bool*)(state + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BaseState>.NativeClassPtr, "isRunning"))) = running;
 	}
 
-	// Job 26: StartState / StopState reach the native choice state, whose running flag StateStarted reports; the
+	// StartState / StopState reach the native choice state, whose running flag StateStarted reports; the
 	// scene name comes from the helper's native Name.
 	[Fact]
 	public void SceneLoaderChoiceState_starts_and_stops_through_the_native_state_and_names_its_scene()
@@ -127,7 +127,7 @@ public class ChoiceTests
 		return player;
 	}
 
-	// Job 26: a main choice starts an idle timer of the mirror state's time frame, hands its start and analytics
+	// A main choice starts an idle timer of the mirror state's time frame, hands its start and analytics
 	// data to the native graphic, narrates a centre choice, and completes once its frames have held the completed
 	// option logic for over a second (the hold starts again when the logic goes back to incomplete). Of its two
 	// players, the one docked on option 0 hovers there and the one moving towards option 1 hovers and enters it.
@@ -234,7 +234,7 @@ public class ChoiceTests
 		}
 	}
 
-	// Job 56: the crowd play interface is handed the running main choice and lets it go at the end (host-side
+	// The crowd play interface is handed the running main choice and lets it go at the end (host-side
 	// voting keeps it in m_current meanwhile).
 	[Fact]
 	public void CrowdPlayChoiceInterface_holds_the_main_choice_between_start_and_end()

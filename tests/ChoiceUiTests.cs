@@ -14,7 +14,7 @@ using Xunit;
 
 namespace Game.Tests;
 
-// 005's option and override UI (JOBS.md 27), run through the game's own code.
+// 005's option and override UI, run through the game's own code.
 public class ChoiceUiTests
 {
 	private static T New<T>() where T : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase => Il2CppObjectPool.Get<T>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr));
@@ -35,7 +35,7 @@ public class ChoiceUiTests
 		return option;
 	}
 
-	// Job 27: SetDocks crosses the sensor colours, takes each slot's dock from the map and names the station after the carousel.
+	// SetDocks crosses the sensor colours, takes each slot's dock from the map and names the station after the carousel.
 	[Fact]
 	public void TargetOptionGraphic_SetDocks_crosses_colours_and_initiates_one_named_dock_per_slot_from_the_map()
 	{

@@ -8,10 +8,10 @@ using Xunit;
 
 namespace Game.Tests;
 
-// 005's plain-logic jobs (JOBS.md 8, 9, 22-24, 39, 48, 51), run through the game's own code.
+// 005's plain logic, run through the game's own code.
 public class GameLogicTests
 {
-	// Job 51: TimeStampHelper.
+	// TimeStampHelper.
 	[Fact]
 	public void TimeStampHelper_future_stamp_is_now_plus_the_offset_and_not_in_the_past()
 	{
@@ -32,7 +32,7 @@ public class GameLogicTests
 		Assert.Equal(int.MaxValue, TimeStampHelper.Difference(-1, int.MaxValue - 1));
 	}
 
-	// Job 8: DLCManager's statics.
+	// DLCManager's statics.
 	[Fact]
 	public void DLCManager_maps_season_episode_to_book_element_and_language()
 	{
@@ -97,7 +97,7 @@ public class GameLogicTests
 		return handler;
 	}
 
-	// Job 9: status and install gating through the platform's DLC handler (its native side is the store).
+	// Status and install gating through the platform's DLC handler (its native side is the store).
 	[Fact]
 	public void DLCManager_passes_the_store_status_through_and_gates_install_on_session_version_and_store()
 	{
@@ -131,7 +131,7 @@ public class GameLogicTests
 		NativeRuntime.Unregister(NativeRuntime.MethodOf(typeof(SessionManager), "get_Instance"));
 	}
 
-	// Job 7: chunk names.
+	// Chunk names.
 	[Fact]
 	public void ChunkBundleHelper_SanitiseChunkName_strips_the_article_marker_and_end_brackets()
 	{
@@ -139,7 +139,7 @@ public class GameLogicTests
 		Assert.Equal("Cave [a] b", ChunkBundleHelper.SanitiseChunkName(" Cave [a] b]\r\n"));
 	}
 
-	// Job 39: the phone-controller server data.
+	// The phone-controller server data.
 	[Fact]
 	public void ServerData_encodes_its_addresses_and_reads_back_the_list_string()
 	{

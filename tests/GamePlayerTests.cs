@@ -10,8 +10,7 @@ using Xunit;
 
 namespace Game.Tests;
 
-// Job 31 (GamePlayer): device label, cursor angles clamped, option over, connection state. Waits on GamePlayer coming
-// into 005's build with the save chain (the GamePlayer group there); excluded in tests.csproj until then.
+// GamePlayer: device label, cursor angles clamped, option over, connection state.
 public class GamePlayerTests
 {
 	// A player on its object whose native controller is the given user index (-1 keyboard, -2 mouse), virtual or a

@@ -17,7 +17,7 @@ using Xunit;
 
 namespace Game.Tests;
 
-// 005's LAN jobs (JOBS.md 39-41). The game's LiteNetLib is compiled into the game (proxies): its
+// 005's LAN controllers and invites. The game's LiteNetLib is compiled into the game (proxies): its
 // socket side is the host's part, registered here; the managed hosts and the invite pipe run for real.
 public class LanTests
 {
@@ -54,7 +54,7 @@ public class LanTests
 		return events;
 	}
 
-	// Job 39: the phone-controller host.
+	// The phone-controller host.
 	[Fact]
 	public void LiteNetServer_hosts_on_its_port_shows_its_server_data_and_reports_a_phone_joining_sending_and_leaving()
 	{
@@ -105,7 +105,7 @@ public class LanTests
 		Assert.Equal(new[] { QrCodeManager.QrCodeStatus.Success }, statuses);
 	}
 
-	// Job 40: the controller client. Nothing in the code sets its target (m_targetIP/m_targetPort have no setter), so the host sees null:0.
+	// The controller client. Nothing in the code sets its target (m_targetIP/m_targetPort have no setter), so the host sees null:0.
 	[Fact]
 	public void LiteNetClient_connects_through_the_host_and_waits_for_the_connected_peer_id()
 	{
@@ -173,7 +173,7 @@ public class LanTests
 		Assert.Equal(0, client.GetConnectionId());
 	}
 
-	// Job 40: the other controller client. Connect hands its target, as an EndPoint, and its key to the native ConnectByEndpoint (the host's part: a host on this machine answers).
+	// The other controller client. Connect hands its target, as an EndPoint, and its key to the native ConnectByEndpoint (the host's part: a host on this machine answers).
 	[Fact]
 	public void ClientNetworking_connects_to_its_loopback_target_through_an_endpoint_and_its_key()
 	{
@@ -203,7 +203,7 @@ public class LanTests
 		Assert.Empty(NativeRuntime.Calls);
 	}
 
-	// Job 41: the crossplay invite pipe, through the game's GOG listener (its pipe name and platform data are the host's part).
+	// The crossplay invite pipe, through the game's GOG listener (its pipe name and platform data are the host's part).
 	[Fact]
 	public void GOG_invite_listener_writes_its_platform_file_and_hands_a_piped_invite_to_the_callback_after_the_delay()
 	{

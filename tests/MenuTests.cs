@@ -12,8 +12,7 @@ using Xunit;
 
 namespace Game.Tests;
 
-// 005's menu jobs (JOBS.md 14-18) on the Unity stand-in. In: 18 (SliderSelectableController). Out (see the csproj group):
-// 17 InteractableMenuElement, 16 DeviceSelectionMenu, 14 NewProfileMenu, 15 PlayerDisconnectedMenu all need GamePlayer.
+// 005's stepped option (SliderSelectableController) on the Unity stand-in.
 public class MenuTests
 {
 	private static T Child<T>(GameObject parent, string name) where T : Component
@@ -43,7 +42,7 @@ public class MenuTests
 		return slider;
 	}
 
-	// Job 18: plus/minus step, wrap to the opposite bound, relabel, and save each change under the setting's id.
+	// Plus/minus step, wrap to the opposite bound, relabel, and save each change under the setting's id.
 	[Fact]
 	public void SteppedOption_wraps_at_the_bounds_relabels_and_saves_each_step()
 	{

@@ -13,7 +13,7 @@ using Xunit;
 
 namespace Game.Tests;
 
-// 005's menu core (JOBS.md 17): InteractableMenuElement's pad and mouse navigation on the Unity stand-in, its sounds
+// 005's menu core: InteractableMenuElement's pad and mouse navigation on the Unity stand-in, its sounds
 // and the player's inputs crossing to the host.
 public class MenusCoreTests
 {
@@ -75,7 +75,7 @@ public class MenusCoreTests
 		return menu;
 	}
 
-	// Job 17: a pad press moves the selection with the move sound; at the end it wraps with the wrap sound (pitch
+	// A pad press moves the selection with the move sound; at the end it wraps with the wrap sound (pitch
 	// 0.8 +- 0.05) and stays; an accessible player hears no wrap sound.
 	[Fact]
 	public void Navigation_pad_press_moves_the_selection_and_plays_the_move_then_the_wrap_sound()

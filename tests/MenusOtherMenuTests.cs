@@ -13,7 +13,7 @@ using Xunit;
 
 namespace Game.Tests;
 
-// 005's other menus that derive Menu<T> (JOBS.md 15, 16).
+// 005's other menus that derive Menu<T>.
 public class MenusOtherMenuTests
 {
 	private static T Native<T>() where T : Il2CppSystem.Object => Il2CppObjectPool.Get<T>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr));
@@ -21,7 +21,7 @@ public class MenusOtherMenuTests
 	private static unsafe void SetStatic<T>(string field, IntPtr value) =>
 		IL2CPP.il2cpp_field_static_set_value(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<T>.NativeClassPtr, field), (void*)value);
 
-	// Job 15: Quit leaves the lobby group, marks the main menu disconnected before changing to it, leaves one base state
+	// Quit leaves the lobby group, marks the main menu disconnected before changing to it, leaves one base state
 	// for the pause state to remove, clears the local player's properties and disconnects from Photon.
 	[Fact]
 	public void PlayerDisconnected_quit_goes_to_the_main_menu_state_clears_properties_and_disconnects()
@@ -51,7 +51,7 @@ public class MenusOtherMenuTests
 		Assert.Equal(disconnects + 1, PhotonNetwork.Disconnects);
 	}
 
-	// Job 16: enabled for its player, the menu shows only the panel of that player's device, with the device's instruction
+	// Enabled for its player, the menu shows only the panel of that player's device, with the device's instruction
 	// text (its wording by profile and split screen), and closes through the menu system.
 	[Fact]
 	public void DeviceSelection_shows_the_players_device_panel_with_its_text_and_closes()
@@ -94,7 +94,7 @@ public class MenusOtherMenuTests
 		PlayerOptions.m_splitScreenConfiguration = SplitScreenConfiguration.None;
 	}
 
-	// Job 16: on PlayStation, in the front-end and network-lobby menus, each Update sets the cancel action's PS A button
+	// On PlayStation, in the front-end and network-lobby menus, each Update sets the cancel action's PS A button
 	// press state, through the menu's player and its menu input, to whether that player uses a joystick or a controller.
 	[Fact]
 	public void DeviceSelection_update_on_playstation_sets_the_cancel_button_from_the_players_control()

@@ -11,9 +11,8 @@ using Xunit;
 
 namespace Game.Tests;
 
-// 005's other menus (JOBS.md 15, 16, 19) on the Unity stand-in. In: 19's CreditsHeader, CreditsSection and
-// CreditsSubSection. The menus themselves (CreditsMenu, PlayerDisconnectedMenu, DeviceSelectionMenu) derive Menu<T>
-// and wait with it (MenusOtherMenuTests.cs, out of the compile until then).
+// 005's credits parts on the Unity stand-in: CreditsHeader, CreditsSection and CreditsSubSection. The menus
+// themselves (CreditsMenu, PlayerDisconnectedMenu, DeviceSelectionMenu) derive Menu<T> (MenusOtherMenuTests.cs).
 public class MenusOtherTests
 {
 	private static void Set(object target, string field, object value) =>
@@ -43,7 +42,7 @@ public class MenusOtherTests
 		return header;
 	}
 
-	// Job 19: a header fills its first sections (as many as it has slots), each section makes its sub-sections under its
+	// A header fills its first sections (as many as it has slots), each section makes its sub-sections under its
 	// group (the native Init gets each sub-section's data), and on the next frame the sections lay themselves out.
 	[Fact]
 	public void CreditsHeader_fills_its_slots_and_the_sections_lay_out_their_sub_sections()

@@ -10,7 +10,7 @@ using Xunit;
 
 namespace Game.Tests;
 
-// 005's misc area: job 42 (narration: which items are spoken under which settings).
+// 005's misc area: narration (which items are spoken under which settings).
 public class MiscTests
 {
 	private static T Native<T>() where T : Il2CppSystem.Object => (T)Activator.CreateInstance(typeof(T), IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr));
@@ -46,7 +46,7 @@ public class MiscTests
 		}
 	}
 
-	// Job 42: a menu item reaches a new narration queue as pronounceable text when the screen reader is on; both
+	// A menu item reaches a new narration queue as pronounceable text when the screen reader is on; both
 	// speech streams speak through the Windows speech system.
 	[Fact]
 	public void Menu_item_is_spoken_through_a_new_narration_queue_as_pronounceable_text()

@@ -16,10 +16,10 @@ using Xunit;
 
 namespace Game.Tests;
 
-// 005's online jobs (JOBS.md 29-33, 55), run through the game's own code on the Photon PUN stand-in (no server).
+// 005's online parts, run through the game's own code on the Photon PUN stand-in (no server).
 public class OnlineTests
 {
-	// Job 29: PhotonPauseHandler.
+	// PhotonPauseHandler.
 	[Fact]
 	public void PhotonPauseHandler_unpause_is_timed_one_round_trip_ahead_and_refused_while_pending()
 	{
@@ -62,7 +62,7 @@ public class OnlineTests
 		Assert.False(handler.RequestIsOngoing());
 	}
 
-	// Job 33: PcNetworkStatus, its ping pointed at this machine.
+	// PcNetworkStatus, its ping pointed at this machine.
 	private static List<bool> CheckNetwork(string address, int frames)
 	{
 		PlayerLoopStandIn.Reset();
@@ -97,7 +97,7 @@ public class OnlineTests
 		Assert.Equal(new[] { false }, CheckNetwork("not-an-ip-address", 200));
 	}
 
-	// Job 30: OnlineSyncManager over a room of Photon players the host stand-in answers for.
+	// OnlineSyncManager over a room of Photon players the host stand-in answers for.
 	private static readonly Dictionary<IntPtr, int> ActorNumbers = new();
 
 	private static PhotonPlayer NewPlayer(int actorNumber)
@@ -164,7 +164,7 @@ public class OnlineTests
 		Assert.Equal(5, NativeRuntime.Calls.Count(c => c.MethodName == "CloseExt"));
 	}
 
-	// Job 55: PhotonInterface, room by code. The host's part turns the code into the room name, hosts, and on joining
+	// PhotonInterface, room by code. The host's part turns the code into the room name, hosts, and on joining
 	// the room named in its native m_roomName its episode-availability check refuses: it calls back the game's
 	// FailedToJoinRoomDelegate, read from its native OnFailedToJoinRoom field, with EDontHaveEpisode.
 	[Fact]

@@ -15,7 +15,7 @@ using PlayerList = Il2CppSystem.Collections.Generic.List<PlayFab.Party.PlayFabPl
 
 namespace Game.Tests;
 
-// 005's Party jobs (JOBS.md 35, 36): PlayFabIntegration run through the game's own Party wrapper, with the
+// 005's Party side: PlayFabIntegration run through the game's own Party wrapper, with the
 // Party library's native side registered on the host.
 public class PartyTests
 {
@@ -117,7 +117,7 @@ public class PartyTests
 		return profile;
 	}
 
-	// Job 35: a network is created and joined; a remote player who joins becomes a GamePlayer and is muted or
+	// A network is created and joined; a remote player who joins becomes a GamePlayer and is muted or
 	// unmuted (Steam: only a blocked friend is muted); tear-down disconnects and cleans the manager up.
 	[Fact]
 	public void Party_network_join_turns_a_remote_player_into_a_GamePlayer_and_mutes_a_blocked_Steam_friend()
@@ -199,7 +199,7 @@ public class PartyTests
 		}
 	}
 
-	// Job 36: with text to speech set up for the language, a chat line is read aloud from after its "name:"
+	// With text to speech set up for the language, a chat line is read aloud from after its "name:"
 	// part through the local chat control; the same text is not requested twice in a row.
 	[Fact]
 	public void NarrateChat_requests_speech_of_the_message_once_through_the_local_chat_control()

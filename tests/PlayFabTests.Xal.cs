@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Game.Tests;
 
-// 005's Xbox jobs (JOBS.md 37, 38): XalIntegration through the XAL stand-ins (Xbox Live is not reached).
+// 005's Xbox side: XalIntegration through the XAL stand-ins (Xbox Live is not reached).
 public partial class PlayFabTests
 {
 	private static XalIntegration StartXal()
@@ -31,7 +31,7 @@ public partial class PlayFabTests
 		return done.Task.Result;
 	}
 
-	// Job 37: XalIntegration.SignIn tries silently, then with the UI; the signed-in user becomes the primary user, until
+	// XalIntegration.SignIn tries silently, then with the UI; the signed-in user becomes the primary user, until
 	// the Xbox services report its gamertag changed: then the game is told the user was kicked.
 	[Fact]
 	public void XalIntegration_signs_in_silently_then_with_UI_and_keeps_the_user()
@@ -92,7 +92,7 @@ public partial class PlayFabTests
 		Assert.Same(first, xal.PrimaryUser);
 	}
 
-	// Job 38: an achievement unlock is queued as an Xbox Live progress request and sent on the next Update.
+	// An achievement unlock is queued as an Xbox Live progress request and sent on the next Update.
 	[Fact]
 	public void XalIntegration_UnlockAchievement_sends_the_progress_request_on_Update()
 	{

@@ -11,7 +11,7 @@ using Xunit;
 
 namespace Game.Tests;
 
-// 005's PlayFab / Party / Xbox jobs (JOBS.md 34-38), run through the game's own code.
+// 005's PlayFab / Party / Xbox side, run through the game's own code.
 public partial class PlayFabTests
 {
 	private static void StartRunner(bool managerExists)
@@ -25,7 +25,7 @@ public partial class PlayFabTests
 		PlayerLoopStandIn.Run(40);
 	}
 
-	// Job 34: PlayFabRunner.Init makes a device id once, keeps it, and logs in with it (the first login creates the account).
+	// PlayFabRunner.Init makes a device id once, keeps it, and logs in with it (the first login creates the account).
 	[Fact]
 	public void PlayFabRunner_logs_in_with_a_device_id_made_once_and_kept()
 	{

@@ -21,7 +21,7 @@ using Xunit;
 
 namespace Game.Tests;
 
-// 005's presentation, scene-behaviour, utility and debug jobs (JOBS.md 42-47, 49-51), run on the Unity stand-in.
+// 005's presentation, scene-behaviour, utility and debug parts, run on the Unity stand-in.
 public class PresentationTests
 {
 	private static T Add<T>(string name, Vector3 position = default) where T : Component
@@ -47,7 +47,7 @@ public class PresentationTests
 		return log.ToString();
 	}
 
-	// Job 46: environment motion, frame by frame.
+	// Environment motion, frame by frame.
 	[Fact]
 	public void EnvironmentMotion_rotates_bobs_follows_and_resets_over_frames()
 	{
@@ -166,7 +166,7 @@ public class PresentationTests
 		Assert.Equal(new Vector3(3, 2, 0), label.m_text.transform.localPosition);
 	}
 
-	// Job 47: scene and system behaviours.
+	// Scene and system behaviours.
 	[Fact]
 	public void SceneBehaviours_persist_stop_sleep_disable_cameras_point_canvases_and_set_shadows()
 	{
@@ -239,7 +239,7 @@ public class PresentationTests
 		Assert.False(settings.IsEnabledAndSupported(null));
 	}
 
-	// Job 51: small utilities.
+	// Small utilities.
 	[Fact]
 	public void SmallUtilities_pulse_haptics_log_cameras_free_the_cursor_and_make_render_textures()
 	{
@@ -327,7 +327,7 @@ public class PresentationTests
 		Assert.Equal(new Vector2(3f, top - 10f), rt.anchoredPosition);
 	}
 
-	// Job 43: flashback capture over part 008's movie capture.
+	// Flashback capture over part 008's movie capture.
 	[Fact]
 	public void FlashbackCapture_makes_one_recorder_starts_and_stops_it_and_drops_it_when_disabled()
 	{
@@ -359,7 +359,7 @@ public class PresentationTests
 		FlashbackOTron.DisableFlashbackCapture();
 	}
 
-	// Job 49: the remote debug console.
+	// The remote debug console.
 	[Fact]
 	public void RemoteController_passes_log_messages_on_with_their_kind_and_cycles_its_windows()
 	{
@@ -413,7 +413,7 @@ public class PresentationTests
 		Assert.Equal((RemoteController.EMode.Both, true, true), (remote.m_mode, remote.m_uiWindow.activeSelf, remote.m_consoleWindow.activeSelf));
 	}
 
-	// Job 45: camera lights and the blend helper.
+	// Camera lights and the blend helper.
 	[Fact]
 	public void LightsActivator_boosts_far_cameras_resolves_scene_refs_and_lights_only_for_key_1_cameras()
 	{
@@ -465,7 +465,7 @@ public class PresentationTests
 		Assert.Throws<NullReferenceException>(() => CameraBlendManager.StoreFinalPosition());
 	}
 
-	// Job 44 (the part in the build): the automatic photo capture the timeline tracks drive.
+	// The automatic photo capture the timeline tracks drive.
 	[Fact]
 	public void PolaroidAutoCapture_hands_the_folder_and_story_tree_picture_name_to_the_native_controller()
 	{

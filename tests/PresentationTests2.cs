@@ -9,11 +9,11 @@ using Xunit;
 
 namespace Game.Tests;
 
-// 005's presentation jobs of session 3 (JOBS.md 6, 44, 45) on the Unity stand-in. In: ChunkTrack, AutomatedOverlayManager (44),
-// DemoCharactersMixerBehaviour (45).
+// More of 005's presentation on the Unity stand-in: ChunkTrack, AutomatedOverlayManager,
+// DemoCharactersMixerBehaviour.
 public class PresentationTests2
 {
-	// Job 44: the chunk track hands the graph its own mixer, with one input a clip.
+	// The chunk track hands the graph its own mixer, with one input a clip.
 	[Fact]
 	public void ChunkTrack_creates_a_chunk_mixer_with_one_input_per_clip()
 	{
@@ -24,7 +24,7 @@ public class PresentationTests2
 		Assert.IsType<ChunkTrackMixer>(((ScriptPlayable<ChunkTrackMixer>)mixer).GetBehaviour());
 	}
 
-	// Job 44: a layer an automated overlay hides isn't drawn; a shown or unlinked layer is.
+	// A layer an automated overlay hides isn't drawn; a shown or unlinked layer is.
 	[Fact]
 	public void AutomatedOverlay_draws_only_layers_its_data_does_not_hide()
 	{
@@ -38,7 +38,7 @@ public class PresentationTests2
 		Assert.True(AutomatedOverlayManager.ShouldShotframeOverlayLayerBeDrawn("rain"));
 	}
 
-	// Job 45: the previs mixer registers the game mode of each character clip that has weight this frame, only those.
+	// The previs mixer registers the game mode of each character clip that has weight this frame, only those.
 	[Fact]
 	public void DemoCharactersMixer_registers_only_weighted_character_clips()
 	{

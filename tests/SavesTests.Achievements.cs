@@ -9,8 +9,7 @@ using Xunit;
 
 namespace Game.Tests;
 
-// Job 57 (AchievementManager, MultiPlatformAchievements, TelemetryEvents): waits on the save chain (SaveUserInfo) and
-// GamePlayer coming into 005's build (see the jobs 20, 59, 21 group there); excluded in tests.csproj until then.
+// Achievements and telemetry (AchievementManager, MultiPlatformAchievements, TelemetryEvents).
 public partial class SavesTests
 {
 	[Fact]

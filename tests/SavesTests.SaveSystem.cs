@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Game.Tests;
 
-// Job 59's save system proper (SaveInterface, LowLevelIOInterfacePC).
+// The save system proper (SaveInterface, LowLevelIOInterfacePC).
 public partial class SavesTests
 {
 	[Fact]

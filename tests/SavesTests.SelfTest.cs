@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Game.Tests;
 
-// Job 21: the save-interface self-test. Its coroutines are native (SaveInterfaceTests' iterator classes); the host's part
+// The save-interface self-test. Its coroutines are native (SaveInterfaceTests' iterator classes); the host's part
 // stands in for them, writing and deleting slot files in a temporary folder, and the proxies step them.
 public partial class SavesTests
 {

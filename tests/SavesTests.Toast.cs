@@ -10,8 +10,7 @@ using Xunit;
 
 namespace Game.Tests;
 
-// Job 32 (ToastHandler): waits on GamePlayer coming into 005's build with the save chain (see the jobs 20, 59, 21 group
-// there); excluded in tests.csproj until then.
+// The save toast (ToastHandler).
 public partial class SavesTests
 {
 	// The scene's serialised fields, as the engine fills them, and the host's panels: the player each panel is for and

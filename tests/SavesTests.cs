@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Game.Tests;
 
-// 005's save jobs (JOBS.md 20, 59, 21): the preferences backend, the save system and its self-test.
+// 005's saves: the preferences backend, the save system and its self-test.
 public partial class SavesTests
 {
 	// The host's part of the preferences store: one dictionary, shared by whichever native store IN_PlayerPrefs made.
@@ -29,7 +29,7 @@ public partial class SavesTests
 	private static List<string> CallsTo(string method) =>
 		NativeRuntime.Calls.Where(c => c.MethodName == method).Select(c => NativeRuntime.ClassOf(c.Instance)?.Name).ToList();
 
-	// Job 20: the cloud store is chosen when PlayFab storage is reachable, made and loaded once, and takes the writes.
+	// The cloud store is chosen when PlayFab storage is reachable, made and loaded once, and takes the writes.
 	[Fact]
 	public void IN_PlayerPrefs_picks_the_cloud_store_when_reachable_and_loads_it_once()
 	{
@@ -75,7 +75,7 @@ public partial class SavesTests
 		Assert.False(IN_PlayerPrefs.Accessible());
 	}
 
-	// Job 59 (the part in the build): the save steps of a script hand their fields to the native save and read its answer back.
+	// The save steps of a script hand their fields to the native save and read its answer back.
 	[Fact]
 	public void AutoSave_and_CheckpointSave_evaluate_in_the_host_with_their_own_fields()
 	{

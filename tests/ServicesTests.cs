@@ -10,8 +10,7 @@ using Xunit;
 
 namespace Game.Tests;
 
-// Jobs 58 (localisation and subtitles) and 56 (Twitch crowd play): 005's proxies joined to the host. Job 57
-// (achievements, telemetry) and CrowdPlayChoiceInterface are still out of the build (see 005's csproj).
+// Localisation and subtitles, and Twitch crowd play: 005's proxies joined to the host.
 public class ServicesTests
 {
 	[Fact]

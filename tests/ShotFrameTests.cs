@@ -8,11 +8,11 @@ using Xunit;
 
 namespace Game.Tests;
 
-// 005's shot frame and previs-character jobs of session 3 (JOBS.md 44, 45) on the Unity stand-in. In: ShotFrameClip,
-// ShotFramePlayableBehaviour, the ShotFrame* proxies (44), DemoCharactersManager (45).
+// 005's shot frames and previs characters on the Unity stand-in: ShotFrameClip,
+// ShotFramePlayableBehaviour, the ShotFrame* proxies, DemoCharactersManager.
 public class ShotFrameTests
 {
-	// Job 44: a shot frame clip finds its image data through the image data module by its template's id; a miss logs the clip's id.
+	// A shot frame clip finds its image data through the image data module by its template's id; a miss logs the clip's id.
 	[Fact]
 	public void ShotFrameClip_finds_image_data_by_template_id_and_logs_a_miss()
 	{
@@ -50,7 +50,7 @@ public class ShotFrameTests
 		}
 	}
 
-	// Job 44: a behaviour looks its debug mask up once; a miss (no manager yet) is kept, so a manager that comes later isn't asked.
+	// A behaviour looks its debug mask up once; a miss (no manager yet) is kept, so a manager that comes later isn't asked.
 	[Fact]
 	public void ShotFramePlayableBehaviour_keeps_a_debug_mask_miss()
 	{
@@ -66,7 +66,7 @@ public class ShotFrameTests
 		Assert.DoesNotContain(NativeRuntime.Calls, c => c.MethodName == "get_Instance");
 	}
 
-	// Job 45: moving to a set shows the previs parent and activates that set only; the others are deactivated.
+	// Moving to a set shows the previs parent and activates that set only; the others are deactivated.
 	[Fact]
 	public void DemoCharactersManager_transitions_to_the_named_set_only()
 	{

@@ -15,7 +15,7 @@ using Xunit;
 
 namespace Game.Tests;
 
-// Jobs 54 (QR code) and 60 (engine plug-ins): each proxy's main call, joined to the host's part.
+// The QR code and the engine plug-ins: each proxy's main call, joined to the host's part.
 public class SmallPartsTests
 {
 	internal static T Native<T>() => (T)Activator.CreateInstance(typeof(T), IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr));

@@ -11,7 +11,7 @@ using Il2CppList = Il2CppSystem.Collections.Generic;
 
 namespace Game.Tests;
 
-// 005's badge and story jobs (JOBS.md 22-25), run through the game's own code.
+// 005's badges and story, run through the game's own code.
 public class StoryTests
 {
 	private static EpisodesBadgesData Episode(int episode, params (string id, float score)[] badges)
@@ -26,7 +26,7 @@ public class StoryTests
 		return data;
 	}
 
-	// Job 23: Profile's badge history.
+	// Profile's badge history.
 	[Fact]
 	public void Profile_averages_each_badge_over_its_episodes_highest_first_and_reports_list_positions()
 	{
@@ -93,7 +93,7 @@ public class StoryTests
 		return list;
 	}
 
-	// Job 24: the story beats sent between players.
+	// The story beats sent between players.
 	[Fact]
 	public void StoryBeatInfo_round_trips_through_its_net_message_keeping_beat_numbers_and_missing_beats()
 	{
@@ -160,7 +160,7 @@ public class StoryTests
 	private static PairBadgeScores Pair(string a, string b, float score, PlayeStyleBadges badge, float badgeScore) =>
 		new PairBadgeScores { PlayerA = a, PlayerB = b, Score = score, HighestAndLowestBadges = new BadgeAward.PlayerBadgeToScore(badge, badgeScore) };
 
-	// Job 22: the badges handed out at the end of an episode.
+	// The badges handed out at the end of an episode.
 	[Fact]
 	public void BadgeAward_awards_player_badges_without_conflicts_pair_badges_and_the_team_badge()
 	{
@@ -199,7 +199,7 @@ public class StoryTests
 		*(T*)(node.Pointer + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StoryTreeNode>.NativeClassPtr, name))) = value;
 	}
 
-	// Job 25: the detailed story-tree node. A failed node with a GOOD rating and no past event: title from the
+	// The detailed story-tree node. A failed node with a GOOD rating and no past event: title from the
 	// node's id, failed colours, telemetry text, locked state; hover is ignored in tutorial mode; restart only from current.
 	[Fact]
 	public void StoryTreeNodeDetailed_shows_state_colours_and_telemetry_and_restarts_only_from_current()

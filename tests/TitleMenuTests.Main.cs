@@ -13,7 +13,7 @@ using Xunit;
 
 namespace Game.Tests;
 
-// Job 12 (the title screen, MainMenu) and job 10's MainMenu side (the high-def store dialog), on the Unity stand-in.
+// The title screen (MainMenu) and its store dialogs (high-def, language), on the Unity stand-in.
 public class TitleMenuMainTests
 {
 	private const BindingFlags Own = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
@@ -87,7 +87,7 @@ public class TitleMenuMainTests
 		Assert.Equal(menu.Pointer, from);
 	}
 
-	// Job 12: of the saves found, the newest file is the one offered: Continue shown, New hidden, its episode (pretty
+	// Of the saves found, the newest file is the one offered: Continue shown, New hidden, its episode (pretty
 	// name), its file time and its % complete on the save panel; once the panel has faded in, confirmed Continue
 	// opens the save menu.
 	[Fact]
@@ -124,7 +124,7 @@ public class TitleMenuMainTests
 		AssertConfirmedPressOpensSaveMenu(menu, menu.OnNewStoryButtonPressed);
 	}
 
-	// Job 12: the first entry asks about narration; turning it on writes the setting (1), then the EULA popup's accept
+	// The first entry asks about narration; turning it on writes the setting (1), then the EULA popup's accept
 	// writes it again with the voice-over language and saves the accessibility settings.
 	[Fact]
 	public void Title_first_entry_narration_and_eula_popups_write_settings()
@@ -152,7 +152,7 @@ public class TitleMenuMainTests
 		Assert.Contains(NativeRuntime.Calls, c => c.MethodName == "WriteSettings");
 	}
 
-	// Job 12: on later entries the minimum-spec check warns once (the stand-in's video card lacks ARGB32).
+	// On later entries the minimum-spec check warns once (the stand-in's video card lacks ARGB32).
 	[Fact]
 	public void Title_min_spec_warning_is_shown_once()
 	{
@@ -169,7 +169,7 @@ public class TitleMenuMainTests
 		Assert.Null(typeof(MainMenu).GetField("m_popUP", Own).GetValue(null));
 	}
 
-	// Job 12: Quit asks first; the confirming press quits (recorded by the stand-in, not carried out).
+	// Quit asks first; the confirming press quits (recorded by the stand-in, not carried out).
 	[Fact]
 	public void Title_quit_is_confirmed_then_recorded()
 	{
@@ -183,7 +183,7 @@ public class TitleMenuMainTests
 		Assert.Equal(quits + 1, Application.QuitRequests);
 	}
 
-	// Job 10, MainMenu side: the high-def dialog offers the store only outside family share, and the store page is
+	// The high-def dialog offers the store only outside family share, and the store page is
 	// recorded, not opened; under family share there is just the close button.
 	[Fact]
 	public void Title_high_def_dialog_store_button_only_outside_family_share()
@@ -205,7 +205,7 @@ public class TitleMenuMainTests
 		Assert.Empty(Application.OpenedUrls);
 	}
 
-	// Job 10, the language dialog: a non-English voice-over whose pack is missing offers the store (recorded, not opened)
+	// The language dialog: a non-English voice-over whose pack is missing offers the store (recorded, not opened)
 	// with the pack's name in the message; with the pack installed there is only the close button.
 	[Fact]
 	public void Title_language_dialog_offers_the_missing_pack_in_the_store()

@@ -10,8 +10,7 @@ using Xunit;
 
 namespace Game.Tests;
 
-// Job 13's save slot (SaveSlotSelectable), in the build ahead of SaveSlotsMenu (which waits on the MenuSystem knot and
-// on the types listed in the csproj).
+// A save slot (SaveSlotSelectable) of the save slots menu.
 public class TitleMenuSaveSlotTests
 {
 	private static SaveInterface.SaveInfo Info(string name, int slot) => new SaveInterface.SaveInfo { m_name = name, m_slot = slot };
@@ -29,7 +28,7 @@ public class TitleMenuSaveSlotTests
 		return slot;
 	}
 
-	// Job 13: a slot's save info starts the load of that save for the slot (file name and slot index cross to the host),
+	// A slot's save info starts the load of that save for the slot (file name and slot index cross to the host),
 	// and the save that comes back is the slot's.
 	[Fact]
 	public void SaveSlot_save_info_loads_that_save_for_the_slot()

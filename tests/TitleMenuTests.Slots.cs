@@ -15,8 +15,7 @@ using Xunit;
 
 namespace Game.Tests;
 
-// Job 13's menu (SaveSlotsMenu) on the Unity stand-in. Out of tests.csproj's compile until the MenuSystem knot
-// (Menu<T>/MenuManager with the menus of all three menu areas) lands in 005's build; turn it on then.
+// The save slots menu (SaveSlotsMenu) on the Unity stand-in.
 public class TitleMenuSlotsTests
 {
 	private readonly GameplaySettings settings;
@@ -77,7 +76,7 @@ public class TitleMenuSlotsTests
 		return menu;
 	}
 
-	// Job 13: enabling the menu scans the saves; the scan's result puts each save in the slot of its number; selecting a
+	// Enabling the menu scans the saves; the scan's result puts each save in the slot of its number; selecting a
 	// slot shows its preview; confirming a slot that holds a save asks before overwriting it; choosing another (empty)
 	// slot then moves the preview and the delete target to it.
 	[Fact]

@@ -8,8 +8,7 @@ using Xunit;
 
 namespace Game.Tests;
 
-// 005's title menu jobs (JOBS.md 12-14, and job 10's MainMenu side) on the Unity stand-in. Out of tests.csproj's compile
-// until the MenuSystem knot (Menu<T>/MenuManager, the menus-core, menus-other and menus-title files) lands in the build.
+// 005's new profile menu (NewProfileMenu) on the Unity stand-in.
 public class TitleMenuTests
 {
 	private static NewProfileMenu NewProfile(string name)
@@ -21,7 +20,7 @@ public class TitleMenuTests
 		return menu;
 	}
 
-	// Job 14: a name holding a restricted character is refused without a word; a good name shows the pop-up with the
+	// A name holding a restricted character is refused without a word; a good name shows the pop-up with the
 	// localised text; the next menu closes every menu and loads the title scene.
 	[Fact]
 	public void NewProfileName_restricted_character_refuses_silently_good_name_shows_popup_then_next_menu()

@@ -12,10 +12,10 @@ using Xunit;
 
 namespace Game.Tests;
 
-// 005's UI jobs (JOBS.md 19, 27, 28), run through the game's own code.
+// 005's UI, run through the game's own code.
 public class UiTests
 {
-	// Job 19: the credits data's glyph stream (headers, sections, sub-sections, names, then software).
+	// The credits data's glyph stream (headers, sections, sub-sections, names, then software).
 	[Fact]
 	public void CreditsData_glyph_stream_walks_headers_sections_names_then_software()
 	{
@@ -46,7 +46,7 @@ public class UiTests
 		Assert.Equal("z", new string(glyphs.ToArray()));
 	}
 
-	// Job 27 (part): the choice-effect subclass's adrenaline hooks reach the game's native effect with their arguments.
+	// The choice-effect subclass's adrenaline hooks reach the game's native effect with their arguments.
 	[Fact]
 	public void DemoChoiceUIEffects_adrenaline_start_and_update_cross_with_position_duration_and_progress()
 	{
@@ -74,7 +74,7 @@ public class UiTests
 		return display;
 	}
 
-	// Job 28: voters de-duplicated; the banner goes idle -> scroll -> display -> idle with the last two names.
+	// Voters de-duplicated; the banner goes idle -> scroll -> display -> idle with the last two names.
 	[Fact]
 	public void CrowdPlayUserDisplay_repeat_voter_ignored_and_banner_scrolls_then_displays_the_last_two()
 	{

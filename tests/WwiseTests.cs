@@ -12,10 +12,10 @@ using Xunit;
 
 namespace Game.Tests;
 
-// 005's Wwise helpers (JOBS.md 48): the sound engine's native side is the host's part, registered here.
+// 005's Wwise helpers: the sound engine's native side is the host's part, registered here.
 public class WwiseTests
 {
-	// Job 48: a constant read through AkSoundEngine asks the engine each time; the WAAPI args become JSON.
+	// A constant read through AkSoundEngine asks the engine each time; the WAAPI args become JSON.
 	[Fact]
 	public void SoundEngineConstants_come_from_the_engine_and_waapi_args_serialise()
 	{
@@ -58,7 +58,7 @@ public class WwiseTests
 		Assert.Equal(2, seen.Count);
 	}
 
-	// Job 50: each test camera is shown in turn and shot into the capture folder, then the cycle quits.
+	// Each test camera is shown in turn and shot into the capture folder, then the cycle quits.
 	[Fact]
 	public void CycleTestCams_shoots_each_camera_then_quits()
 	{

@@ -537,7 +537,7 @@ public partial class EpisodeDataManager : MonoBehaviour
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
-    // The class's handles and static constructor (gaps.md: declared nowhere). No metadata tokens are known, so
+    // The class's handles and static constructor, which the given code lacked. No metadata tokens are known, so
     // methods are looked up by name and signature.
     private static readonly IntPtr NativeFieldInfoPtr__CurrentEpisode_k__BackingField;
     private static readonly IntPtr NativeFieldInfoPtr_m_mainEpisodeSceneLoadOp;

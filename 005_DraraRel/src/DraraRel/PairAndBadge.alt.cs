@@ -1,4 +1,4 @@
-// Left out of the build: Badge as a read-only Nullable<PlayeStyleBadges> proxy; BadgeAward (job 22) sets it as a PairBadges,
+// Left out of the build: Badge as a read-only Nullable<PlayeStyleBadges> proxy; BadgeAward sets it as a PairBadges,
 // which PairAndBadge.cs now holds in the same native field.
 using Il2CppInterop.Runtime;
 

@@ -1,5 +1,5 @@
 // Left out of the build (GUIDE.md "Pieces and repeats", *.alt.cs is not compiled): members of MainMenu.3.cs, moved here unchanged.
-// MainMenu.cs holds the built copy of these members (the managed MainMenu; gaps.md §1.1).
+// MainMenu.cs holds the built copy of these members (the managed MainMenu).
 using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime.Attributes;
