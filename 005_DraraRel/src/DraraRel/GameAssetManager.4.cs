@@ -772,9 +772,9 @@ public sealed partial class GameAssetManager : MonoBehaviour
         this.ProcessAssetLoadRequests();
         if (this.GoodTimeToUnloadBundles())
         {
-            int myCounter = 0;
-            this.ProcessAssetUnloadRequests(ref myCounter);
-            this.ProcessGameAssetSetUnloadRequests(ref myCounter);
+            int unloadsThisFrame = 0;
+            this.ProcessAssetUnloadRequests(ref unloadsThisFrame);
+            this.ProcessGameAssetSetUnloadRequests(ref unloadsThisFrame);
         }
     }
 
@@ -828,12 +828,12 @@ public sealed partial class GameAssetManager : MonoBehaviour
         return (this._assetsQueuedForLoad.Count <= 0 && this._setsQueuedForLoad.Count <= 0) || (this.UseLowIO() && this.m_loadIsBlocked != null && this.m_loadIsBlocked());
     }
 
-    private void ProcessAssetUnloadRequests(ref int myCounter)
+    private void ProcessAssetUnloadRequests(ref int unloadsThisFrame)
     {
         int maxUnloads = this.GetMaxUnloadsPerFrame();
         // The queue is walked backwards so RemoveAt(i) does not shift the entries still to be
         // visited.
-        for (int i = this._assetsQueuedForUnload.Count - 1; i >= 0 && myCounter < maxUnloads; i--)
+        for (int i = this._assetsQueuedForUnload.Count - 1; i >= 0 && unloadsThisFrame < maxUnloads; i--)
         {
             uint hash = this._assetsQueuedForUnload[i];
             int index = this._assetManagementData.FindIndex((GameAssetManagementData h) => h.Hash == hash);
@@ -852,15 +852,15 @@ public sealed partial class GameAssetManager : MonoBehaviour
             {
                 gameAssetManagementData.TimeToNextUnloadCheck = timeToNextUnloadCheck;
                 this._assetsQueuedForUnload.RemoveAt(i);
-                myCounter++;
+                unloadsThisFrame++;
             }
         }
     }
 
-    private void ProcessGameAssetSetUnloadRequests(ref int myCounter)
+    private void ProcessGameAssetSetUnloadRequests(ref int unloadsThisFrame)
     {
         int maxUnloads = this.GetMaxUnloadsPerFrame();
-        for (int i = this._setsQueuedForUnload.Count - 1; i >= 0 && myCounter < maxUnloads; i--)
+        for (int i = this._setsQueuedForUnload.Count - 1; i >= 0 && unloadsThisFrame < maxUnloads; i--)
         {
             uint hash = this._setsQueuedForUnload[i];
             int index = this._setManagementData.FindIndex((GameAssetSetManagementData h) => h.Hash == hash);
@@ -879,7 +879,7 @@ public sealed partial class GameAssetManager : MonoBehaviour
             {
                 gameAssetSetManagementData.TimeToNextUnloadCheck = timeToNextUnloadCheck;
                 this._setsQueuedForUnload.RemoveAt(i);
-                myCounter++;
+                unloadsThisFrame++;
             }
         }
     }

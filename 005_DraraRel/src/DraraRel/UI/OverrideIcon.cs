@@ -40,15 +40,15 @@ public class OverrideIcon : MonoBehaviour
         int num = 0;
         // Counts "MedScan" only at indexes 1 and 2 of RemainingSteps, so the count is always 0, 1
         // or 2; any other entry is ignored.
-        var trash = PlayerMenu.Group.GetSabotageTask(m_player).RemainingSteps;
+        var remainingSteps = PlayerMenu.Group.GetSabotageTask(m_player).RemainingSteps;
         // With fewer than three steps, both indexes are skipped and the count stays 0.
-        if (trash.Length >= 3)
+        if (remainingSteps.Length >= 3)
         {
-            if (trash[1] == "MedScan")
+            if (remainingSteps[1] == "MedScan")
             {
                 num += 1;
             }
-            if (trash[2] == "MedScan")
+            if (remainingSteps[2] == "MedScan")
             {
                 num += 1;
             }
