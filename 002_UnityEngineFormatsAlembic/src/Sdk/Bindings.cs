@@ -257,8 +257,7 @@ namespace UnityEngine.Formats.Alembic.Sdk
         /// </summary>
         public void EachChild(Action<aiObject> f)
         {
-            var tmp = f;
-            var refc = GCHandle.Alloc(tmp);
+            var refc = GCHandle.Alloc(f);
             // The method group becomes a temporary delegate that is only rooted during this call.
             // That is enough because enumeration finishes before the call returns.
             aiObjectEnumerateChild(this, Trampoline, (IntPtr)refc);
