@@ -1,5 +1,5 @@
 // Left out of the build (GUIDE.md "Pieces and repeats", *.alt.cs is not compiled): members of EpisodeDataManager.AssetLookups.cs, moved here unchanged.
-// EpisodeDataManager.StaticState.cs holds the built copy of these static members (plain managed fields and event; gaps.md §1.1).
+// EpisodeDataManager.StaticState.cs holds the built copy of these static members (plain managed fields and event).
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;

@@ -1,5 +1,5 @@
 // Left out of the build (GUIDE.md "Pieces and repeats", *.alt.cs is not compiled): members of GameAssetManager.BackingFields.cs, moved here unchanged.
-// GameAssetManager.LoadQueue.cs holds the built copy of these members (the managed implementation; gaps.md §1.1).
+// GameAssetManager.LoadQueue.cs holds the built copy of these members (the managed implementation).
 using System;
 using UnityEngine;
 using Il2CppInterop.Runtime;
