@@ -10,7 +10,7 @@ using Xunit;
 
 namespace Game.Tests;
 
-// 005's scene set-up and assets, run through the game's own code on the Unity stand-in.
+// The game's scene set-up and assets, run through the game's own code on the Unity stand-in.
 public class AssetsTests
 {
 	// No game class in the repo implements IProgressiveStart: the test's scene brings its own.

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Game.Tests;
 
-// 005's environment bundles: a lighting stub's BundleLoader takes its sets from GameAssetManager, which opens
+// The game's environment bundles: a lighting stub's BundleLoader takes its sets from GameAssetManager, which opens
 // them from the bundle files of its search location.
 public class BundleTests
 {

@@ -12,7 +12,7 @@ using Xunit;
 
 namespace Game.Tests;
 
-// 005's choice, run through the game's own code: the scene-loading choice state over the native
+// The game's choice, run through the game's own code: the scene-loading choice state over the native
 // choice state.
 public class ChoiceTests
 {

@@ -14,7 +14,7 @@ using Xunit;
 
 namespace Game.Tests;
 
-// 005's option and override UI, run through the game's own code.
+// The game's option and override UI, run through the game's own code.
 public class ChoiceUiTests
 {
 	private static T New<T>() where T : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase => Il2CppObjectPool.Get<T>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr));

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Game.Tests;
 
-// Part 008 (Assembly-CSharp-firstpass): the Xbox XAL service, movie capture and lens-flare proxies joined to the host.
+// Assembly-CSharp-firstpass: the Xbox XAL service, movie capture and lens-flare proxies joined to the host.
 public class FirstpassTests
 {
 	[Fact]

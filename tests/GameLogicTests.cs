@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Game.Tests;
 
-// 005's plain logic, run through the game's own code.
+// The game's plain logic, run through the game's own code.
 public class GameLogicTests
 {
 	// TimeStampHelper.

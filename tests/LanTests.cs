@@ -17,7 +17,7 @@ using Xunit;
 
 namespace Game.Tests;
 
-// 005's LAN controllers and invites. The game's LiteNetLib is compiled into the game (proxies): its
+// The game's LAN controllers and invites. The game's LiteNetLib is compiled into the game (proxies): its
 // socket side is the host's part, registered here; the managed hosts and the invite pipe run for real.
 public class LanTests
 {

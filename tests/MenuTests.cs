@@ -12,7 +12,7 @@ using Xunit;
 
 namespace Game.Tests;
 
-// 005's stepped option (SliderSelectableController) on the Unity stand-in.
+// The game's stepped option (SliderSelectableController) on the Unity stand-in.
 public class MenuTests
 {
 	private static T Child<T>(GameObject parent, string name) where T : Component

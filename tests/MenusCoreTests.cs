@@ -13,7 +13,7 @@ using Xunit;
 
 namespace Game.Tests;
 
-// 005's menu core: InteractableMenuElement's pad and mouse navigation on the Unity stand-in, its sounds
+// The game's menu core: InteractableMenuElement's pad and mouse navigation on the Unity stand-in, its sounds
 // and the player's inputs crossing to the host.
 public class MenusCoreTests
 {

@@ -13,7 +13,7 @@ using Xunit;
 
 namespace Game.Tests;
 
-// 005's other menus that derive Menu<T>.
+// The game's other menus that derive Menu<T>.
 public class MenusOtherMenuTests
 {
 	private static T Native<T>() where T : Il2CppSystem.Object => Il2CppObjectPool.Get<T>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr));

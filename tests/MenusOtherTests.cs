@@ -11,7 +11,7 @@ using Xunit;
 
 namespace Game.Tests;
 
-// 005's credits parts on the Unity stand-in: CreditsHeader, CreditsSection and CreditsSubSection. The menus
+// The game's credits parts on the Unity stand-in: CreditsHeader, CreditsSection and CreditsSubSection. The menus
 // themselves (CreditsMenu, PlayerDisconnectedMenu, DeviceSelectionMenu) derive Menu<T> (MenusOtherMenuTests.cs).
 public class MenusOtherTests
 {

@@ -10,7 +10,7 @@ using Xunit;
 
 namespace Game.Tests;
 
-// 005's misc area: narration (which items are spoken under which settings).
+// The game's misc area: narration (which items are spoken under which settings).
 public class MiscTests
 {
 	private static T Native<T>() where T : Il2CppSystem.Object => (T)Activator.CreateInstance(typeof(T), IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr));

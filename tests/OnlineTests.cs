@@ -16,7 +16,7 @@ using Xunit;
 
 namespace Game.Tests;
 
-// 005's online parts, run through the game's own code on the Photon PUN stand-in (no server).
+// The game's online parts, run through the game's own code on the Photon PUN stand-in (no server).
 public class OnlineTests
 {
 	// PhotonPauseHandler.

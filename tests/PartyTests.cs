@@ -15,7 +15,7 @@ using PlayerList = Il2CppSystem.Collections.Generic.List<PlayFab.Party.PlayFabPl
 
 namespace Game.Tests;
 
-// 005's Party side: PlayFabIntegration run through the game's own Party wrapper, with the
+// The game's Party side: PlayFabIntegration run through the game's own Party wrapper, with the
 // Party library's native side registered on the host.
 public class PartyTests
 {

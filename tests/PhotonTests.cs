@@ -25,7 +25,7 @@ public class PhotonTests
 
 	private static unsafe string NativeString(IntPtr obj, string field) => IL2CPP.Il2CppStringToManaged(*(IntPtr*)(obj + NativeRuntime.ClassOf(obj).Fields[field].Offset));
 
-	// Room by code, 013/012 side: the client is set up for the room connection, the peer hands it the
+	// Room by code, PhotonRealtime/Photon3Unity3D side: the client is set up for the room connection, the peer hands it the
 	// server's response through its listener, and the client's state change and response reach the game.
 	[Fact]
 	public unsafe void RoomConnection_ClientSetUpAndAnsweredThroughListener()

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Game.Tests;
 
-// 005's Xbox side: XalIntegration through the XAL stand-ins (Xbox Live is not reached).
+// The game's Xbox side: XalIntegration through the XAL stand-ins (Xbox Live is not reached).
 public partial class PlayFabTests
 {
 	private static XalIntegration StartXal()

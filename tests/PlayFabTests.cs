@@ -11,7 +11,7 @@ using Xunit;
 
 namespace Game.Tests;
 
-// 005's PlayFab / Party / Xbox side, run through the game's own code.
+// The game's PlayFab / Party / Xbox side, run through the game's own code.
 public partial class PlayFabTests
 {
 	private static void StartRunner(bool managerExists)

@@ -21,7 +21,7 @@ using Xunit;
 
 namespace Game.Tests;
 
-// 005's presentation, scene-behaviour, utility and debug parts, run on the Unity stand-in.
+// The game's presentation, scene-behaviour, utility and debug parts, run on the Unity stand-in.
 public class PresentationTests
 {
 	private static T Add<T>(string name, Vector3 position = default) where T : Component
@@ -364,7 +364,7 @@ public class PresentationTests
 		Assert.Equal(new Vector2(0f, 1310f), rt.anchoredPosition);
 	}
 
-	// Flashback capture over part 008's movie capture.
+	// Flashback capture over Assembly-CSharp-firstpass's movie capture.
 	[Fact]
 	public void FlashbackCapture_makes_one_recorder_starts_and_stops_it_and_drops_it_when_disabled()
 	{

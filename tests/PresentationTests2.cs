@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Game.Tests;
 
-// More of 005's presentation on the Unity stand-in: ChunkTrack, AutomatedOverlayManager,
+// More of the game's presentation on the Unity stand-in: ChunkTrack, AutomatedOverlayManager,
 // DemoCharactersMixerBehaviour.
 public class PresentationTests2
 {

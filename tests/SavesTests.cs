@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Game.Tests;
 
-// 005's saves: the preferences backend, the save system and its self-test.
+// The game's saves: the preferences backend, the save system and its self-test.
 public partial class SavesTests
 {
 	// The host's part of the preferences store: one dictionary, shared by whichever native store IN_PlayerPrefs made.

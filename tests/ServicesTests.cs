@@ -10,7 +10,7 @@ using Xunit;
 
 namespace Game.Tests;
 
-// Localisation and subtitles, and Twitch crowd play: 005's proxies joined to the host.
+// Localisation and subtitles, and Twitch crowd play: the game's proxies joined to the host.
 public class ServicesTests
 {
 	[Fact]

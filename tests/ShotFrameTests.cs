@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Game.Tests;
 
-// 005's shot frames and previs characters on the Unity stand-in: ShotFrameClip,
+// The game's shot frames and previs characters on the Unity stand-in: ShotFrameClip,
 // ShotFramePlayableBehaviour, the ShotFrame* proxies, DemoCharactersManager.
 public class ShotFrameTests
 {

@@ -11,7 +11,7 @@ using Il2CppList = Il2CppSystem.Collections.Generic;
 
 namespace Game.Tests;
 
-// 005's badges and story, run through the game's own code.
+// The game's badges and story, run through the game's own code.
 public class StoryTests
 {
 	private static EpisodesBadgesData Episode(int episode, params (string id, float score)[] badges)

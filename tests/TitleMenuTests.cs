@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Game.Tests;
 
-// 005's new profile menu (NewProfileMenu) on the Unity stand-in.
+// The game's new profile menu (NewProfileMenu) on the Unity stand-in.
 public class TitleMenuTests
 {
 	private static NewProfileMenu NewProfile(string name)

@@ -12,7 +12,7 @@ using Xunit;
 
 namespace Game.Tests;
 
-// 005's UI, run through the game's own code.
+// The game's UI, run through the game's own code.
 public class UiTests
 {
 	// The credits data's glyph stream (headers, sections, sub-sections, names, then software).

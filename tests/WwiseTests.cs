@@ -12,7 +12,7 @@ using Xunit;
 
 namespace Game.Tests;
 
-// 005's Wwise helpers: the sound engine's native side is the host's part, registered here.
+// The game's Wwise helpers: the sound engine's native side is the host's part, registered here.
 public class WwiseTests
 {
 	// A constant read through AkSoundEngine asks the engine each time; the WAAPI args become JSON.
