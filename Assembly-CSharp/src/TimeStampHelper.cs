@@ -28,7 +28,7 @@ public abstract class TimeStampHelper
     {
         int futureTimeStamp = TimeStampHelper.GetFutureTimeStamp(hours, minutes);
         // True when the offset timestamp falls on or before the current second.
-        return futureTimeStamp <= (int)((Int32)(DateTime.UtcNow
-            .Subtract(new DateTime(1970, 1, 1)).TotalSeconds));
+        return futureTimeStamp <= (int)DateTime.UtcNow
+            .Subtract(new DateTime(1970, 1, 1)).TotalSeconds;
     }
 }
