@@ -225,7 +225,7 @@ namespace DraraRel.MenuSystem
 
             // Only one direction is taken per frame, in the order down, up, right, left. The move
             // sound and the hold loop start only when the move succeeded.
-            if (LocalControllerArrowDownDown() || PlayerInput.GetNavDowndir(m_assignedPlayer.GetPlayerID()))
+            if (navDirection == 1)
             {
                 if (DownNavigation())
                 {
@@ -233,7 +233,7 @@ namespace DraraRel.MenuSystem
                     CheckForHold();
                 }
             }
-            else if (LocalControllerArrowUpDown() || PlayerInput.GetNavUpdir(m_assignedPlayer.GetPlayerID()))
+            else if (navDirection == 2)
             {
                 if (UpNavigation())
                 {
@@ -241,7 +241,7 @@ namespace DraraRel.MenuSystem
                     CheckForHold();
                 }
             }
-            else if (LocalControllerArrowRightDown() || PlayerInput.GetNavRightdir(m_assignedPlayer.GetPlayerID()))
+            else if (navDirection == 3)
             {
                 if (RightNavigation())
                 {
@@ -249,7 +249,7 @@ namespace DraraRel.MenuSystem
                     CheckForHold();
                 }
             }
-            else if (LocalControllerArrowLeftDown() || PlayerInput.GetNavLeftdir(m_assignedPlayer.GetPlayerID()))
+            else if (navDirection == 4)
             {
                 if (LeftNavigation())
                 {
