@@ -24,7 +24,7 @@ public class CatalogueTests
 		return asset;
 	}
 
-	// VideoManager makes one player per clip of a "Video" track and stays Preparing until every player is warmed.
+	// VideoManager makes one player per clip of a "Video" track and stays Preparing until every player is warmed, one after the other.
 	[Fact]
 	public void VideoManager_one_player_per_video_track_clip_preparing_until_warmed()
 	{
@@ -46,16 +46,15 @@ public class CatalogueTests
 		Assert.Equal(VideoAudioOutputMode.None, player1.audioOutputMode);
 		Assert.Same(manager, VideoManager.GetVideoManager(root));
 
+		var stepped = new System.Collections.Generic.List<(VideoPlayer, long)>();
+		player1.frameReady += (p, f) => stepped.Add((p, f));
+		player2.frameReady += (p, f) => stepped.Add((p, f));
 		manager.StartPrepare();
-		PlayerLoopStandIn.Run(5);
 		Assert.Equal(VideoManager.VideoPrepareState.Preparing, manager.State);
-		Assert.True(player1.frame > 0);
-		Assert.Equal(-1, player2.frame);
 
-		player1.gameObject.SetActive(false);
-		player2.gameObject.SetActive(false);
 		PlayerLoopStandIn.Run(5);
 		Assert.True(manager.PrewarmComplete());
+		Assert.Equal(new[] { (player1, 0L), (player1, 1L), (player1, 0L), (player2, 0L), (player2, 1L), (player2, 0L) }, stepped);
 		Assert.False(player1.isPrepared || player2.isPrepared);
 	}
 

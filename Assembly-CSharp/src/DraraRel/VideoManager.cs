@@ -195,9 +195,8 @@ namespace DraraRel
                 yield return null;
             }
 
-            // This loop ends only when the player's GameObject is deactivated. Until then,
-            // PrepareCoroutine stays on this clip and State stays Preparing.
-            while (player.gameObject.activeSelf)
+            // Steps on until the player holds a frame past the first, then steps back to it.
+            while (player.frame <= 0)
             {
                 player.StepForward();
                 yield return null;
