@@ -4,6 +4,7 @@ using DraraRel.ChoiceLogic;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Host;
 using InControl;
+using Photon.Pun;
 using Rewired;
 using UnityEngine;
 using Xunit;
@@ -131,5 +132,28 @@ public class GamePlayerTests
 		player.DynamicNetworkPlayerID = "Dynamic";
 		Assert.True(player.Registered);
 		Assert.False(player.Connected);
+	}
+
+	// The first frame after registration finishes, the player (still under its first name) is renamed to its
+	// view ID and its synced profile, found by that ID, is handed the player's node state.
+	[Fact]
+	public void GamePlayer_first_update_after_registration_gives_the_node_state_to_the_profile_of_its_view_ID()
+	{
+		PlayerLoopStandIn.Reset();
+		GamePlayer player = Player(-1);
+		PhotonNetwork.LocalPlayer = new Photon.Realtime.Player(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Photon.Realtime.Player>.NativeClassPtr));
+		NativeRuntime.Register<Photon.Realtime.Player>("get_ActorNumber", call => NativeRuntime.Box(1));
+		PhotonView view = player.gameObject.AddComponent<PhotonView>();
+		(view.ViewID, view.OwnerActorNr) = (1001, 1);
+		SyncedPlayerProfile profile = player.gameObject.AddComponent<SyncedPlayerProfile>();
+		new GameObject("Global").AddComponent<GlobalManager>();
+		player.AllocatedNetworkPlayer = NewClient();
+		player.RegistrationStatus = GamePlayer.ERegistrationStatus.Finished;
+
+		player.Update();
+
+		Assert.Equal("1001", player.name);
+		Assert.Same(profile, player.Persistent);
+		Assert.Contains(NativeRuntime.Calls, c => c.MethodName == "set_NodeState" && c.Instance == profile.Pointer);
 	}
 }

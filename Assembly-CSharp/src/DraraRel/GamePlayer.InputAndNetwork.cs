@@ -329,10 +329,10 @@ namespace DraraRel
 			CurrentMappingContext_BeforeAnimation = CurrentMappingContext;
 			if (RegistrationStatus == ERegistrationStatus.Finished)
 			{
-				Persistent.NodeState = QteInfo;
 				// After registration the object is renamed to its view ID, and Persistent and
 				// NetworkIdIsLocal depend on that name.
 				gameObject.name = PV.ViewID.ToString();
+				Persistent.NodeState = QteInfo;
 				if (GlobalManager.Instance.window_SyncStates != null && GlobalManager.Instance.window_SyncStates.gamePlayer == null)
 				{
 					GlobalManager.Instance.window_SyncStates.gamePlayer = this;
