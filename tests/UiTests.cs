@@ -81,7 +81,7 @@ public class UiTests
 		NativeRuntime.Register<Localizer>("Translate", call => NativeRuntime.NewString("<" + call.String(0) + ">"));
 		NativeRuntime.Register<CrowdPlayUtil>("GetLocalisedName", call => NativeRuntime.NewString(call.String(0).ToUpperInvariant()));
 		var display = Banner();
-		display.m_scrollAmount = 0.3f;
+		display.m_scrollTime = 0.3f;
 		display.m_displayTime = 0.25f;
 
 		foreach (string user in new[] { "ann", "bob", "ann" })
@@ -105,13 +105,30 @@ public class UiTests
 		Assert.Equal(CrowdPlayUserDisplay.EMode.EIdle, display.m_mode);
 	}
 
+	// With its own settings the banner slides down over m_scrollTime, 0.8 s: halfway after 0.4 s.
+	[Fact]
+	public void CrowdPlayUserDisplay_slides_over_its_scroll_time()
+	{
+		NativeRuntime.Register<Localizer>("Translate", call => NativeRuntime.NewString(call.String(0)));
+		NativeRuntime.Register<CrowdPlayUtil>("GetLocalisedName", call => NativeRuntime.NewString(call.String(0)));
+		var display = Banner();
+
+		display.CrowdPlayVote("ann");
+		PlayerLoopStandIn.Frame();
+		Assert.Equal(CrowdPlayUserDisplay.EMode.EScrolling, display.m_mode);
+		PlayerLoopStandIn.Run(4);
+		Assert.Equal(display.m_initPos.y - 80f, display.transform.localPosition.y, 3);
+		PlayerLoopStandIn.Run(5);
+		Assert.Equal(CrowdPlayUserDisplay.EMode.EDisplaying, display.m_mode);
+	}
+
 	[Fact]
 	public void CrowdPlayUserDisplay_a_later_voter_is_displayed_for_the_full_display_time_too()
 	{
 		NativeRuntime.Register<Localizer>("Translate", call => NativeRuntime.NewString(call.String(0)));
 		NativeRuntime.Register<CrowdPlayUtil>("GetLocalisedName", call => NativeRuntime.NewString(call.String(0)));
 		var display = Banner();
-		display.m_scrollAmount = 0.15f;
+		display.m_scrollTime = 0.15f;
 		display.m_displayTime = 0.25f;
 
 		foreach (string user in new[] { "ann", "bob" })

@@ -37,6 +37,8 @@ namespace DraraRel.UI
 
         private float m_displayCountdown;
 
+        private float m_scrollCountdown;
+
         public CrowdPlayUserDisplay.EMode m_mode;
 
         public Vector3 m_initPos;
@@ -100,8 +102,8 @@ namespace DraraRel.UI
             {
                 case CrowdPlayUserDisplay.EMode.EScrolling:
                     {
-                        this.m_scrollTime -= Time.unscaledDeltaTime;
-                        if (this.m_scrollTime <= 0f)
+                        this.m_scrollCountdown -= Time.unscaledDeltaTime;
+                        if (this.m_scrollCountdown <= 0f)
                         {
                             this.m_mode = CrowdPlayUserDisplay.EMode.EDisplaying;
                             this.m_backgroundImage.CrossFadeAlpha(0f, 0.2f, true);
@@ -112,10 +114,10 @@ namespace DraraRel.UI
                             base.transform.localPosition = new UnityEngine.Vector3(this.m_initPos.x, this.m_initPos.y - 160f, this.m_initPos.z);
                             break;
                         }
-                        // The fraction runs from 0 to 1 as m_scrollTime counts down from
-                        // m_scrollAmount. With the default 300, a value of 150 gives 0.5, so y
-                        // sits 80 below m_initPos.y.
-                        base.transform.localPosition = new UnityEngine.Vector3(this.m_initPos.x, Mathf.Lerp(this.m_initPos.y, this.m_initPos.y - 160f, 1f - this.m_scrollTime / this.m_scrollAmount), this.m_initPos.z);
+                        // The fraction runs from 0 to 1 as the countdown runs down from
+                        // m_scrollTime. With the default 0.8, 0.4 left gives 0.5, so y sits 80
+                        // below m_initPos.y.
+                        base.transform.localPosition = new UnityEngine.Vector3(this.m_initPos.x, Mathf.Lerp(this.m_initPos.y, this.m_initPos.y - 160f, 1f - this.m_scrollCountdown / this.m_scrollTime), this.m_initPos.z);
                         break;
                     }
                 case CrowdPlayUserDisplay.EMode.EDisplaying:
@@ -153,9 +155,7 @@ namespace DraraRel.UI
                             this.m_secondary.CrossFadeAlpha(0f, 0f, true);
                             this.m_backgroundImage.CrossFadeAlpha(1f, 0f, true);
                             this.m_backgroundImage.transform.localScale = new Vector3(0f, 1f, 1f);
-                            // m_scrollTime is reused as the slide countdown, so its starting value
-                            // is overwritten here.
-                            this.m_scrollTime = this.m_scrollAmount;
+                            this.m_scrollCountdown = this.m_scrollTime;
                             this.m_displayCountdown = this.m_displayTime;
                             this.m_mode = CrowdPlayUserDisplay.EMode.EScrolling;
                             this.m_newUsers = false;
