@@ -52,9 +52,9 @@ public class MenusOtherMenuTests
 	}
 
 	// Enabled for its player, the menu shows only the panel of that player's device, with the device's instruction
-	// text (its wording by profile and split screen), and closes through the menu system.
+	// text (its wording by profile and split screen), and stays open; a player set on it closes it through the menu system.
 	[Fact]
-	public void DeviceSelection_shows_the_players_device_panel_with_its_text_and_closes()
+	public void DeviceSelection_shows_the_players_device_panel_with_its_text_and_closes_once_a_player_is_set()
 	{
 		GameData data = Native<GameData>();
 		GameDataProfile profile = Native<GameDataProfile>();
@@ -80,6 +80,8 @@ public class MenusOtherMenuTests
 
 		go.SetActive(true);
 		Assert.Equal("Touch WSAD keys to steer the tank", Shown());
+		Assert.DoesNotContain(NativeRuntime.Calls, c => c.ClassName == "DraraRel.MenuSystem.MenuSystemManager" && c.MethodName == "CloseMenu");
+		menu.SetPlayer(menu.m_player);
 		Assert.Contains(NativeRuntime.Calls, c => c.ClassName == "DraraRel.MenuSystem.MenuSystemManager" && c.MethodName == "CloseMenu");
 
 		PlayerOptions.m_splitScreenConfiguration = (SplitScreenConfiguration)1;

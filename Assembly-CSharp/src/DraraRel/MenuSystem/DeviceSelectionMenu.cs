@@ -140,8 +140,10 @@ namespace DraraRel.MenuSystem
 
         public override void OnEnable()
         {
-            // Each time the menu is enabled, the stored player goes back through SetPlayer.
-            SetPlayer(m_player);
+            // Each time the menu is enabled, the stored player is set again and its panels shown; SetPlayer itself
+            // would close the menu.
+            base.SetPlayer(m_player);
+            UpdatePanels();
         }
 
         /// <summary>
