@@ -251,4 +251,72 @@ public class LanTests
 			Directory.Delete(config, true);
 		}
 	}
+
+	// An invite piped in while the frame loop hands the earlier ones to the callback waits for that hand-over to end
+	// and comes with the next one: the hand-over neither fails nor drops it.
+	[Fact]
+	public void GOG_invite_listener_keeps_an_invite_piped_in_while_earlier_invites_are_handed_over()
+	{
+		PlayerLoopStandIn.Reset();
+		string config = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "lan-invite-" + Guid.NewGuid().ToString("N"))).FullName;
+		Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", config);
+		string pipeName = "lan-invite-" + Guid.NewGuid().ToString("N").Substring(0, 8);
+		var data = new WindowsCrossplayInviteListener.PlatformData { PlatformName = "GOG", PipeName = pipeName, SandboxId = "sandbox" };
+		NativeRuntime.Register<GOGCrossplayInviteListener>("GetPipeName", call => NativeRuntime.NewString(pipeName));
+		NativeRuntime.Register<GOGCrossplayInviteListener>("GetPlatformData", call => data.Pointer);
+		var listener = new GOGCrossplayInviteListener();
+		void Send(string invite)
+		{
+			using var sender = new NamedPipeClientStream(".", pipeName, PipeDirection.Out);
+			sender.Connect(5000);
+			byte[] message = Encoding.UTF8.GetBytes(invite);
+			sender.Write(message, 0, message.Length);
+		}
+		void WaitForPending()
+		{
+			for (int wait = 0; wait < 200 && listener.m_pendingCallbacks.Count == 0; wait++)
+			{
+				System.Threading.Thread.Sleep(5);
+			}
+		}
+		var invites = new List<string>();
+		// The second invite is sent from the first one's callback, and the callback gives the pipe a second to take it.
+		listener.SetListener(invite =>
+		{
+			invites.Add(invite);
+			if (invites.Count == 1)
+			{
+				Send("launch DraraRel.exe,INPUT_DEVICE_ANY,lobby-43,");
+				for (int wait = 0; wait < 200 && listener.m_pendingCallbacks.Count < 2; wait++)
+				{
+					System.Threading.Thread.Sleep(5);
+				}
+			}
+		});
+		Task init = Task.Run(listener.Init);
+		try
+		{
+			Send("launch DraraRel.exe,INPUT_DEVICE_ANY,lobby-42,");
+			WaitForPending();
+			for (int frame = 0; frame < 20; frame++)
+			{
+				PlayerLoopStandIn.Frame();
+				listener.Update();
+			}
+			WaitForPending();
+			for (int frame = 0; frame < 20; frame++)
+			{
+				PlayerLoopStandIn.Frame();
+				listener.Update();
+			}
+			Assert.Equal(new[] { "DraraRel.exe,INPUT_DEVICE_ANY,lobby-42,", "DraraRel.exe,INPUT_DEVICE_ANY,lobby-43," }, invites);
+		}
+		finally
+		{
+			listener.Destroy();
+			try { init.Wait(2000); } catch (AggregateException) { }
+			Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", null);
+			Directory.Delete(config, true);
+		}
+	}
 }

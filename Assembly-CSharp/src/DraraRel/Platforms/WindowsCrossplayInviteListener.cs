@@ -79,7 +79,9 @@ public abstract partial class WindowsCrossplayInviteListener {
         if (m_pendingCallbacks.Count > 0) {
             m_currentDelayBeforeCallback -= Time.deltaTime;
             if (m_currentDelayBeforeCallback <= 0) {
-                TriggerCallback();
+                lock (m_pendingCallbacks) {
+                    TriggerCallback();
+                }
             }
         }
     }
@@ -167,7 +169,9 @@ public abstract partial class WindowsCrossplayInviteListener {
                 string message = Encoding.Default.GetString(buffer, 0, buffer.Length).TrimEnd('\0');
                 Debug.Log($"Immediately received:  {message}");
                 IncomingMessage parsedMessage = ParseMessage(message);
-                m_pendingCallbacks.Add(parsedMessage);
+                lock (m_pendingCallbacks) {
+                    m_pendingCallbacks.Add(parsedMessage);
+                }
                 // Each new message restarts the 0.2 s delay, so a burst is delivered together 0.2
                 // s after its last message.
                 m_currentDelayBeforeCallback = DELAY_BEFORE_CALLBACK_SECONDS;
