@@ -246,4 +246,16 @@ public class AlembicTests
 		Assert.True(parent.transformCapturer.m_forceInvisible);
 		Assert.False(top.transformCapturer.m_forceInvisible);
 	}
+
+	// DestroyByPath hands the path itself to the plug-in's path-clearing routine.
+	[Fact]
+	public void DestroyByPath_ClearsTheContextsOfThatPath()
+	{
+		var cleared = new List<string>();
+		NativeRuntime.Register<NativeMethods>("aiClearContextsWithPath_Public_Static_Void_String_0", call => { cleared.Add(call.String(0)); return IntPtr.Zero; });
+
+		aiContext.DestroyByPath("shots/take1.abc");
+
+		Assert.Equal(new[] { "shots/take1.abc" }, cleared);
+	}
 }

@@ -105,15 +105,12 @@ namespace UnityEngine.Formats.Alembic.Sdk
         }
 
         /// <summary>
-        /// A UTF-8 path pointer is passed where a context handle is expected. This call therefore
-        /// depends on the native side accepting a path in place of a context.
+        /// Clears the native contexts that were loaded from the given path; the path goes to the
+        /// plug-in's path-clearing routine, not to the context destroy routine.
         /// </summary>
         public static void DestroyByPath(string path)
         {
-            // The path buffer is freed when the using block ends, so it is valid only during this
-            // call.
-            using (AsUTF8 _path = new AsUTF8(path))
-                aiDestroyContext(new aiContext { self = (IntPtr)_path._ptr });
+            NativeMethods.aiClearContextsWithPath(path);
         }
 
         public void Destroy()
