@@ -362,6 +362,9 @@ public class PresentationTests
 
 		// The top edge is at 950 pixels, 950 - 540 = 410 above the centre; there is no camera at all.
 		Assert.Equal(new Vector2(0f, 1310f), rt.anchoredPosition);
+		// The lift is made once: the next frame leaves the element where it is.
+		PlayerLoopStandIn.Frame();
+		Assert.Equal(new Vector2(0f, 1310f), rt.anchoredPosition);
 	}
 
 	// Flashback capture over Assembly-CSharp-firstpass's movie capture.

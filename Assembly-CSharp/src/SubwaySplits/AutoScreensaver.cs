@@ -23,13 +23,15 @@ namespace SubwaySplits
     {
         public float anchorOffsetX;
         public float anchorOffsetY;
+        private bool lifted;
 
         /// <summary>
-        /// Runs every frame and adds to anchoredPosition each time. The shift therefore accumulates
-        /// rather than being set once.
+        /// Runs every frame until the shift has been added to anchoredPosition once; after that it
+        /// does nothing, so the shift does not accumulate.
         /// </summary>
         public void Update()
         {
+            if (lifted) return;
             // Returns without effect when the object has no RectTransform, for example when it is
             // not a UI element.
             RectTransform rt = GetComponent<RectTransform>();
@@ -72,9 +74,10 @@ namespace SubwaySplits
                     maxY = distFromCenter;
             }
 
-            // The highest corner's distance plus anchorOffsetY is added to Y each frame. Example:
-            // maxY 360 and offset -10 move the element up by 350 this frame.
+            // The highest corner's distance plus anchorOffsetY is added to Y once. Example:
+            // maxY 360 and offset -10 move the element up by 350.
             rt.anchoredPosition += new Vector2(anchorOffsetX, maxY + anchorOffsetY);
+            lifted = true;
         }
     }
 }
