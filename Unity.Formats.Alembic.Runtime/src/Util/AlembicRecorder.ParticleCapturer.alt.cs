@@ -76,6 +76,12 @@ namespace UnityEngine.Formats.Alembic.Util
                     aeNativeAPI.CalculateRotationLocal(m_bufParticles, m_bufRotations);
                 }
 
+                // copy the positions into the point buffer
+                for (int i = 0; i < num; i++)
+                {
+                    m_bufPoints.Data[i] = particles[i].position;
+                }
+
                 var dst = m_data.positions.addr;
                 var src = m_bufPoints.addr;
                 // 12 bytes per Vector3 (three floats); the count comes from m_data.positions, not
