@@ -143,7 +143,10 @@ public sealed partial class GameAssetManager : MonoBehaviour
     {
         this.BackgroundLoadingActive = false;
         this._initialized = false;
-        GameAssetManager.Instance = null;
+        if (GameAssetManager.Instance == this)
+        {
+            GameAssetManager.Instance = null;
+        }
 
         this._assetManagementData.Clear();
         this._assetsQueuedForLoad.Clear();
