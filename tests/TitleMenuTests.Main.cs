@@ -143,6 +143,51 @@ public class TitleMenuMainTests
 		AssertConfirmedPressOpensSaveMenu(menu, menu.OnNewStoryButtonPressed);
 	}
 
+	// With a controller connected, the title's main button takes the route the title offers: Continue where there is
+	// a save, New where there is none, each confirmed opening the save menu; the settings button opens settings.
+	[Fact]
+	public void Title_main_button_continues_a_save_or_starts_a_new_story_and_the_settings_button_opens_settings()
+	{
+		bool main = true;
+		InControl.PlayerAction settings = new InControl.PlayerAction();
+		void Controller()
+		{
+			InControlWrapper input = Native<InControlWrapper>();
+			NativeRuntime.Register<InControlInput>("get_Inst", call => input.Pointer);
+			NativeRuntime.Register<InControlWrapper>("DeviceConnected", call => NativeRuntime.Box(true));
+			NativeRuntime.Register<InControlWrapper>("OpenSettings", call => settings.Pointer);
+			NativeRuntime.Register<InControlWrapper>("ContinueGame", call => new InControl.PlayerAction().Pointer);
+			NativeRuntime.Register<InControlWrapper>("StartNewGame", call => new InControl.PlayerAction().Pointer);
+			NativeRuntime.Register<Extensions>("IsMainButtonPressed", call => NativeRuntime.Box(main));
+			LevelLoader loader = Native<LevelLoader>();
+			NativeRuntime.Register<LevelLoader>("GetInstance", call => loader.Pointer);
+		}
+		MainMenu menu = Menu();
+		Controller();
+		SaveInterface.SaveInfo save = Save(Path.Combine(Directory.CreateTempSubdirectory().FullName, "a.sav"), new DateTime(2024, 5, 7, 18, 30, 0));
+		NativeRuntime.Register<SaveGame>("get_LoadedEpisodeName", call => NativeRuntime.NewString("Episode_1"));
+		NativeRuntime.Register<SaveGame>("get_LastSaveProfileName", call => NativeRuntime.Box(SaveType.SAVE));
+		NativeRuntime.Register<SaveGame>("get_PercentageComplete", call => NativeRuntime.Box(0.1f));
+		Call(menu, "SavesEnumerated", new List<SaveInterface.SaveInfo> { save }, SaveInterface.EStatus.Success);
+		PlayerLoopStandIn.Run(70);
+		NativeRuntime.ClearCalls();
+		AssertConfirmedPressOpensSaveMenu(menu, menu.CheckForShortCuts);
+		Assert.DoesNotContain(NativeRuntime.Calls, c => c.MethodName == "SetCampaignGameProfile");
+
+		menu = Menu();
+		Controller();
+		Call(menu, "SavesEnumerated", null, SaveInterface.EStatus.NoFile);
+		NativeRuntime.ClearCalls();
+		AssertConfirmedPressOpensSaveMenu(menu, menu.CheckForShortCuts);
+		Assert.Contains(NativeRuntime.Calls, c => c.MethodName == "SetCampaignGameProfile");
+
+		main = false;
+		settings.WasPressed = true;
+		NativeRuntime.ClearCalls();
+		menu.CheckForShortCuts();
+		Assert.Contains(NativeRuntime.Calls, c => c.ClassName.Contains("SettingsBackgroundLoadMenu") && c.MethodName == "Open");
+	}
+
 	// The first entry asks about narration; turning it on writes the setting (1), then the EULA popup's accept
 	// writes it again with the voice-over language and saves the accessibility settings.
 	[Fact]

@@ -392,7 +392,7 @@ namespace DraraRel.MenuSystem
 
             if (inControlWrapper.DeviceConnected())
             {
-                if (inControlWrapper.OpenSettings().WasPressed || (Extensions.IsMainButtonPressed() && inControlWrapper.DeviceConnected()))
+                if (inControlWrapper.OpenSettings().WasPressed)
                     OnSettingsPressed();
                 else if (inControlWrapper.ContinueGame().WasPressed || (Extensions.IsMainButtonPressed() && CanLoadSave))
                     OnContinueButtonPressed();
