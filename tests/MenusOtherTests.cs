@@ -84,6 +84,30 @@ public class MenusOtherTests
 		}
 	}
 
+	// A section without sub-sections lays out on the next frame with the height of its heading and margin alone; a
+	// slot that the data doesn't reach (no heading text) with its margin alone.
+	[Fact]
+	public void CreditsSection_without_sub_sections_lays_out_with_its_heading_alone()
+	{
+		PlayerLoopStandIn.Reset();
+		try
+		{
+			var data = new CreditsData.Header { Name = "Studio" };
+			data.GetOrAddSection("Thanks").SubSections = null;
+			CreditsHeader header = Header(2);
+
+			header.Init(data);
+			PlayerLoopStandIn.Frame();
+
+			CreditsSection[] slots = header.GetComponentsInChildren<CreditsSection>();
+			Assert.Equal((36 + 40f, 40f), (slots[0].minHeight, slots[1].minHeight));
+		}
+		finally
+		{
+			PlayerLoopStandIn.Reset();
+		}
+	}
+
 	// A missing header hides the whole object and fills nothing; extra slots keep what they showed before.
 	[Fact]
 	public void CreditsHeader_null_hides_it_and_slots_beyond_the_data_keep_their_content()

@@ -166,7 +166,7 @@ public class CreditsSection : UIBehaviour, ILayoutElement, ILayoutSelfController
 
 		// The 40 px is extra margin below the header and sub-sections. preferredHeight returns
 		// this same value.
-		minHeight = m_subSectionsLayout.preferredHeight + (Header?.preferredHeight ?? 0) + 40;
+		minHeight = (m_subSectionsLayout?.preferredHeight ?? 0) + (Header?.preferredHeight ?? 0) + 40;
 	}
 
 	protected void SetDirty()
