@@ -274,4 +274,38 @@ public class StoryTests
 		Assert.True(detailed.CanRestartFromHere);
 		Assert.Equal(Vector3.zero, detailed.m_scaling_root.localScale);
 	}
+
+	// A node with a past event that the tree marks as the current play: the detailed node takes that state, and
+	// hover plays the current transition (highlight faded in place) rather than the locked one (scaled up).
+	[Fact]
+	public void StoryTreeNodeDetailed_with_a_past_event_takes_the_node_s_play_state_and_hovers_by_it()
+	{
+		NativeRuntime.Register<Localizer>("Translate", call => NativeRuntime.NewString("title of " + call.String(0)));
+		NativeRuntime.Register<TutorialManager>("get_TutorialModeEnabled", call => NativeRuntime.Box(false));
+		NativeRuntime.Register<StoryTreeNode>("get_NodeState", call => NativeRuntime.Box(StoryTreeNodeState.CurrentPlay));
+		NativeRuntime.Register<HighlightLineSettings>("GetMeta", call => IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<HighlightLineSettings>.NativeClassPtr));
+		StoryTreeNode node = new StoryTreeNode();
+		SetField(node, "id", IL2CPP.ManagedStringToIl2Cpp("beat_8"));
+		SetField(node, "narrationText", new Il2CppList.List<string>().Pointer);
+		SetField(node, "pastEvent", new Il2CppSystem.Object().Pointer);
+
+		StoryTreeNodeDetailed detailed = new GameObject("node").AddComponent<StoryTreeNodeDetailed>();
+		detailed.gameObject.AddComponent<Image>();
+		Image Img(string name) => new GameObject(name, typeof(RectTransform)).AddComponent<Image>();
+		(detailed.m_image, detailed.m_highlight_panel, detailed.m_highlight_glow, detailed.m_telemetry_icon) = (Img("image"), Img("panel"), Img("glow"), Img("icon"));
+		(detailed.m_locked_icon, detailed.m_locked_fill, detailed.m_frame, detailed.m_replay_background) = (Img("lock"), Img("fill"), Img("frame"), Img("replay"));
+		detailed.m_center = new GameObject("center").transform;
+		detailed.m_title_text = new GameObject("title").AddComponent<TextMeshProUGUI>();
+		detailed.m_replay_text = new GameObject("replay text").AddComponent<TextMeshProUGUI>();
+		detailed.m_telemetry_text = new GameObject("telemetry").AddComponent<TextMeshProUGUI>();
+		detailed.m_single_title_single_replay_values = new StoryTreeNodeDetailed.LineSettings();
+
+		detailed.UpdateVisuals(node);
+		Assert.Equal(StoryTreeNodeState.CurrentPlay, detailed.NodeState);
+
+		detailed.OnHoverOver();
+		Assert.Equal(Vector3.one, detailed.m_center.localScale);
+		Assert.Equal(0f, detailed.m_highlight_panel.color.a);
+		Assert.Equal(1f, detailed.m_locked_icon.color.a);
+	}
 }

@@ -415,11 +415,15 @@ public partial class StoryTreeNodeDetailed : MonoBehaviour
 
 	public void UpdateColourAndState(StoryTreeNode node)
 	{
-		// NodeState is written here only for a missing pastEvent. Otherwise it keeps its earlier
-		// value.
+		// Without a pastEvent the node is Locked; with one it takes the node's own state, the
+		// current or a previous play.
 		if (node.pastEvent == null)
 		{
 			NodeState = StoryTreeNodeState.Locked;
+		}
+		else
+		{
+			NodeState = node.NodeState;
 		}
 		// States other than Complete and Failed leave all three image colours as they were.
 		if (node.state == StoryNodeState.Complete)
