@@ -67,15 +67,44 @@ public class MenusOtherTests
 			CreditsSection[] slots = (CreditsSection[])typeof(CreditsHeader).GetField("m_sections", BindingFlags.Instance | BindingFlags.NonPublic)!.GetValue(header)!;
 			Assert.Equal(("Studio", "Art", "Code"), (header.Header.text, slots[0].Header.text, slots[1].Header.text));
 			Assert.Equal(12f, header.GetComponentInChildren<VerticalLayoutGroup>().spacing);
-			// A first sub-section with a heading takes a slot of its own; the loop then makes every sub-section again.
-			Assert.Equal(new[] { leads.Pointer, leads.Pointer, team.Pointer, data.Sections[1].SubSections[0].Pointer, data.Sections[1].SubSections[0].Pointer }, inits);
-			Assert.Equal(3, slots[0].SubSectionGroup.GetChild(0).childCount);
+			// Each sub-section is made once, in order.
+			Assert.Equal(new[] { leads.Pointer, team.Pointer, data.Sections[1].SubSections[0].Pointer }, inits);
+			Assert.Equal(2, slots[0].SubSectionGroup.GetChild(0).childCount);
 
 			PlayerLoopStandIn.Frame();
 			Assert.Equal((0.2f, 0.6f), (slots[0].RectTransform.anchorMin.x, slots[0].RectTransform.anchorMax.x));
 			// 900 px (900 layout units at the reference density) is over 40% of 1920: one side of (1920 - 900 / 1920 * 96) / 2 = 937 px.
 			Assert.Equal((1920 - 937) * 0.4f, slots[0].RectTransform.sizeDelta.x);
 			Assert.Equal(36 + 40f, slots[0].minHeight);
+		}
+		finally
+		{
+			NativeRuntime.Unregister(NativeRuntime.MethodOf(typeof(CreditsSubSection), "Init"));
+			PlayerLoopStandIn.Reset();
+		}
+	}
+
+	// A first sub-section without a heading (names straight under the section's heading) is made once too, then the rest.
+	[Fact]
+	public void CreditsSection_first_sub_section_without_a_heading_is_made_once()
+	{
+		PlayerLoopStandIn.Reset();
+		var inits = new List<IntPtr>();
+		NativeRuntime.Register<CreditsSubSection>("Init", call => { inits.Add(call.Arg(0)); return IntPtr.Zero; });
+		try
+		{
+			var data = new CreditsData.Header { Name = "Studio" };
+			CreditsData.Section audio = data.GetOrAddSection("Audio");
+			CreditsData.SubSection names = audio.GetOrAddSubSection("");
+			names.AddName("D");
+			CreditsData.SubSection team = audio.GetOrAddSubSection("Team");
+			team.AddName("E");
+			CreditsHeader header = Header(1);
+
+			header.Init(data);
+
+			Assert.Equal(new[] { names.Pointer, team.Pointer }, inits);
+			Assert.Equal(2, header.GetComponentInChildren<CreditsSection>().SubSectionGroup.GetChild(0).childCount);
 		}
 		finally
 		{

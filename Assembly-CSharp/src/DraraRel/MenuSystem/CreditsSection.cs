@@ -51,8 +51,8 @@ public class CreditsSection : UIBehaviour, ILayoutElement, ILayoutSelfController
 			return;
 
 		// Only a first sub-section with no sub-heading and at least one name counts as a first
-		// section. Otherwise the array gets one extra slot, and the loop below starts writing at
-		// index 1.
+		// section. Otherwise the array gets one extra slot, and the loop below writes its
+		// sub-sections one index further on.
 		m_firstSection = string.IsNullOrEmpty(section.SubSections[0].Name) && section.SubSections[0].Names.Count > 0;
 		m_subSections = new CreditsSubSection[section.SubSections.Count + (m_firstSection ? 0 : 1)];
 
@@ -87,7 +87,7 @@ public class CreditsSection : UIBehaviour, ILayoutElement, ILayoutSelfController
 
 		m_subSections[0] = firstSubSection;
 
-		for (int subsectionIndex = 0; subsectionIndex < section.SubSections.Count; subsectionIndex++)
+		for (int subsectionIndex = 1; subsectionIndex < section.SubSections.Count; subsectionIndex++)
 		{
 			SubSection subSect = section.SubSections[subsectionIndex];
 
