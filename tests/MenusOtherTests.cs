@@ -84,6 +84,31 @@ public class MenusOtherTests
 		}
 	}
 
+	// Each alignment takes a band of 40% of the width, a fifth apart: left 0 to 0.4, middle 0.2 to 0.6, right 0.4 to 0.8.
+	[Fact]
+	public void CreditsSection_right_alignment_takes_a_band_of_40_percent()
+	{
+		PlayerLoopStandIn.Reset();
+		try
+		{
+			Settings.WidgetAlignment = "right";
+			var data = new CreditsData.Header { Name = "Studio" };
+			data.GetOrAddSection("Art").GetOrAddSubSection("Leads").AddName("A");
+			CreditsHeader header = Header(1);
+
+			header.Init(data);
+			PlayerLoopStandIn.Frame();
+
+			RectTransform rect = header.GetComponentInChildren<CreditsSection>().RectTransform;
+			Assert.Equal((0.4f, 0.8f), (rect.anchorMin.x, rect.anchorMax.x));
+		}
+		finally
+		{
+			Settings.WidgetAlignment = "middle";
+			PlayerLoopStandIn.Reset();
+		}
+	}
+
 	// A first sub-section without a heading (names straight under the section's heading) is made once too, then the rest.
 	[Fact]
 	public void CreditsSection_first_sub_section_without_a_heading_is_made_once()

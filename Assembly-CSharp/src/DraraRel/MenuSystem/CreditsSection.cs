@@ -153,7 +153,7 @@ public class CreditsSection : UIBehaviour, ILayoutElement, ILayoutSelfController
 		RectTransform.anchorMax = new Vector2((Settings.WidgetAlignment switch {
 			"left" => 0.4f,
 			"middle" => 0.6f,
-			"right" => 1.0f,
+			"right" => 0.8f,
 			_ => 0.6f,
 		}), 1.0f);
 		RectTransform.sizeDelta = new Vector2((DisplayMetrics.Resolution.width - (sideSpace * sideCount)) * 0.4f, 0);
