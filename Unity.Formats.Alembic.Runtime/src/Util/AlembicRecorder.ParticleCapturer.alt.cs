@@ -84,15 +84,14 @@ namespace UnityEngine.Formats.Alembic.Util
 
                 var dst = m_data.positions.addr;
                 var src = m_bufPoints.addr;
-                // 12 bytes per Vector3 (three floats); the count comes from m_data.positions, not
-                // from num.
-                aeNativeAPI.memcpy(dst, src, (uint)(m_data.positions.count * 12));
+                // 12 bytes per Vector3 (three floats), for the num live particles only.
+                aeNativeAPI.memcpy(dst, src, (uint)(num * 12));
 
                 dst = m_data.rotations.addr;
                 src = m_bufRotations.addr;
-                // 16 bytes per Quaternion (four floats), again sized by the positions count so
-                // both arrays copy the same number of elements.
-                aeNativeAPI.memcpy(dst, src, (uint)(m_data.positions.count * 16));
+                // 16 bytes per Quaternion (four floats), again for num, so both arrays copy the
+                // same number of elements.
+                aeNativeAPI.memcpy(dst, src, (uint)(num * 16));
 
                 m_exportStatistics.TraceNum(num);
             }
