@@ -204,58 +204,10 @@ public class LanTests
 	}
 
 	// The crossplay invite pipe, through the game's GOG listener (its pipe name and platform data are the host's part).
-	[Fact]
-	public void GOG_invite_listener_writes_its_platform_file_and_hands_a_piped_invite_to_the_callback_after_the_delay()
-	{
-		PlayerLoopStandIn.Reset();
-		string config = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "lan-invite-" + Guid.NewGuid().ToString("N"))).FullName;
-		Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", config);
-		string pipeName = "lan-invite-" + Guid.NewGuid().ToString("N").Substring(0, 8);
-		var data = new WindowsCrossplayInviteListener.PlatformData { PlatformName = "GOG", PipeName = pipeName, SandboxId = "sandbox" };
-		NativeRuntime.Register<GOGCrossplayInviteListener>("GetPipeName", call => NativeRuntime.NewString(pipeName));
-		NativeRuntime.Register<GOGCrossplayInviteListener>("GetPlatformData", call => data.Pointer);
-		var listener = new GOGCrossplayInviteListener();
-		var invites = new List<string>();
-		listener.SetListener(invites.Add);
-		// Init blocks while it waits for a sender (up to 60 s a wait), so it runs beside the test as it runs beside the game.
-		Task init = Task.Run(listener.Init);
-		try
-		{
-			using (var sender = new NamedPipeClientStream(".", pipeName, PipeDirection.Out))
-			{
-				sender.Connect(5000);
-				byte[] message = Encoding.UTF8.GetBytes("launch DraraRel.exe,INPUT_DEVICE_ANY,lobby-42,");
-				sender.Write(message, 0, message.Length);
-			}
-			for (int wait = 0; wait < 600 && listener.m_pendingCallbacks.Count == 0; wait++)
-			{
-				System.Threading.Thread.Sleep(5);
-			}
-			string file = Path.Combine(config, WindowsCrossplayInviteListener.APPDATA_FOLDER_NAME, WindowsCrossplayInviteListener.APPDATA_FILE_NAME);
-			Assert.Equal($"{{\"PlatformName\":\"GOG\",\"PipeName\":\"{pipeName}\",\"SandboxId\":\"sandbox\"}}", File.ReadAllText(file));
-			PlayerLoopStandIn.Frame();
-			listener.Update();
-			Assert.Empty(invites);
-			for (int frame = 0; frame < 20; frame++)
-			{
-				PlayerLoopStandIn.Frame();
-				listener.Update();
-			}
-			Assert.Equal(new[] { "DraraRel.exe,INPUT_DEVICE_ANY,lobby-42," }, invites);
-		}
-		finally
-		{
-			listener.Destroy();
-			try { init.Wait(2000); } catch (AggregateException) { }
-			Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", null);
-			Directory.Delete(config, true);
-		}
-	}
-
 	// An invite piped in while the frame loop hands the earlier ones to the callback waits for that hand-over to end
 	// and comes with the next one: the hand-over neither fails nor drops it.
 	[Fact]
-	public void GOG_invite_listener_keeps_an_invite_piped_in_while_earlier_invites_are_handed_over()
+	public void GOG_invite_listener_writes_its_platform_file_and_hands_piped_invites_to_the_callback_after_the_delay()
 	{
 		PlayerLoopStandIn.Reset();
 		string config = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "lan-invite-" + Guid.NewGuid().ToString("N"))).FullName;
@@ -274,7 +226,7 @@ public class LanTests
 		}
 		void WaitForPending()
 		{
-			for (int wait = 0; wait < 200 && listener.m_pendingCallbacks.Count == 0; wait++)
+			for (int wait = 0; wait < 600 && listener.m_pendingCallbacks.Count == 0; wait++)
 			{
 				System.Threading.Thread.Sleep(5);
 			}
@@ -293,16 +245,23 @@ public class LanTests
 				}
 			}
 		});
+		// Init blocks while it waits for a sender (up to 60 s a wait), so it runs beside the test as it runs beside the game.
 		Task init = Task.Run(listener.Init);
 		try
 		{
 			Send("launch DraraRel.exe,INPUT_DEVICE_ANY,lobby-42,");
 			WaitForPending();
+			string file = Path.Combine(config, WindowsCrossplayInviteListener.APPDATA_FOLDER_NAME, WindowsCrossplayInviteListener.APPDATA_FILE_NAME);
+			Assert.Equal($"{{\"PlatformName\":\"GOG\",\"PipeName\":\"{pipeName}\",\"SandboxId\":\"sandbox\"}}", File.ReadAllText(file));
+			PlayerLoopStandIn.Frame();
+			listener.Update();
+			Assert.Empty(invites);
 			for (int frame = 0; frame < 20; frame++)
 			{
 				PlayerLoopStandIn.Frame();
 				listener.Update();
 			}
+			Assert.Equal(new[] { "DraraRel.exe,INPUT_DEVICE_ANY,lobby-42," }, invites);
 			WaitForPending();
 			for (int frame = 0; frame < 20; frame++)
 			{
